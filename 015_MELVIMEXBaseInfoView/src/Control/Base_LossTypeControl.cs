@@ -1,0 +1,221 @@
+using System;
+using System.Data;
+using MELVIMEX.BaseInfo.Logic;
+using MELVIMEX.UI.Win.Common;
+using System.Collections;
+
+namespace MELVIMEX.BaseInfo.View.Control
+{
+    /// <summary>
+    /// <Table>Base_LossType</Table>
+    /// </summary>
+    public class Base_LossTypeControl : MELVIMEX.UI.Win.Common.IViewControl
+    {
+        #region 声明变量
+        private MELVIMEX.BaseInfo.Logic.Base_LossTypeManager _Base_LossTypeManager;
+        private MELVIMEX.UI.Win.Common.IViewEdit _View;
+        #endregion
+
+        #region 构造函数
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        public Base_LossTypeControl()
+        {
+            // Without a view, only the static list and delete helpers are usable; instance
+            // commands need View set first.
+            this._Base_LossTypeManager = new MELVIMEX.BaseInfo.Logic.Base_LossTypeManager();
+        }
+
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        /// <param name="view">视图</param>
+        public Base_LossTypeControl(MELVIMEX.UI.Win.Common.IViewEdit view)
+        {
+            this._View = view;
+            this._Base_LossTypeManager = new MELVIMEX.BaseInfo.Logic.Base_LossTypeManager();
+        }
+        #endregion
+
+        #region 属性
+
+        /// <summary>
+        /// ManagerCode实体对象
+        /// </summary>
+        public MELVIMEX.BaseInfo.Logic.Base_LossTypeManager Base_LossTypeManager
+        {
+            get { return _Base_LossTypeManager; }
+        }
+
+        /// <summary>
+        /// 视图
+        /// </summary>
+        public MELVIMEX.UI.Win.Common.IViewEdit View
+        {
+            get { return _View; }
+            set { _View = value; }
+        }
+        #endregion
+
+        #region 加载系统 获取数据
+        /// <summary>
+        /// 加载数据
+        /// </summary>
+		public void LoadData()
+		{
+			//检查表单是否设置数据源
+			if( this._View.ObjectDataSet == null)
+			{
+				// LoadBill fills the view's data set in place, so a missing one is rejected before
+				// the call.
+				throw new System.Exception("当前表单的数据源来null值，请设置!");
+			}
+			//根据表单主键ID从数据库中获取对象DataSet值
+			_Base_LossTypeManager.LoadBill( this._View.CurrentInObjectID(), _View.ObjectDataSet);
+		}
+
+		/// <summary>
+		/// 从数据库中获取列表数据对象
+		/// </summary>
+        /// <param name="addedCon">过滤条件</param>
+        /// <param name="dsList">数据集对象</param>
+        public static void LoadData(string addedCon, DataSet dsList)
+		{
+            // Fills the caller's data set with loss types matching the condition, without needing
+            // a view.
+            MELVIMEX.BaseInfo.Logic.Base_LossTypeManager.LoadData(addedCon, dsList);
+		}
+        #endregion
+
+        #region 保存相关操作
+        /// <summary>
+        /// 批量删除
+        /// </summary>
+        /// <param name="deleteBills">删除单据列表</param>
+        public static void DeleteBill(ArrayList deleteBills)
+        {
+            // Deletes all listed bills in one call, separate from the open record.
+            MELVIMEX.BaseInfo.Logic.Base_LossTypeManager.DeleteBill(deleteBills);
+        }
+
+        #endregion
+
+        #region 工具栏0
+        /// <summary>
+        /// 执行工具条命令
+        /// </summary>
+        /// <param name="commandName"></param>
+        public void ExecuteToolStripCommand(string commandName)
+        {
+            // Command names are matched case-sensitively; an unknown name is ignored.
+            switch (commandName)
+            {
+                case "NEW":
+                    this.New();
+                    break;
+                case "OPEN":
+                    // Opening reloads the current record by the view's current ID into the view's
+                    // data set.
+                    this.LoadData();
+                    break;
+                case "DELETE":
+                    this.Delete();
+                    break;
+                case "SAVE":
+                    this.Save();
+                    break;
+                case "EXIT":
+                    this.Exit();
+                    break;
+                case "PRINTVIEW":
+                    this.PrintView();
+                    break;
+                case "PRINT":
+                    this.Print();
+                    break;
+                case "REFRESH":
+                    this.Refresh();
+                    break;
+                case "DELETEROW":
+                    // Row removal is left to the view; the manager is not involved.
+                    this._View.Remove();
+                    break;
+            }
+        }
+
+        #region 命令和执行
+        /// <summary>
+        /// 执行新建
+        /// </summary>
+        private void New()
+        {
+            // The manager's result is handed to the view so it can update after the command.
+            bool flag = _Base_LossTypeManager.NewBill(_View.ObjectDataSet);
+            _View.ExecuteToolStripCommandComplete("NEW", flag);
+        }
+        /// <summary>
+        /// 执行删除
+        /// </summary>
+        private void Delete()
+        {
+            bool flag = _Base_LossTypeManager.DeleteCurrentBill();
+            _View.ExecuteToolStripCommandComplete("DELETE", flag);
+        }
+        /// <summary>
+        /// 执行保存
+        /// </summary>
+        private void Save()
+        {
+            // A failed save only shows up as false passed to the view; no exception is raised
+            // here.
+            bool flag = _Base_LossTypeManager.SaveBill();
+            _View.ExecuteToolStripCommandComplete("SAVE", flag);
+        }
+
+        /// <summary>
+        /// 执行退出
+        /// </summary>
+        private void Exit()
+        {
+
+        }
+        /// <summary>
+        /// 执行打印预览
+        /// </summary>
+        private void PrintView()
+        {
+
+        }
+        /// <summary>
+        /// 执行打印
+        /// </summary>
+        private void Print()
+        {
+
+        }
+        /// <summary>
+        /// 执行刷新
+        /// </summary>
+        private void Refresh()
+        {
+
+        }
+        #endregion
+        #endregion
+
+        #region 快键命令
+        /// <summary>
+        /// 执行命令
+        /// </summary>
+        /// <param name="prm">参数</param>
+        /// <param name="sender">事件发生器</param>
+        /// <returns>命令是否被正常执行</returns>
+        public bool ExecuteCommand(object sender, params object[] prm)
+        {
+            // Always reports success, since no shortcut commands are handled.
+            return true;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,317 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Data.SqlClient;
+using MELVIMEX.SolveZa;
+using MELVIMEX.DataBaseAccess;
+using MELVIMEX.ListData;
+using MELVIMEX.SystemSet.Logic;
+
+namespace MELVIMEX.CG.Logic
+{
+    /// <summary>
+    /// Bill object for a purchase plan: one header row in CG_PurchasePlan plus detail rows in
+    /// CG_PurchasePlanDtl, reached through LowerLever["CG_PurchasePlanDtl"].
+    /// </summary>
+    public class CG_PurchasePlan : DataObjectBase
+    {
+        #region 表和字段名称
+
+        public const string TABLENAME = "CG_PurchasePlan";
+        public const string PRIMARYKEY = "InPurchasePlanID";
+        public const string INObjectID = "InPurchasePlanID";
+        public const string ObjectID = "PurchasePlanID";
+        #endregion
+
+        #region SQL
+        public const string SELECT_BY_INBillID = "select * from " + TABLENAME + " where " + INObjectID + " = @" + INObjectID ;
+
+
+        /// <summary>
+        /// Soft-deletes the header and its Sys_Ratify rows only; the DeleteByInObjectID(int)
+        /// override also flags the detail lines.
+        /// </summary>
+        public const string DELETE_BY_INBillID =  "update " + TABLENAME + "  set Dr=1   where " + INObjectID + " = @" + INObjectID + " update Sys_Ratify set Dr=1 where TableName='" + TABLENAME + "' and KeyColumnName='InPurchasePlanID' and KeyColumnValue=@"+ INObjectID ;
+        #endregion
+        public CG_PurchasePlan()
+        {
+            DataObjectRelation dor = new DataObjectRelation();
+            dor.TableName = TABLENAME;        //主表
+            dor.BillID = ObjectID;            //单据
+
+            dor.RelParam = INObjectID;        //参数字段
+            dor.PrimaryKey = PRIMARYKEY;      //主键
+            dor.LoadData_By_RelSql = SELECT_BY_INBillID;
+            dor.Delete_By_RelSql = DELETE_BY_INBillID;
+            this.DORelation = dor;
+        }
+
+
+        /// <summary>
+        /// Fills dsSource with two result sets, header then details, matching the table names
+        /// order; a null DataSet is ignored.
+        /// </summary>
+        public override void LoadDataByInObjectIDSql(int inObjectIDValue, DataSet dsSource)
+        {
+            if (dsSource == null)
+                return;
+            // Lines with Dr=1 are left out, and Dr null counts as live. The INNER JOINs also drop
+            // lines whose goods or base unit is missing from those views.
+            const string querySql = SELECT_BY_INBillID + " SELECT CG_PurchasePlanDtl.*,V_Base_Unit1.UnitName as BaseUnitName,       GoodsID,GoodsName,BarCode,ShortName,Spec,Model,GoodsTypeName,V_Base_Unit.UnitName,        PassDays,MemoryCode,StockMostCount,StockLeastCount,WorkOperationName,ProcessLineName,        UserDef1,UserDef2,UserDef3,UserDef4,UserDef5,UserDef6,UserDef7,UserDef8,UserDef9,UserDef10,UserDef11,UserDef12,        GoodsCustomAName,GoodsCustomBName FROM CG_PurchasePlanDtl    INNER JOIN CG_PurchasePlan ON CG_PurchasePlanDtl.InPurchasePlanID = CG_PurchasePlan.InPurchasePlanID    INNER JOIN V_Base_Goods_Info ON CG_PurchasePlanDtl.InGoodsID = V_Base_Goods_Info.InGoodsID    LEFT JOIN V_Base_Unit ON CG_PurchasePlanDtl.InUnitID=V_Base_Unit.InUnitID    INNER JOIN V_Base_Unit as V_Base_Unit1 ON V_Base_Goods_Info.InUnitID = V_Base_Unit1.InUnitID WHERE   CG_PurchasePlan.InPurchasePlanID = @InPurchasePlanID and (CG_PurchasePlanDtl.Dr=0 or CG_PurchasePlanDtl.Dr is null)";
+            base.LoadDataByInObjectIDSql(querySql, inObjectIDValue, new string[] { TABLENAME, "CG_PurchasePlanDtl" }, dsSource);
+            this.Record = dsSource.Tables[TABLENAME];
+            this.LowerLever["CG_PurchasePlanDtl"].Record = dsSource.Tables["CG_PurchasePlanDtl"];
+            // Marks the loaded rows Unchanged so only later edits count as changes.
+            dsSource.AcceptChanges();
+        }
+        /// <summary>
+        /// 根据主表ID删除当前单据（逻辑删除）
+        /// </summary>
+        /// <param name="inObjectIDValue"></param>
+        /// <returns></returns>
+        public override int DeleteByInObjectID(int inObjectIDValue)
+        {
+            int result = 0;
+            // One batch: details, then header, then Sys_Ratify are all flagged Dr=1 for the same
+            // id. No rows are physically removed.
+            result = base.DeleteByInObjectID("update CG_PurchasePlanDtl  set Dr=1  from CG_PurchasePlanDtl inner join CG_PurchasePlan on CG_PurchasePlanDtl.InPurchasePlanID = CG_PurchasePlan.InPurchasePlanID where  CG_PurchasePlan.InPurchasePlanID = @InPurchasePlanID update CG_PurchasePlan  set Dr=1   where InPurchasePlanID = @InPurchasePlanID update Sys_Ratify set Dr=1 where TableName='CG_PurchasePlan' and KeyColumnName='InPurchasePlanID' and KeyColumnValue=@InPurchasePlanID", inObjectIDValue);
+            return result;
+        }
+        /// <summary>
+        /// 根据主表ID删除当前单据（逻辑删除）
+        /// </summary>
+        /// <returns></returns>
+        public override int DeleteByInObjectID()
+        {
+            // Returns 0 when no bill is loaded; only the first header row's key is used.
+            if (this.Record == null)
+                return 0;
+            if (this.Record.Rows == null)
+                return 0;
+            if (this.Record.Rows.Count <= 0)
+                return 0;
+            int result = 0;
+            result = DeleteByInObjectID(QConvert.ToInt32(this.Record.Rows[0][INObjectID]));
+            return result;
+        }
+
+        /// <summary>
+        /// 根据ID数组删除当前单据（逻辑删除）
+        /// </summary>
+        /// <param name="deleteBill"></param>
+        /// <returns></returns>
+        public int DeleteByInObjectID(ArrayList deleteBill)
+        {
+            if (deleteBill == null)
+                return 0;
+            int result = 0;
+            foreach (object id in deleteBill)
+            {
+                // Each id is deleted separately, so a failure part-way leaves earlier ids already
+                // flagged.
+                result += this.DeleteByInObjectID(QConvert.ToInt32(id));
+            }
+            return result;
+        }
+        /// <summary>
+        /// 根据ID数组删除当前单据（逻辑删除）
+        /// </summary>
+        /// <param name="inObjectIDValues"></param>
+        /// <returns></returns>
+        public int DeleteByInObjectID(int[] inObjectIDValues)
+        {
+            if (inObjectIDValues == null)
+                return 0;
+            int result = 0;
+            foreach (int id in inObjectIDValues)
+            {
+                result += this.DeleteByInObjectID(QConvert.ToInt32(id));
+            }
+            return result;
+        }
+        public DataTable GetAllBill()
+        {
+            return this.GetDataObjects();
+        }
+        /// <summary>
+        /// Clears every table, details included, and adds one header row with defaults. Nothing is
+        /// persisted until SaveBill.
+        /// </summary>
+        public bool NewBill(DataSet dsCG_PurchasePlan)
+        {
+            if (dsCG_PurchasePlan == null)
+                return false;
+            foreach (DataTable dt in dsCG_PurchasePlan.Tables)
+            {
+                dt.Rows.Clear();
+            }
+            DataRow drCG_PurchasePlan = dsCG_PurchasePlan.Tables[CG_PurchasePlan.TABLENAME].NewRow();
+            // The internal key comes first because the bill number is generated from it.
+            drCG_PurchasePlan["InPurchasePlanID"] = Sys_BillInIDValueManager.GetBillInIDValue(CG_PurchasePlan.TABLENAME);
+            drCG_PurchasePlan[CG_PurchasePlan.ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(CG_PurchasePlan.TABLENAME, drCG_PurchasePlan["InPurchasePlanID"]);
+
+            drCG_PurchasePlan["DoBillUser"] = UserInfo.InUserID;
+            drCG_PurchasePlan["DoBillDate"] = System.DateTime.Now.ToString(SysParameter.DateFormat);
+            drCG_PurchasePlan["PlanTime"] = System.DateTime.Now.ToString(SysParameter.DateFormat);
+            drCG_PurchasePlan["RatifyState"] = 1; //未签核
+            drCG_PurchasePlan["IsMStop"] = 0;//未结案
+            drCG_PurchasePlan["PlanStartTime"] = System.DateTime.Now.ToString(SysParameter.DateFormat);//预计开始时间
+            drCG_PurchasePlan["PlanFinishTime"] = System.DateTime.Now.ToString(SysParameter.DateFormat);//预计完成时间
+            drCG_PurchasePlan["BuyerUser"] = UserInfo.InUserID;//采购员
+
+            drCG_PurchasePlan["InDeptID"] = UserInfo.InDeptID;//部门ID
+            drCG_PurchasePlan["InComID"] = UserInfo.InCompanyID; //公司ID 
+            dsCG_PurchasePlan.Tables[CG_PurchasePlan.TABLENAME].Rows.Add(drCG_PurchasePlan);
+            this.Record = dsCG_PurchasePlan.Tables[CG_PurchasePlan.TABLENAME];
+
+            return true;
+        }
+
+        /// <summary>
+        /// Copies the first header row and all detail lines into a new bill with fresh keys.
+        /// Completed quantities are reset. A header row must exist, or Rows[0] throws.
+        /// </summary>
+        public bool CopyBill(DataSet dsCG_PurchasePlan)
+        {
+            if (dsCG_PurchasePlan == null)
+                return false;
+
+            // A snapshot is needed because the live tables are cleared before the copy is built.
+            DataSet dsTemp = dsCG_PurchasePlan.Copy();
+            dsCG_PurchasePlan.Tables[CG_PurchasePlan.TABLENAME].Clear();
+            DataRow drCG_PurchasePlan = dsCG_PurchasePlan.Tables[CG_PurchasePlan.TABLENAME].NewRow();
+            foreach (DataColumn dc in dsCG_PurchasePlan.Tables[CG_PurchasePlan.TABLENAME].Columns)
+            {
+                if (!dc.ColumnName.Equals("TotalFinishQuantity"))
+                {
+                    drCG_PurchasePlan[dc.ColumnName] = dsTemp.Tables[CG_PurchasePlan.TABLENAME].Rows[0][dc.ColumnName];
+                }
+            }
+            drCG_PurchasePlan["TotalFinishQuantity"] = 0;
+            drCG_PurchasePlan["InPurchasePlanID"] = Sys_BillInIDValueManager.GetBillInIDValue(CG_PurchasePlan.TABLENAME);
+
+            drCG_PurchasePlan[CG_PurchasePlan.ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(CG_PurchasePlan.TABLENAME, drCG_PurchasePlan["InPurchasePlanID"]);
+
+            drCG_PurchasePlan["DoBillUser"] = UserInfo.InUserID;
+            drCG_PurchasePlan["DoBillDate"] = System.DateTime.Now.ToString(SysParameter.DateFormat);
+            drCG_PurchasePlan["RatifyState"] = 1; //未签核
+            drCG_PurchasePlan["IsMStop"] = 0;//未结案
+            drCG_PurchasePlan["PlanStartTime"] = System.DateTime.Now.ToString(SysParameter.DateFormat);//预计开始时间
+            drCG_PurchasePlan["PlanFinishTime"] = System.DateTime.Now.ToString(SysParameter.DateFormat);//预计完成时间
+            drCG_PurchasePlan["PlanTime"] = System.DateTime.Now.ToString(SysParameter.DateFormat);
+            drCG_PurchasePlan["BuyerUser"] = UserInfo.InUserID;//采购员
+
+            drCG_PurchasePlan["InDeptID"] = UserInfo.InDeptID;//部门ID
+            drCG_PurchasePlan["InComID"] = UserInfo.InCompanyID; //公司ID 
+            dsCG_PurchasePlan.Tables[CG_PurchasePlan.TABLENAME].Rows.Add(drCG_PurchasePlan);
+            this.Record = dsCG_PurchasePlan.Tables[CG_PurchasePlan.TABLENAME]; ;
+
+            //填充下级
+            dsCG_PurchasePlan.Tables[CG_PurchasePlanDtl.TABLENAME].Clear();
+            foreach (DataRow sourceCG_PurchasePlanDtl in dsTemp.Tables[CG_PurchasePlanDtl.TABLENAME].Rows)
+            {
+                DataRow drCG_PurchasePlanDtl = dsCG_PurchasePlan.Tables[CG_PurchasePlanDtl.TABLENAME].NewRow();
+                foreach (DataColumn dc in dsCG_PurchasePlan.Tables[CG_PurchasePlanDtl.TABLENAME].Columns)
+                {
+                    // FinishQuantity is not copied, so the copied line starts at the column
+                    // default.
+                    if (dc.ColumnName.Equals("FinishQuantity"))
+                        continue;
+                    drCG_PurchasePlanDtl[dc.ColumnName] = sourceCG_PurchasePlanDtl[dc.ColumnName];
+                }
+                // Each copied line gets a new SysNo so it does not clash with the source lines.
+                drCG_PurchasePlanDtl["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue(CG_PurchasePlanDtl.TABLENAME);
+                drCG_PurchasePlanDtl["InPurchasePlanID"] = Sys_BillIDRuleManager.GetBillIDValue(CG_PurchasePlanDtl.TABLENAME, drCG_PurchasePlan["InPurchasePlanID"]);
+                dsCG_PurchasePlan.Tables[CG_PurchasePlanDtl.TABLENAME].Rows.Add(drCG_PurchasePlanDtl);
+                this.LowerLever["CG_PurchasePlanDtl"].Record = dsCG_PurchasePlan.Tables["CG_PurchasePlanDtl"];
+            }
+
+
+            dsTemp.Dispose();
+            return true;
+        }
+
+
+        /// <summary>
+        /// 保存
+        /// </summary>
+        /// <returns></returns>
+        public virtual int SaveBill()
+        {
+            int result = 0;
+            if (this.Record == null || this.Record.Rows == null)
+            {
+                return 0;
+            }
+
+            try
+            {
+                this.BeginTransaction();
+                result = this.Save();
+                // After NewBill the detail Record may be null, so it is bound from the same
+                // DataSet.
+                if (this.LowerLever["CG_PurchasePlanDtl"].Record == null)
+                {
+                    this.LowerLever["CG_PurchasePlanDtl"].Record = this.Record.DataSet.Tables["CG_PurchasePlanDtl"];
+                }
+                if (this.LowerLever["CG_PurchasePlanDtl"].Record.GetChanges(DataRowState.Added) != null)
+                {
+                    //获取新添加的行的ID
+                    foreach (DataRow dr in this.LowerLever["CG_PurchasePlanDtl"].Record.Rows)
+                    {
+                        // Only added lines that still have SysNo 0 get a number; copied lines
+                        // already have one.
+                        if (dr.RowState == DataRowState.Added && QConvert.ToInt32(dr["SysNo"]).Equals(0))
+                        {
+                            dr["SysNo"] = this.GetBillSysNoValue("CG_PurchasePlanDtl");
+                        }
+                        // Every live line is tied to the header key. Deleted rows are skipped
+                        // because accessing them throws.
+                        if (dr.RowState != DataRowState.Deleted)
+                            dr["InPurchasePlanID"] = this.Record.Rows[0]["InPurchasePlanID"];
+                    }
+                }
+                this.Save(this.LowerLever["CG_PurchasePlanDtl"].Record);
+
+                this.Commit();
+                this.Record.DataSet.AcceptChanges();
+                return result;
+            }
+            catch (Exception exp)
+            {
+                // On failure all local edits are discarded and the transaction is rolled back
+                // before rethrowing.
+                this.Record.DataSet.RejectChanges();
+                this.Rollback();
+                throw exp;
+            }
+        }
+        /// <summary>
+        /// 是否被更改
+        /// </summary>
+        /// <returns></returns>
+        public virtual bool IsMulitUserUpdated()
+        {
+            bool isMultiUser = true;
+            if (this.Record == null || this.Record.Rows == null)
+                return true;
+            if (this.Record.GetChanges(DataRowState.Modified) != null)
+            {
+                // Clone copies only the schema, so the fresh rows load without disturbing the
+                // user's edits.
+                DataSet dsTemp = this.Record.DataSet.Clone();
+                const string querySql = SELECT_BY_INBillID + " SELECT CG_PurchasePlanDtl.*,V_Base_Unit1.UnitName as BaseUnitName,       GoodsID,GoodsName,BarCode,ShortName,Spec,Model,GoodsTypeName,V_Base_Unit.UnitName,        PassDays,MemoryCode,StockMostCount,StockLeastCount,WorkOperationName,ProcessLineName,        UserDef1,UserDef2,UserDef3,UserDef4,UserDef5,UserDef6,UserDef7,UserDef8,UserDef9,UserDef10,UserDef11,UserDef12,        GoodsCustomAName,GoodsCustomBName FROM CG_PurchasePlanDtl    INNER JOIN CG_PurchasePlan ON CG_PurchasePlanDtl.InPurchasePlanID = CG_PurchasePlan.InPurchasePlanID    INNER JOIN V_Base_Goods_Info ON CG_PurchasePlanDtl.InGoodsID = V_Base_Goods_Info.InGoodsID    LEFT JOIN V_Base_Unit ON CG_PurchasePlanDtl.InUnitID=V_Base_Unit.InUnitID    INNER JOIN V_Base_Unit as V_Base_Unit1 ON V_Base_Goods_Info.InUnitID = V_Base_Unit1.InUnitID WHERE   CG_PurchasePlan.InPurchasePlanID = @InPurchasePlanID and (CG_PurchasePlanDtl.Dr=0 or CG_PurchasePlanDtl.Dr is null)";
+                this.LoadDataByInObjectIDSql(querySql, QConvert.ToInt32(this.Record.Rows[0][INObjectID]),
+                new string[] { TABLENAME ,"CG_PurchasePlanDtl"}, dsTemp);
+                bool bRet = this.JudgeDataRowHasModify(this.Record.DataSet, dsTemp, TABLENAME ,"CG_PurchasePlanDtl");
+                if (bRet == true)
+                {
+                    this.Record.DataSet.RejectChanges();
+                    isMultiUser = false;
+                }
+            }
+            return isMultiUser;
+        }
+
+    }
+}

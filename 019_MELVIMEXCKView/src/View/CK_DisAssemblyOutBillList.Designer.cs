@@ -1,0 +1,69 @@
+namespace MELVIMEX.CK.View.View
+{
+    partial class CK_DisAssemblyOutBillList
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this.dsList)).BeginInit();
+            ((System.Windows.Forms.SplitContainer)(this.xfSplitContainer1)).Panel1.SuspendLayout();
+            ((System.Windows.Forms.SplitContainer)(this.xfSplitContainer1)).Panel2.SuspendLayout();
+            ((System.Windows.Forms.SplitContainer)(this.xfSplitContainer1)).SuspendLayout();
+            ((System.Windows.Forms.SplitContainer)(this.xfSplitContainer2)).Panel1.SuspendLayout();
+            ((System.Windows.Forms.SplitContainer)(this.xfSplitContainer2)).SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // xfSplitContainer1
+            // 
+            this.xfSplitContainer1.IsSplitterFixed = false;
+            // 
+            // xfSplitContainer2
+            // 
+            this.xfSplitContainer2.SplitterDistance = 169;
+            // 
+            // CK_DisAssemblyOutBillList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(935, 566);
+            this.Name = "CK_DisAssemblyOutBillList";
+            this.TabText = "拆卸出库管理";
+            this.Text = "拆卸出库管理";
+            ((System.ComponentModel.ISupportInitialize)(this.dsList)).EndInit();
+            ((System.Windows.Forms.SplitContainer)(this.xfSplitContainer1)).Panel1.ResumeLayout(false);
+            ((System.Windows.Forms.SplitContainer)(this.xfSplitContainer1)).Panel2.ResumeLayout(false);
+            ((System.Windows.Forms.SplitContainer)(this.xfSplitContainer1)).ResumeLayout(false);
+            ((System.Windows.Forms.SplitContainer)(this.xfSplitContainer2)).Panel1.ResumeLayout(false);
+            ((System.Windows.Forms.SplitContainer)(this.xfSplitContainer2)).Panel1.PerformLayout();
+            ((System.Windows.Forms.SplitContainer)(this.xfSplitContainer2)).ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using MELVIMEX.UI.Win.Common;
+using MELVIMEX.FA.Logic;
+using System.Collections;
+using System.Data;
+
+namespace MELVIMEX.FA.View.Control
+{
+    /// <summary>
+    /// 受控制的界面实现资产处置的业务控制接口，可以某个UI类的控制器
+    /// </summary>
+    public class FA_AssetDisposeControl : IViewControl
+    {
+        #region 变量、属性
+        private FA_AssetDisposeManager _FA_AssetDisposeManager; // 业务控制处理
+        private IViewEdit _View; // 对应的视图对象实例对应的接口对象实现
+        
+        /// 获取业务控制处理实例对象方法。
+        public FA_AssetDisposeManager FA_AssetDisposeManager
+        {
+            get { return _FA_AssetDisposeManager; }
+        }
+
+        /// 视图对象实例对应的接口对象实现。
+        public IViewEdit View { get { return _View; } set { _View = value; } }
+        #endregion
+
+        #region 构造函数
+        /// 初始化相关类实例对象。
+        public FA_AssetDisposeControl()
+        {
+            _FA_AssetDisposeManager = new FA_AssetDisposeManager();
+        }
+
+        public FA_AssetDisposeControl(IViewEdit view)
+        {
+            _View = view;
+            _FA_AssetDisposeManager = new FA_AssetDisposeManager();
+        }
+        #endregion
+
+        public void LoadData()
+        {
+            // LoadBill fills the view's data set in place, so a view without one cannot be loaded.
+            if (_View.ObjectDataSet == null)
+            {
+                throw new Exception("当前表单的数据源来null值，请设置!");
+            }
+            _FA_AssetDisposeManager.LoadBill(_View.CurrentInObjectID(), _View.ObjectDataSet);
+        }
+        /// <summary>
+        /// Static entry used by list dialogs; inCrossCompanyID limits the rows to one company.
+        /// </summary>
+        public static void LoadData(string addedCon, DataSet dsList, int inCrossCompanyID)
+        {
+            FA_AssetDisposeManager.LoadData(addedCon, dsList, inCrossCompanyID);
+        }
+        public static void DeleteBill(System.Collections.ArrayList deleteBills)
+        {
+            FA_AssetDisposeManager.DeleteBill(deleteBills);
+        }
+        #region IViewControl 成员
+
+        #region IViewControl 成员
+        /// <summary>
+        /// Toolbar command names are matched exactly and are case-sensitive. Unknown names, and
+        /// EXIT, PRINT, PRINTVIEW and REFRESH, do nothing. DELETEROW requires View to be set.
+        /// </summary>
+        public void ExecuteToolStripCommand(string commandName)
+        {
+            switch (commandName)
+            {
+                case "NEW":
+                    New();
+                    break;
+                case "OPEN":
+                    LoadData();
+                    break;
+                case "DELETE":
+                    Delete();
+                    break;
+                case "SAVE":
+                    Save();
+                    break;
+                case "EXIT":
+                    Exit();
+                    break;
+                case "PRINTVIEW":
+                    PrintView();
+                    break;
+                case "PRINT":
+                    Print();
+                    break;
+                case "REFRESH":
+                    Refresh();
+                    break;
+
+                case "DELETEROW":
+                    View.Remove();
+                    break;
+            }
+        }
+        #endregion
+        /// 方法功能: 新建资产处置单据处理。
+        private void New()
+        {
+            // The outcome is always reported back to the view, whether or not the manager
+            // succeeded, so the view can update its state.
+            bool state = _FA_AssetDisposeManager.NewBill(_View.ObjectDataSet);
+            _View.ExecuteToolStripCommandComplete("NEW", state);
+        }
+
+        /// 方法功能: 删除资产处置单据处理。
+        private void Delete()
+        {
+            bool state = _FA_AssetDisposeManager.DeleteCurrentBill();
+            _View.ExecuteToolStripCommandComplete("DELETE", state);
+        }
+
+        /// 方法功能: 保存资产处置单据处理。
+        private void Save()
+        {
+            bool state = _FA_AssetDisposeManager.SaveBill();
+            _View.ExecuteToolStripCommandComplete("SAVE", state);
+        }
+
+        private void Exit()
+        { }
+
+        private void PrintView()
+        { }
+
+        private void Print()
+        { }
+
+        private void Refresh()
+        { }
+
+        /// <summary>
+        /// Always reports success without doing anything.
+        /// </summary>
+        public bool ExecuteCommand(object sender, params object[] prm)
+        {
+            return true;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,300 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using MELVIMEX.DataBaseAccess;
+using MELVIMEX.UI.Win.Common;
+using MELVIMEX.UI.Win.Common.DataControls;
+using MELVIMEX.UI.Win.Controls;
+using MELVIMEX.SolveZa;
+
+namespace MELVIMEX.Statistics.View
+{
+    /// <summary>
+    /// 费用科目统计界面
+    /// </summary>
+    public class CW_OtherSubjectStatisticsView : SearchListStandard
+    {
+        private XFTextButton xfTxtBtnInSubjectID;
+        private XFLable xfLblInSupplierID;
+        private XFLable xfLblStorageInBillID;
+        private XFComboBox xfComboBoxStatisticsType;
+
+        private IContainer components = null;
+
+        public CW_OtherSubjectStatisticsView()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.xfTxtBtnInSubjectID = new XFTextButton();
+            this.xfLblInSupplierID = new XFLable(this.components);
+            this.xfLblStorageInBillID = new XFLable(this.components);
+            this.xfComboBoxStatisticsType = new XFComboBox(this.components);
+            this.xfSplitContainer2.Panel1.SuspendLayout();
+            this.xfSplitContainer2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // xfSplitContainer2
+            // 
+            this.xfSplitContainer2.Panel1.Controls.Add(this.xfTxtBtnInSubjectID);
+            this.xfSplitContainer2.Panel1.Controls.Add(this.xfLblInSupplierID);
+            this.xfSplitContainer2.Panel1.Controls.Add(this.xfComboBoxStatisticsType);
+            this.xfSplitContainer2.Panel1.Controls.Add(this.xfLblStorageInBillID);
+            this.xfSplitContainer2.SplitterDistance = 59;
+            // 
+            // xfTxtBtnInSubjectID
+            // 
+            this.xfTxtBtnInSubjectID.BorderStyle = BorderStyle.Fixed3D;
+            this.xfTxtBtnInSubjectID.BtnShow = true;
+            this.xfTxtBtnInSubjectID.FunctionName = "CW_AccountantSubjectView";
+            this.xfTxtBtnInSubjectID.HotColor = Color.Blue;
+            this.xfTxtBtnInSubjectID.InObjectIDName = "InSubjectID";
+            this.xfTxtBtnInSubjectID.IsMaxShow = true;
+            this.xfTxtBtnInSubjectID.Key = 0;
+            this.xfTxtBtnInSubjectID.Location = new Point(271, 33);
+            this.xfTxtBtnInSubjectID.Name = "xfTxtBtnInSubjectID";
+            this.xfTxtBtnInSubjectID.ObjectIDName = "SubjectID";
+            this.xfTxtBtnInSubjectID.objectIDValue = null;
+            this.xfTxtBtnInSubjectID.ObjectName = "SubjectName";
+            this.xfTxtBtnInSubjectID.objectNameValue = null;
+            this.xfTxtBtnInSubjectID.Size = new Size(142, 21);
+            this.xfTxtBtnInSubjectID.TabIndex = 28;
+            this.xfTxtBtnInSubjectID.TableNameOrViewName = "CW_AccountantSubject";
+            this.xfTxtBtnInSubjectID.ButtonClick += new EventHandler(this.xfTxtBtnInClientID_ButtonClick);
+            // 
+            // xfLblInSupplierID
+            // 
+            this.xfLblInSupplierID.Location = new Point(231, 36);
+            this.xfLblInSupplierID.Name = "xfLblInSupplierID";
+            this.xfLblInSupplierID.Size = new Size(34, 17);
+            this.xfLblInSupplierID.TabIndex = 27;
+            this.xfLblInSupplierID.Text = "科目";
+            this.xfLblInSupplierID.TextAlign = ContentAlignment.MiddleRight;
+            // 
+            // xfLblStorageInBillID
+            // 
+            this.xfLblStorageInBillID.ForeColor = Color.Blue;
+            this.xfLblStorageInBillID.Location = new Point(14, 35);
+            this.xfLblStorageInBillID.Name = "xfLblStorageInBillID";
+            this.xfLblStorageInBillID.Size = new Size(58, 19);
+            this.xfLblStorageInBillID.TabIndex = 26;
+            this.xfLblStorageInBillID.Text = "统计类型";
+            this.xfLblStorageInBillID.TextAlign = ContentAlignment.MiddleRight;
+            // 
+            // xfComboBoxStatisticsType
+            // 
+            this.xfComboBoxStatisticsType.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.xfComboBoxStatisticsType.FormattingEnabled = true;
+            this.xfComboBoxStatisticsType.Items.AddRange(new object[] {
+            "按科目统计"});
+            this.xfComboBoxStatisticsType.Location = new Point(76, 34);
+            this.xfComboBoxStatisticsType.Name = "xfComboBoxStatisticsType";
+            this.xfComboBoxStatisticsType.Size = new Size(142, 20);
+            this.xfComboBoxStatisticsType.TabIndex = 25;
+            // 
+            // CW_OtherSubjectStatisticsView
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 12F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(792, 566);
+            this.Name = "CW_OtherSubjectStatisticsView";
+            this.Text = "费用科目统计";
+            this.Controls.SetChildIndex(this.xfSplitContainer2, 0);
+            this.xfSplitContainer2.Panel1.ResumeLayout(false);
+            this.xfSplitContainer2.Panel1.PerformLayout();
+            this.xfSplitContainer2.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        #region 方法
+
+        /// <summary>
+        /// 初始化
+        /// </summary>
+        public override void Init()
+        {
+            TabText = Text;
+            base.Init();
+
+            ListFormType = 1;
+            // GetFilter switches on this text, so it must be set before FilterData runs; otherwise
+            // no case matches and nothing loads.
+            xfComboBoxStatisticsType.Text = @"按科目统计";
+            // The filter argument is ignored; GetFilter builds the conditions from the search
+            // controls and loads the data itself.
+            FilterData("");
+            // Cleared after base.Init so the grid ends up with no context menu.
+            xfDataGridView.ContextMenuStrip = null;
+        }
+
+        /// <summary>
+        /// 加载数据
+        /// </summary>
+        public override void LoadData()
+        {
+            base.LoadData();
+        }
+
+        /// <summary>
+        /// 加载数据
+        /// </summary>
+        /// <param name="type"></param>
+        /// <param name="strWhere"></param>
+        public void LoadData(eumCWStatisticsAnalyseType type, string strWhere)
+        {
+            // type.ToString("D") gives the enum's underlying number as text, which is parsed back
+            // to int for the procedure. For example, a member with value 7 gives "7" and then 7.
+            // The table is passed by name so the procedure fills "tempnew", which then becomes the
+            // list source.
+            base.LoadData();
+            DataSet ds = new DataSet();
+            ds.Tables.Add("tempnew");
+
+            IDataAccess dataAccess = DALFactory.GetDataAccess();
+
+            dataAccess.LoadDataTableByProc(
+                "[usp_GetCWStatisticsAnalyseData]",
+                ds,
+                ds.Tables[0].TableName,
+                new object[] { int.Parse(type.ToString("D")), "CW_CashChargelist", strWhere, UserInfo.InUserID });
+
+            ListDataSource = ds.Tables[0];
+        }
+        public override void FilterData(string filter)
+        {
+            // The returned condition string is discarded because GetFilter already loads the data.
+            GetFilter();
+        }
+        /// <summary>
+        /// 根据不同条件生成过滤条件
+        /// </summary>
+        /// <returns></returns>
+        private string GetFilter()
+        {
+            // 合并查询条件
+            string strWhere = "";
+            // Conditions are built only when SelectedText is empty. Any combo text other than the
+            // one case leaves strWhere empty and loads nothing.
+            if (string.IsNullOrEmpty(xfComboBoxStatisticsType.SelectedText))
+            {
+                switch (xfComboBoxStatisticsType.Text)
+                {
+                    case @"按科目统计":
+
+                        // A Key of 0 means no subject is chosen, so all subjects are included.
+                        if (xfTxtBtnInSubjectID.Key != 0)
+                        {
+                            strWhere += " and  CW_AccountantSubject.InSubjectID= " + xfTxtBtnInSubjectID.Key;
+                        }
+                        // Both sides go through dbo.FormatDate, so the range is compared by day
+                        // and includes the end date. ToShortDateString follows the current
+                        // culture's date format.
+                        if (xfChbIsWithTime.Checked)
+                        {
+                            // 服务器时间和应用程序时间可能存在误差；所以时间话传参数
+                            strWhere += string.Format(" and dbo.FormatDate(BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
+                                                      xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+
+                        }
+                        // A company value of 0 (or one that converts to 0) means no company
+                        // filter.
+                        if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
+                        {
+                            strWhere += " and  InComID=" + QConvert.ToInt32(xfCmbCompanyID.SelectedValue);
+                        }
+                        // Both sets are cleared first so each search starts with only the
+                        // total-expense column.
+                        _dicStatisticsColumnSet.Clear();
+                        _dicStatisticsTotalColumnSet.Clear();
+                        _dicStatisticsColumnSet.Add("总费用", 0);
+                        LoadData(eumCWStatisticsAnalyseType.CW_OtherObject_Sum_InSubjectID, strWhere);
+                        break;
+                }
+            }
+            return strWhere;
+
+        }
+        public override void Open2()
+        {
+            try
+            {
+                // Passes the current search conditions to the detail report so it opens with the
+                // same subject, dates and company.
+                CW_OtherSubjectDtlStatisticsView by = new CW_OtherSubjectDtlStatisticsView();
+                #region 查询条件
+                by.IsChecked = xfChbIsWithTime.Checked;
+                by.StartTime = xfDatTimPicStartDate.Value;
+                by.EndTime = xfDatTimPicEndTime.Value;
+                by.InSubjectID = xfTxtBtnInSubjectID.Key;
+                by.StatisticsType = xfComboBoxStatisticsType.Text;
+                by.InComapnyID = QConvert.ToInt32(xfCmbCompanyID.SelectedValue);
+                #endregion
+
+                by.Init();
+                by.Show(DockPanel);
+                Cursor = Cursors.Default;
+            }
+            catch (Exception e)
+            {
+                // The cursor is reset on both the success and failure paths, and any error is
+                // shown instead of propagating.
+                Cursor = Cursors.Default;
+                MessageBox.Show(e.Message);
+
+            }
+        }
+        public override void UpdateSearchFormVarle()
+        {
+
+            switch (xfComboBoxStatisticsType.Text)
+            {
+                case @"按科目统计":
+                    // This runs only when the grid has the subject id column. The chosen row's
+                    // subject becomes the subject filter.
+                    if (xfDataGridView.Columns.Contains("科目INID"))
+                        xfTxtBtnInSubjectID.Key = QConvert.ToInt32(xfDataGridView.CurrentRow.Cells["科目INID"].Value);
+                    break;
+            }
+        }
+        private void xfTxtBtnInClientID_ButtonClick(object sender, EventArgs e)
+        {
+            // Single-select dialog; the result arrives through SelectedDataComplete.
+            MELVIMEX.CW.View.CopyDialog.CW_AccountantSubjectCopyDialog by = new MELVIMEX.CW.View.CopyDialog.CW_AccountantSubjectCopyDialog();
+            by.IsCanMultiSelect = false;
+            by.Init();
+            by.SelectedDataComplete += new MELVIMEX.UI.Win.Common.SelectedDataCompleteEventHander(_CW_AccountantSubjectCopyDialog_SelectedDataComplete1);
+            by.ShowDialog();
+        }
+
+        private void _CW_AccountantSubjectCopyDialog_SelectedDataComplete1(DataRow[] rowCopy)
+        {
+            // Only the first row is used. A null or empty selection leaves the current subject
+            // unchanged.
+            if (rowCopy != null && rowCopy.Length > 0)
+            {
+                xfTxtBtnInSubjectID.Key = QConvert.ToInt32(rowCopy[0]["InSubjectID"]);
+            }
+        }
+        #endregion
+    }
+}

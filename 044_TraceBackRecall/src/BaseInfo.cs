@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+using MELVIMEX.UI;
+using MELVIMEX.UI.Win;
+using MELVIMEX.UI.Win.Control;
+using MELVIMEX.UI.Win.Controls;
+using MELVIMEX.Tool;
+namespace TraceBackRecall
+{
+    public partial class BaseInfo : UserControl
+    {
+        public BaseInfo()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Wired to Load in the designer file; remove both together.
+        /// </summary>
+        private void XS_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using MELVIMEX.UI.Win.Controls;
+using MELVIMEX.Tool;
+
+
+namespace TraceBackRecall
+{
+    public partial class Recall : UserControl
+    {
+        public Recall()
+        {
+            // Creates every child control; those fields stay null until this runs.
+            InitializeComponent();
+        }
+    }
+}

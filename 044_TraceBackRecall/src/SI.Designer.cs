@@ -1,0 +1,188 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using MELVIMEX.UI.Win.Common;
+using MELVIMEX.UI.Win.Controls;
+using MELVIMEX.UI.Win;
+
+namespace TraceBackRecall
+{
+    public class SI : System.Windows.Forms.UserControl
+    {
+        private xfLableColor xfLableColor1;
+        private xfLableColor xfLableColor2;
+        private XFPanel xfPanList;
+        private XFPictureBox xfPictureBox9;
+        public XFPanel xfPanView;
+        private NavigationPictureBox navigationPictureBox2;
+        private NavigationPictureBox navigationPictureBox1;
+        /// <summary> 
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        public SI()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary> 
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            #region 初始化
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SI));
+            this.xfLableColor2 = new MELVIMEX.UI.Win.Controls.xfLableColor(this.components);
+            this.xfLableColor1 = new MELVIMEX.UI.Win.Controls.xfLableColor(this.components);
+            this.xfPanList = new MELVIMEX.UI.Win.Controls.XFPanel(this.components);
+            this.xfPictureBox9 = new MELVIMEX.UI.Win.Controls.XFPictureBox(this.components);
+            this.xfPanView = new MELVIMEX.UI.Win.Controls.XFPanel(this.components);
+            this.navigationPictureBox1 = new MELVIMEX.UI.Win.Controls.NavigationPictureBox(this.components);
+            this.navigationPictureBox2 = new MELVIMEX.UI.Win.Controls.NavigationPictureBox(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.xfPictureBox9)).BeginInit();
+            this.xfPanView.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.navigationPictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.navigationPictureBox2)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // xfLableColor2
+            // 
+            this.xfLableColor2.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.xfLableColor2.AutoSize = true;
+            this.xfLableColor2.BackColor = System.Drawing.Color.Transparent;
+            this.xfLableColor2.BillTypeID = 0;
+            this.xfLableColor2.Font = new System.Drawing.Font("新宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.xfLableColor2.ForeColor = System.Drawing.Color.Black;
+            this.xfLableColor2.FunctionID = "SI_CWBillInfoInterface";
+            this.xfLableColor2.Location = new System.Drawing.Point(394, 227);
+            this.xfLableColor2.Name = "xfLableColor2";
+            this.xfLableColor2.Size = new System.Drawing.Size(109, 12);
+            this.xfLableColor2.TabIndex = 22;
+            this.xfLableColor2.Text = "生成凭证单据上传";
+            // 
+            // xfLableColor1
+            // 
+            this.xfLableColor1.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.xfLableColor1.AutoEllipsis = true;
+            this.xfLableColor1.AutoSize = true;
+            this.xfLableColor1.BackColor = System.Drawing.Color.Transparent;
+            this.xfLableColor1.BillTypeID = 0;
+            this.xfLableColor1.Font = new System.Drawing.Font("新宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.xfLableColor1.ForeColor = System.Drawing.Color.Black;
+            this.xfLableColor1.FunctionID = "SI_BaseInfoInterface";
+            this.xfLableColor1.Location = new System.Drawing.Point(124, 227);
+            this.xfLableColor1.Name = "xfLableColor1";
+            this.xfLableColor1.Size = new System.Drawing.Size(83, 12);
+            this.xfLableColor1.TabIndex = 22;
+            this.xfLableColor1.Text = "基础信息上传";
+            // 
+            // xfPanList
+            // 
+            this.xfPanList.BackColor = System.Drawing.Color.White;
+            this.xfPanList.Dock = System.Windows.Forms.DockStyle.Right;
+            this.xfPanList.Location = new System.Drawing.Point(620, 0);
+            this.xfPanList.Name = "xfPanList";
+            this.xfPanList.Size = new System.Drawing.Size(200, 520);
+            this.xfPanList.TabIndex = 42;
+            // 
+            // xfPictureBox9
+            // 
+            this.xfPictureBox9.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("xfPictureBox9.BackgroundImage")));
+            this.xfPictureBox9.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.xfPictureBox9.Dock = System.Windows.Forms.DockStyle.Right;
+            this.xfPictureBox9.Key = 0;
+            this.xfPictureBox9.Location = new System.Drawing.Point(614, 0);
+            this.xfPictureBox9.Name = "xfPictureBox9";
+            this.xfPictureBox9.Size = new System.Drawing.Size(6, 520);
+            this.xfPictureBox9.TabIndex = 43;
+            this.xfPictureBox9.TabStop = false;
+            // 
+            // xfPanView
+            // 
+            this.xfPanView.BackColor = System.Drawing.Color.White;
+            this.xfPanView.Controls.Add(this.navigationPictureBox1);
+            this.xfPanView.Controls.Add(this.navigationPictureBox2);
+            this.xfPanView.Controls.Add(this.xfLableColor1);
+            this.xfPanView.Controls.Add(this.xfLableColor2);
+            this.xfPanView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xfPanView.Location = new System.Drawing.Point(0, 0);
+            this.xfPanView.Name = "xfPanView";
+            this.xfPanView.Size = new System.Drawing.Size(614, 520);
+            this.xfPanView.TabIndex = 44;
+            // 
+            // navigationPictureBox1
+            // 
+            this.navigationPictureBox1.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.navigationPictureBox1.BackColor = System.Drawing.Color.Transparent;
+            this.navigationPictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.navigationPictureBox1.BillTypeID = 0;
+            this.navigationPictureBox1.Cursor = System.Windows.Forms.Cursors.Default;
+            this.navigationPictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("navigationPictureBox1.Image")));
+            this.navigationPictureBox1.Location = new System.Drawing.Point(133, 161);
+            this.navigationPictureBox1.Name = "navigationPictureBox1";
+            this.navigationPictureBox1.Size = new System.Drawing.Size(66, 58);
+            this.navigationPictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.navigationPictureBox1.TabIndex = 33;
+            this.navigationPictureBox1.TabStop = false;
+            this.navigationPictureBox1.Tag = "SI_BaseInfoInterface";
+            // 
+            // navigationPictureBox2
+            // 
+            this.navigationPictureBox2.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.navigationPictureBox2.BackColor = System.Drawing.Color.Transparent;
+            this.navigationPictureBox2.BillTypeID = 0;
+            this.navigationPictureBox2.Cursor = System.Windows.Forms.Cursors.Default;
+            this.navigationPictureBox2.Image = ((System.Drawing.Image)(resources.GetObject("navigationPictureBox2.Image")));
+            this.navigationPictureBox2.Location = new System.Drawing.Point(414, 161);
+            this.navigationPictureBox2.Name = "navigationPictureBox2";
+            this.navigationPictureBox2.Size = new System.Drawing.Size(66, 58);
+            this.navigationPictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.navigationPictureBox2.TabIndex = 32;
+            this.navigationPictureBox2.TabStop = false;
+            this.navigationPictureBox2.Tag = "SI_CWBillInfoInterface";
+            // 
+            // SI
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.Transparent;
+            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.Controls.Add(this.xfPanView);
+            this.Controls.Add(this.xfPictureBox9);
+            this.Controls.Add(this.xfPanList);
+            this.DoubleBuffered = true;
+            this.Name = "SI";
+            this.Size = new System.Drawing.Size(820, 520);
+            ((System.ComponentModel.ISupportInitialize)(this.xfPictureBox9)).EndInit();
+            this.xfPanView.ResumeLayout(false);
+            this.xfPanView.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.navigationPictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.navigationPictureBox2)).EndInit();
+            this.ResumeLayout(false);
+
+            #endregion
+        }
+
+        #endregion
+
+
+    }
+}
