@@ -280,7 +280,7 @@ namespace SelbeRix.Script
                     case ObjectType.Rectangle:
                         RectangleScript(LabelItems[l].Clone() as DrawRotateRect);
                         break;
-                    case ObjectType.Polygon:
+                    case ObjectType.Rhombus:
                         RhombusScript(LabelItems[l].Clone() as DrawPolygon);
                         break;
                     case ObjectType.Text:
@@ -464,25 +464,13 @@ namespace SelbeRix.Script
 
             switch (barcodes.BarcodeType)
             {
-                case BarcodeType.EAN13:
-                case BarcodeType.UPCA:
-                case BarcodeType.UPCE:
-                case BarcodeType.ISBN:
-                case BarcodeType.MSI:
-                case BarcodeType.Plessey:
-                case BarcodeType.STD25:
-                case BarcodeType.Industry25:
-                case BarcodeType.EAN128:
-                case BarcodeType.POSTNET:
-                case BarcodeType.PostNet:
-                case BarcodeType.CANADA_POST:
-                case BarcodeType.DPIdentcode:
-                case BarcodeType.DPLeitcode:
-                case BarcodeType.JAN:
+                case BarcodeType.CodeEAN13:
+                case BarcodeType.CodeUPC_A:
+                case BarcodeType.CodeUPC_E0:
+                case BarcodeType.CodeEAN128Auto:
                     GetBarcodeBitmap(barcodes);
                     break;
-                case BarcodeType.JAN13:
-                case BarcodeType.JAN8:
+                case BarcodeType.CodeEAN8:
                     GetBarcodeBitmap(barcodes);
                     break;
                 default:
@@ -496,12 +484,12 @@ namespace SelbeRix.Script
                         // For 90 and 270 degrees the bar height lies along the rectangle's width.
                         switch (barcodes.BarRotation)
                         {
-                            case RotationAngle._0:
-                            case RotationAngle._180:
+                            case RotationAngle.Rotation0:
+                            case RotationAngle.Rotation180:
                                 height = Common.PixeltoPoint(barcodes.BarcodeRectangle.Height, PrintPoint);
                                 break;
-                            case RotationAngle._90:
-                            case RotationAngle._270:
+                            case RotationAngle.Rotation90:
+                            case RotationAngle.Rotation270:
                                 height = Common.PixeltoPoint(barcodes.BarcodeRectangle.Width, PrintPoint);
                                 break;
                         }
@@ -565,16 +553,15 @@ namespace SelbeRix.Script
             // for Code39 when the start code is shown.
             switch (barcodes.BarcodeType)
             {
-                case BarcodeType.CODA:
+                case BarcodeType.CodeCodabar:
                     if (barcodes.ShowCodaStartEndCode)
                         valuetext = barcodes.CodaStartCode + valuetext + barcodes.CodaEndCode;
                     break;
-                case BarcodeType.EAN13:
-                case BarcodeType.JAN13:
+                case BarcodeType.CodeEAN13:
                     if (barcodes.ShowCheckNum)
                         valuetext = "0" + valuetext + barcodes.CheckNumber;
                     break;
-                case BarcodeType.JAN8:
+                case BarcodeType.CodeEAN8:
                     if (barcodes.ShowCheckNum)
                         valuetext = valuetext + barcodes.CheckNumber;
                     break;
@@ -627,11 +614,11 @@ namespace SelbeRix.Script
                 case BarcodeTextAlign.Left:
                     switch (barcodes.BarRotation)
                     {
-                        case RotationAngle._0:
+                        case RotationAngle.Rotation0:
                             valuetextRectangle = new RectangleF(barcodes.BarcodeRectangle.Left, valuetextRectangle.Y, valuetextRectangle.Width,
                                                                 valuetextRectangle.Height);
                             break;
-                        case RotationAngle._90:
+                        case RotationAngle.Rotation90:
                             if (barcodes.ShowTextOnTop)
                             {
                                 valuetextRectangle = new RectangleF(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset, barcodes.BarcodeRectangle.Top,
@@ -643,7 +630,7 @@ namespace SelbeRix.Script
                                                                                     valuetextRectangle.Width, valuetextRectangle.Height);
                             }
                             break;
-                        case RotationAngle._180:
+                        case RotationAngle.Rotation180:
                             if (barcodes.ShowTextOnTop)
                             {
                                 valuetextRectangle = new RectangleF(barcodes.BarcodeRectangle.Right - valuetextRectangle.Width, barcodes.BarcodeRectangle.Bottom + barcodes.TextYoffset,
@@ -655,7 +642,7 @@ namespace SelbeRix.Script
                                                                                      valuetextRectangle.Width, valuetextRectangle.Height);
                             }
                             break;
-                        case RotationAngle._270:
+                        case RotationAngle.Rotation270:
                             if (!barcodes.ShowTextOnTop)
                             {
                                 valuetextRectangle = new RectangleF(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset, barcodes.BarcodeRectangle.Bottom - valuetextRectangle.Width,
@@ -673,12 +660,12 @@ namespace SelbeRix.Script
                     float rotation = 0f;
                     switch (barcodes.BarRotation)
                     {
-                        case RotationAngle._0:
+                        case RotationAngle.Rotation0:
                             rotation = barcodes.BarcodeRectangle.X + barcodes.BarcodeRectangle.Width / 2;
                             valuetextRectangle = new RectangleF(rotation - valuetextRectangle.Width / 2, valuetextRectangle.Y, valuetextRectangle.Width,
                                                                 valuetextRectangle.Height);
                             break;
-                        case RotationAngle._90:
+                        case RotationAngle.Rotation90:
                             rotation = barcodes.BarcodeRectangle.Y + barcodes.BarcodeRectangle.Height / 2;
                             if (barcodes.ShowTextOnTop)
                             {
@@ -692,7 +679,7 @@ namespace SelbeRix.Script
                                                                                     valuetextRectangle.Width, valuetextRectangle.Height);
                             }
                             break;
-                        case RotationAngle._180:
+                        case RotationAngle.Rotation180:
                             rotation = barcodes.BarcodeRectangle.X + barcodes.BarcodeRectangle.Width / 2;
                             if (barcodes.ShowTextOnTop)
                             {
@@ -706,7 +693,7 @@ namespace SelbeRix.Script
                                                                                      valuetextRectangle.Width, valuetextRectangle.Height);
                             }
                             break;
-                        case RotationAngle._270:
+                        case RotationAngle.Rotation270:
                             rotation = barcodes.BarcodeRectangle.Bottom - barcodes.BarcodeRectangle.Height / 2;
                             if (!barcodes.ShowTextOnTop)
                             {
@@ -724,11 +711,11 @@ namespace SelbeRix.Script
                 case BarcodeTextAlign.Right:
                     switch (barcodes.BarRotation)
                     {
-                        case RotationAngle._0:
+                        case RotationAngle.Rotation0:
                             valuetextRectangle = new RectangleF(barcodes.BarcodeRectangle.Right - valuetextRectangle.Width, valuetextRectangle.Y, valuetextRectangle.Width,
                                                                 valuetextRectangle.Height);
                             break;
-                        case RotationAngle._90:
+                        case RotationAngle.Rotation90:
                             if (barcodes.ShowTextOnTop)
                             {
                                 valuetextRectangle = new RectangleF(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset, barcodes.BarcodeRectangle.Bottom - valuetextRectangle.Width,
@@ -740,7 +727,7 @@ namespace SelbeRix.Script
                                                                                     valuetextRectangle.Width, valuetextRectangle.Height);
                             }
                             break;
-                        case RotationAngle._180:
+                        case RotationAngle.Rotation180:
                             if (barcodes.ShowTextOnTop)
                             {
                                 valuetextRectangle = new RectangleF(barcodes.BarcodeRectangle.Left, barcodes.BarcodeRectangle.Bottom + barcodes.TextYoffset,
@@ -752,7 +739,7 @@ namespace SelbeRix.Script
                                                                                      valuetextRectangle.Width, valuetextRectangle.Height);
                             }
                             break;
-                        case RotationAngle._270:
+                        case RotationAngle.Rotation270:
                             if (!barcodes.ShowTextOnTop)
                             {
                                 valuetextRectangle = new RectangleF(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset, barcodes.BarcodeRectangle.Top,
@@ -769,7 +756,7 @@ namespace SelbeRix.Script
                 case BarcodeTextAlign.Fill:
                     switch (barcodes.BarRotation)
                     {
-                        case RotationAngle._0:
+                        case RotationAngle.Rotation0:
                             // Fill stretches the text box to at least the bar's length along the
                             // text direction.
                             if (valuetextRectangle.Width < barcodes.BarcodeRectangle.Width)
@@ -777,7 +764,7 @@ namespace SelbeRix.Script
                             valuetextRectangle = new RectangleF(barcodes.BarcodeRectangle.Left, valuetextRectangle.Y, valuetextRectangle.Width,
                                                                 valuetextRectangle.Height);
                             break;
-                        case RotationAngle._90:
+                        case RotationAngle.Rotation90:
                             if (valuetextRectangle.Width < barcodes.BarcodeRectangle.Height)
                                 valuetextRectangle = new RectangleF(valuetextRectangle.X, valuetextRectangle.Y, barcodes.BarcodeRectangle.Height, valuetextRectangle.Height);
                             if (barcodes.ShowTextOnTop)
@@ -791,7 +778,7 @@ namespace SelbeRix.Script
                                                                                     valuetextRectangle.Width, valuetextRectangle.Height);
                             }
                             break;
-                        case RotationAngle._180:
+                        case RotationAngle.Rotation180:
                             if (valuetextRectangle.Width < barcodes.BarcodeRectangle.Width)
                                 valuetextRectangle = new RectangleF(valuetextRectangle.X, valuetextRectangle.Y, barcodes.BarcodeRectangle.Width, valuetextRectangle.Height);
 
@@ -806,7 +793,7 @@ namespace SelbeRix.Script
                                                                                      valuetextRectangle.Width, valuetextRectangle.Height);
                             }
                             break;
-                        case RotationAngle._270:
+                        case RotationAngle.Rotation270:
                             if (valuetextRectangle.Width < barcodes.BarcodeRectangle.Height)
                                 valuetextRectangle = new RectangleF(valuetextRectangle.X, valuetextRectangle.Y, barcodes.BarcodeRectangle.Height, valuetextRectangle.Height);
 
@@ -851,18 +838,6 @@ namespace SelbeRix.Script
             g.Dispose();
             bitmaptmp.Dispose();
 
-            // These postal types print no separate text, although the Fill layout above has
-            // already been computed.
-            switch (barcodes.BarcodeType)
-            {
-                case BarcodeType.POSTNET:
-                case BarcodeType.PostNet:
-                case BarcodeType.CANADA_POST:
-                case BarcodeType.DPIdentcode:
-                case BarcodeType.DPLeitcode:
-                    return;
-            }
-
             // Native printer text is used only when the value passes MatchString, the font allows
             // a printer font, and the text is neither reversed nor Fill; otherwise the text is
             // sent as a bitmap.
@@ -882,17 +857,17 @@ namespace SelbeRix.Script
             int scriptY = 0;
             switch (barcodes.BarRotation)
             {
-                case RotationAngle._0:
+                case RotationAngle.Rotation0:
                     scriptX = textrect.X;
                     scriptY = textrect.Y;
                     break;
-                case RotationAngle._90:
+                case RotationAngle.Rotation90:
                     // The printer's text origin for each rotation: the right edge at 90, the right
                     // edge plus a Y offset adjustment at 180, and the bottom at 270.
                     scriptX = textrect.X + textrect.Height;
                     scriptY = textrect.Y;
                     break;
-                case RotationAngle._180:
+                case RotationAngle.Rotation180:
                     scriptX = textrect.X + textrect.Width;
                     if (barcodes.ShowTextOnTop)
                     {
@@ -905,7 +880,7 @@ namespace SelbeRix.Script
 
 
                     break;
-                case RotationAngle._270:
+                case RotationAngle.Rotation270:
                     scriptX = textrect.X;
                     scriptY = textrect.Y + textrect.Width;
                     break;
@@ -957,7 +932,7 @@ namespace SelbeRix.Script
 
             // For rotated text the graphics is rotated within the bitmap, so the Fill rectangle
             // swaps width and height for 90 and 270 degrees.
-            if (rotationangle > RotationAngle._0)
+            if (rotationangle > RotationAngle.Rotation0)
             {
                 textg = CommonSettings.RatrionGraphics(textg, new Rectangle(0, 0, bitmapwidth, bitmapheight), rotationangle);
             }
@@ -965,8 +940,8 @@ namespace SelbeRix.Script
             {
                 switch (rotationangle)
                 {
-                    case RotationAngle._90:
-                    case RotationAngle._270:
+                    case RotationAngle.Rotation90:
+                    case RotationAngle.Rotation270:
                         DrawLabelFillRectangle(textg, new RectangleF(0f, 0f, (float)bitmapheight, (float)bitmapwidth), value, textFont);
                         break;
                     default:
@@ -1092,31 +1067,25 @@ namespace SelbeRix.Script
             string barcodename = "1";
             switch (barcodes.BarcodeType)
             {
-                case BarcodeType.EAN13:
+                case BarcodeType.CodeEAN13:
                     barcodename = "2";
                     break;
-                case BarcodeType.EAN8:
-                case BarcodeType.UPCA:
-                case BarcodeType.UPCE:
-                case BarcodeType.ISBN:
-                case BarcodeType.JAN:
+                case BarcodeType.CodeEAN8:
+                case BarcodeType.CodeUPC_A:
+                case BarcodeType.CodeUPC_E0:
                     barcodename = "1";
                     break;
-                case BarcodeType.MSI:
-                case BarcodeType.Plessey:
-                case BarcodeType.STD25:
-                case BarcodeType.Industry25:
-                case BarcodeType.EAN128:
+                case BarcodeType.CodeEAN128Auto:
                     barcodename = "9";
                     break;
                 case BarcodeType.Code39:
                 case BarcodeType.Code39Extended:
                     barcodename = "0";
                     break;
-                case BarcodeType.Interleaved25:
+                case BarcodeType.Code_2_5_interleaved:
                     barcodename = "4";
                     break;
-                case BarcodeType.CODA:
+                case BarcodeType.CodeCodabar:
                     barcodename = "3";
                     break;
             }

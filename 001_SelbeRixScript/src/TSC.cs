@@ -200,7 +200,7 @@ namespace SelbeRix.Script
 				    catch (QLabelException qLabelException1)
 				    {
 					    QLabelException qLabelException = qLabelException1;
-					    if (qLabelException.ErrorOperation == ExceptionOperation.Throw)
+					    if (qLabelException.ErrorOperation == ExceptionOperation.Stop)
 					    {
 						    SelbeRixHelper.ShowErrorBox(qLabelException.Message);
 					    }
@@ -254,7 +254,7 @@ namespace SelbeRix.Script
 		    {
 			    switch (base.LabelItems[i].TypeName)
 			    {
-				    case ObjectType.Barcode:
+				    case ObjectType.BarCode:
 				    {
 					    DrawBarcodes drawBarcodes = base.LabelItems[i].Clone() as DrawBarcodes;
 					    drawBarcodes.DataSource = base.LabelItems.DataSource;
@@ -280,7 +280,7 @@ namespace SelbeRix.Script
 					    this.LineScript(base.LabelItems[i].Clone() as DrawLine);
 					    break;
 				    }
-				    case ObjectType.RotateRectangle:
+				    case ObjectType.RoateRectangle:
 				    {
 					    this.RectangleScript(base.LabelItems[i].Clone() as DrawRotateRect);
 					    break;
@@ -339,19 +339,19 @@ namespace SelbeRix.Script
 		    int rotationAngle = (int)barcodes.BarRotation;
 		    switch (barcodes.BarRotation)
 		    {
-			    case RotationAngle.Angle_0:
+			    case RotationAngle.Rotation0:
 			    {
 				    rXvalue = textrect.X;
 				    rYvalue = textrect.Y;
 				    break;
 			    }
-			    case RotationAngle.Angle_90:
+			    case RotationAngle.Rotation90:
 			    {
 				    rXvalue = textrect.X + textrect.Height;
 				    rYvalue = textrect.Y;
 				    break;
 			    }
-			    case RotationAngle.Angle_180:
+			    case RotationAngle.Rotation180:
 			    {
 				    rXvalue = textrect.X + textrect.Width;
 				    if (!barcodes.ShowTextOnTop)
@@ -364,7 +364,7 @@ namespace SelbeRix.Script
 				    }
 				    break;
 			    }
-			    case RotationAngle.Angle_270:
+			    case RotationAngle.Rotation270:
 			    {
 				    rXvalue = textrect.X;
 				    rYvalue = textrect.Y + textrect.Width;
@@ -435,18 +435,12 @@ namespace SelbeRix.Script
 		    }
 		    switch (barcodes.BarcodeType)
 		    {
-			    case BarcodeType.Code128Subset_B:
-			    case BarcodeType.EAN8:
-			    case BarcodeType.EAN13:
-			    case BarcodeType.UPCA:
-			    case BarcodeType.UPCE:
-			    case BarcodeType.UPCE1:
-			    {
-				    this.GetBarcodeBitmap(barcodes);
-				    return;
-			    }
-			    case BarcodeType.USPSIntelligentMail:
-			    case BarcodeType.UPU_S10:
+			    case BarcodeType.Code128B:
+			    case BarcodeType.CodeEAN8:
+			    case BarcodeType.CodeEAN13:
+			    case BarcodeType.CodeUPC_A:
+			    case BarcodeType.CodeUPC_E0:
+			    case BarcodeType.CodeUPC_E1:
 			    {
 				    this.GetBarcodeBitmap(barcodes);
 				    return;
@@ -461,14 +455,14 @@ namespace SelbeRix.Script
 				    int num1 = 0;		
 				    switch (barcodes.BarRotation)
 				    {
-					    case RotationAngle.Angle_0:
-					    case RotationAngle.Angle_180:
+					    case RotationAngle.Rotation0:
+					    case RotationAngle.Rotation180:
 					    {
 						    num1 = Common.PixeltoPoint((float)barcodes.BarcodeRectangle.Height, base.PrintPoint);
 						    break;
 					    }
-					    case RotationAngle.Angle_90:
-					    case RotationAngle.Angle_270:
+					    case RotationAngle.Rotation90:
+					    case RotationAngle.Rotation270:
 					    {
 						    num1 = Common.PixeltoPoint((float)barcodes.BarcodeRectangle.Width, base.PrintPoint);
 						    break;
@@ -516,7 +510,7 @@ namespace SelbeRix.Script
 			    }
 			    if (barcodes.TextFomat.Length > 0)
 			    {
-				    valueText = Utility.FormatString(valueText, barcodes.TextFomat);
+				    valueText = SelbeRix.Interface.Utility.FormatString(valueText, barcodes.TextFomat);
 			    }
 			    Bitmap bitmap = new Bitmap(100, 100);
 			    bitmap.SetResolution((float)CommonSettings._Dpi, (float)CommonSettings._Dpi);
@@ -535,12 +529,12 @@ namespace SelbeRix.Script
 				    {
 					    switch (barcodes.BarRotation)
 					    {
-						    case RotationAngle.Angle_0:
+						    case RotationAngle.Rotation0:
 						    {
 							    ua = new RectangleF((float)barcodes.BarcodeRectangle.Left, ua.Y, ua.Width, ua.Height);
 							    break;
 						    }
-						    case RotationAngle.Angle_90:
+						    case RotationAngle.Rotation90:
 						    {
 							    if (!barcodes.ShowTextOnTop)
 							    {
@@ -552,7 +546,7 @@ namespace SelbeRix.Script
 							    }							    
 							    break;
 						    }
-						    case RotationAngle.Angle_180:
+						    case RotationAngle.Rotation180:
 						    {
 							    if (!barcodes.ShowTextOnTop)
 							    {
@@ -564,7 +558,7 @@ namespace SelbeRix.Script
 							    }							    
 							    break;
 						    }
-						    case RotationAngle.Angle_270:
+						    case RotationAngle.Rotation270:
 						    {
 							    if (!barcodes.ShowTextOnTop)
 							    {
@@ -584,13 +578,13 @@ namespace SelbeRix.Script
 					    float single = 0f;
 					    switch (barcodes.BarRotation)
 					    {
-						    case RotationAngle.Angle_0:
+						    case RotationAngle.Rotation0:
 						    {
 							    single = (float)(barcodes.BarcodeRectangle.X + barcodes.BarcodeRectangle.Width / 2);
 							    ua = new RectangleF(single - ua.Width / 2f, ua.Y, ua.Width, ua.Height);
 							    break;
 						    }
-						    case RotationAngle.Angle_90:
+						    case RotationAngle.Rotation90:
 						    {
 							    single = (float)(barcodes.BarcodeRectangle.Y + barcodes.BarcodeRectangle.Height / 2);
 							    if (barcodes.ShowTextOnTop)
@@ -603,7 +597,7 @@ namespace SelbeRix.Script
 							    }							    
 							    break;
 						    }
-						    case RotationAngle.Angle_180:
+						    case RotationAngle.Rotation180:
 						    {
 							    single = (float)(barcodes.BarcodeRectangle.X + barcodes.BarcodeRectangle.Width / 2);
 							    if (barcodes.ShowTextOnTop)
@@ -616,7 +610,7 @@ namespace SelbeRix.Script
 							    }							    
 							    break;
 						    }
-						    case RotationAngle.Angle_270:
+						    case RotationAngle.Rotation270:
 						    {
 							    single = (float)(barcodes.BarcodeRectangle.Bottom - barcodes.BarcodeRectangle.Height / 2);
 							    if (!barcodes.ShowTextOnTop)
@@ -636,12 +630,12 @@ namespace SelbeRix.Script
 				    {
 					    switch (barcodes.BarRotation)
 					    {
-						    case RotationAngle.Angle_0:
+						    case RotationAngle.Rotation0:
 						    {
 							    ua = new RectangleF((float)barcodes.BarcodeRectangle.Right - ua.Width, ua.Y, ua.Width, ua.Height);
 							    break;
 						    }
-						    case RotationAngle.Angle_90:
+						    case RotationAngle.Rotation90:
 						    {
 							    if (!barcodes.ShowTextOnTop)
 							    {
@@ -653,7 +647,7 @@ namespace SelbeRix.Script
 							    }							    
 							    break;
 						    }
-						    case RotationAngle.Angle_180:
+						    case RotationAngle.Rotation180:
 						    {
 							    if (!barcodes.ShowTextOnTop)
 							    {
@@ -665,7 +659,7 @@ namespace SelbeRix.Script
 							    }							    
 							    break;
 						    }
-						    case RotationAngle.Angle_270:
+						    case RotationAngle.Rotation270:
 						    {
 							    if (!barcodes.ShowTextOnTop)
 							    {
@@ -680,11 +674,11 @@ namespace SelbeRix.Script
 					    }
 					    break;
 				    }
-				    case BarcodeTextAlign.Full:
+				    case BarcodeTextAlign.Fill:
 				    {
 					    switch (barcodes.BarRotation)
 					    {
-						    case RotationAngle.Angle_0:
+						    case RotationAngle.Rotation0:
 						    {
 							    if (ua.Width < (float)barcodes.BarcodeRectangle.Width)
 							    {
@@ -693,7 +687,7 @@ namespace SelbeRix.Script
 							    ua = new RectangleF((float)barcodes.BarcodeRectangle.Left, ua.Y, ua.Width, ua.Height);
 							    break;
 						    }
-						    case RotationAngle.Angle_90:
+						    case RotationAngle.Rotation90:
 						    {
 							    if (ua.Width < (float)barcodes.BarcodeRectangle.Height)
 							    {
@@ -709,7 +703,7 @@ namespace SelbeRix.Script
 							    }							    
 							    break;
 						    }
-						    case RotationAngle.Angle_180:
+						    case RotationAngle.Rotation180:
 						    {
 							    if (ua.Width < (float)barcodes.BarcodeRectangle.Width)
 							    {
@@ -725,7 +719,7 @@ namespace SelbeRix.Script
 							    }							    
 							    break;
 						    }
-						    case RotationAngle.Angle_270:
+						    case RotationAngle.Rotation270:
 						    {
 							    if (ua.Width < (float)barcodes.BarcodeRectangle.Height)
 							    {
@@ -751,7 +745,7 @@ namespace SelbeRix.Script
 			    // the font has no printer equivalent, colours are reversed, or the alignment is
 			    // Full, which needs per-character spacing. Note that the bitmap is placed at
 			    // TextRectangle, not at the position computed above.
-			    if (!Common.MatchString(barcodes.ValueText) || !barcodes.TextFont.CanUsePrintFont || barcodes.IsReversal || barcodes.ValueTextAlign == BarcodeTextAlign.Full)
+			    if (!Common.MatchString(barcodes.ValueText) || !barcodes.TextFont.CanUsePrintFont || barcodes.IsReversal || barcodes.ValueTextAlign == BarcodeTextAlign.Fill)
 			    {
 				    this.GetStringBitMap(valueText, barcodes.TextFont.ShowFont, barcodes.TextRectangle, barcodes.IsReversal, barcodes.BarRotation, barcodes.ValueTextAlign);
 			    }
@@ -829,7 +823,7 @@ namespace SelbeRix.Script
 		    string str = "128M";		    
 		    switch (barcodes.BarcodeType)
 		    {
-			    case BarcodeType.Code2of5Interleaved:
+			    case BarcodeType.Code_2_5_interleaved:
 			    {
 				    if (!barcodes.ShowCheckNum)
 				    {
@@ -841,33 +835,30 @@ namespace SelbeRix.Script
 				    }
 				    break;
 			    }
-			    case BarcodeType.Code128:
+			    case BarcodeType.Code128Auto:
 			    {
 				    str = "128";
 				    break;
 			    }
-			    case BarcodeType.Code128Subset_A:
-			    case BarcodeType.Code128Subset_B:
-			    case BarcodeType.Code128Subset_C:
-			    case BarcodeType.Code128AutomaticSubsets:
+			    case BarcodeType.Code128A:
+			    case BarcodeType.Code128B:
+			    case BarcodeType.Code128C:
 			    {
 				    str = "128M";
 				    break;
 			    }
-			    case BarcodeType.EAN128_A:
+			    case BarcodeType.CodeEAN128Auto:
 			    {
 				    str = "EAN128";
 				    break;
 			    }
-			    case BarcodeType.EAN128Subset_A:
-			    case BarcodeType.EAN128Subset_B:
-			    case BarcodeType.EAN128Subset_C:
-			    case BarcodeType.EAN128AutomaticSubsets:
+			    case BarcodeType.CodeEAN128A:
+			    case BarcodeType.CodeEAN128B:
+			    case BarcodeType.CodeEAN128C:
 			    {
 				    str = "EAN128M";
 				    break;
 			    }
-			    case BarcodeType.Interleaved2of5:
 			    case BarcodeType.Code39:
 			    {
 				    if (!barcodes.ShowCheckNum)
@@ -885,12 +876,12 @@ namespace SelbeRix.Script
 				    str = "93";
 				    break;
 			    }
-			    case BarcodeType.Codabar:
+			    case BarcodeType.CodeCodabar:
 			    {
 				    str = "CODA";
 				    break;
 			    }
-			    case BarcodeType.EAN8:
+			    case BarcodeType.CodeEAN8:
 			    {
 				    if (barcodes.AddCodeLegth <= 0)
 				    {
@@ -902,7 +893,7 @@ namespace SelbeRix.Script
 				    }
 				    break;
 			    }
-			    case BarcodeType.EAN13:
+			    case BarcodeType.CodeEAN13:
 			    {
 				    if (barcodes.AddCodeLegth <= 0)
 				    {
@@ -914,7 +905,7 @@ namespace SelbeRix.Script
 				    }
 				    break;
 			    }
-			    case BarcodeType.UPCA:
+			    case BarcodeType.CodeUPC_A:
 			    {
 				    if (barcodes.AddCodeLegth != 0)
 				    {
@@ -926,8 +917,8 @@ namespace SelbeRix.Script
 				    }
 				    break;
 			    }
-			    case BarcodeType.UPCE:
-			    case BarcodeType.UPCE1:
+			    case BarcodeType.CodeUPC_E0:
+			    case BarcodeType.CodeUPC_E1:
 			    {
 				    if (barcodes.AddCodeLegth != 0)
 				    {
@@ -953,45 +944,42 @@ namespace SelbeRix.Script
 		    string valueText = string.Empty;
 		    switch (barcodes.BarcodeType)
 		    {
-			    case BarcodeType.Code128Subset_A:
+			    case BarcodeType.Code128A:
 			    {
 				    valueText = string.Concat("!103", barcodes.ValueText);
 				    break;
 			    }
-			    case BarcodeType.Code128Subset_B:
+			    case BarcodeType.Code128B:
 			    {
 				    valueText = string.Concat("!104", barcodes.ValueText);
 				    break;
 			    }
-			    case BarcodeType.Code128Subset_C:
-			    case BarcodeType.Code128AutomaticSubsets:
+			    case BarcodeType.Code128C:
 			    {
 				    valueText = string.Concat("!105", barcodes.ValueText);
 				    break;
 			    }
-			    case BarcodeType.EAN128Subset_A:
+			    case BarcodeType.CodeEAN128A:
 			    {
 				    valueText = string.Concat("!103!102", barcodes.ValueText);
 				    break;
 			    }
-			    case BarcodeType.EAN128Subset_B:
+			    case BarcodeType.CodeEAN128B:
 			    {
 				    valueText = string.Concat("!104!102", barcodes.ValueText);
 				    break;
 			    }
-			    case BarcodeType.EAN128Subset_C:
-			    case BarcodeType.EAN128AutomaticSubsets:
+			    case BarcodeType.CodeEAN128C:
 			    {
 				    valueText = string.Concat("!105!102", barcodes.ValueText);
 				    break;
 			    }
-			    case BarcodeType.Interleaved2of5:
 			    case BarcodeType.Code39:
 			    {
 				    valueText = barcodes.ValueText.Replace("*", "");
 				    break;
 			    }
-			    case BarcodeType.Codabar:
+			    case BarcodeType.CodeCodabar:
 			    {
 				    valueText = barcodes.CodaStartCode + barcodes.ValueText + barcodes.CodaEndCode;
 				    break;
@@ -1101,8 +1089,8 @@ namespace SelbeRix.Script
 		    }
 		    switch (rotationangle)
 		    {
-			    case RotationAngle.Angle_90:
-			    case RotationAngle.Angle_270:
+			    case RotationAngle.Rotation90:
+			    case RotationAngle.Rotation270:
 			    {
 				    height = (int)sizeF.Height;
 				    width = (int)sizeF.Width;
@@ -1130,11 +1118,11 @@ namespace SelbeRix.Script
 			    white = Brushes.White;
 		    }
 		    // Rotates the drawing surface, so text at 0,0 lands in the rotated frame.
-		    if (rotationangle > RotationAngle.Angle_0)
+		    if (rotationangle > RotationAngle.Rotation0)
 		    {
 			    graphic = CommonSettings.RatrionGraphics(graphic, new Rectangle(0, 0, width, height), rotationangle);
 		    }
-		    if (TextAlign != BarcodeTextAlign.Full)
+		    if (TextAlign != BarcodeTextAlign.Fill)
 		    {
 			    graphic.DrawString(value, textFont, white, (float)0, (float)0);
 		    }
@@ -1142,8 +1130,8 @@ namespace SelbeRix.Script
 		    {
 			    switch (rotationangle)
 			    {
-				    case RotationAngle.Angle_90:
-				    case RotationAngle.Angle_270:
+				    case RotationAngle.Rotation90:
+				    case RotationAngle.Rotation270:
 				    {
 					    this.DrawLabelFillRectangle(graphic, new RectangleF((float)0, (float)0, (float)height, (float)width), value, textFont, white);
 					    break;
@@ -1318,7 +1306,7 @@ namespace SelbeRix.Script
 		    {
 			    int ratio = LabelConfig.PrintDpi / CommonSettings._Dpi;
 			    Size offset = new Size();
-			    Bitmap bitmap = line.GetBitmap((float)LabelConfig.PrintDpi, ref offset);
+			    Bitmap bitmap = line.GetBitmap((float)LabelConfig.PrintDpi, out offset);
 			    // The offset from GetBitmap accounts for the stroke overhang around the minimum
 			    // point. The screen-to-print scale factor here is an integer ratio, so it is not
 			    // the same as PixeltoPoint.

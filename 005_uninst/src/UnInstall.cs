@@ -10,7 +10,7 @@ namespace uninst
     {
       string s = Environment.SystemDirectory;
       // Full system path avoids resolving msiexec from PATH; /x uninstalls, /qr shows reduced UI.
-      Process.Start(s + @"\msiexec.exe","/x " + "{C885921F-3447-460E-8F3A-9A8B0C950C35}" + " /qr");
+      Process.Start(System.IO.Path.Combine(s, "msiexec.exe"),"/x " + "{C885921F-3447-460E-8F3A-9A8B0C950C35}" + " /qr");
     }
   }
 }

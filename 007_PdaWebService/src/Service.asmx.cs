@@ -8,7 +8,6 @@ using System.Configuration;
 using System.Text.RegularExpressions;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX;
-using XF.Secret;
 using System.Web.Services.Protocols;
 using System.Xml;
 using System.Collections;

@@ -1,6 +1,7 @@
 using System.Data;
 using System.Collections;
 using MELVIMEX.ListData;
+using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
  

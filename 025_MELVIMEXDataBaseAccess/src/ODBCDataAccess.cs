@@ -10,7 +10,7 @@ namespace MELVIMEX.DataBaseAccess
     /// Implements IDataAccess with every member throwing, so each data call made through this class
     /// fails at run time rather than touching a database.
     /// </summary>
-    public class ODBCDataAccess : IDataAccess
+    public partial class ODBCDataAccess : IDataAccess
     {
         /// <summary>
         /// 得到数据库连接

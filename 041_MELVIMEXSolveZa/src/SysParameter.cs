@@ -1177,5 +1177,20 @@ namespace MELVIMEX.SolveZa
         }
         #endregion
 
+        //入库监控显示的条码笔数(0:全部)
+        private static int _InStorageMonitorShowCodeCount = 0;
+        public static int InStorageMonitorShowCodeCount
+        {
+            get { return _InStorageMonitorShowCodeCount; }
+            set { _InStorageMonitorShowCodeCount = value; }
+        }
+
+        /// <summary>
+        /// 单据审核状态: a new bill is in execution, approval not yet asked for (1).
+        /// </summary>
+        public enum BillRatifyState
+        {
+            HaveInExecution = 1
+        }
     }
 }

@@ -14,12 +14,8 @@ using System.Collections;
 using System.Xml.Serialization;
 
 using CustomControls.Control;
-using CustomControls.Print.EMF;
 using MELVIMEX.SolveZa;
-using CustomControls.Print;
-using CustomControls.Print.PrinterBase;
 using CustomControls.BarCode;
-using CustomControls.WinUC;
 using MessageBox = System.Windows.Forms.MessageBox;
 using System.Xml.XPath;
 using System.Drawing.Imaging;

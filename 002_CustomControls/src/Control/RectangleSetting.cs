@@ -96,7 +96,7 @@ namespace CustomControls.Control
 					numW.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(rectangle.Rectangle.Width);
 					numH.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(rectangle.Rectangle.Height);
 					numRadius.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(rectangle.Radius);
-					numLW.Value = rectangle.LineWidth;
+					numLW.Value = (decimal)rectangle.LineWidth;
 					// chkTm is wired to Click, not CheckedChanged, so setting Checked here does
 					// not run its handler. The fill button is not disabled at load.
 					if (rectangle.FillColor == Color.Transparent)

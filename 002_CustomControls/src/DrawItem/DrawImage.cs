@@ -10,7 +10,6 @@ using System.Runtime.Serialization;
 using System.IO;
 using System.Drawing.Imaging;
 using System.Reflection;
-using CustomControls.DataEntity;
 using System.Resources;
 using System.Drawing.Drawing2D;
 using CustomControls.Common;

@@ -1,0 +1,70 @@
+using System;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace MELVIMEX.UI.Win.Common
+{
+    /// <summary>
+    /// 窗体基类: every screen of the client. A dockable window (shown in the main form's DockPanel,
+    /// or on its own); Init is run once, by the caller or when the form is first loaded.
+    /// </summary>
+    public class BaseForm : DockContent
+    {
+        public BaseForm()
+        {
+            this.DockAreas = DockAreas.Document | DockAreas.Float;
+        }
+
+        private bool _IsInit = false;
+        /// <summary>Init 是否已执行</summary>
+        public bool IsInit
+        {
+            get { return _IsInit; }
+        }
+
+        private string _FunctionID = "";
+        /// <summary>功能号(权限、菜单、报表以它为键)</summary>
+        public string FunctionID
+        {
+            get { return _FunctionID; }
+            set { _FunctionID = value; }
+        }
+
+        private string _LibraryName = "";
+        /// <summary>窗体所在的程序集名</summary>
+        public string LibraryName
+        {
+            get { return _LibraryName; }
+            set { _LibraryName = value; }
+        }
+
+        /// <summary>初始化: derived screens set their names and data sources, then call base.Init()</summary>
+        public virtual void Init()
+        {
+            _IsInit = true;
+            if (string.IsNullOrEmpty(TabText)) TabText = Text;
+        }
+
+        /// <summary>初始化完成(数据已绑定)</summary>
+        public virtual void EndInit()
+        {
+        }
+
+        /// <summary>打开指定内码的单据(编辑窗体实现)</summary>
+        public virtual void OpenCurrentBill(int inObjectID)
+        {
+        }
+
+        /// <summary>整个窗体只读/可编辑</summary>
+        public virtual void ReadAble(bool readOnly)
+        {
+            MELVIMEX.UI.Win.Controls.XFReadAble.Apply(this, readOnly);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            if (!_IsInit && !DesignMode) Init();
+            base.OnLoad(e);
+        }
+    }
+}

@@ -1,0 +1,471 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using MELVIMEX.SolveZa;
+using MELVIMEX.UI.Win.Controls;
+
+namespace MELVIMEX.UI.Win.Common
+{
+    /// <summary>
+    /// 编辑窗体基类: the screen's controls sit on pnlBaseInfo and are bound to ObjectDataSet.
+    /// Toolbar commands go through ExecuteToolStripCommandBefore (the screen's checks), then to
+    /// ViewControl, which runs them on the manager and reports back through
+    /// ExecuteToolStripCommandComplete. After a save or delete the list (MainList) is reloaded.
+    /// OperationType is "NEW", "OPEN" (read only) or "MOFIFY".
+    /// </summary>
+    public class EditBaseForm : BaseForm, IViewEdit
+    {
+        public System.Windows.Forms.ToolStrip tbrEditBase;
+        public ToolStripButton tsBtn_New;
+        public ToolStripButton tsBtn_Modify;
+        public ToolStripButton tsBtn_Save;
+        public ToolStripButton tsBtn_Delete;
+        public ToolStripButton tsBtn_Copy;
+        public ToolStripButton tsBtn_Refresh;
+        public ToolStripSplitButton tsBtn_Ratify;
+        public ToolStripMenuItem tsMenIte_Ratify;
+        public ToolStripMenuItem tsMenIte_CancelRatify;
+        public ToolStripButton tsBtn_Endow;
+        public ToolStripSeparator tsSepExecuteHeader;
+        public ToolStripDropDownButton tsBtn_Execute;
+        public ToolStripButton tsBtn_Report;
+        public ToolStripButton tsBtn_Exit;
+        public XFPanel pnlBaseInfo;
+
+        public EditBaseForm()
+        {
+            tbrEditBase = new System.Windows.Forms.ToolStrip();
+            tsBtn_New = NewButton("tsBtn_New", "新建");
+            tsBtn_Modify = NewButton("tsBtn_Modify", "修改");
+            tsBtn_Save = NewButton("tsBtn_Save", "保存");
+            tsBtn_Delete = NewButton("tsBtn_Delete", "删除");
+            tsBtn_Copy = NewButton("tsBtn_Copy", "复制");
+            tsBtn_Refresh = NewButton("tsBtn_Refresh", "刷新");
+            tsBtn_Ratify = new ToolStripSplitButton("审核");
+            tsBtn_Ratify.Name = "tsBtn_Ratify";
+            tsMenIte_Ratify = new ToolStripMenuItem("审核");
+            tsMenIte_Ratify.Name = "tsMenIte_Ratify";
+            tsMenIte_CancelRatify = new ToolStripMenuItem("撤销审核");
+            tsMenIte_CancelRatify.Name = "tsMenIte_CancelRatify";
+            tsBtn_Ratify.DropDownItems.AddRange(new ToolStripItem[] { tsMenIte_Ratify, tsMenIte_CancelRatify });
+            tsBtn_Ratify.Visible = false;
+            tsBtn_Endow = NewButton("tsBtn_Endow", "生码");
+            tsBtn_Endow.Visible = false;
+            tsSepExecuteHeader = new ToolStripSeparator();
+            tsSepExecuteHeader.Name = "tsSepExecuteHeader";
+            tsSepExecuteHeader.Visible = false;
+            tsBtn_Execute = new ToolStripDropDownButton("单据处理");
+            tsBtn_Execute.Name = "tsBtn_Execute";
+            tsBtn_Execute.Visible = false;
+            tsBtn_Report = NewButton("tsBtn_Report", "打印");
+            tsBtn_Exit = NewButton("tsBtn_Exit", "关闭");
+            tbrEditBase.Items.AddRange(new ToolStripItem[] { tsBtn_New, tsBtn_Modify, tsBtn_Save, tsBtn_Delete, tsBtn_Copy,
+                tsBtn_Refresh, tsBtn_Ratify, tsBtn_Endow, tsSepExecuteHeader, tsBtn_Execute, tsBtn_Report, tsBtn_Exit });
+            tbrEditBase.Name = "tbrEditBase";
+            tbrEditBase.Dock = DockStyle.Top;
+            pnlBaseInfo = new XFPanel();
+            pnlBaseInfo.Name = "pnlBaseInfo";
+            pnlBaseInfo.Dock = DockStyle.Fill;
+            Controls.Add(pnlBaseInfo);
+            Controls.Add(tbrEditBase);
+
+            tsBtn_New.Click += delegate { NewOpenBill(); };
+            tsBtn_Modify.Click += delegate { ModifyBill(); };
+            tsBtn_Save.Click += delegate { Save(); };
+            tsBtn_Delete.Click += delegate { DeleteBill(); };
+            tsBtn_Copy.Click += delegate { CopyBill(); };
+            tsBtn_Refresh.Click += delegate { RefreshBill(); };
+            tsBtn_Report.Click += delegate { ReportView("", "", ""); };
+            tsBtn_Exit.Click += delegate { Close(); };
+        }
+
+        internal static ToolStripButton NewButton(string name, string text)
+        {
+            ToolStripButton button = new ToolStripButton(text);
+            button.Name = name;
+            button.DisplayStyle = ToolStripItemDisplayStyle.Text;
+            return button;
+        }
+
+        #region 属性
+
+        private IViewControl _ViewControl;
+        /// <summary>控制层</summary>
+        public IViewControl ViewControl
+        {
+            get { return _ViewControl; }
+            set
+            {
+                _ViewControl = value;
+                if (_ViewControl != null && _ViewControl.View == null) _ViewControl.View = this;
+            }
+        }
+
+        private DataSet _ObjectDataSet;
+        /// <summary>单据数据集(主表名为 MainObjectName)</summary>
+        public DataSet ObjectDataSet
+        {
+            get { return _ObjectDataSet; }
+            set { _ObjectDataSet = value; }
+        }
+
+        private string _MainObjectName = "";
+        public string MainObjectName
+        {
+            get { return _MainObjectName; }
+            set { _MainObjectName = value; }
+        }
+
+        private string _ObjectIDName = "";
+        public string ObjectIDName
+        {
+            get { return _ObjectIDName; }
+            set { _ObjectIDName = value; }
+        }
+
+        private string _InObjectIDName = "";
+        public string InObjectIDName
+        {
+            get { return _InObjectIDName; }
+            set { _InObjectIDName = value; }
+        }
+
+        private string _OperationType = "OPEN";
+        /// <summary>操作类型: NEW, OPEN, MOFIFY</summary>
+        public string OperationType
+        {
+            get { return _OperationType; }
+            set { _OperationType = value; }
+        }
+
+        private int _CurrInObjectIDValue = 0;
+        /// <summary>当前单据内码</summary>
+        public int CurrInObjectIDValue
+        {
+            get { return _CurrInObjectIDValue; }
+            set { _CurrInObjectIDValue = value; }
+        }
+
+        private string _CurrObjectIDValue = "";
+        /// <summary>当前单据编号</summary>
+        public string CurrObjectIDValue
+        {
+            get { return _CurrObjectIDValue; }
+            set { _CurrObjectIDValue = value; }
+        }
+
+        private int _CurrentObjectIndex = 0;
+        /// <summary>当前单据在列表中的位置</summary>
+        public int CurrentObjectIndex
+        {
+            get { return _CurrentObjectIndex; }
+            set { _CurrentObjectIndex = value; }
+        }
+
+        private ListStandard _MainList;
+        /// <summary>打开本窗体的列表; 保存、删除后刷新</summary>
+        public ListStandard MainList
+        {
+            get { return _MainList; }
+            set { _MainList = value; }
+        }
+
+        /// <summary>主表当前行(没有时为null)</summary>
+        public DataRow MainRow
+        {
+            get
+            {
+                if (_ObjectDataSet == null || !_ObjectDataSet.Tables.Contains(_MainObjectName)) return null;
+                foreach (DataRow row in _ObjectDataSet.Tables[_MainObjectName].Rows)
+                    if (row.RowState != DataRowState.Deleted) return row;
+                return null;
+            }
+        }
+
+        #endregion
+
+        #region IViewEdit
+
+        public int CurrentInObjectID()
+        {
+            return _CurrInObjectIDValue;
+        }
+
+        /// <summary>删除明细表格的当前行(有焦点的表格, 否则 pnlBaseInfo 中第一个可编辑表格)</summary>
+        public virtual void Remove()
+        {
+            DataGridView grid = ActiveControl as DataGridView;
+            if (grid == null) grid = FindGrid(pnlBaseInfo);
+            if (grid == null || grid.CurrentRow == null || grid.CurrentRow.IsNewRow) return;
+            DataRowView row = grid.CurrentRow.DataBoundItem as DataRowView;
+            if (row != null) row.Delete();
+        }
+
+        private static DataGridView FindGrid(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                DataGridView grid = c as DataGridView;
+                if (grid != null && !grid.ReadOnly && grid.Visible) return grid;
+                grid = FindGrid(c);
+                if (grid != null) return grid;
+            }
+            return null;
+        }
+
+        /// <summary>控制层执行命令后回调: dispatches to the matching *Complete method</summary>
+        public virtual void ExecuteToolStripCommandComplete(string commandName, bool isSuccess)
+        {
+            if (!isSuccess)
+            {
+                if (commandName == ToolStrip.SAVE) MsgBox.ShowMsgOKWarning("保存失败！");
+                else if (commandName == ToolStrip.DELETE) MsgBox.ShowMsgOKWarning("删除失败！");
+                return;
+            }
+            switch (commandName)
+            {
+                case ToolStrip.NEW: NewComplete(); break;
+                case ToolStrip.SAVE: SaveComplete(); break;
+                case ToolStrip.DELETE: DeleteComplete(); break;
+                case ToolStrip.REFRESH: RefreshComplete(); break;
+                case ToolStrip.COPY: NewComplete(); break;
+                case "MOFIFY": MofifyComplete(); break;
+                case ToolStrip.OPEN: OpenComplete(); break;
+            }
+        }
+
+        #endregion
+
+        #region 命令
+
+        /// <summary>命令执行前检查; 返回false取消命令</summary>
+        public virtual bool ExecuteToolStripCommandBefore(string commandName)
+        {
+            return true;
+        }
+
+        /// <summary>执行命令: checks, then hands it to ViewControl</summary>
+        public bool ExecuteToolStripCommand(string commandName)
+        {
+            if (!ExecuteToolStripCommandBefore(commandName)) return false;
+            if (_ViewControl == null)
+                throw new Exception("当前表单没有设置控制层(ViewControl)!");
+            _ViewControl.ExecuteToolStripCommand(commandName);
+            return true;
+        }
+
+        /// <summary>新建单据</summary>
+        public virtual void NewOpenBill()
+        {
+            _OperationType = "NEW";
+            _CurrInObjectIDValue = 0;
+            _CurrObjectIDValue = "";
+            ExecuteToolStripCommand(ToolStrip.NEW);
+        }
+
+        /// <summary>新建单据(工具栏)</summary>
+        public virtual void NewBill()
+        {
+            NewOpenBill();
+        }
+
+        /// <summary>打开指定单据</summary>
+        public override void OpenCurrentBill(int inObjectID)
+        {
+            _CurrInObjectIDValue = inObjectID;
+            if (_ObjectDataSet != null)
+            {
+                foreach (DataTable dt in _ObjectDataSet.Tables) dt.Clear();
+            }
+            if (ExecuteToolStripCommand(ToolStrip.OPEN))
+            {
+                _OperationType = "OPEN";
+                OpenComplete();
+            }
+        }
+
+        /// <summary>修改</summary>
+        public virtual void ModifyBill()
+        {
+            _OperationType = "MOFIFY";
+            MofifyComplete();
+        }
+
+        /// <summary>保存</summary>
+        public virtual bool Save()
+        {
+            EndEdit();
+            return ExecuteToolStripCommand(ToolStrip.SAVE);
+        }
+
+        /// <summary>删除当前单据</summary>
+        public virtual void DeleteBill()
+        {
+            if (!BeforDelete()) return;
+            if (MsgBox.ShowMsgYesNo("确定要删除当前单据吗?") != DialogResult.Yes) return;
+            ExecuteToolStripCommand(ToolStrip.DELETE);
+        }
+
+        /// <summary>删除前检查</summary>
+        public virtual bool BeforDelete()
+        {
+            return true;
+        }
+
+        /// <summary>复制当前单据为新单据</summary>
+        public virtual void CopyBill()
+        {
+            _OperationType = "NEW";
+            ExecuteToolStripCommand(ToolStrip.COPY);
+        }
+
+        /// <summary>重新读取当前单据</summary>
+        public virtual void RefreshBill()
+        {
+            if (_CurrInObjectIDValue == 0) return;
+            OpenCurrentBill(_CurrInObjectIDValue);
+            RefreshComplete();
+        }
+
+        /// <summary>打印预览</summary>
+        public virtual void ReportView(string library, string className, string reportName)
+        {
+            ExecuteToolStripCommand(ToolStrip.PRINTVIEW);
+        }
+
+        /// <summary>结束编辑: pushes the controls' values into the data rows</summary>
+        public virtual void EndEdit()
+        {
+            Validate();
+            if (_ObjectDataSet == null) return;
+            foreach (DataTable dt in _ObjectDataSet.Tables)
+            {
+                foreach (DataRow row in dt.Rows)
+                {
+                    if (row.RowState != DataRowState.Deleted && row.HasVersion(DataRowVersion.Proposed)) row.EndEdit();
+                }
+            }
+        }
+
+        #endregion
+
+        #region 完成事件
+
+        public virtual void NewComplete()
+        {
+            _OperationType = "NEW";
+            DataRow row = MainRow;
+            if (row != null)
+            {
+                if (row.Table.Columns.Contains("DoBillUser") && row.IsNull("DoBillUser")) row["DoBillUser"] = UserInfo.InUserID;
+                if (row.Table.Columns.Contains("DoBillDate") && row.IsNull("DoBillDate")) row["DoBillDate"] = DateTime.Now;
+            }
+            EndInit();
+        }
+
+        public virtual void OpenComplete()
+        {
+            EndInit();
+        }
+
+        public virtual void MofifyComplete()
+        {
+            ControlsNewModifyDelete();
+            ToolStripControlsEnabledVisible();
+        }
+
+        /// <summary>保存完成: the bill is now stored, shown read-only, and the list is reloaded</summary>
+        public virtual void SaveComplete()
+        {
+            _OperationType = "OPEN";
+            ReadCurrentIDs();
+            ControlsNewModifyDelete();
+            ToolStripControlsEnabledVisible();
+            if (_MainList != null && !_MainList.IsDisposed) _MainList.LoadData();
+        }
+
+        public virtual void DeleteComplete()
+        {
+            if (_MainList != null && !_MainList.IsDisposed) _MainList.LoadData();
+            Close();
+        }
+
+        public virtual void RefreshComplete()
+        {
+        }
+
+        #endregion
+
+        #region 界面状态
+
+        public override void Init()
+        {
+            base.Init();
+            ToolStripControlsEnabledVisible();
+        }
+
+        /// <summary>数据绑定完成: current IDs, then the controls and toolbar for OperationType</summary>
+        public override void EndInit()
+        {
+            base.EndInit();
+            ReadCurrentIDs();
+            ControlsNewModifyDelete();
+            ToolStripControlsEnabledVisible();
+        }
+
+        private void ReadCurrentIDs()
+        {
+            DataRow row = MainRow;
+            if (row == null) return;
+            if (!string.IsNullOrEmpty(_InObjectIDName) && row.Table.Columns.Contains(_InObjectIDName))
+                _CurrInObjectIDValue = QConvert.ToInt32(row[_InObjectIDName]);
+            if (!string.IsNullOrEmpty(_ObjectIDName) && row.Table.Columns.Contains(_ObjectIDName))
+                _CurrObjectIDValue = QConvert.ToString(row[_ObjectIDName]);
+        }
+
+        /// <summary>新建/修改时可编辑, 打开时只读</summary>
+        public virtual void ControlsNewModifyDelete()
+        {
+            pnlBaseInfo.ReadAble(_OperationType == "OPEN");
+        }
+
+        /// <summary>工具栏按钮状态</summary>
+        public virtual void ToolStripControlsEnabledVisible()
+        {
+            bool isOpen = _OperationType == "OPEN";
+            bool hasBill = MainRow != null;
+            tsBtn_New.Enabled = HasRight("NewBill");
+            tsBtn_Modify.Enabled = isOpen && hasBill && HasRight("ModifyBill");
+            tsBtn_Save.Enabled = !isOpen && hasBill;
+            tsBtn_Delete.Enabled = isOpen && hasBill && _CurrInObjectIDValue != 0 && HasRight("DeleteBill");
+            tsBtn_Copy.Enabled = isOpen && hasBill && HasRight("NewBill");
+            tsBtn_Refresh.Enabled = _CurrInObjectIDValue != 0;
+        }
+
+        /// <summary>当前用户对本功能(或其列表)的权限; 没有权限行时不限制</summary>
+        protected bool HasRight(string rightColumn)
+        {
+            string functionID = FunctionID;
+            if (RightControl.GetFunctionRight(functionID) == null && functionID.EndsWith("View"))
+                functionID = functionID.Substring(0, functionID.Length - 4) + "List";
+            if (RightControl.GetFunctionRight(functionID) == null) return true;
+            return RightControl.HasRight(functionID, rightColumn);
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing && (_OperationType == "NEW" || _OperationType == "MOFIFY")
+                && _ObjectDataSet != null && _ObjectDataSet.HasChanges())
+            {
+                if (MsgBox.ShowMsgYesNo("单据还没有保存，确定要关闭吗?") != DialogResult.Yes)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+            }
+            base.OnFormClosing(e);
+        }
+
+        #endregion
+    }
+}

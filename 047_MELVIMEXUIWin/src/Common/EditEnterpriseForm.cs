@@ -1,0 +1,35 @@
+using System.Data;
+using System.Windows.Forms;
+
+namespace MELVIMEX.UI.Win.Common
+{
+    /// <summary>
+    /// 企业单据窗体: a bill with approval (EditStardardForm) and a 单据处理 menu (tsBtn_Execute)
+    /// whose items turn the current bill into another bill (BillDispose).
+    /// </summary>
+    public class EditEnterpriseForm : EditStardardForm
+    {
+        /// <summary>显示单据处理菜单</summary>
+        public virtual void BillExecuteControlsVisible()
+        {
+            tsSepExecuteHeader.Visible = true;
+            tsBtn_Execute.Visible = true;
+        }
+
+        /// <summary>单据处理菜单: shown when it has items, usable on a saved bill</summary>
+        public virtual void SetUpPDAVisible()
+        {
+            bool hasItems = tsBtn_Execute.DropDownItems.Count > 0;
+            tsBtn_Execute.Visible = hasItems;
+            tsSepExecuteHeader.Visible = hasItems;
+            tsBtn_Execute.Enabled = hasItems && OperationType == "OPEN" && CurrInObjectIDValue != 0;
+        }
+
+        /// <summary>
+        /// 单据处理: makes a new bill of type inBillTypeID from the current one (screens implement).
+        /// </summary>
+        public virtual void BillDispose(DataRowView rowView, int inBillTypeID, string UseInBillTypeID)
+        {
+        }
+    }
+}

@@ -1,0 +1,317 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using MELVIMEX.SolveZa;
+using MELVIMEX.UI.Win.Common.DataControls;
+using MELVIMEX.UI.Win.Controls;
+
+namespace MELVIMEX.UI.Win.Common
+{
+    /// <summary>查询输入框: a text box that knows which table/column (SelectName) it filters</summary>
+    public class UCSelectTextBox : XFTextBox
+    {
+        public string TableNameOrViewName { get; set; }
+        /// <summary>过滤的列名</summary>
+        public string SelectName { get; set; }
+
+        /// <summary>非空时的过滤条件: SelectName like '%text%'</summary>
+        public string Filter
+        {
+            get
+            {
+                if (string.IsNullOrEmpty(SelectName) || Text.Trim().Length == 0) return "";
+                return string.Format(" {0} like '%{1}%' ", SelectName, Text.Trim().Replace("'", "''"));
+            }
+        }
+    }
+
+    /// <summary>货品选择(报表过滤): the goods chosen (DtGoods) give the Filter on InGoodsID</summary>
+    public class UCGoodsID : UserControl
+    {
+        public XFTextButtonGoods xfTxtBtnGoods;
+
+        public UCGoodsID()
+        {
+            xfTxtBtnGoods = new XFTextButtonGoods();
+            xfTxtBtnGoods.Dock = DockStyle.Fill;
+            xfTxtBtnGoods.ReadOnly = true;
+            Controls.Add(xfTxtBtnGoods);
+            Size = new Size(200, 21);
+        }
+
+        private DataTable _DtGoods;
+        /// <summary>选中的货品(InGoodsID 列, 可有 GoodsName)</summary>
+        public DataTable DtGoods
+        {
+            get { return _DtGoods; }
+            set
+            {
+                _DtGoods = value;
+                string text = "";
+                if (value != null)
+                    foreach (DataRow row in value.Rows)
+                        text += (text == "" ? "" : ",") + (value.Columns.Contains("GoodsName") ? QConvert.ToString(row["GoodsName"]) : QConvert.ToString(row["InGoodsID"]));
+                xfTxtBtnGoods.Text = text;
+            }
+        }
+
+        private string _FilterColumn = "InGoodsID";
+        /// <summary>过滤条件: [FilterColumn] in (...); empty when no goods are chosen</summary>
+        public string Filter
+        {
+            get
+            {
+                if (_DtGoods == null || _DtGoods.Rows.Count == 0 || !_DtGoods.Columns.Contains("InGoodsID")) return "";
+                string ids = "";
+                foreach (DataRow row in _DtGoods.Rows) ids += (ids == "" ? "" : ",") + QConvert.ToInt32(row["InGoodsID"]);
+                return string.Format(" {0} in ({1}) ", _FilterColumn, ids);
+            }
+            set { _FilterColumn = string.IsNullOrEmpty(value) ? "InGoodsID" : value; }
+        }
+
+        public void Clear()
+        {
+            DtGoods = null;
+        }
+    }
+
+    /// <summary>单据自定义项: the user-defined header fields of a bill (text, numbers, key, date)</summary>
+    public class UCBillDefItems : UserControl
+    {
+        public XFSplitContainer XFSplitContainer;
+        public XFPanel XFPanelTop;
+        public XFTextBox xfTxtBoxMUserDefString;
+        public XFTextBox xfTxtBoxMUserDefString1;
+        public XFTextBox xfTxtBoxMUserDefString2;
+        public XFDecimalTextBox xfDecTxtBoxMUserDefNumeric;
+        public XFDecimalTextBox xfDecTxtBoxMUserDefNumeric1;
+        public XFComboBoxTree xfComBoxTreMUserDefKey;
+        public XFDateTimePicker xfDTPMUserDefDateTime;
+        private XFLable[] labels;
+
+        public UCBillDefItems()
+        {
+            XFSplitContainer = new XFSplitContainer();
+            XFSplitContainer.Dock = DockStyle.Fill;
+            XFPanelTop = new XFPanel();
+            XFPanelTop.Dock = DockStyle.Top;
+            xfTxtBoxMUserDefString = new XFTextBox();
+            xfTxtBoxMUserDefString1 = new XFTextBox();
+            xfTxtBoxMUserDefString2 = new XFTextBox();
+            xfDecTxtBoxMUserDefNumeric = new XFDecimalTextBox();
+            xfDecTxtBoxMUserDefNumeric1 = new XFDecimalTextBox();
+            xfComBoxTreMUserDefKey = new XFComboBoxTree();
+            xfDTPMUserDefDateTime = new XFDateTimePicker();
+            Control[] inputs = new Control[] { xfTxtBoxMUserDefString, xfTxtBoxMUserDefString1, xfTxtBoxMUserDefString2,
+                xfDecTxtBoxMUserDefNumeric, xfDecTxtBoxMUserDefNumeric1, xfComBoxTreMUserDefKey, xfDTPMUserDefDateTime };
+            labels = new XFLable[inputs.Length];
+            FlowLayoutPanel flow = new FlowLayoutPanel();
+            flow.Dock = DockStyle.Fill;
+            for (int i = 0; i < inputs.Length; i++)
+            {
+                labels[i] = new XFLable();
+                labels[i].Text = "自定义" + (i + 1);
+                labels[i].AutoSize = false;
+                labels[i].Size = new Size(70, 21);
+                labels[i].TextAlign = ContentAlignment.MiddleRight;
+                inputs[i].Width = 120;
+                flow.Controls.Add(labels[i]);
+                flow.Controls.Add(inputs[i]);
+            }
+            XFPanelTop.Controls.Add(flow);
+            XFSplitContainer.Panel1.Controls.Add(XFPanelTop);
+            Controls.Add(XFSplitContainer);
+        }
+
+        /// <summary>单据主表名(自定义项标签按它取)</summary>
+        public string MainObjectName { get; set; }
+
+        /// <summary>自定义项区域的高度</summary>
+        public Size XFPanelTopSize
+        {
+            get { return XFPanelTop.Size; }
+            set { XFPanelTop.Size = value; }
+        }
+
+        /// <summary>设置自定义项的标签文字(顺序同输入框)</summary>
+        public void SetUserDefLabelText(params string[] texts)
+        {
+            for (int i = 0; i < texts.Length && i < labels.Length; i++)
+                if (!string.IsNullOrEmpty(texts[i])) labels[i].Text = texts[i];
+        }
+
+        public void SetUserDefLabelText1(params string[] texts)
+        {
+            SetUserDefLabelText(texts);
+        }
+
+        public string MUserDefString { get { return xfTxtBoxMUserDefString.Text; } set { xfTxtBoxMUserDefString.Text = value; } }
+        public string MUserDefString1 { get { return xfTxtBoxMUserDefString1.Text; } set { xfTxtBoxMUserDefString1.Text = value; } }
+        public string MUserDefString2 { get { return xfTxtBoxMUserDefString2.Text; } set { xfTxtBoxMUserDefString2.Text = value; } }
+        public decimal MUserDefNumeric { get { return QConvert.ToDecimal(xfDecTxtBoxMUserDefNumeric.Text); } set { xfDecTxtBoxMUserDefNumeric.Text = value.ToString(); } }
+        public decimal MUserDefNumeric1 { get { return QConvert.ToDecimal(xfDecTxtBoxMUserDefNumeric1.Text); } set { xfDecTxtBoxMUserDefNumeric1.Text = value.ToString(); } }
+        public int MUserDefKey { get { return xfComBoxTreMUserDefKey.Key; } set { xfComBoxTreMUserDefKey.Key = value; } }
+        public object MUserDefDateTime
+        {
+            get { return xfDTPMUserDefDateTime.Value; }
+            set { if (value is DateTime && (DateTime)value >= xfDTPMUserDefDateTime.MinDate) xfDTPMUserDefDateTime.Value = (DateTime)value; }
+        }
+    }
+
+    /// <summary>单据合计: totals of the bill's lines (Quantity, money, tax...)</summary>
+    public class UCBillQtyMoney : UserControl
+    {
+        public XFPanel xfPanelTotalQuantity, xfPanelTotalVirtualQuantity, xfPanelFinishQuantity, xfPanelTotalMainMoney,
+            xfPanelTotalTaxMoney, xfPanelTotalAmountMoney, xfPanelTotalGiftMoney;
+        public XFLable xfLblTotalVirtualQuantity, xfLblTotalMainMoney, xfLblTotalTaxMoney, xfLblTotalAmountMoney;
+        public XFDecimalTextBox xfDecTxtBoxTotalMainMoney, xfDecTxtBoxTotalTaxMoney, xfDeTxtBoxTotalAmountMoney;
+        private XFDecimalTextBox txtQuantity, txtVirtual, txtFinish, txtGift;
+
+        public UCBillQtyMoney()
+        {
+            FlowLayoutPanel flow = new FlowLayoutPanel();
+            flow.Dock = DockStyle.Fill;
+            XFLable lbl;
+            xfPanelTotalQuantity = Item(flow, "总数量", out lbl, out txtQuantity);
+            xfPanelTotalVirtualQuantity = Item(flow, "实际数量", out xfLblTotalVirtualQuantity, out txtVirtual);
+            xfPanelFinishQuantity = Item(flow, "完成数量", out lbl, out txtFinish);
+            xfPanelTotalMainMoney = Item(flow, "金额", out xfLblTotalMainMoney, out xfDecTxtBoxTotalMainMoney);
+            xfPanelTotalTaxMoney = Item(flow, "税额", out xfLblTotalTaxMoney, out xfDecTxtBoxTotalTaxMoney);
+            xfPanelTotalAmountMoney = Item(flow, "价税合计", out xfLblTotalAmountMoney, out xfDeTxtBoxTotalAmountMoney);
+            xfPanelTotalGiftMoney = Item(flow, "赠品金额", out lbl, out txtGift);
+            Controls.Add(flow);
+            Size = new Size(744, 28);
+        }
+
+        private static XFPanel Item(Control parent, string text, out XFLable label, out XFDecimalTextBox box)
+        {
+            XFPanel panel = new XFPanel();
+            panel.Size = new Size(150, 24);
+            label = new XFLable();
+            label.Text = text;
+            label.Dock = DockStyle.Left;
+            label.Width = 60;
+            label.TextAlign = ContentAlignment.MiddleRight;
+            box = new XFDecimalTextBox();
+            box.Dock = DockStyle.Fill;
+            box.ReadOnly = true;
+            panel.Controls.Add(box);
+            panel.Controls.Add(label);
+            parent.Controls.Add(panel);
+            return panel;
+        }
+
+        private static decimal Get(TextBox box) { return QConvert.ToDecimal(box.Text); }
+        private static void Set(TextBox box, decimal value) { box.Text = QConvert.ToFormatNumber(value); }
+
+        public decimal TotalQuantity { get { return Get(txtQuantity); } set { Set(txtQuantity, value); } }
+        public decimal TotalVirtualQuantity { get { return Get(txtVirtual); } set { Set(txtVirtual, value); } }
+        public decimal TotalFinishQuantity { get { return Get(txtFinish); } set { Set(txtFinish, value); } }
+        public decimal TotalMainMoney { get { return Get(xfDecTxtBoxTotalMainMoney); } set { Set(xfDecTxtBoxTotalMainMoney, value); } }
+        public decimal TotalTaxMoney { get { return Get(xfDecTxtBoxTotalTaxMoney); } set { Set(xfDecTxtBoxTotalTaxMoney, value); } }
+        public decimal TotalAmountMoney { get { return Get(xfDeTxtBoxTotalAmountMoney); } set { Set(xfDeTxtBoxTotalAmountMoney, value); } }
+        public decimal TotalGiftMoney { get { return Get(txtGift); } set { Set(txtGift, value); } }
+
+        /// <summary>按明细表重算合计(有哪列算哪列; 赠品行的金额计入赠品金额)</summary>
+        public void CalculateTotal(DataTable dtDtl)
+        {
+            decimal qty = 0, virtualQty = 0, finish = 0, money = 0, tax = 0, amount = 0, gift = 0;
+            if (dtDtl != null)
+            {
+                foreach (DataRow row in dtDtl.Rows)
+                {
+                    if (row.RowState == DataRowState.Deleted) continue;
+                    bool isGift = dtDtl.Columns.Contains("IsGift") && QConvert.ToBoolean(row["IsGift"]);
+                    qty += Sum(row, "Quantity");
+                    virtualQty += Sum(row, "VirtualQuantity");
+                    finish += Sum(row, "FinishQuantity");
+                    decimal lineMoney = Sum(row, "TotalMoney");
+                    if (isGift) gift += lineMoney;
+                    else
+                    {
+                        money += Sum(row, "Money");
+                        tax += Sum(row, "TaxMoney");
+                        amount += lineMoney;
+                    }
+                }
+            }
+            TotalQuantity = qty;
+            TotalVirtualQuantity = virtualQty;
+            TotalFinishQuantity = finish;
+            TotalMainMoney = money;
+            TotalTaxMoney = tax;
+            TotalAmountMoney = amount;
+            TotalGiftMoney = gift;
+        }
+
+        private static decimal Sum(DataRow row, string column)
+        {
+            return row.Table.Columns.Contains(column) ? QConvert.ToDecimal(row[column]) : 0;
+        }
+    }
+
+    /// <summary>单据图片: the bill's pictures (DtBillPic rows with a Pic column), shown one at a time</summary>
+    public class UCPictureBox : UserControl
+    {
+        public PictureBox xfPicBox;
+        public System.Windows.Forms.ToolStrip tsPic;
+        public ToolStripButton ts_BtnAddPic;
+        public ToolStripButton ts_BtnSetDefaultPic;
+
+        public UCPictureBox()
+        {
+            xfPicBox = new PictureBox();
+            xfPicBox.Dock = DockStyle.Fill;
+            xfPicBox.SizeMode = PictureBoxSizeMode.Zoom;
+            tsPic = new System.Windows.Forms.ToolStrip();
+            ts_BtnAddPic = EditBaseForm.NewButton("ts_BtnAddPic", "添加图片");
+            ts_BtnSetDefaultPic = EditBaseForm.NewButton("ts_BtnSetDefaultPic", "设为默认");
+            tsPic.Items.AddRange(new ToolStripItem[] { ts_BtnAddPic, ts_BtnSetDefaultPic });
+            Controls.Add(xfPicBox);
+            Controls.Add(tsPic);
+            ts_BtnAddPic.Click += delegate { AddPic(); };
+        }
+
+        public DataTable DtBillPic { get; set; }
+        public string MainObjectName { get; set; }
+        public int InObjectID { get; set; }
+
+        /// <summary>显示第一张图片</summary>
+        public void LoadPic()
+        {
+            xfPicBox.Image = null;
+            if (DtBillPic == null || !DtBillPic.Columns.Contains("Pic")) return;
+            foreach (DataRow row in DtBillPic.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted) continue;
+                byte[] data = row["Pic"] as byte[];
+                if (data == null) continue;
+                xfPicBox.Image = Image.FromStream(new MemoryStream(data));
+                return;
+            }
+        }
+
+        public void Clear()
+        {
+            xfPicBox.Image = null;
+            if (DtBillPic != null) DtBillPic.Clear();
+        }
+
+        private void AddPic()
+        {
+            if (DtBillPic == null || !DtBillPic.Columns.Contains("Pic")) return;
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "图片(*.jpg;*.png;*.bmp;*.gif)|*.jpg;*.png;*.bmp;*.gif";
+                if (dialog.ShowDialog() != DialogResult.OK) return;
+                DataRow row = DtBillPic.NewRow();
+                row["Pic"] = File.ReadAllBytes(dialog.FileName);
+                if (DtBillPic.Columns.Contains(MainObjectName ?? "")) row[MainObjectName] = InObjectID;
+                DtBillPic.Rows.Add(row);
+            }
+            LoadPic();
+        }
+    }
+}

@@ -1,0 +1,203 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace MELVIMEX.UI.Win.Controls
+{
+    // 界面统一使用的标准控件：只在 Windows Forms 控件上加设计器构造函数和只读设置。
+
+    public class XFLable : Label
+    {
+        public XFLable() { }
+        public XFLable(IContainer container) : this() { container.Add(this); }
+    }
+
+    public class XFButton : Button
+    {
+        public XFButton() { }
+        public XFButton(IContainer container) : this() { container.Add(this); }
+
+        /// <summary>只读时按钮不可用</summary>
+        public void ReadAble(bool readOnly) { this.Enabled = !readOnly; }
+    }
+
+    public class XFCheckBox : CheckBox
+    {
+        public XFCheckBox()
+        {
+            XFBindingNull.Attach(this, "Checked", delegate { return false; });
+            XFBindingNull.Attach(this, "CheckState", delegate { return CheckState.Unchecked; });
+        }
+        public XFCheckBox(IContainer container) : this() { container.Add(this); }
+
+        /// <summary>只读时不能勾选</summary>
+        public void ReadAble(bool readOnly) { this.Enabled = !readOnly; }
+    }
+
+    public class XFRadioButton : RadioButton
+    {
+        public XFRadioButton() { }
+        public XFRadioButton(IContainer container) : this() { container.Add(this); }
+    }
+
+    public class XFComboBox : ComboBox
+    {
+        public XFComboBox() { }
+        public XFComboBox(IContainer container) : this() { container.Add(this); }
+
+        /// <summary>只读时不能选择</summary>
+        public void ReadAble(bool readOnly) { this.Enabled = !readOnly; }
+    }
+
+    public class XFDateTimePicker : DateTimePicker
+    {
+        /// <summary>绑定的日期为空时保留当前显示的日期</summary>
+        public XFDateTimePicker() { XFBindingNull.Attach(this, "Value", delegate { return this.Value; }); }
+        public XFDateTimePicker(IContainer container) : this() { container.Add(this); }
+    }
+
+    public class XFNumericUpDown : NumericUpDown
+    {
+        /// <summary>绑定的数值为空时保留当前值</summary>
+        public XFNumericUpDown() { XFBindingNull.Attach(this, "Value", delegate { return this.Value; }); }
+        public XFNumericUpDown(IContainer container) : this() { container.Add(this); }
+    }
+
+    /// <summary>多行文本框</summary>
+    public class XFMulitTextBox : TextBox
+    {
+        public XFMulitTextBox() { this.Multiline = true; }
+        public XFMulitTextBox(IContainer container) : this() { container.Add(this); }
+    }
+
+    public class XFPanel : Panel
+    {
+        public XFPanel() { }
+        public XFPanel(IContainer container) : this() { container.Add(this); }
+
+        /// <summary>面板内全部控件只读或可编辑</summary>
+        public void ReadAble(bool readOnly) { XFReadAble.Apply(this, readOnly); }
+    }
+
+    public class XFGroupBox : GroupBox
+    {
+        public XFGroupBox() { }
+        public XFGroupBox(IContainer container) : this() { container.Add(this); }
+
+        /// <summary>分组框内全部控件只读或可编辑</summary>
+        public void ReadAble(bool readOnly) { XFReadAble.Apply(this, readOnly); }
+    }
+
+    public class XFTabControl : TabControl
+    {
+        public XFTabControl() { }
+        public XFTabControl(IContainer container) : this() { container.Add(this); }
+    }
+
+    public class XFToolStrip : ToolStrip
+    {
+        /// <summary>工具栏命令名：新增、修改（同 Common.ToolStrip 和编辑界面的 OperationType）</summary>
+        public const string NEW = "NEW";
+        public const string Modify = "MOFIFY";
+
+        public XFToolStrip() { }
+        public XFToolStrip(IContainer container) : this() { container.Add(this); }
+
+        /// <summary>只读时工具栏不可用</summary>
+        public void ReadAble(bool readOnly) { this.Enabled = !readOnly; }
+    }
+
+    public class XFStatusStrip : StatusStrip
+    {
+        public XFStatusStrip() { }
+        public XFStatusStrip(IContainer container) : this() { container.Add(this); }
+    }
+
+    public class XFMenuStrip : MenuStrip
+    {
+        public XFMenuStrip() { }
+        public XFMenuStrip(IContainer container) : this() { container.Add(this); }
+    }
+
+    public class XFContextMenuStrip : ContextMenuStrip
+    {
+        public XFContextMenuStrip() { }
+        public XFContextMenuStrip(IContainer container) : base(container) { }
+    }
+
+    public class XFLinkLable : LinkLabel
+    {
+        public XFLinkLable() { }
+        public XFLinkLable(IContainer container) : this() { container.Add(this); }
+    }
+
+    public class XFListBox : ListBox
+    {
+        public XFListBox() { }
+        public XFListBox(IContainer container) : this() { container.Add(this); }
+    }
+
+    public class XFProgressBar : ProgressBar
+    {
+        public XFProgressBar() { }
+        public XFProgressBar(IContainer container) : this() { container.Add(this); }
+    }
+
+    public class XFSplitter : Splitter
+    {
+        public XFSplitter() { }
+        public XFSplitter(IContainer container) : this() { container.Add(this); }
+    }
+
+    public class XFTreeView : TreeView
+    {
+        public XFTreeView() { }
+        public XFTreeView(IContainer container) : this() { container.Add(this); }
+    }
+
+    /// <summary>带关键字的树节点</summary>
+    public class XFTreeNode : TreeNode
+    {
+        public string Key { get; set; }
+    }
+
+    /// <summary>分隔容器双击分隔条时折叠的面板</summary>
+    public enum CollapsePanel
+    {
+        None
+    }
+
+    public class XFSplitContainer : SplitContainer
+    {
+        private CollapsePanel _CollapsePanel = CollapsePanel.None;
+
+        public XFSplitContainer() { }
+        public XFSplitContainer(IContainer container) : this() { container.Add(this); }
+
+        [DefaultValue(CollapsePanel.None)]
+        public CollapsePanel CollapsePanel
+        {
+            get { return _CollapsePanel; }
+            set { _CollapsePanel = value; }
+        }
+    }
+
+    /// <summary>图片框所用的图片（图片资源缺少，统一为空白占位）</summary>
+    public enum ImagesKey
+    {
+        Default_img
+    }
+
+    public class XFPictureBox : PictureBox
+    {
+        private ImagesKey _Key = ImagesKey.Default_img;
+
+        public XFPictureBox() { }
+        public XFPictureBox(IContainer container) : this() { container.Add(this); }
+
+        public ImagesKey Key
+        {
+            get { return _Key; }
+            set { _Key = value; }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace MELVIMEX.UI.Win.Controls
+{
+    /// <summary>
+    /// 绑定字段为空（DBNull）时控件值类型属性取给定的值：Mono 的 Binding 不处理空值，
+    /// 会把 DBNull 转成 int、bool、DateTime 时抛出异常。
+    /// </summary>
+    internal static class XFBindingNull
+    {
+        internal static void Attach(Control control, string propertyName, Func<object> nullValue)
+        {
+            control.DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding binding = e.Element as Binding;
+                if (binding == null || e.Action != CollectionChangeAction.Add || binding.PropertyName != propertyName) return;
+                binding.Format += delegate(object s, ConvertEventArgs c)
+                {
+                    if (c.Value == null || c.Value == DBNull.Value) c.Value = nullValue();
+                };
+            };
+        }
+    }
+}

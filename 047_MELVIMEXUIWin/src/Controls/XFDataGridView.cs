@@ -1,0 +1,441 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using MELVIMEX.SolveZa;
+using MELVIMEX.SystemSet.Logic;
+
+namespace MELVIMEX.UI.Win.Common
+{
+    /// <summary>删除明细行后：被删除行的子内码（SubInIDName）</summary>
+    public delegate void DeleteDGVDataEventHander(object sender, ArrayList sysNos);
+
+    /// <summary>从选择列表增加明细行后：新增行的子内码（SubInIDName）</summary>
+    public delegate void DataGirdViewSelectDataCompleteEventHander(object sender, List<int> sysNos);
+
+    /// <summary>
+    /// 单据明细和列表所用的表格。
+    /// 选择按钮：IsShowSelectBtn 时在 CellClickColumnName 所列列的当前单元格显示，点击时有 CellButtonClick
+    /// 处理就交给调用方，否则在货品列（GoodsName、GoodsID）或资产列（AssetBarCode、AssetInfoName）打开
+    /// 货品/资产选择列表（IsOpenGoods，资产列表按 DataFilter 过滤），选中的行加到 ObjectDataSet 的
+    /// SubObjectName 表：子内码取 Sys_BillInIDValueManager，主内码取 MainObjectName 表，同名字段照抄，
+    /// 然后引发 SelectDataComplete。EditShowDropDownGoodsForm 时在货品/资产列输入也打开选择列表。
+    /// IsUseEditCell 时修改数量、单价、折扣、税率后重算本行金额，并由 UCBillQtyMoney 重算合计。
+    /// 右键菜单 conMenStrDataGrid：删除行（tsmi_Delete，IsUserDelete 时引发 DeleteDGVData）、列设置（tsmi_ColumnSet）。
+    /// </summary>
+    public class XFDataGridView : DataGridView
+    {
+        private static readonly string[] GOODS_COLUMNS = { "GoodsName", "GoodsID" };
+        private static readonly string[] ASSET_COLUMNS = { "AssetBarCode", "AssetInfoName" };
+        private static readonly string[] LINE_INPUT_COLUMNS = { "Quantity", "Price", "Discount", "TaxRate" };
+
+        private readonly Button btnSelect = new Button();
+        private ContextMenuStrip _conMenStrDataGrid;
+        private readonly ArrayList deletingSysNos = new ArrayList();
+        private bool _IsOpenGoods = true;
+        private bool _IsShowSelectBtn = true;
+        private bool _IsUseEditCell = true;
+        private bool _IsEnterToTab = true;
+        private bool _EditShowDropDownGoodsForm;
+        private bool _IsUserDelete;
+
+        public XFDataGridView()
+        {
+            btnSelect.Text = "...";
+            btnSelect.TabStop = false;
+            btnSelect.Visible = false;
+            btnSelect.Click += new EventHandler(btnSelect_Click);
+
+            _conMenStrDataGrid = new ContextMenuStrip();
+            ToolStripMenuItem tsmi_Delete = new ToolStripMenuItem("删除行", null, new EventHandler(tsmi_Delete_Click));
+            tsmi_Delete.Name = "tsmi_Delete";
+            ToolStripMenuItem tsmi_ColumnSet = new ToolStripMenuItem("列设置", null, new EventHandler(tsmi_ColumnSet_Click));
+            tsmi_ColumnSet.Name = "tsmi_ColumnSet";
+            _conMenStrDataGrid.Items.AddRange(new ToolStripItem[] { tsmi_Delete, tsmi_ColumnSet });
+            this.ContextMenuStrip = _conMenStrDataGrid;
+        }
+
+        public XFDataGridView(IContainer container) : this() { container.Add(this); }
+
+        #region 属性
+        /// <summary>所在窗体名</summary>
+        public string FormName { get; set; }
+        /// <summary>所在窗体</summary>
+        public Form OwnerForm { get; set; }
+        /// <summary>单据数据集</summary>
+        public DataSet ObjectDataSet { get; set; }
+        /// <summary>主表名</summary>
+        public string MainObjectName { get; set; }
+        /// <summary>主表内码字段名</summary>
+        public string InObjectIDName { get; set; }
+        /// <summary>明细表名</summary>
+        public string SubObjectName { get; set; }
+        /// <summary>明细表内码字段名</summary>
+        public string SubInIDName { get; set; }
+        /// <summary>可点击（显示选择按钮）的列，逗号分隔</summary>
+        public string CellClickColumnName { get; set; }
+        /// <summary>资产选择列表的过滤条件</summary>
+        public string DataFilter { get; set; }
+        public string ModelName { get; set; }
+        public string ModoleDGName { get; set; }
+        public string StatisticsTypeName { get; set; }
+        public Size XFPanelTopSize { get; set; }
+        /// <summary>单据自定义项</summary>
+        public UCBillDefItems UCBillDefItems { get; set; }
+        /// <summary>单据数量金额合计，修改明细后重算</summary>
+        public UCBillQtyMoney UCBillQtyMoney { get; set; }
+
+        [DefaultValue(true)]
+        public bool IsOpenGoods { get { return _IsOpenGoods; } set { _IsOpenGoods = value; } }
+        [DefaultValue(true)]
+        public bool IsShowSelectBtn { get { return _IsShowSelectBtn; } set { _IsShowSelectBtn = value; ShowSelectButton(); } }
+        [DefaultValue(true)]
+        public bool IsUseEditCell { get { return _IsUseEditCell; } set { _IsUseEditCell = value; } }
+        [DefaultValue(true)]
+        public bool IsEnterToTab { get { return _IsEnterToTab; } set { _IsEnterToTab = value; } }
+        [DefaultValue(false)]
+        public bool EditShowDropDownGoodsForm { get { return _EditShowDropDownGoodsForm; } set { _EditShowDropDownGoodsForm = value; } }
+        [DefaultValue(false)]
+        public bool IsUserDelete { get { return _IsUserDelete; } set { _IsUserDelete = value; } }
+
+        /// <summary>表格本身</summary>
+        [Browsable(false)]
+        public DataGridView DataGridView
+        {
+            get { return this; }
+        }
+
+        /// <summary>表格右键菜单</summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public ContextMenuStrip conMenStrDataGrid
+        {
+            get { return _conMenStrDataGrid; }
+            set { _conMenStrDataGrid = value; }
+        }
+        #endregion
+
+        #region 事件
+        /// <summary>点击单元格选择按钮</summary>
+        public event EventHandler CellButtonClick;
+        /// <summary>用户删除明细行后</summary>
+        public event DeleteDGVDataEventHander DeleteDGVData;
+        /// <summary>从选择列表增加明细行后</summary>
+        public event DataGirdViewSelectDataCompleteEventHander SelectDataComplete;
+        #endregion
+
+        #region 公共方法
+        /// <summary>只读或可编辑</summary>
+        public void ReadAble(bool readOnly)
+        {
+            this.ReadOnly = readOnly;
+            ShowSelectButton();
+        }
+
+        /// <summary>统一列样式：标题居中，数值列右对齐，日期列显示到日</summary>
+        public void SetDGColumnsStyle()
+        {
+            this.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            foreach (DataGridViewColumn column in this.Columns)
+            {
+                Type type = column.ValueType;
+                if (type == typeof(decimal) || type == typeof(double) || type == typeof(float)
+                    || type == typeof(int) || type == typeof(long) || type == typeof(short))
+                    column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                else if (type == typeof(DateTime) && string.IsNullOrEmpty(column.DefaultCellStyle.Format))
+                    column.DefaultCellStyle.Format = "yyyy-MM-dd";
+            }
+        }
+
+        /// <summary>统计表格样式：记下统计的界面、表格和统计类型，样式同 SetDGColumnsStyle，且只读</summary>
+        public void SetDGColumnsStyleStatistics(string modelName, string modoleDGName, string statisticsTypeName)
+        {
+            this.ModelName = modelName;
+            this.ModoleDGName = modoleDGName;
+            this.StatisticsTypeName = statisticsTypeName;
+            SetDGColumnsStyle();
+            this.ReadOnly = true;
+        }
+        #endregion
+
+        #region 选择按钮和选择列表
+        private static bool Contains(string[] names, string name)
+        {
+            return Array.IndexOf(names, name) >= 0;
+        }
+
+        private bool IsClickColumn(string columnName)
+        {
+            if (string.IsNullOrEmpty(CellClickColumnName)) return false;
+            foreach (string name in CellClickColumnName.Split(','))
+                if (name.Trim().Equals(columnName)) return true;
+            return false;
+        }
+
+        private void ShowSelectButton()
+        {
+            DataGridViewCell cell = this.CurrentCell;
+            bool show = _IsShowSelectBtn && !this.ReadOnly && cell != null && IsClickColumn(cell.OwningColumn.Name);
+            Rectangle rect = show ? GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false) : Rectangle.Empty;
+            if (rect.Width <= 0)
+            {
+                btnSelect.Visible = false;
+                return;
+            }
+            if (!this.Controls.Contains(btnSelect)) this.Controls.Add(btnSelect);
+            int width = Math.Min(20, rect.Width);
+            btnSelect.Bounds = new Rectangle(rect.Right - width, rect.Top, width, rect.Height);
+            btnSelect.Visible = true;
+            btnSelect.BringToFront();
+        }
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            ShowSelectButton();
+        }
+
+        protected override void OnScroll(ScrollEventArgs e)
+        {
+            base.OnScroll(e);
+            ShowSelectButton();
+        }
+
+        protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnWidthChanged(e);
+            ShowSelectButton();
+        }
+
+        private void btnSelect_Click(object sender, EventArgs e)
+        {
+            if (this.CurrentCell == null) return;
+            if (CellButtonClick != null)
+            {
+                CellButtonClick(this, EventArgs.Empty);
+                return;
+            }
+            OpenPickList(this.CurrentCell.OwningColumn.Name);
+        }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            if (e.Cancel || !_EditShowDropDownGoodsForm || !_IsOpenGoods) return;
+            string columnName = this.Columns[e.ColumnIndex].Name;
+            if (!Contains(GOODS_COLUMNS, columnName) && !Contains(ASSET_COLUMNS, columnName)) return;
+            // 货品/资产列不直接输入，改为打开选择列表
+            e.Cancel = true;
+            this.BeginInvoke(new Action<string>(OpenPickList), columnName);
+        }
+
+        /// <summary>按列打开货品或资产选择列表</summary>
+        private void OpenPickList(string columnName)
+        {
+            if (!_IsOpenGoods || this.ReadOnly) return;
+            CopyMulitDataBase dialog;
+            if (Contains(GOODS_COLUMNS, columnName))
+                dialog = Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.CopyDialog.Base_GoodsCopyDialog") as CopyMulitDataBase;
+            else if (Contains(ASSET_COLUMNS, columnName))
+                dialog = Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.CopyDialog.FA_AssetInfoCopyDialog") as CopyMulitDataBase;
+            else
+                return;
+            if (dialog == null) return;
+            dialog.Condition = DataFilter ?? "";
+            dialog.Init();
+            dialog.SelectedDataComplete += new SelectedDataCompleteEventHander(dialog_SelectedDataComplete);
+            dialog.ShowDialog();
+        }
+
+        /// <summary>明细表：ObjectDataSet 中的 SubObjectName 表，否则为绑定的数据表</summary>
+        private DataTable GetSubTable()
+        {
+            if (ObjectDataSet != null && !string.IsNullOrEmpty(SubObjectName) && ObjectDataSet.Tables.Contains(SubObjectName))
+                return ObjectDataSet.Tables[SubObjectName];
+            object source = this.DataSource is BindingSource ? ((BindingSource)this.DataSource).List : this.DataSource;
+            if (source is DataView) return ((DataView)source).Table;
+            return source as DataTable;
+        }
+
+        /// <summary>把选中的货品/资产加到明细表</summary>
+        private void dialog_SelectedDataComplete(DataRow[] rowCopy)
+        {
+            DataTable dtSub = GetSubTable();
+            if (rowCopy == null || rowCopy.Length <= 0 || dtSub == null) return;
+            object mainID = null;
+            if (ObjectDataSet != null && !string.IsNullOrEmpty(MainObjectName) && ObjectDataSet.Tables.Contains(MainObjectName)
+                && ObjectDataSet.Tables[MainObjectName].Rows.Count > 0 && ObjectDataSet.Tables[MainObjectName].Columns.Contains(InObjectIDName ?? ""))
+                mainID = ObjectDataSet.Tables[MainObjectName].Rows[0][InObjectIDName];
+
+            this.EndEdit();
+            // 当前行还没有选货品/资产时先填当前行
+            DataRow current = null;
+            if (this.CurrentRow != null && this.CurrentRow.DataBoundItem is DataRowView)
+            {
+                DataRow row = ((DataRowView)this.CurrentRow.DataBoundItem).Row;
+                string keyName = rowCopy[0].Table.Columns.Contains("InGoodsID") ? "InGoodsID" : "InAssetInfoID";
+                if (row.Table == dtSub && dtSub.Columns.Contains(keyName) && QConvert.ToInt32(row[keyName]) == 0) current = row;
+            }
+
+            List<int> sysNos = new List<int>();
+            foreach (DataRow source in rowCopy)
+            {
+                DataRow row = current ?? dtSub.NewRow();
+                foreach (DataColumn column in dtSub.Columns)
+                {
+                    string name = column.ColumnName;
+                    if (name == SubInIDName || name == InObjectIDName || name == "Dr" || name == "Remark") continue;
+                    if (source.Table.Columns.Contains(name) && !column.ReadOnly) row[name] = source[name];
+                }
+                if (mainID != null) row[InObjectIDName] = mainID;
+                if (!string.IsNullOrEmpty(SubInIDName) && dtSub.Columns.Contains(SubInIDName))
+                {
+                    if (current == null || QConvert.ToInt32(row[SubInIDName]) == 0)
+                        row[SubInIDName] = Sys_BillInIDValueManager.GetBillInIDValue(SubObjectName);
+                    sysNos.Add(QConvert.ToInt32(row[SubInIDName]));
+                }
+                if (current == null) dtSub.Rows.Add(row);
+                current = null;
+            }
+            if (SelectDataComplete != null) SelectDataComplete(this, sysNos);
+            CalculateTotal();
+        }
+        #endregion
+
+        #region 金额计算
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            if (!_IsUseEditCell || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (!Contains(LINE_INPUT_COLUMNS, this.Columns[e.ColumnIndex].Name)) return;
+            CalculateLine(this.Rows[e.RowIndex]);
+            CalculateTotal();
+        }
+
+        private decimal CellDecimal(DataGridViewRow row, string name)
+        {
+            return this.Columns.Contains(name) ? QConvert.ToDecimal(row.Cells[name].Value) : 0M;
+        }
+
+        private void SetCell(DataGridViewRow row, string name, decimal value)
+        {
+            if (this.Columns.Contains(name)) row.Cells[name].Value = value;
+        }
+
+        /// <summary>
+        /// 本行金额：原金额=单价*数量；折扣按十分制（0 或空为不打折），金额=折扣/10*数量*单价，
+        /// 折让=(10-折扣)/10*数量*单价；税额=金额*税率/100；价税合计=金额+税额
+        /// </summary>
+        private void CalculateLine(DataGridViewRow row)
+        {
+            if (!this.Columns.Contains("Quantity") || !this.Columns.Contains("Price")) return;
+            decimal quantity = CellDecimal(row, "Quantity");
+            decimal price = CellDecimal(row, "Price");
+            decimal discount = CellDecimal(row, "Discount");
+            if (discount <= 0) discount = 10;
+            decimal amount = discount / 10 * quantity * price;
+            decimal tax = amount * CellDecimal(row, "TaxRate") / 100;
+            SetCell(row, "OriginalMoney", quantity * price);
+            SetCell(row, "DiscountPrice", (10 - discount) / 10 * quantity * price);
+            SetCell(row, "AmountMoney", amount);
+            if (this.Columns.Contains("TaxRate")) SetCell(row, "TaxMoney", tax);
+            SetCell(row, "TotalMoney", amount + tax);
+        }
+
+        private void CalculateTotal()
+        {
+            DataTable dtSub = GetSubTable();
+            if (UCBillQtyMoney != null && dtSub != null) UCBillQtyMoney.CalculateTotal(dtSub);
+        }
+        #endregion
+
+        #region 回车、删除、列设置
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (_IsEnterToTab && keyData == Keys.Enter)
+            {
+                this.EndEdit();
+                return this.ProcessTabKey(Keys.Tab);
+            }
+            return base.ProcessDialogKey(keyData);
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (_IsEnterToTab && e.KeyData == Keys.Enter) return this.ProcessTabKey(Keys.Tab);
+            return base.ProcessDataGridViewKey(e);
+        }
+
+        private object SubInIDValue(DataGridViewRow row)
+        {
+            if (row.IsNewRow || string.IsNullOrEmpty(SubInIDName) || !this.Columns.Contains(SubInIDName)) return null;
+            return row.Cells[SubInIDName].Value;
+        }
+
+        protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
+        {
+            base.OnUserDeletingRow(e);
+            object sysNo = SubInIDValue(e.Row);
+            if (!e.Cancel && sysNo != null && sysNo != DBNull.Value) deletingSysNos.Add(QConvert.ToInt32(sysNo));
+        }
+
+        protected override void OnUserDeletedRow(DataGridViewRowEventArgs e)
+        {
+            base.OnUserDeletedRow(e);
+            RaiseDeleteDGVData();
+        }
+
+        private void RaiseDeleteDGVData()
+        {
+            ArrayList sysNos = new ArrayList(deletingSysNos);
+            deletingSysNos.Clear();
+            if (_IsUserDelete && DeleteDGVData != null) DeleteDGVData(this, sysNos);
+            CalculateTotal();
+        }
+
+        private void tsmi_Delete_Click(object sender, EventArgs e)
+        {
+            if (this.ReadOnly || !this.AllowUserToDeleteRows) return;
+            List<DataGridViewRow> rows = new List<DataGridViewRow>();
+            foreach (DataGridViewRow row in this.SelectedRows) rows.Add(row);
+            if (rows.Count == 0 && this.CurrentRow != null) rows.Add(this.CurrentRow);
+            foreach (DataGridViewRow row in rows)
+            {
+                if (row.IsNewRow) continue;
+                object sysNo = SubInIDValue(row);
+                if (sysNo != null && sysNo != DBNull.Value) deletingSysNos.Add(QConvert.ToInt32(sysNo));
+                this.Rows.Remove(row);
+            }
+            RaiseDeleteDGVData();
+        }
+
+        /// <summary>列设置：勾选要显示的列</summary>
+        private void tsmi_ColumnSet_Click(object sender, EventArgs e)
+        {
+            using (Form form = new Form())
+            {
+                CheckedListBox list = new CheckedListBox();
+                list.Dock = DockStyle.Fill;
+                list.CheckOnClick = true;
+                foreach (DataGridViewColumn column in this.Columns)
+                    list.Items.Add(column.HeaderText, column.Visible);
+                Button ok = new Button();
+                ok.Text = "确定";
+                ok.Dock = DockStyle.Bottom;
+                ok.DialogResult = DialogResult.OK;
+                form.Text = "列设置";
+                form.StartPosition = FormStartPosition.CenterParent;
+                form.Controls.Add(list);
+                form.Controls.Add(ok);
+                form.AcceptButton = ok;
+                if (form.ShowDialog(this) != DialogResult.OK) return;
+                for (int i = 0; i < this.Columns.Count; i++)
+                    this.Columns[i].Visible = list.GetItemChecked(i);
+            }
+        }
+        #endregion
+    }
+}

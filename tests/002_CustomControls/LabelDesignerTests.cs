@@ -1,0 +1,151 @@
+// Label designer (002 CustomControls) tests. Compiled once CustomControls is referenced by
+// Tests.csproj together with DefineConstants CUSTOMCONTROLS (it needs MELVIMEX.BaseInfo.Logic to build).
+#if CUSTOMCONTROLS
+using System.Data;
+using System.Drawing;
+using System.IO;
+using CustomControls;
+using CustomControls.BarCode;
+using CustomControls.DrawItem;
+using CustomControls.IO;
+using Xunit;
+
+namespace Tests.CustomControlsTests
+{
+    public class LabelDesignerTests
+    {
+        private static DrawBarcodes Barcode(BarcodeType type, string value)
+        {
+            DrawBarcodes b = new DrawBarcodes(10, 10);
+            b.BarcodeType = type;
+            b.ValueText = value;
+            b.TextValue.TextValue = b.ValueText;
+            b.Rectangle = new Rectangle(10, 10, 98, 60);
+            return b;
+        }
+
+        private static string Scan(DrawItemBase item)
+        {
+            using (Bitmap bmp = new Bitmap(1200, 500))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    g.ScaleTransform(3, 3);
+                    item.Draw(g);
+                }
+                ZXing.BarcodeReader reader = new ZXing.BarcodeReader();
+                reader.Options.TryHarder = true;
+                ZXing.Result result = reader.Decode(bmp);
+                return result == null ? null : result.Text;
+            }
+        }
+
+        [Fact]
+        public void DesignedLabelIsSavedAndLoadedBack()
+        {
+            Designer designer = new Designer();
+            designer.Items.Add(Barcode(BarcodeType.Code128Auto, "ABC123"));
+            QRCode qr = new QRCode(200, 10);
+            qr.TextValue.TextValue = "QR-1";
+            designer.Items.Add(qr);
+            designer.Items.Add(new DrawText(10, 120, "Goods"));
+            LabelConfig.PaperRows = 2;
+            string file = Path.Combine(Path.GetTempPath(), "label-" + System.Guid.NewGuid() + ".lab");
+            InOutPut.SaveFile(designer, file);
+            LabelConfig.PaperRows = 1;
+
+            Designer loaded = new Designer();
+            Assert.True(InOutPut.OpenFile(loaded, file));
+            File.Delete(file);
+
+            Assert.Equal(3, loaded.Items.Count);
+            Assert.Equal("ABC123", ((DrawBarcodes)loaded.Items[0]).ValueText);
+            Assert.Equal("QR-1", ((QRCode)loaded.Items[1]).TextValue.TextValue);
+            Assert.Equal(2, LabelConfig.PaperRows);
+        }
+
+        [Theory]
+        [InlineData(BarcodeType.Code128Auto, "ABC123", "ABC123")]
+        [InlineData(BarcodeType.CodeEAN8, "1234567", "12345670")]
+        [InlineData(BarcodeType.CodeEAN13, "690123456789", "6901234567892")]
+        [InlineData(BarcodeType.CodeUPC_A, "69212345678", "692123456781")]
+        [InlineData(BarcodeType.CodeCodabar, "1234567", "1234567")]
+        [InlineData(BarcodeType.Code39, "LABEL1", "LABEL1")]
+        public void BarcodeIsDrawnAsAScannableSymbolWithItsCheckDigit(BarcodeType type, string value, string scanned)
+        {
+            Assert.Equal(scanned, Scan(Barcode(type, value)));
+        }
+
+        [Fact]
+        public void TwoDimensionalCodesAreDrawnScannable()
+        {
+            QRCode qr = new QRCode(10, 10);
+            qr.TextValue.TextValue = "Hello QR";
+            PDF417 pdf = new PDF417(10, 10);
+            pdf.TextValue.TextValue = "Hello PDF";
+            Assert.Equal("Hello QR", Scan(qr));
+            Assert.Equal("Hello PDF", Scan(pdf));
+        }
+
+        [Fact]
+        public void PrintedPagePlacesOneLabelPerCellUntilTheDataEnds()
+        {
+            LabelConfig.PaperRows = 2;
+            LabelConfig.PaperColumns = 2;
+            LabelConfig.PrintLabelSequence = 0;
+            LabelConfig.LabelSize = new SizeF(40, 20);
+            LabelConfig.LabelToLabelMarginsH = 10;
+            LabelConfig.LabelToLabelMarginsV = 10;
+            DrawItemList items = new DrawItemList();
+            DrawRotateRect block = new DrawRotateRect(0, 0, 40, 20);
+            block.FillColor = Color.Black;
+            items.Add(block);
+            using (Bitmap page = new Bitmap(100, 60))
+            {
+                int next;
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    next = Designer.DrawPage(g, items, 0, 3);
+                }
+                Assert.Equal(3, next);
+                Assert.Equal(Color.Black.ToArgb(), page.GetPixel(20, 10).ToArgb());
+                Assert.Equal(Color.Black.ToArgb(), page.GetPixel(70, 10).ToArgb());
+                Assert.Equal(Color.Black.ToArgb(), page.GetPixel(20, 40).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), page.GetPixel(70, 40).ToArgb());
+            }
+            LabelConfig.PaperRows = 1;
+            LabelConfig.PaperColumns = 1;
+        }
+
+        [Fact]
+        public void SerialNumberAdvancesOnlyWhenANewRowIsPrinted()
+        {
+            DataTable vars = LabelConfig.CreateVariableTable();
+            vars.Rows.Add("SN", "A", "", "10", "1000", "254", "1", "0", "1", "", "Z", "4", "0");
+            LabelConfig.VariableTable = vars;
+
+            Assert.Equal("A00FEZ", Utility.GetSerialNo("SN", false, 0));
+            Assert.Equal("254", vars.Rows[0]["NowValue"].ToString());
+            Assert.Equal("A00FEZ", Utility.GetSerialNo("SN", true, 0));
+            Assert.Equal("255", vars.Rows[0]["NowValue"].ToString());
+            Utility.GetSerialNo("SN", true, 0);
+            Assert.Equal("255", vars.Rows[0]["NowValue"].ToString());
+            Assert.Equal("A00FFZ", Utility.GetSerialNo("SN", true, 1));
+            Assert.Equal("-000", Utility.GetSerialNo("missing", true, 0));
+        }
+
+        [Fact]
+        public void ItemOutsideTheLabelIsMarkedOutOfRange()
+        {
+            DrawRotateRect inside = new DrawRotateRect(5, 5, 20, 20);
+            DrawRotateRect outside = new DrawRotateRect(90, 5, 20, 20);
+            Utility.UpdateItemStatus(inside, 100, 50);
+            Utility.UpdateItemStatus(outside, 100, 50);
+            Assert.False(inside.OutOfRange);
+            Assert.True(outside.OutOfRange);
+        }
+    }
+}
+#endif
