@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using MySqlConnector;
 
 namespace SqlServerStandIn
@@ -142,7 +143,29 @@ namespace SqlServerStandIn
                     break;
             }
             UpdateSessionValues();
+            if (w == "INSERT") t = InsertColumns(t);
             RunSql(TSql.ToMariaDb(TableFunctions(t), Ctx), w);
+        }
+
+        /// <summary>INSERT [INTO] t VALUES (..) without a column list: SQL Server leaves the identity column out of it,
+        /// MariaDB wants every column; when the values are one fewer than the columns, the others are listed.</summary>
+        List<Tok> InsertColumns(List<Tok> t)
+        {
+            int i = t.Count > 1 && t[1].Is("INTO") ? 2 : 1, v = t.FindIndex(i, k => k.Is("VALUES"));
+            if (v < 0 || v + 1 >= t.Count || !t[v + 1].IsOp("(") || t.Skip(i).Take(v - i).Any(k => !(k.IsName || k.IsOp(".")))) return t;
+            var parts = t.GetRange(i, v - i).Where(k => k.IsName).Select(k => k.S).ToList();
+            if (parts.Count == 0 || parts.Last().StartsWith("#")) return t;
+            string db = parts.Count >= 3 || (parts.Count == 2 && !parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase)) ? parts[0] : null;
+            int values = TSql.SplitTop(t.GetRange(v + 2, TSql.Close(t, v + 1) - v - 2)).Count;
+            var cols = Rows("SELECT COLUMN_NAME, EXTRA FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = IFNULL(@p0, DATABASE()) AND TABLE_NAME = @p1 ORDER BY ORDINAL_POSITION", db, parts.Last());
+            var plain = cols.Where(c => Convert.ToString(c[1]).IndexOf("auto_increment", StringComparison.OrdinalIgnoreCase) < 0).Select(c => Convert.ToString(c[0])).ToList();
+            if (plain.Count == cols.Count || values != plain.Count) return t;
+            var list = new List<Tok> { new Tok(TK.Op, "(") };
+            for (int k = 0; k < plain.Count; k++) { if (k > 0) list.Add(new Tok(TK.Op, ",", false)); list.Add(new Tok(TK.QIdent, plain[k], k > 0)); }
+            list.Add(new Tok(TK.Op, ")", false));
+            t = new List<Tok>(t);
+            t.InsertRange(v, list);
+            return t;
         }
 
         int _tvfCount;
@@ -611,6 +634,7 @@ namespace SqlServerStandIn
             string db = parts.Count >= 3 || (parts.Count == 2 && !parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase)) ? parts[0] : null;
             string lname = name.ToLowerInvariant();
             if (lname == "sp_attach_db") { AttachDatabase(args); return 0; }
+            if (lname.StartsWith("sp_procedure_params")) { ProcedureParams(db ?? Convert.ToString(Scalar("SELECT DATABASE()")), args); return 0; }
             if (lname == "sp_executesql")
             {
                 var bind = args.Skip(2).Where(a => a.Name != null).ToDictionary(a => a.Name, a => a.Value, StringComparer.OrdinalIgnoreCase);
@@ -622,7 +646,7 @@ namespace SqlServerStandIn
             var tsql = Rows("SELECT params, body FROM master.standin_procs WHERE db = @p0 AND name = @p1", schema.ToLowerInvariant(), name);
             if (tsql.Count > 0) return RunTsqlProc(name, Convert.ToString(tsql[0][0]), Convert.ToString(tsql[0][1]), args);
 
-            var pars = Rows("SELECT PARAMETER_NAME, PARAMETER_MODE FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = @p0 AND SPECIFIC_NAME = @p1 AND ROUTINE_TYPE = 'PROCEDURE' AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION", schema, name);
+            var pars = Rows("SELECT PARAMETER_NAME, PARAMETER_MODE, DATA_TYPE FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = @p0 AND SPECIFIC_NAME = @p1 AND ROUTINE_TYPE = 'PROCEDURE' AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION", schema, name);
             if (pars.Count == 0 && Rows("SELECT 1 FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = @p0 AND ROUTINE_NAME = @p1 AND ROUTINE_TYPE = 'PROCEDURE'", schema, name).Count == 0)
                 throw new SqlErr(2812, "Could not find stored procedure '" + fullName + "'.");
             var callArgs = new List<string>();
@@ -631,16 +655,20 @@ namespace SqlServerStandIn
             var used = new HashSet<ProcArg>();
             for (int i = 0; i < pars.Count; i++)
             {
-                string pn = Convert.ToString(pars[i][0]), mode = Convert.ToString(pars[i][1]).ToUpperInvariant();
-                var a = args.FirstOrDefault(x => x.Name != null && x.Name.TrimStart('@').Equals(pn, StringComparison.OrdinalIgnoreCase));
+                string pn = Convert.ToString(pars[i][0]), mode = Convert.ToString(pars[i][1]).ToUpperInvariant(), type = Convert.ToString(pars[i][2]).ToLowerInvariant();
+                // the db/ schema names parameters p_<Name>; the code passes @Name
+                var a = args.FirstOrDefault(x => x.Name != null && ("p_" + x.Name.TrimStart('@')).Equals(pn, StringComparison.OrdinalIgnoreCase))
+                    ?? args.FirstOrDefault(x => x.Name != null && x.Name.TrimStart('@').Equals(pn, StringComparison.OrdinalIgnoreCase));
                 if (a == null && i < args.Count && args[i].Name == null) a = args[i];
                 if (a != null) used.Add(a);
-                if (mode == "IN") { callArgs.Add(TSql.Render(new[] { TSql.Literal(a == null ? null : a.Value) })); continue; }
+                object value = a == null ? null : a.Value;
+                if (value is string && (type == "datetime" || type == "date" || type == "timestamp")) value = TSql.IsoDate((string)value) ?? value;
+                if (mode == "IN") { callArgs.Add(TSql.Render(new[] { TSql.Literal(value) })); continue; }
                 string v = "@__out" + i;
-                Exec("SET " + v + " = " + TSql.Render(new[] { TSql.Literal(a == null ? null : a.Value) }));
+                Exec("SET " + v + " = " + TSql.Render(new[] { TSql.Literal(value) }));
                 callArgs.Add(v);
                 if (a != null) outs.Add(Tuple.Create(a, v));
-                else if (pn.Equals("RETURN_VALUE", StringComparison.OrdinalIgnoreCase)) retVar = v;
+                else if (Regex.IsMatch(pn, "^(p_)?RETURN_VALUE$", RegexOptions.IgnoreCase)) retVar = v;
             }
             var extra = args.FirstOrDefault(a => !used.Contains(a));
             if (extra != null) throw new SqlErr(8145, (extra.Name ?? "A positional argument") + " is not a parameter for procedure " + name + ".");
@@ -649,6 +677,72 @@ namespace SqlServerStandIn
             finally { _procName = saveProc; }
             foreach (var o in outs) if (o.Item1.Output) o.Item1.Value = Scalar("SELECT " + o.Item2);
             return retVar == null ? 0 : Convert.ToInt32(Scalar("SELECT IFNULL(" + retVar + ", 0)"));
+        }
+
+        /// <summary>sp_procedure_params_100_managed @procedure_name (SqlCommandBuilder.DeriveParameters): a MariaDB procedure's
+        /// parameters from information_schema, as @Name (the db/ schema's p_ taken off), after @RETURN_VALUE as SQL Server has it.</summary>
+        void ProcedureParams(string db, List<ProcArg> args)
+        {
+            var a = args.FirstOrDefault(x => x.Name != null && x.Name.TrimStart('@').Equals("procedure_name", StringComparison.OrdinalIgnoreCase)) ?? args.FirstOrDefault();
+            string name = TSql.ObjectName(Convert.ToString(a == null ? null : a.Value)).Split(';')[0];
+            var rows = new List<object[]>();
+            if (Rows("SELECT 1 FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = @p0 AND ROUTINE_NAME = @p1 AND ROUTINE_TYPE = 'PROCEDURE'", db, name).Count > 0)
+            {
+                var pars = Rows("SELECT PARAMETER_NAME, PARAMETER_MODE, DATA_TYPE, DTD_IDENTIFIER, CHARACTER_MAXIMUM_LENGTH, NUMERIC_PRECISION, NUMERIC_SCALE, DATETIME_PRECISION FROM information_schema.PARAMETERS"
+                    + " WHERE SPECIFIC_SCHEMA = @p0 AND SPECIFIC_NAME = @p1 AND ROUTINE_TYPE = 'PROCEDURE' AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION", db, name);
+                rows.Add(new object[] { "@RETURN_VALUE", (short)4, (short)8, null, (short)10, (short)0, null });
+                foreach (var p in pars)
+                {
+                    string pn = Regex.Replace(Convert.ToString(p[0]), "^p_", "", RegexOptions.IgnoreCase), type = Convert.ToString(p[2]).ToLowerInvariant();
+                    bool ret = pn.Equals("RETURN_VALUE", StringComparison.OrdinalIgnoreCase);
+                    int dbType; object size = null;
+                    switch (type)
+                    {
+                        case "int": case "mediumint": dbType = 8; break;
+                        case "bigint": dbType = 0; break;
+                        case "smallint": dbType = 16; break;
+                        case "tinyint": dbType = Convert.ToString(p[3]).ToLowerInvariant().StartsWith("tinyint(1)") ? 2 : 20; break;
+                        case "bit": dbType = 2; break;
+                        case "decimal": dbType = 5; break;
+                        case "float": dbType = 13; break;
+                        case "double": dbType = 6; break;
+                        case "datetime": case "timestamp": dbType = 4; break;
+                        case "date": dbType = 31; break;
+                        case "time": dbType = 32; break;
+                        case "char": dbType = 10; break;
+                        case "binary": dbType = 1; break;
+                        case "varbinary": case "blob": case "tinyblob": case "mediumblob": case "longblob": dbType = 21; break;
+                        default: dbType = 12; break;
+                    }
+                    if (dbType == 10 || dbType == 12 || dbType == 1 || dbType == 21)
+                    {
+                        long len = p[4] == null ? 0 : Convert.ToInt64(p[4]);
+                        size = len > 0 && len <= 8000 && !type.Contains("text") && !type.Contains("blob") ? (int)len : 0;
+                    }
+                    var row = new object[] { "@" + pn, (short)(ret ? 4 : Convert.ToString(p[1]).ToUpperInvariant() == "IN" ? 1 : 2), (short)dbType, size,
+                        Short(p[5]), Short(p[6]), Short(p[7]) };
+                    if (ret) rows[0] = row; else rows.Add(row);
+                }
+            }
+            var sh = new TypeInfo { Type = T.INTN, MaxLen = 2 };
+            SendRows(new[] { "PARAMETER_NAME", "PARAMETER_TYPE", "MANAGED_DATA_TYPE", "CHARACTER_MAXIMUM_LENGTH", "NUMERIC_PRECISION", "NUMERIC_SCALE", "SS_DATETIME_PRECISION" },
+                new[] { new TypeInfo { Type = T.NVARCHAR, MaxLen = 256 }, sh, sh, new TypeInfo { Type = T.INTN, MaxLen = 4 }, sh, sh, sh }, rows);
+        }
+
+        static object Short(object v) { return v == null || v is DBNull ? null : (object)(short)Convert.ToInt32(v); }
+
+        /// <summary>Sends rows the stand-in made itself as one result set.</summary>
+        void SendRows(string[] names, TypeInfo[] types, List<object[]> rows)
+        {
+            var w = _resp.Token();
+            w.Byte(0x81); w.UShort(names.Length);
+            for (int i = 0; i < names.Length; i++) { w.Int(0); w.UShort(0x09); types[i].WriteInfo(w); w.BVarChar(names[i]); }
+            foreach (var r in rows)
+            {
+                w = _resp.Token(); w.Byte(0xD1);
+                for (int i = 0; i < types.Length; i++) types[i].WriteValue(w, r[i]);
+            }
+            _resp.Done(_doneToken, NoCount ? 0 : 0x10, 0xC1, rows.Count);
         }
 
         /// <summary>CREATE PROC name @a type, ... AS body: kept as T-SQL for the stand-in to carry out on EXEC.</summary>

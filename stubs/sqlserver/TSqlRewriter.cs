@@ -161,6 +161,9 @@ namespace SqlServerStandIn
         static readonly HashSet<string> MariaReserved = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         { "Condition", "Interval", "Usage", "Lines", "Range", "Rank", "Release", "Repeat", "Require", "Signal", "Div", "Mod", "Change", "Describe", "Read", "Write", "Leave", "Loop", "Iterate", "Optionally", "Starting", "Terminated", "Undo", "Unlock", "Sensitive", "Spatial", "Accessible", "Lead", "Lag", "Row_Number", "Recursive", "Over", "Window", "Groups" };
 
+        /// <summary>A date string as DateTime.ToString() writes it, in ISO form; null when it is none.</summary>
+        public static string IsoDate(string s) { return Rules.IsoDate(s); }
+
         /// <summary>Renders a value as a MariaDB literal (the session runs with NO_BACKSLASH_ESCAPES).</summary>
         public static Tok Literal(object v)
         {
@@ -298,7 +301,8 @@ namespace SqlServerStandIn
                 {
                     case "SELECT":
                         if (prev != null && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT") || prev.Is("FOR"))) return false;
-                        if (kind == "INSERT" && !sawBody) { sawBody = true; return false; }
+                        // INSERT .. SELECT is one statement; INSERT .. VALUES (..) SELECT @@IDENTITY is two
+                        if (kind == "INSERT" && !sawBody && !r.Any(k => k.Is("VALUES"))) { sawBody = true; return false; }
                         return true;
                     case "SET":
                         if (kind == "UPDATE" && !sawSet) { sawSet = true; return false; }
@@ -428,14 +432,22 @@ namespace SqlServerStandIn
             {
                 for (int i = 0; i < t.Count; i++)
                 {
-                    if (t[i].K != TK.Str || t[i].S.Length < 8 || t[i].S.Length > 30 || !char.IsDigit(t[i].S[0])) continue;
-                    if (t[i].S.Length == 8 && !Regex.IsMatch(t[i].S, @"^(19|20)\d{2}(0[1-9]|1[0-2])\d{2}$")) continue;
-                    DateTime d;
-                    string s = t[i].S.Replace("上午", "AM").Replace("下午", "PM");
-                    if (Regex.IsMatch(s, @"^\d{4}-\d{2}-\d{2}( \d{2}:\d{2}:\d{2}(\.\d+)?)?$")) continue;
-                    if (DateTime.TryParseExact(s, DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out d))
-                        t[i] = new Tok(TK.Str, d.ToString(d.TimeOfDay == TimeSpan.Zero && s.IndexOf(':') < 0 ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), t[i].Sp);
+                    string iso = t[i].K == TK.Str ? IsoDate(t[i].S) : null;
+                    if (iso != null) t[i] = new Tok(TK.Str, iso, t[i].Sp);
                 }
+            }
+
+            /// <summary>A date as DateTime.ToString() writes it (en-US "12/13/2026 10:00:00 AM", zh-CN "2026/12/13 10:00:00",
+            /// zh-TW "2026/12/13 上午 10:00:00", invariant "12/13/2026 10:00:00", ...) in ISO form; null when s is no such date.</summary>
+            public static string IsoDate(string s)
+            {
+                if (s == null || s.Length < 8 || s.Length > 30 || !char.IsDigit(s[0])) return null;
+                if (s.Length == 8 && !Regex.IsMatch(s, @"^(19|20)\d{2}(0[1-9]|1[0-2])\d{2}$")) return null;
+                DateTime d;
+                s = s.Replace("上午", "AM").Replace("下午", "PM");
+                if (Regex.IsMatch(s, @"^\d{4}-\d{2}-\d{2}( \d{2}:\d{2}:\d{2}(\.\d+)?)?$")) return null;
+                if (!DateTime.TryParseExact(s, DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out d)) return null;
+                return d.ToString(d.TimeOfDay == TimeSpan.Zero && s.IndexOf(':') < 0 ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             }
 
             /// <summary>db..x and db.dbo.x -> db.x; dbo.x -> x.</summary>
@@ -880,15 +892,23 @@ namespace SqlServerStandIn
                         if (t[k].IsOp("(")) depth++;
                         else if (t[k].IsOp(")")) { if (depth == 0) { endAt = k; break; } depth--; }
                     }
+                    var lim = new List<Tok>();
+                    bool inList = n != null && endAt < t.Count && i >= 2 && t[i - 1].IsOp("(") && (t[i - 2].Is("IN") || t[i - 2].Is("ANY") || t[i - 2].Is("ALL") || t[i - 2].Is("SOME"));
                     if (n != null)
                     {
-                        var lim = new List<Tok> { new Tok(TK.Word, "LIMIT") };
+                        lim.Add(new Tok(TK.Word, "LIMIT"));
                         foreach (var q in n) lim.Add(new Tok(q.K, q.S, true));
                         t.InsertRange(endAt, lim);
                     }
                     bool sp = t[j].Sp;
                     t.RemoveRange(j, after - j);
                     if (j < t.Count) t[j].Sp = true;
+                    // x IN (SELECT .. LIMIT n): MariaDB has no LIMIT there, but takes it in a derived table
+                    if (inList)
+                    {
+                        t.InsertRange(endAt - (after - j) + lim.Count, Tokenize(") AS `standin_in`", false));
+                        t.InsertRange(i, Tokenize("SELECT * FROM (", false));
+                    }
                 }
                 return t;
             }

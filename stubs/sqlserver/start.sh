@@ -4,10 +4,11 @@
 # Settings: standin.conf beside this file; environment variables of the same names override it.
 set -e
 HERE=$(cd "$(dirname "$0")" && pwd)
-PORT_ENV=$SQLSERVER_STANDIN_PORT; DATA_ENV=$SQLSERVER_STANDIN_DATA
+PORT_ENV=$SQLSERVER_STANDIN_PORT; DATA_ENV=$SQLSERVER_STANDIN_DATA; SID_ENV=$SQLSERVER_STANDIN_SID
 . "$HERE/standin.conf"
-PORT=${PORT_ENV:-$SQLSERVER_STANDIN_PORT}; DATA=${DATA_ENV:-$SQLSERVER_STANDIN_DATA}
+PORT=${PORT_ENV:-$SQLSERVER_STANDIN_PORT}; DATA=${DATA_ENV:-$SQLSERVER_STANDIN_DATA}; SID=${SID_ENV:-$SQLSERVER_STANDIN_SID}
 export SQLSERVER_STANDIN_PORT=$PORT SQLSERVER_STANDIN_DATA=$DATA
+[[ "$PORT" =~ ^[0-9]+$ && "$SID" =~ ^[A-Za-z0-9_]+$ ]] || { echo "standin.conf: bad port '$PORT' or SID '$SID'" >&2; exit 2; }
 SOCK=$DATA/mysqld.sock
 
 if ! command -v mariadbd >/dev/null 2>&1; then
@@ -41,6 +42,33 @@ if ! mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
     sleep 0.5
   done
   mariadb-admin --socket="$SOCK" -uroot ping >/dev/null || { echo "MariaDB did not start (see $DATA/mysqld.log)" >&2; exit 1; }
+fi
+
+# First setup from db/ (db/load.sh): the meta database XBMB<SID> with its account list, and the first account
+# database XBDB<SID>, each when it does not exist yet (a load that fails drops its database again).
+DB_DIR=$(cd "$HERE/../.." && pwd)/db; BIN_DIR=$(cd "$HERE/../.." && pwd)/bin
+has_db() { [ "$(mariadb --socket="$SOCK" -uroot -N -e "SELECT COUNT(*) FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = '$1'")" = 1 ]; }
+first_load() {  # first_load DBNAME [--meta]
+  has_db "$1" && return 0
+  if ! "$DB_DIR/load.sh" $2 "$1" --socket="$SOCK" -uroot >>"$DATA/load.log" 2>&1; then
+    mariadb --socket="$SOCK" -uroot -e "DROP DATABASE IF EXISTS \`$1\`" >/dev/null 2>&1
+    echo "loading $1 from db/ failed (see $DATA/load.log)" >&2; exit 1
+  fi
+  # the account list names the stand-in's address: its port as set here
+  [ "$2" = --meta ] && mariadb --socket="$SOCK" -uroot "$1" -e "UPDATE DataBaseAccount SET Server = '127.0.0.1,$PORT' WHERE Server = '127.0.0.1,14330'"
+  return 0
+}
+if [ -x "$DB_DIR/load.sh" ]; then
+  first_load "XBMB$SID" --meta
+  first_load "XBDB$SID"
+  # Template of 045's new-account screen, beside the programs: bin/XBDB<SID>.mdf is the account schema as one SQL
+  # script (what db/load.sh feeds the client; sp_attach_db loads it), bin/XBDB<SID>_log.ldf an empty file.
+  MDF=$BIN_DIR/XBDB$SID.mdf
+  if [ ! -f "$MDF" ] || [ -n "$(find "$DB_DIR" -maxdepth 1 \( -name '*.sql' -o -name load.sh \) -newer "$MDF")" ]; then
+    mkdir -p "$BIN_DIR"
+    MARIADB="$HERE/script-client.sh" "$DB_DIR/load.sh" "XBDB$SID" > "$MDF.tmp" && mv "$MDF.tmp" "$MDF"
+  fi
+  [ -f "$BIN_DIR/XBDB${SID}_log.ldf" ] || : > "$BIN_DIR/XBDB${SID}_log.ldf"
 fi
 
 port_open() { (exec 3<>/dev/tcp/127.0.0.1/$PORT) 2>/dev/null; }

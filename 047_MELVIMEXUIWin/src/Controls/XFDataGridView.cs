@@ -132,7 +132,6 @@ namespace MELVIMEX.UI.Win.Common
         public void ReadAble(bool readOnly)
         {
             this.ReadOnly = readOnly;
-            ShowSelectButton();
         }
 
         /// <summary>统一列样式：标题居中，数值列右对齐，日期列显示到日</summary>
@@ -195,6 +194,12 @@ namespace MELVIMEX.UI.Win.Common
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
+            ShowSelectButton();
+        }
+
+        protected override void OnReadOnlyChanged(EventArgs e)
+        {
+            base.OnReadOnlyChanged(e);
             ShowSelectButton();
         }
 

@@ -89,10 +89,6 @@ namespace MELVIMEX.UI.Win.Common.DataControls
             set { _BorderColor = value; }
         }
 
-        /// <summary>加宽的像素（保留设置，选择列表为独立窗口）</summary>
-        [DefaultValue(0)]
-        public int WidthAdd { get; set; }
-
         /// <summary>是否显示选择按钮</summary>
         [DefaultValue(true)]
         public bool BtnShow
