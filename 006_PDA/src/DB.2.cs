@@ -8,7 +8,7 @@ using System.Data.SqlClient;
 
 namespace PDA
 {
-    public class DB
+    public partial class DB
     {
 		#region 内部变量
 
@@ -152,26 +152,6 @@ namespace PDA
             return result;
         }
 
-        /// <summary>
-        /// 获取DataTable  没有过滤条件
-        /// </summary>
-        /// <param name="sql">Sql语句</param>
-        /// <returns>获取结果 DataTable</returns>
-        public DataTable GetData(string sql)
-        {
-          
-            DataTable result = new DataTable();
-
-            if (this.Open())
-            {
-                result = this.Select(sql);
-            }
-
-            
-             
-            return result;
-
-        }
         /// <summary>
         /// 获取DataTable
         /// </summary>

@@ -10,7 +10,7 @@ namespace PDA
 	/// methods open and close their own connection, while the overloads that take a connection
 	/// leave its lifetime to the caller.
 	/// </summary>
-	public class DB
+	public partial class DB
 	{
 		private string sqlCeCon = @"data source=" + SysParameter.AppPath + @"\DB.sdf";
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Brilalor.NetDataAgent.WinCEHA;
 
 namespace PDA
 {

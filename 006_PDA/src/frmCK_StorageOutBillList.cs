@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlServerCe;
-using DBAccess;
 
 namespace PDA 
 {

@@ -6,8 +6,6 @@ using System.Data;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using DranovioCommunication;
-using ConstDefine;
 
 namespace PDA
 {

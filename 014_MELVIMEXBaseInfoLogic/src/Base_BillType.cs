@@ -203,10 +203,10 @@ namespace MELVIMEX.BaseInfo.Logic
             drNewRow["IsSysBill"] = 0;              //是否系统数据
             // The column named after the current SysParameter.SID is set to 1, so these columns
             // must exist in the table.
-            if (SysParameter.SID == "3000J") drNewRow["鑫宝3000J"] = 1;
-            if (SysParameter.SID == "3000F") drNewRow["鑫宝3000F"] = 1;
-            if (SysParameter.SID == "3000Z") drNewRow["鑫宝3000Z"] = 1;
-            if (SysParameter.SID == "3000C") drNewRow["鑫宝3000C"] = 1;
+            if (SysParameter.SID == "3000J") drNewRow["draterex3000J"] = 1;
+            if (SysParameter.SID == "3000F") drNewRow["draterex3000F"] = 1;
+            if (SysParameter.SID == "3000Z") drNewRow["draterex3000Z"] = 1;
+            if (SysParameter.SID == "3000C") drNewRow["draterex3000C"] = 1;
             drNewRow["DoBillUser"] = UserInfo.InUserID;  //制单人
 			drNewRow["DoBillDate"] = DateTime.Now.ToString(SysParameter.DateFormat);  //制单时间
 			

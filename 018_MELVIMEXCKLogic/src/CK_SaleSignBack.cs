@@ -110,6 +110,47 @@ namespace MELVIMEX.CK.Logic
 
         #endregion
 
+        #region 复制单据
+        /// <summary>
+        /// 复制单据: the first header row is copied into a new bill with a new ID and number, made
+        /// by the current user, not yet approved. The data set must hold a loaded bill.
+        /// </summary>
+        /// <param name="dsCK_SaleSignBack">单据数据集</param>
+        /// <returns>成功返回true，失败返回false</returns>
+        public bool CopyBill(DataSet dsCK_SaleSignBack)
+        {
+            if (dsCK_SaleSignBack == null)
+            {
+                return false;
+            }
+
+            DataSet dsCopy = dsCK_SaleSignBack.Copy();
+            dsCK_SaleSignBack.Tables[TABLENAME].Clear();
+            System.Data.DataRow drTemp = dsCK_SaleSignBack.Tables[TABLENAME].NewRow();
+            foreach (DataColumn dc in dsCK_SaleSignBack.Tables[TABLENAME].Columns)
+            {
+                drTemp[dc.ColumnName] = dsCopy.Tables[TABLENAME].Rows[0][dc.ColumnName];
+            }
+            drTemp["InSaleSignBackID"] = Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);
+            drTemp[ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(
+            TABLENAME, drTemp["InSaleSignBackID"]);
+
+            drTemp["DoBillUser"] = UserInfo.InUserID;
+            drTemp["InUserID"] = UserInfo.InUserID;
+            drTemp["InDeptID"] = UserInfo.InDeptID;
+            drTemp["InComID"] = UserInfo.InCompanyID;
+            drTemp["RatifyState"] = 1;
+
+            drTemp["SignBackDate"] = DateTime.Now.ToString(SysParameter.DateFormat);
+            drTemp["DoBillDate"] = DateTime.Now.ToString(SysParameter.DateFormat);
+
+            dsCK_SaleSignBack.Tables[TABLENAME].Rows.Add(drTemp);
+            Record = dsCK_SaleSignBack.Tables[TABLENAME];
+            dsCopy.Dispose();
+            return true;
+        }
+        #endregion
+
         /// <summary>
         /// 保存单据
         /// </summary>

@@ -104,6 +104,16 @@ namespace MELVIMEX.CK.Logic
         }      
 
         /// <summary>
+        /// 复制当前数据
+        /// </summary>
+        /// <param name="dsCK_SaleSignBack">数据集</param>
+        /// <returns>成功：true 不成功：false</returns>
+        public bool CopyBill(DataSet dsCK_SaleSignBack)
+        {
+            return this._CK_SaleSignBack.CopyBill(dsCK_SaleSignBack);
+        }
+
+        /// <summary>
         /// 保存当前数据
         /// </summary>
         /// <returns>成功：true 不成功：false</returns>

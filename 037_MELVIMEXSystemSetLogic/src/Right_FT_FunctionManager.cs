@@ -130,27 +130,27 @@ namespace MELVIMEX.SystemSet.Logic
 
             if (SysParameter.SID == "3000Z")
             {
-                sqlCmd=string.Format("Select * from Right_FT_Function where  Visible=1 and  Right_FT_Function.鑫宝3000Z=1 Order by  Sequence");
+                sqlCmd=string.Format("Select * from Right_FT_Function where  Visible=1 and  Right_FT_Function.draterex3000Z=1 Order by  Sequence");
             }
             else if (SysParameter.SID == "3000J")
             {
-                sqlCmd=string.Format("Select * from Right_FT_Function where  Visible=1 and  Right_FT_Function.鑫宝3000J=1 Order by Sequence");
+                sqlCmd=string.Format("Select * from Right_FT_Function where  Visible=1 and  Right_FT_Function.draterex3000J=1 Order by Sequence");
             }
             else if (SysParameter.SID == "3000F")
             {
-                sqlCmd=string.Format("Select * from Right_FT_Function where  Visible=1 and  Right_FT_Function.鑫宝3000F=1 Order by Sequence");
+                sqlCmd=string.Format("Select * from Right_FT_Function where  Visible=1 and  Right_FT_Function.draterex3000F=1 Order by Sequence");
             }
             else if (SysParameter.SID == "3000C")
             {
-                sqlCmd = string.Format("Select * from Right_FT_Function where  Visible=1 and  Right_FT_Function.鑫宝3000C=1 Order by Sequence");
+                sqlCmd = string.Format("Select * from Right_FT_Function where  Visible=1 and  Right_FT_Function.draterex3000C=1 Order by Sequence");
             }
             else if (SysParameter.SID == "3000G")
             {
-                sqlCmd = string.Format("Select * from Right_FT_Function where  Visible=1 and  Right_FT_Function.鑫宝3000G=1 Order by Sequence");
+                sqlCmd = string.Format("Select * from Right_FT_Function where  Visible=1 and  Right_FT_Function.draterex3000G=1 Order by Sequence");
             }
             else if (SysParameter.SID == "3000K")
             {
-                sqlCmd = string.Format("Select * from Right_FT_Function where  Visible=1 and  Right_FT_Function.鑫宝3000K=1 Order by Sequence");
+                sqlCmd = string.Format("Select * from Right_FT_Function where  Visible=1 and  Right_FT_Function.draterex3000K=1 Order by Sequence");
             }
            
             return DALFactory.GetDataAccess().GetDataTableBySQL(sqlCmd);

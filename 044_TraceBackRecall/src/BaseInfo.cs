@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using MELVIMEX.UI;
 using MELVIMEX.UI.Win;
-using MELVIMEX.UI.Win.Control;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.Tool;
 namespace TraceBackRecall
 {
     public partial class BaseInfo : UserControl

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 
 namespace TraceBackRecall
@@ -22,7 +22,7 @@ namespace TraceBackRecall
         private void xflblPurchaseOrderProcess_Click(object sender, EventArgs e)
         {
             // Each click builds a new non-modal window, so repeated clicks open several copies.
-            MELVIMEX.Statistics.View.CG_PurchaseOrderTipView view = new MELVIMEX.Statistics.View.CG_PurchaseOrderTipView();
+            BaseForm view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CG_PurchaseOrderTipView");
             view.Init();
             // Only this view is centred; the credit view opens at its default position.
             view.StartPosition = FormStartPosition.CenterScreen;
@@ -32,7 +32,7 @@ namespace TraceBackRecall
 
         private void xfLblClientCreditOver_Click(object sender, EventArgs e)
         {
-            MELVIMEX.Statistics.View.CG_SupOverCreditView view = new MELVIMEX.Statistics.View.CG_SupOverCreditView();
+            BaseForm view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CG_SupOverCreditView");
             view.Init();
             view.Show();
         }

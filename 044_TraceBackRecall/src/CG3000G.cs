@@ -1,9 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.Statistics.View;
 
 namespace TraceBackRecall
 {
@@ -16,7 +15,7 @@ namespace TraceBackRecall
 
         private void xflblPurchaseOrderProcess_Click(object sender, EventArgs e)
         {
-            CG_PurchaseOrderTipView frmPurchaseOrderTip = new CG_PurchaseOrderTipView();
+            BaseForm frmPurchaseOrderTip = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CG_PurchaseOrderTipView");
             frmPurchaseOrderTip.Init();
             frmPurchaseOrderTip.StartPosition = FormStartPosition.CenterScreen;
             // Show is modeless, so each click opens another alert window and this page stays

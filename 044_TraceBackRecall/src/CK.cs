@@ -1,9 +1,7 @@
 using MELVIMEX.CK.Logic;
-using MELVIMEX.Report.View;
-using MELVIMEX.Statistics.View;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -60,7 +58,7 @@ namespace TraceBackRecall
 
         private void xfLable1_Click(object sender, EventArgs e)
         {
-            CK_GoodsOverDayTipView f = new CK_GoodsOverDayTipView();
+            BaseForm f = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_GoodsOverDayTipView");
             // Init runs before Show so the view is filled before it appears. This view opens
             // modeless, unlike the mismatch views.
             f.Init();
@@ -69,7 +67,7 @@ namespace TraceBackRecall
 
         private void xfLblStorageInBillNotEqual_Click(object sender, EventArgs e)
         {
-            CK_StorageInBillNotEqualView av = new CK_StorageInBillNotEqualView();
+            BaseForm av = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_StorageInBillNotEqualView");
             av.Init();
             // ShowDialog blocks this page until the reminder is closed.
             av.ShowDialog();
@@ -77,7 +75,7 @@ namespace TraceBackRecall
 
         private void xfLblStorageOutBillNotEqual_Click(object sender, EventArgs e)
         {
-            CK_StorageOutBillNotEqualView av = new CK_StorageOutBillNotEqualView();
+            BaseForm av = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_StorageOutBillNotEqualView");
             av.Init();
             av.ShowDialog();
         }

@@ -40,7 +40,7 @@ namespace TraceBackRecall
             this.tsslCompany = new System.Windows.Forms.ToolStripStatusLabel();
             this.timerAlarmStorage = new System.Windows.Forms.Timer(this.components);
             this.timerNow = new System.Windows.Forms.Timer(this.components);
-            this.dockPanel = new MELVIMEX.WinFormsUI.Docking.DockPanel();
+            this.dockPanel = new WeifenLuo.WinFormsUI.Docking.DockPanel();
             this.xfStatusStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -203,6 +203,6 @@ namespace TraceBackRecall
         private System.Windows.Forms.ToolStripStatusLabel tsslCompany;
         public System.Windows.Forms.Timer timerAlarmStorage;
         private System.Windows.Forms.Timer timerNow;
-        public MELVIMEX.WinFormsUI.Docking.DockPanel dockPanel;
+        public WeifenLuo.WinFormsUI.Docking.DockPanel dockPanel;
     }
 }

@@ -7,23 +7,15 @@ using System.IO;
 using System.Diagnostics;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.BaseInfo.Form;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
-using MELVIMEX.SystemSet.View.View;
-using MELVIMEX.BaseInfo.View.View;
-using MELVIMEX.BaseInfo.View.View.Base_Client;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.DataBaseAccess;
-using MELVIMEX.XF.DataBaseTools;
-using MELVIMEX.BaseInfo.View.View.Base_Supplier;
 
 
 namespace TraceBackRecall
 {
-    public delegate void InitFormEventHandler();
-
     public partial class MainForm : Form
     {
         #region 变量定义
@@ -391,7 +383,7 @@ namespace TraceBackRecall
             // in new-record mode. Startup continues only after it closes.
             if (dt.Rows.Count == 0)
             {
-                EditBaseForm _baseForm = Base_CompanyView.Instance as EditBaseForm;
+                EditBaseForm _baseForm = Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.View.Base_CompanyView") as EditBaseForm;
                 if (_baseForm == null) return;
                 _baseForm.FunctionID = "Base_CompanyView";
                 _baseForm.LibraryName = "MELVIMEX.BaseInfo.View";
@@ -639,7 +631,7 @@ namespace TraceBackRecall
         /// <param name="e"></param>
         private void tsMenuItem_ModifyPassword_Click(object sender, EventArgs e)
         {
-            Sys_ModifyPasswordView _frmSys_ModifyPasswordView = new Sys_ModifyPasswordView();
+            dynamic _frmSys_ModifyPasswordView = Function.GetInstance.GetBaseForm("MELVIMEX.SystemSet.View", "MELVIMEX.SystemSet.View.View.Sys_ModifyPasswordView");
             _frmSys_ModifyPasswordView.InUserID = UserInfo.InUserID;
             _frmSys_ModifyPasswordView.UserName = UserInfo.UserName;
 
@@ -943,7 +935,7 @@ namespace TraceBackRecall
                                                 
                         if (functionID.Equals("TracBackRecallFrm"))
                         {
-                            MELVIMEX.Report.View.Frm.TracBackRecallFrm frm = new MELVIMEX.Report.View.Frm.TracBackRecallFrm();
+                            BaseForm frm = Function.GetInstance.GetBaseForm("MELVIMEX.Report.View", "MELVIMEX.Report.View.Frm.TracBackRecallFrm");
                             frm.Init();
                             frm.Show((IWin32Window)dockPanel);
                         }

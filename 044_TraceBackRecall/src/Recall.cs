@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.Tool;
 
 
 namespace TraceBackRecall

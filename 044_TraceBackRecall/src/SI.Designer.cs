@@ -50,13 +50,13 @@ namespace TraceBackRecall
             #region 初始化
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SI));
-            this.xfLableColor2 = new MELVIMEX.UI.Win.Controls.xfLableColor(this.components);
-            this.xfLableColor1 = new MELVIMEX.UI.Win.Controls.xfLableColor(this.components);
+            this.xfLableColor2 = new TraceBackRecall.xfLableColor(this.components);
+            this.xfLableColor1 = new TraceBackRecall.xfLableColor(this.components);
             this.xfPanList = new MELVIMEX.UI.Win.Controls.XFPanel(this.components);
             this.xfPictureBox9 = new MELVIMEX.UI.Win.Controls.XFPictureBox(this.components);
             this.xfPanView = new MELVIMEX.UI.Win.Controls.XFPanel(this.components);
-            this.navigationPictureBox1 = new MELVIMEX.UI.Win.Controls.NavigationPictureBox(this.components);
-            this.navigationPictureBox2 = new MELVIMEX.UI.Win.Controls.NavigationPictureBox(this.components);
+            this.navigationPictureBox1 = new TraceBackRecall.NavigationPictureBox(this.components);
+            this.navigationPictureBox2 = new TraceBackRecall.NavigationPictureBox(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.xfPictureBox9)).BeginInit();
             this.xfPanView.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.navigationPictureBox1)).BeginInit();

@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win;
-using MELVIMEX.CSharp.MetaData.Logic;
+using MELVIMEX.CSharp.Metadata.Logic;
 
 namespace TraceBackRecall
 {

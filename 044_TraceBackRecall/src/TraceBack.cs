@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using MELVIMEX.UI.Win;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace TraceBackRecall
 {

@@ -9,7 +9,6 @@ using MELVIMEX.SolveZa;
 using MELVIMEX.CSharp.Metadata.Logic;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SystemSet.Logic;
-using MELVIMEX.Statistics.View;
 
 namespace TraceBackRecall
 {

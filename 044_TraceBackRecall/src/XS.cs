@@ -27,7 +27,7 @@ namespace TraceBackRecall
         /// </summary>
         private void xflblSaleOrder_Click(object sender, EventArgs e)
         {
-            MELVIMEX.Statistics.View.XS_SalesOrderTipView b = new MELVIMEX.Statistics.View.XS_SalesOrderTipView();
+            BaseForm b = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.XS_SalesOrderTipView");
             b.Init();
             b.StartPosition = FormStartPosition.CenterScreen;
             b.Show();
@@ -41,7 +41,7 @@ namespace TraceBackRecall
         /// </summary>
         private void xfLblClientCreditOver_Click(object sender, EventArgs e)
         {
-            MELVIMEX.Statistics.View.XS_ClientOverCreditView cCredit = new MELVIMEX.Statistics.View.XS_ClientOverCreditView();
+            BaseForm cCredit = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.XS_ClientOverCreditView");
             cCredit.Init();
             cCredit.StartPosition = FormStartPosition.CenterScreen;
             cCredit.Show();

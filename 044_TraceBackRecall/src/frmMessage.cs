@@ -5,20 +5,14 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common; 
-using MELVIMEX.WinFormsUI.Docking;  
-using MELVIMEX.Statistics.View;
-using MELVIMEX.SystemSet.View.View;
+using WeifenLuo.WinFormsUI.Docking;  
 using MELVIMEX.SystemSet.Logic;
-using MELVIMEX.SystemSet.Model;
-using MELVIMEX.CW.View;
-using MELVIMEX.CW.View.View;
 using MELVIMEX.FA.Logic;
 
 using MELVIMEX.SolveZa;
 using MELVIMEX.CW.Logic;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.PMS.Logic;
-using MELVIMEX.Report.View.View;
 
 
 #endregion
@@ -425,7 +419,7 @@ namespace TraceBackRecall
             // Each double-click builds a new non-modal window with no owner. Repeated
             // double-clicks therefore open several copies, and they stay open after the pop-up
             // closes.
-            CK_GoodsOverDayTipView _CK_GoodsOverDayTipView = new CK_GoodsOverDayTipView();
+            BaseForm _CK_GoodsOverDayTipView = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_GoodsOverDayTipView");
             _CK_GoodsOverDayTipView.ShowInTaskbar = false;
             _CK_GoodsOverDayTipView.Init();
             _CK_GoodsOverDayTipView.StartPosition = FormStartPosition.CenterScreen;
@@ -443,7 +437,7 @@ namespace TraceBackRecall
         //采购订单预警提示
         private void TipPurchaseOrder()
         {
-            CG_PurchaseOrderTipView _CG_PurchaseOrderTipView = new CG_PurchaseOrderTipView();
+            BaseForm _CG_PurchaseOrderTipView = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CG_PurchaseOrderTipView");
             _CG_PurchaseOrderTipView.ShowInTaskbar = false;
             _CG_PurchaseOrderTipView.Init();
             _CG_PurchaseOrderTipView.StartPosition = FormStartPosition.CenterScreen;
@@ -459,7 +453,7 @@ namespace TraceBackRecall
         //销售订单预警提示
         private void TipSalesOrder()
         {
-            XS_SalesOrderTipView _XS_SalesOrderTipView = new XS_SalesOrderTipView();
+            BaseForm _XS_SalesOrderTipView = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.XS_SalesOrderTipView");
             _XS_SalesOrderTipView.ShowInTaskbar = false;
             _XS_SalesOrderTipView.Init();
             _XS_SalesOrderTipView.StartPosition = FormStartPosition.CenterScreen;
@@ -475,7 +469,7 @@ namespace TraceBackRecall
         //采购付款预警提示
         private void TipPurchasePOClear()
         {
-            CW_NoPaymentView _CW_NoPaymentView = new CW_NoPaymentView();
+            BaseForm _CW_NoPaymentView = Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_NoPaymentView");
             _CW_NoPaymentView.ShowInTaskbar = false;
             _CW_NoPaymentView.Init();
             _CW_NoPaymentView.StartPosition = FormStartPosition.CenterScreen;
@@ -491,7 +485,7 @@ namespace TraceBackRecall
         //销售收取预警提示
         private void TipSalesPOClear()
         {
-            CW_NoGatheringView _CW_NoGatheringView = new CW_NoGatheringView();
+            BaseForm _CW_NoGatheringView = Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_NoGatheringView");
             _CW_NoGatheringView.ShowInTaskbar = false;
             _CW_NoGatheringView.Init();
             _CW_NoGatheringView.StartPosition = FormStartPosition.CenterScreen;
@@ -508,7 +502,7 @@ namespace TraceBackRecall
         //每日入库预警提示
         private void TipBeforeCKDay()
         {         
-            CK_DailyReceiveBackTipView _CK_DailyReceiveBackTipView = new CK_DailyReceiveBackTipView();
+            BaseForm _CK_DailyReceiveBackTipView = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_DailyReceiveBackTipView");
             _CK_DailyReceiveBackTipView.ShowInTaskbar = false;
             _CK_DailyReceiveBackTipView.Init();
             _CK_DailyReceiveBackTipView.StartPosition = FormStartPosition.CenterScreen;
@@ -524,7 +518,7 @@ namespace TraceBackRecall
         //生产计划预警提示
         private void TipBeforeSCDay()
         {
-            SC_ProcessTipView _SC_ProcessTipView = new SC_ProcessTipView();
+            BaseForm _SC_ProcessTipView = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.SC_ProcessTipView");
             _SC_ProcessTipView.ShowInTaskbar = false;
             _SC_ProcessTipView.Init();
             _SC_ProcessTipView.StartPosition = FormStartPosition.CenterScreen;
@@ -540,7 +534,7 @@ namespace TraceBackRecall
         //外借处理预警提示
         private void TipBeforeFABorrow()
         {
-            FA_AssetBorrowNoReturnTipView _FA_AssetBorrowNoReturnTipView = new FA_AssetBorrowNoReturnTipView();
+            BaseForm _FA_AssetBorrowNoReturnTipView = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.FA_AssetBorrowNoReturnTipView");
             _FA_AssetBorrowNoReturnTipView.ShowInTaskbar = false;
             _FA_AssetBorrowNoReturnTipView.Init();
             _FA_AssetBorrowNoReturnTipView.StartPosition = FormStartPosition.CenterScreen;
@@ -556,7 +550,7 @@ namespace TraceBackRecall
         //领用处理预警提示
         private void TipBeforeFAUse()
         {
-            FA_AssetUseNoReturnTipView _FA_AssetUseNoReturnTipView = new FA_AssetUseNoReturnTipView();
+            BaseForm _FA_AssetUseNoReturnTipView = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.FA_AssetUseNoReturnTipView");
             _FA_AssetUseNoReturnTipView.ShowInTaskbar = false;
             _FA_AssetUseNoReturnTipView.Init();
             _FA_AssetUseNoReturnTipView.StartPosition = FormStartPosition.CenterScreen;
@@ -572,13 +566,13 @@ namespace TraceBackRecall
         //盘点提示
         private void TipTipStock()
         {
-            CK_GoodsStockShowView _CK_GoodsStockShowView = new CK_GoodsStockShowView();
+            BaseForm _CK_GoodsStockShowView = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_GoodsStockShowView");
             _CK_GoodsStockShowView.ShowInTaskbar = false;
             _CK_GoodsStockShowView.Init();
             _CK_GoodsStockShowView.StartPosition = FormStartPosition.CenterScreen;
             // This view reports closing through its own event instead of FormClosing. The
             // countdown restarts only if that event is raised.
-            _CK_GoodsStockShowView.CK_GoodsStockShowFormClose += new CK_GoodsStockShowFormCloseEventHandler(_CK_GoodsStockShowView_CK_GoodsStockShowFormClose);
+            ViewForm.AddEvent(_CK_GoodsStockShowView, "CK_GoodsStockShowFormClose", new MethodInvoker(_CK_GoodsStockShowView_CK_GoodsStockShowFormClose));
             _CK_GoodsStockShowView.Show();
         }
         private void _CK_GoodsStockShowView_CK_GoodsStockShowFormClose()
@@ -590,13 +584,13 @@ namespace TraceBackRecall
         //单据审核提示
         private void TipRatifyBill()
         {
-            NeedRatify _NeedRatify = new NeedRatify();
+            BaseForm _NeedRatify = Function.GetInstance.GetBaseForm("MELVIMEX.SystemSet.View", "MELVIMEX.SystemSet.View.View.NeedRatify");
             _NeedRatify.ShowInTaskbar = false;
             _NeedRatify.Init();
             _NeedRatify.StartPosition = FormStartPosition.CenterScreen;
             // As with the stock view, the countdown restarts only if NeedRatifyFormClose is
             // raised.
-            _NeedRatify.NeedRatifyFormClose += new NeedRatifyFormCloseEventHandler(_NeedRatify_NeedRatifyFormClose);
+            ViewForm.AddEvent(_NeedRatify, "NeedRatifyFormClose", new MethodInvoker(_NeedRatify_NeedRatifyFormClose));
             _NeedRatify.Show();
         }
         private void _NeedRatify_NeedRatifyFormClose()
@@ -608,7 +602,7 @@ namespace TraceBackRecall
         //供应商欠款提示
         private void TipSupplierOwen()
         {
-            CG_SupOverCreditView _CG_SupOverCreditView = new CG_SupOverCreditView();
+            BaseForm _CG_SupOverCreditView = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CG_SupOverCreditView");
             _CG_SupOverCreditView.ShowInTaskbar = false;
             _CG_SupOverCreditView.Init();
             _CG_SupOverCreditView.StartPosition = FormStartPosition.CenterScreen;
@@ -624,7 +618,7 @@ namespace TraceBackRecall
         //客户欠款提示
         private void TipClientOwen()
         {
-            XS_ClientOverCreditView _XS_ClientOverCreditView = new XS_ClientOverCreditView();
+            BaseForm _XS_ClientOverCreditView = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.XS_ClientOverCreditView");
             _XS_ClientOverCreditView.ShowInTaskbar = false;
             _XS_ClientOverCreditView.Init();
             _XS_ClientOverCreditView.StartPosition = FormStartPosition.CenterScreen;
@@ -641,7 +635,7 @@ namespace TraceBackRecall
         //盘点计划预警提示
         private void TipFA_AssetCheckPlan()
         {
-            FA_AssetCheckPlanTipView _FA_AssetCheckPlanTipView = new FA_AssetCheckPlanTipView();
+            BaseForm _FA_AssetCheckPlanTipView = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.FA_AssetCheckPlanTipView");
             _FA_AssetCheckPlanTipView.ShowInTaskbar = false;
             _FA_AssetCheckPlanTipView.Init();
             _FA_AssetCheckPlanTipView.StartPosition = FormStartPosition.CenterScreen;

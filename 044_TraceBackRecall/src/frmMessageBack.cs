@@ -3,9 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.SystemSet.View.View;
 using MELVIMEX.SystemSet.Logic;
-using MELVIMEX.Statistics.View;
 
 namespace TraceBackRecall
 {
@@ -162,11 +160,11 @@ namespace TraceBackRecall
             // Each detail view pauses the auto-close while it is open. Its close handler restarts
             // the 10 s countdown.
             timerClosed.Enabled = false;
-            CK_GoodsStockShowView m = new CK_GoodsStockShowView();
+            BaseForm m = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_GoodsStockShowView");
             m.ShowInTaskbar = false;
             m.Init();
             m.StartPosition = FormStartPosition.CenterScreen;
-            m.CK_GoodsStockShowFormClose += new CK_GoodsStockShowFormCloseEventHandler(_CK_GoodsStockShowView_CK_GoodsStockShowFormClose);
+            ViewForm.AddEvent(m, "CK_GoodsStockShowFormClose", new MethodInvoker(_CK_GoodsStockShowView_CK_GoodsStockShowFormClose));
             m.Show();
         }
 
@@ -181,14 +179,14 @@ namespace TraceBackRecall
         private void LinkLblRatifyMessage_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             timerClosed.Enabled = false;
-            NeedRatify m = new NeedRatify();
+            dynamic m = Function.GetInstance.GetBaseForm("MELVIMEX.SystemSet.View", "MELVIMEX.SystemSet.View.View.NeedRatify");
             m.ShowInTaskbar = false;            
             // This assigns the same DataTable object, not a copy, so it must be filled before the
             // link is clicked.
             m.dtNeedRatify = this.dtNeedRatify;
             m.Init();
             m.StartPosition = FormStartPosition.CenterScreen;
-            m.NeedRatifyFormClose+=new NeedRatifyFormCloseEventHandler(_NeedRatify_NeedRatifyFormClose);
+            ViewForm.AddEvent(m, "NeedRatifyFormClose", new MethodInvoker(_NeedRatify_NeedRatifyFormClose));
             m.Show();
         }
 
@@ -201,12 +199,11 @@ namespace TraceBackRecall
         private void linkLblTipRatify_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             timerClosed.Enabled = false;
-            Sys_RatifyInfoTip view = new Sys_RatifyInfoTip();
+            BaseForm view = Function.GetInstance.GetBaseForm("MELVIMEX.SystemSet.View", "MELVIMEX.SystemSet.View.View.Sys_RatifyInfoTip");
             view.ShowInTaskbar = false;
             view.Init();
             view.StartPosition = FormStartPosition.CenterScreen;
-            view.TipRatifyFormClose +=
-                new TipRatifyFormCloseEventHandler(_Sys_RatifyInfoTip_TipRatifyFormClose);
+            ViewForm.AddEvent(view, "TipRatifyFormClose", new MethodInvoker(_Sys_RatifyInfoTip_TipRatifyFormClose));
             view.Show();
         }
 
@@ -219,7 +216,7 @@ namespace TraceBackRecall
         private void linkLblCGOrderTip_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             timerClosed.Enabled = false;
-            CG_PurchaseOrderTipView view = new CG_PurchaseOrderTipView();
+            BaseForm view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CG_PurchaseOrderTipView");
             view.ShowInTaskbar = false;
             view.Init();
             view.StartPosition = FormStartPosition.CenterScreen;
@@ -236,7 +233,7 @@ namespace TraceBackRecall
         private void linkLbleSupCreditTip_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             timerClosed.Enabled = false;
-            CG_SupOverCreditView view = new CG_SupOverCreditView();
+            BaseForm view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CG_SupOverCreditView");
             view.ShowInTaskbar = false;
             view.Init();
             view.StartPosition = FormStartPosition.CenterScreen;
@@ -253,7 +250,7 @@ namespace TraceBackRecall
         private void linkLblXSOrderTip_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             timerClosed.Enabled = false;
-            XS_SalesOrderTipView view = new XS_SalesOrderTipView();
+            BaseForm view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.XS_SalesOrderTipView");
             view.ShowInTaskbar = false;
             view.Init();
             view.StartPosition = FormStartPosition.CenterScreen;
@@ -273,7 +270,7 @@ namespace TraceBackRecall
         private void linkLblClientTip_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             timerClosed.Enabled = false;
-            XS_ClientOverCreditView view = new XS_ClientOverCreditView();
+            BaseForm view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.XS_ClientOverCreditView");
             view.ShowInTaskbar = false;
             view.Init();
             view.StartPosition = FormStartPosition.CenterScreen;
@@ -290,7 +287,7 @@ namespace TraceBackRecall
         private void lnkLblOutNotEqual_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             timerClosed.Enabled = false;
-            CK_StorageOutBillNotEqualView view = new CK_StorageOutBillNotEqualView();
+            BaseForm view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_StorageOutBillNotEqualView");
             view.ShowInTaskbar = false;
             view.Init();
             view.StartPosition = FormStartPosition.CenterScreen;
@@ -307,7 +304,7 @@ namespace TraceBackRecall
         private void lnkLblInNotEqual_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             timerClosed.Enabled = false;
-            CK_StorageInBillNotEqualView view = new CK_StorageInBillNotEqualView();
+            BaseForm view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_StorageInBillNotEqualView");
             view.ShowInTaskbar = false;
             view.Init();
             view.StartPosition = FormStartPosition.CenterScreen;
@@ -324,7 +321,7 @@ namespace TraceBackRecall
         private void lnkLblOverDayTip_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             timerClosed.Enabled = false;
-            CK_GoodsOverDayTipView view = new CK_GoodsOverDayTipView();
+            BaseForm view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_GoodsOverDayTipView");
             view.ShowInTaskbar = false;
             view.Init();
             view.StartPosition = FormStartPosition.CenterScreen;

@@ -42,9 +42,9 @@ namespace TraceBackRecall
             set { frmNavigationChart._frmNavigationChart = value; }
         }
 
-        private MELVIMEX.WinFormsUI.Docking.DockPanel _dockPanelShow;
+        private WeifenLuo.WinFormsUI.Docking.DockPanel _dockPanelShow;
 
-        public MELVIMEX.WinFormsUI.Docking.DockPanel DockPanelShow
+        public WeifenLuo.WinFormsUI.Docking.DockPanel DockPanelShow
         {
             get
             {

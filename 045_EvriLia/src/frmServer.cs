@@ -5,16 +5,14 @@ using System.ServiceProcess;
 using Microsoft.Win32;
 
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.UI.Win.Controls.Data;
 using MELVIMEX.SolveZa;
 using MELVIMEX.CSharp.Metadata.Logic;
-using MELVIMEX.CSharp.Metadata.Model;
 using System.Windows.Forms;
 
 
 namespace EvriLia
 {
-    public partial class frmServer : MELVIMEX.UI.Win.Controls.frmBase
+    public partial class frmServer : frmBase
     {
        private System.Drawing.Icon mNetTrayIcon = null;
 

@@ -98,6 +98,11 @@ namespace System.Data.SqlServerCe
             return new SqlCeTransaction(this, inner.BeginTransaction(isolationLevel));
         }
 
+        public new SqlCeCommand CreateCommand()
+        {
+            return new SqlCeCommand(null, this);
+        }
+
         protected override DbCommand CreateDbCommand()
         {
             return new SqlCeCommand(null, this);

@@ -64,7 +64,7 @@ if [ -x "$DB_DIR/load.sh" ]; then
   # Template of 045's new-account screen, beside the programs: bin/XBDB<SID>.mdf is the account schema as one SQL
   # script (what db/load.sh feeds the client; sp_attach_db loads it), bin/XBDB<SID>_log.ldf an empty file.
   MDF=$BIN_DIR/XBDB$SID.mdf
-  if [ ! -f "$MDF" ] || [ -n "$(find "$DB_DIR" -maxdepth 1 \( -name '*.sql' -o -name load.sh \) -newer "$MDF")" ]; then
+  if [ ! -f "$MDF" ] || [ -n "$(find "$DB_DIR" -maxdepth 1 \( -name '*.sql' -o -name load.sh -o -path "$DB_DIR" \) -newer "$MDF")" ]; then
     mkdir -p "$BIN_DIR"
     MARIADB="$HERE/script-client.sh" "$DB_DIR/load.sh" "XBDB$SID" > "$MDF.tmp" && mv "$MDF.tmp" "$MDF"
   fi

@@ -397,7 +397,7 @@ namespace MELVIMEX.UI.Win.Common
         {
             ArrayList sysNos = new ArrayList(deletingSysNos);
             deletingSysNos.Clear();
-            if (_IsUserDelete && DeleteDGVData != null) DeleteDGVData(this, sysNos);
+            if (_IsUserDelete && sysNos.Count > 0 && DeleteDGVData != null) DeleteDGVData(this, sysNos);
             CalculateTotal();
         }
 

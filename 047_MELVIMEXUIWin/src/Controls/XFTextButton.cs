@@ -105,9 +105,12 @@ namespace MELVIMEX.UI.Win.Common.DataControls
             get { return _Key; }
             set
             {
+                bool changed = _Key != value;
+                // 内码没变且已显示其名称时不再读库
+                if (!changed && value != 0 && this.Text.Length > 0) return;
                 _Key = value;
                 LoadKeyValue();
-                if (KeyChanged != null) KeyChanged(this, EventArgs.Empty);
+                if (changed && KeyChanged != null) KeyChanged(this, EventArgs.Empty);
             }
         }
 

@@ -1,0 +1,1 @@
+namespace PDA { public static class FA_AssetDispose { } }

@@ -1,0 +1,1 @@
+namespace PDA { public class Frm_SC_FlowCardCheckFinishQuery : FormBase { } }

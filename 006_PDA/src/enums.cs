@@ -1,0 +1,1 @@
+namespace PDA { public enum enumFA_AssetUse {} public enum enumFA_AssetUseReturn {} }

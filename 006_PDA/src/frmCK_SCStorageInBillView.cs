@@ -1,0 +1,1 @@
+namespace PDA { public class frmCK_SCStorageInBillView : frmBaseFormView { } }

@@ -1,0 +1,1 @@
+namespace PDA { public class frmFA_AssetUseBarCode : FormBase { } }

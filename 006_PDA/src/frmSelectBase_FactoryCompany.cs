@@ -1,0 +1,1 @@
+namespace PDA { public class frmSelectBase_FactoryCompany : FormBase { } }
