@@ -223,6 +223,8 @@ namespace EvriLia
             // The settings file is opened with whatever program Windows associates with .xml.
             System.Diagnostics.Process.Start( SysParameter.ApplicationPath+ "\\ConfigFile\\UserID.xml");
         }
+
+        public delegate void SelectDataFileFileCompleteDelegate(string filePath);
     }
 
 }

@@ -278,5 +278,10 @@ namespace System.Data.SqlServerCe
         {
             SelectCommand = new SqlCeCommand(selectCommandText, selectConnection);
         }
+
+        public SqlCeDataAdapter(SqlCeCommand selectCommand)
+        {
+            SelectCommand = selectCommand;
+        }
     }
 }

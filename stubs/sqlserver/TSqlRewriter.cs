@@ -425,7 +425,7 @@ namespace SqlServerStandIn
             static readonly string[] DateFormats = {
                 "M/d/yyyy H:mm:ss", "M/d/yyyy h:mm:ss tt", "M/d/yyyy", "M/d/yyyy H:mm", "MM/dd/yyyy HH:mm:ss",
                 "yyyy/M/d H:mm:ss", "yyyy/M/d", "yyyy-M-d H:mm:ss", "yyyy-M-d", "yyyy/M/d H:mm", "yyyy-M-d H:mm",
-                "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-dd HH:mm:ss.fff", "yyyyMMdd", "yyyy/M/d tt h:mm:ss" };
+                "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-dd HH:mm:ss.fff", "yyyy/M/d tt h:mm:ss" };
 
             /// <summary>Date strings in .NET's usual forms (SQL Server reads them as dates) become ISO.</summary>
             public static void DateLiterals(List<Tok> t)
@@ -442,7 +442,7 @@ namespace SqlServerStandIn
             public static string IsoDate(string s)
             {
                 if (s == null || s.Length < 8 || s.Length > 30 || !char.IsDigit(s[0])) return null;
-                if (s.Length == 8 && !Regex.IsMatch(s, @"^(19|20)\d{2}(0[1-9]|1[0-2])\d{2}$")) return null;
+                // 'yyyyMMdd' stays text: MariaDB reads it as a date where a date is wanted, and bill numbers hold it as text.
                 DateTime d;
                 s = s.Replace("上午", "AM").Replace("下午", "PM");
                 if (Regex.IsMatch(s, @"^\d{4}-\d{2}-\d{2}( \d{2}:\d{2}:\d{2}(\.\d+)?)?$")) return null;

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.BaseInfo.Logic;
-using MELVIMEX.BaseInfo.View.FormEdit;
-using MELVIMEX.BaseInfo.View.FormList;
 namespace MELVIMEX.BaseInfo.View.Control
 {
     public class Base_CheckAcceptControl : IViewControl

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using MELVIMEX.Model;
-using MELVIMEX.Data;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.BaseInfo.Logic;
 

@@ -5,13 +5,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win;
-using MELVIMEX.Model;
 using MELVIMEX.BaseInfo.View.Control;
 using MELVIMEX.BaseInfo.Logic;
-using MELVIMEX.Tool;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace MELVIMEX.BaseInfo.View.CopyDialog
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.BaseInfo.View.Control;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.BaseInfo.Logic.Base;
 using MELVIMEX.BaseInfo.View.Control;
 using MELVIMEX.UI.Win;
 using MELVIMEX.UI.Win.Controls;

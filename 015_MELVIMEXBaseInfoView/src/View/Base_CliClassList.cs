@@ -6,13 +6,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win;
-using MELVIMEX.Model;
 using MELVIMEX.BaseInfo.View.Control;
 using MELVIMEX.BaseInfo.Logic;
-using MELVIMEX.Tool;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.BaseInfo.View;
 
 namespace MELVIMEX.BaseInfo.View.View

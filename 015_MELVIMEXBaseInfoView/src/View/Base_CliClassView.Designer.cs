@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
-using MELVIMEX.UI.Win.Common.FindControls;
 using MELVIMEX.SolveZa;
 #endregion
 

@@ -7,8 +7,6 @@ using MELVIMEX.BaseInfo.View.Control;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.PMS.View.View_Bill;
-using MELVIMEX.PMS.Logic.Logic_Bill;
 using MELVIMEX.BaseInfo.Logic;
 
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
-using MELVIMEX.UI.Win.Common.ListControls;
 using MELVIMEX.BaseInfo.View.Control;
 using MELVIMEX.SolveZa;
 

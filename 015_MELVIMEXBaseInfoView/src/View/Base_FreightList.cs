@@ -9,8 +9,6 @@ using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common;
 
 using MELVIMEX.BaseInfo.View.Control;
-using MELVIMEX.BaseInfo.Logic.ModelForTable;
-using MELVIMEX.BaseInfo.View.ViewEdit;
 using MELVIMEX.UI.Win.Common.DataControls;
 
 using System.Data.Common;

@@ -4,7 +4,6 @@ using System.Collections;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.BaseInfo.View.View;
-using MELVIMEX.Model;
 using MELVIMEX.BaseInfo.View.Control;
 
 

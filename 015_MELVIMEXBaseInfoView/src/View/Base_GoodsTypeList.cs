@@ -8,7 +8,7 @@ using System.Collections;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.BaseInfo.View.Control;
 

@@ -5,8 +5,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.SolveZa;
-using MELVIMEX.UI.Win.Common.BaseMessage;
-using MELVIMEX.UI.Win.Controls.DataGridViewU;
 using MELVIMEX.BaseInfo.View.Control;
 using MELVIMEX.CK.View.View;
 

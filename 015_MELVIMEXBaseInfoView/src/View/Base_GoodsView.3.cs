@@ -9,7 +9,7 @@ using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.PMS.View;
 using MELVIMEX.PMS.Logic;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace MELVIMEX.BaseInfo.View.View
 {

@@ -1,7 +1,7 @@
 namespace MELVIMEX.BaseInfo.View.View
 {
     using MELVIMEX.UI.Win.Controls;
-    using MELVIMEX.WinFormsUI.Docking;
+    using WeifenLuo.WinFormsUI.Docking;
 
     /// <summary>
     /// 类名：Base_GoodsView

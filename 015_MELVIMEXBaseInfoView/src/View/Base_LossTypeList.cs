@@ -5,14 +5,7 @@ using System.Windows.Forms;
 using System.Collections;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.UI.Win.Common.Style;
 using MELVIMEX.BaseInfo.View.Control;
-using MELVIMEX.BaseInfo.Logic.Logic;
-using MELVIMEX.BaseInfo.Logic.Base;
-using MELVIMEX.BaseInfo.Logic.Model;
-using MELVIMEX.SystemSet.Logic.Logic;
-using MELVIMEX.SystemSet.Logic.Model;
-using MELVIMEX.SolveZa.Data;
 
 
 namespace MELVIMEX.BaseInfo.View.View

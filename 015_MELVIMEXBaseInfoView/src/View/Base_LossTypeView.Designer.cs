@@ -7,7 +7,7 @@ using System.ComponentModel;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.BaseInfo.View;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.BaseInfo.View.Control;

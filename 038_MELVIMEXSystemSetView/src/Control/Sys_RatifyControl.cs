@@ -3,10 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Collections.Generic;
 
-using MELVIMEX.Model;
 using MELVIMEX.SystemSet.Logic;
-using MELVIMEX.Data;
-using MELVIMEX.Data.Object;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.CK.Logic;

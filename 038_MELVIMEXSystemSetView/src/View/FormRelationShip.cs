@@ -1,6 +1,4 @@
-using MELVIMEX.Data.Object;
 using MELVIMEX.SolveZa;
-using MELVIMEX.SolveZa.DotNetToSql;
 
 namespace MELVIMEX.SystemSet.View.View
 {

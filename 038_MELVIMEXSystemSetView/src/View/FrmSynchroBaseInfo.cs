@@ -6,7 +6,6 @@ using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
-using MELVIMEX.Scanner.Communication;
 
 namespace MELVIMEX.SystemSet.View.View
 {

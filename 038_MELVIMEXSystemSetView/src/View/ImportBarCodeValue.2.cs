@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.SolveZa;
-using WaitWindow;
 namespace MELVIMEX.SystemSet.View.View
 {
     /// <summary>
@@ -13,7 +12,6 @@ namespace MELVIMEX.SystemSet.View.View
     /// </summary>
     public partial class ImportBarCodeValue : BaseForm
     {
-        private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// Header data from the file. Only the first row is read.
         /// </summary>

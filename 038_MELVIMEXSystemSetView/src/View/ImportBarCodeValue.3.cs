@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using WaitWindow;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.BarCodeManager.Logic;
 using MELVIMEX.UI.Win.Common;

@@ -19,11 +19,6 @@ using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.BarCodeManager.View.CopyDialog;
 using MELVIMEX.CK.View.View;
-using MELVIMEX.UI.Win.Common.GridCommon;
-using MELVIMEX.UI.Win.Common.GridCommon.GridGoodsCommon;
-using MELVIMEX.UI.Win.Common.GridCommon.GridListCommon;
-using MELVIMEX.UI.Win.Common.GridCommon.GridShopCommon;
-using MELVIMEX.UI.Win.Common.GridCommon.GridWorkCommon;
 using MELVIMEX.Scanner;
 
 

@@ -8,7 +8,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SystemSet.Logic;
-using WaitWindow;
 using MELVIMEX.CK.View;
 using MELVIMEX.BaseInfo.View;
 using MELVIMEX.AntiCounterfeit.View;

@@ -1,4 +1,3 @@
-using ProductRegService;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -6,20 +5,13 @@ using System.Drawing.Printing;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
-using MELVIMEX.BaseInfo.Logic.Manager;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.DataBaseAccess;
-using MELVIMEX.Logic;
-using MELVIMEX.SelfPowerMag;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.SystemSet.View.CopyDialog;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
-using WaitWindow;
-using MELVIMEX.DevicePOS.ConnectPos;
-using MELVIMEX.DevicePOS.PosDynchronous;
-using MELVIMEX.Device.Cpswitch;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.Scanner;
 

@@ -6,14 +6,6 @@ namespace TraceBackRecall.WebReference {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
-    public delegate void GetRegisterCompletedEventHandler(object sender, GetRegisterCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
-    public delegate void GetRegister2015CompletedEventHandler(object sender, GetRegister2015CompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
     public delegate void GetDIYFunctionCompletedEventHandler(object sender, GetDIYFunctionCompletedEventArgs e);
     
     /// <remarks/>

@@ -1,1 +1,0 @@
-namespace PDA { public static class CK_StorageOutBill { } }

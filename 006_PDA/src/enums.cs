@@ -1,1 +1,0 @@
-namespace PDA { public enum enumFA_AssetUse {} public enum enumFA_AssetUseReturn {} }
