@@ -1,1 +1,88 @@
-namespace PDA { public class frmCK_StorageInBillBarCode : FormBase { } }
+using System;
+using System.Windows.Forms;
+
+namespace PDA
+{
+    /// <summary>
+    /// 入库采集条码: the barcode screen of an in-bill: the bill it was opened for.
+    /// </summary>
+    public class frmCK_StorageInBillBarCode : FormBase
+    {
+        private int _inStorageInBillID;
+        private string _storageInBillID;
+        private string _relBillID;
+        private string _pKID;
+        private int _inBillTypeID;
+        private string _ratifyInfo;
+        private System.ComponentModel.IContainer components = null;
+
+        public frmCK_StorageInBillBarCode()
+        {
+            InitializeComponent();
+        }
+
+        public int InStorageInBillID
+        {
+            get { return _inStorageInBillID; }
+            set { _inStorageInBillID = value; }
+        }
+
+        public string StorageInBillID
+        {
+            get { return _storageInBillID; }
+            set { _storageInBillID = value; }
+        }
+
+        public string RelBillID
+        {
+            get { return _relBillID; }
+            set { _relBillID = value; }
+        }
+
+        public string PKID
+        {
+            get { return _pKID; }
+            set { _pKID = value; }
+        }
+
+        public int InBillTypeID
+        {
+            get { return _inBillTypeID; }
+            set { _inBillTypeID = value; }
+        }
+
+        public string RatifyInfo
+        {
+            get { return _ratifyInfo; }
+            set { _ratifyInfo = value; }
+        }
+
+        /// <summary>
+        /// Called by the opener once the properties above are set, before the screen shows.
+        /// </summary>
+        public void Init()
+        {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.ClientSize = new System.Drawing.Size(638, 455);
+            this.Name = "frmCK_StorageInBillBarCode";
+            this.Text = "入库采集条码";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.ResumeLayout(false);
+        }
+    }
+}

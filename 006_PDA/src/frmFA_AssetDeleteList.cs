@@ -1,1 +1,39 @@
-namespace PDA { public class frmFA_AssetDeleteList : frmBaseFormList { } }
+using System;
+using System.Windows.Forms;
+
+namespace PDA
+{
+    /// <summary>
+    /// 资产删除: a list of bills on the handheld, opened from the main menu.
+    /// </summary>
+    public class frmFA_AssetDeleteList : frmBaseFormList
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        public frmFA_AssetDeleteList()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.ClientSize = new System.Drawing.Size(638, 455);
+            this.Name = "frmFA_AssetDeleteList";
+            this.Text = "资产删除";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,1 +1,39 @@
-namespace PDA { public class frmFA_AssetReturnList : frmBaseFormList { } }
+using System;
+using System.Windows.Forms;
+
+namespace PDA
+{
+    /// <summary>
+    /// 资产归还: a list of bills on the handheld, opened from the main menu.
+    /// </summary>
+    public class frmFA_AssetReturnList : frmBaseFormList
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        public frmFA_AssetReturnList()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.ClientSize = new System.Drawing.Size(638, 455);
+            this.Name = "frmFA_AssetReturnList";
+            this.Text = "资产归还";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,1 +1,74 @@
-namespace PDA { public class frmFA_AssetUseBarCode : FormBase { } }
+using System;
+using System.Windows.Forms;
+
+namespace PDA
+{
+    /// <summary>
+    /// 资产领用采集条码: the barcode screen of an asset slip: the slip it was opened for.
+    /// </summary>
+    public class frmFA_AssetUseBarCode : FormBase
+    {
+        private int _inAssetUseID;
+        private string _assetUseID;
+        private string _pKID;
+        private string _ratifyInfo;
+        private System.ComponentModel.IContainer components = null;
+
+        public frmFA_AssetUseBarCode()
+        {
+            InitializeComponent();
+        }
+
+        public int InAssetUseID
+        {
+            get { return _inAssetUseID; }
+            set { _inAssetUseID = value; }
+        }
+
+        public string AssetUseID
+        {
+            get { return _assetUseID; }
+            set { _assetUseID = value; }
+        }
+
+        public string PKID
+        {
+            get { return _pKID; }
+            set { _pKID = value; }
+        }
+
+        public string RatifyInfo
+        {
+            get { return _ratifyInfo; }
+            set { _ratifyInfo = value; }
+        }
+
+        /// <summary>
+        /// Called by the opener once the properties above are set, before the screen shows.
+        /// </summary>
+        public void Init()
+        {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.ClientSize = new System.Drawing.Size(638, 455);
+            this.Name = "frmFA_AssetUseBarCode";
+            this.Text = "资产领用采集条码";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.ResumeLayout(false);
+        }
+    }
+}

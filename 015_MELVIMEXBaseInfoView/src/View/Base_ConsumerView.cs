@@ -7,7 +7,6 @@ using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.BaseInfo.View.Control;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
-using MELVIMEX.CK.View.View;
 
 namespace MELVIMEX.BaseInfo.View.View
 {
@@ -109,7 +108,7 @@ namespace MELVIMEX.BaseInfo.View.View
         }
         private void xfBtnCodeInfo_Click(object sender, EventArgs e)
         {
-            MELVIMEX.CK.View.View.CK_CodeInfoView x = new MELVIMEX.CK.View.View.CK_CodeInfoView();
+            dynamic x = Function.GetInstance.GetBaseForm("MELVIMEX.CK.View", "MELVIMEX.CK.View.View.CK_CodeInfoView");
             x.CodeValue = xfTxtBoxBarCodeValue.Text;
             x.Init();
             x.ShowDialog();

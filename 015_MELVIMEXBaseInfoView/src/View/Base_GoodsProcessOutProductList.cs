@@ -7,7 +7,6 @@ using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
 using MELVIMEX.PMS.Logic;
 using MELVIMEX.BaseInfo.Logic;
-using MELVIMEX.PMS.View.CopyDialog;
 using MELVIMEX.SystemSet.Logic;
 
 namespace MELVIMEX.BaseInfo.View.View
@@ -217,7 +216,7 @@ namespace MELVIMEX.BaseInfo.View.View
             //工序
             if (this.xfdgGoodsProcessOutProduct.CurrentCell.OwningColumn.Name.Equals("WorkOperationName"))
             {
-                SC_WorkOperationCopyDialog WorkOperationFrom = new SC_WorkOperationCopyDialog();
+                CopyMulitDataBase WorkOperationFrom = (CopyMulitDataBase)Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_WorkOperationCopyDialog");
                 // Several steps can be picked at once, and each picked step adds one output row.
                 WorkOperationFrom.IsCanMultiSelect = true;
 
@@ -291,7 +290,7 @@ namespace MELVIMEX.BaseInfo.View.View
             //工序
             if (this.xfdgGoodsProcessNeedMaterials.CurrentCell.OwningColumn.Name.Equals("WorkOperationName"))
             {
-                SC_WorkOperationCopyDialog WorkOperationFrom = new SC_WorkOperationCopyDialog();
+                CopyMulitDataBase WorkOperationFrom = (CopyMulitDataBase)Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_WorkOperationCopyDialog");
                 WorkOperationFrom.IsCanMultiSelect = true;
 
                 WorkOperationFrom.Init();

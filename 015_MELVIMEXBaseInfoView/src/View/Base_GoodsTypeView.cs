@@ -6,7 +6,6 @@ using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.SolveZa;
 using MELVIMEX.BaseInfo.View.Control;
-using MELVIMEX.CK.View.View;
 
 namespace MELVIMEX.BaseInfo.View.View
 {

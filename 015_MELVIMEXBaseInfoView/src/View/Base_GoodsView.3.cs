@@ -7,7 +7,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
-using MELVIMEX.PMS.View;
 using MELVIMEX.PMS.Logic;
 using WeifenLuo.WinFormsUI.Docking;
 
@@ -15,10 +14,6 @@ namespace MELVIMEX.BaseInfo.View.View
 {
     public partial class Base_GoodsView : EditBaseForm
     {
-        DataColumn SysNo;
-        DataColumn InGoodsID;
-        DataColumn InProcessLineID;
-        DataColumn InWorkOperationID;
 
         #region 自定义列名初始化
         /// <summary>
@@ -208,7 +203,7 @@ namespace MELVIMEX.BaseInfo.View.View
         #region 选择工艺线
         private void xfTxtBtnInProcessLineID_ButtonClick(object sender, EventArgs e)
         {
-            PMS.View.CopyDialog.SC_ProcessLineCopyDialog _SC_ProcessLineCopyDialog = new PMS.View.CopyDialog.SC_ProcessLineCopyDialog();
+            CopyMulitDataBase _SC_ProcessLineCopyDialog = (CopyMulitDataBase)Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_ProcessLineCopyDialog");
             _SC_ProcessLineCopyDialog.Init();
             _SC_ProcessLineCopyDialog.SelectedDataComplete += new SelectedDataCompleteEventHander(_SC_ProcessLineCopyDialog_SelectedDataComplete);
             // This dialog is modeless and multi-select is left at its default, so only the first
@@ -228,7 +223,7 @@ namespace MELVIMEX.BaseInfo.View.View
         #region 选择工序
         private void xfTxtBtnInWorkOperationID_ButtonClick(object sender, EventArgs e)
         {
-            PMS.View.CopyDialog.SC_WorkOperationCopyDialog _SC_WorkOperationCopyDialog = new PMS.View.CopyDialog.SC_WorkOperationCopyDialog();
+            CopyMulitDataBase _SC_WorkOperationCopyDialog = (CopyMulitDataBase)Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_WorkOperationCopyDialog");
             _SC_WorkOperationCopyDialog.IsCanMultiSelect = false;
             _SC_WorkOperationCopyDialog.Init();
             _SC_WorkOperationCopyDialog.SelectedDataComplete += new SelectedDataCompleteEventHander(_SC_WorkOperationCopyDialog_SelectedDataComplete);
@@ -247,7 +242,7 @@ namespace MELVIMEX.BaseInfo.View.View
         #region 选择编码规则
         private void xfTxtBtnInDefRuleID_ButtonClick(object sender, EventArgs e)
         {
-            BarCodeManager.View.CopyDialog.Code_DefRuleCopyDialog _Code_DefRuleCopyDialog = new BarCodeManager.View.CopyDialog.Code_DefRuleCopyDialog();
+            CopyMulitDataBase _Code_DefRuleCopyDialog = (CopyMulitDataBase)Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.CopyDialog.Code_DefRuleCopyDialog");
             _Code_DefRuleCopyDialog.Init();
             _Code_DefRuleCopyDialog.SelectedDataComplete += new SelectedDataCompleteEventHander(_Code_DefRuleCopyDialog_SelectedDataComplete);
             _Code_DefRuleCopyDialog.ShowDialog();
@@ -383,7 +378,7 @@ namespace MELVIMEX.BaseInfo.View.View
         /// </summary>
         private void SelectCode_DefRule()
         {
-            MELVIMEX.BarCodeManager.View.CopyDialog.Code_DefRuleCopyDialog _Code_DefRuleCopyDialog = new MELVIMEX.BarCodeManager.View.CopyDialog.Code_DefRuleCopyDialog();
+            CopyMulitDataBase _Code_DefRuleCopyDialog = (CopyMulitDataBase)Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.CopyDialog.Code_DefRuleCopyDialog");
             _Code_DefRuleCopyDialog.Init();
             _Code_DefRuleCopyDialog.SelectedDataComplete += new SelectedDataCompleteEventHander(_Code_DefRuleCopyDialog_SelectedDataComplete1);
             _Code_DefRuleCopyDialog.ShowDialog();

@@ -213,6 +213,14 @@ namespace MELVIMEX.UI.Win.Common
             set { _RootCaption = value; }
         }
 
+        private string _TreeFilter = "";
+        /// <summary>树数据的条件(从 TableOrViewName 读取时加上, T-SQL)</summary>
+        public string TreeFilter
+        {
+            get { return _TreeFilter; }
+            set { _TreeFilter = value ?? ""; }
+        }
+
         private DataTable _TreeDataSource;
         /// <summary>树的数据(不设时从 TableOrViewName 读取)</summary>
         public DataTable TreeDataSource
@@ -361,7 +369,8 @@ namespace MELVIMEX.UI.Win.Common
             xfTreeView.Nodes.Clear();
             DataTable dt = _TreeDataSource;
             if (dt == null && !string.IsNullOrEmpty(_TableOrViewName) && !string.IsNullOrEmpty(_TextColumnName))
-                dt = DALFactory.GetDataAccess().GetDataTableByTableOrViewName(_TableOrViewName);
+                dt = _TreeFilter.Trim().Length == 0 ? DALFactory.GetDataAccess().GetDataTableByTableOrViewName(_TableOrViewName)
+                    : DALFactory.GetDataAccess().GetDataTableBySQL(string.Format("select * from {0} where {1}", _TableOrViewName, _TreeFilter));
             if (dt == null)
             {
                 xfSplitContainer1.Panel1Collapsed = true;

@@ -9,7 +9,7 @@ namespace MELVIMEX.UI.Win.Common
     /// <summary>
     /// 表格列的统一设置: number/date formats, read-only colouring, empty placeholder rows.
     /// </summary>
-    public class SetDataGridViewColumn
+    public static class SetDataGridViewColumn
     {
         /// <summary>只读单元格的底色</summary>
         public static readonly Color ReadOnlyBackColor = Color.FromArgb(236, 236, 236);
@@ -25,7 +25,7 @@ namespace MELVIMEX.UI.Win.Common
         }
 
         /// <summary>默认列格式: numbers right-aligned with the system decimals, dates as yyyy-MM-dd</summary>
-        public static void SetCustomDefColumn(DataGridView dgv)
+        public static void SetCustomDefColumn(this DataGridView dgv)
         {
             if (dgv == null) return;
             foreach (DataGridViewColumn col in dgv.Columns)
@@ -45,7 +45,7 @@ namespace MELVIMEX.UI.Win.Common
         }
 
         /// <summary>默认列格式(对象名仅用于区分调用者)</summary>
-        public static void SetCustomDefColumn(DataGridView dgv, string mainObjectName)
+        public static void SetCustomDefColumn(this DataGridView dgv, string mainObjectName)
         {
             SetCustomDefColumn(dgv);
         }

@@ -1,0 +1,47 @@
+using System.Data;
+
+namespace PDA
+{
+    /// <summary>
+    /// 仓库单据: the out-bills (出库) on the handheld (CK_StorageOutBill), their codes in CK_BillCode
+    /// under the same PKID.
+    /// </summary>
+    public static class CK_StorageOutBill
+    {
+        private static DB _DB = new DB();
+
+        /// <summary>
+        /// The bills with the columns in the order the list reads them (0 ID, 1 PKID, 2 number, 4
+        /// type, 13 reference, 14 ratify state); strWhere is the list's own "where ..." text.
+        /// </summary>
+        public static DataTable GetCK_StorageOutBillbyWhere(string strWhere)
+        {
+            string sql = " SELECT CK_StorageOutBill.InStorageOutBillID,CK_StorageOutBill.PKID,CK_StorageOutBill.StorageOutBillID,CK_StorageOutBill.StorageBillTime," +
+                " CK_StorageOutBill.InBillTypeID,Base_BillType.BillTypeName,CK_StorageOutBill.CompanyName,CK_StorageOutBill.InContacterID," +
+                " CK_StorageOutBill.Contacter,CK_StorageOutBill.Phone,CK_StorageOutBill.Mobile,CK_StorageOutBill.InFreightID,Base_Freight.FreightName," +
+                " CK_StorageOutBill.RelBillID," +
+                " (case when RatifyState=1 then '未申请审核' " +
+                " when RatifyState=2 then '等待审核' " +
+                " when RatifyState=3 then '审核通过' " +
+                " when RatifyState=4 then '审核未通过' " +
+                " when RatifyState=5 then '审核中' " +
+                " when RatifyState=6 then '撤销审核' " +
+                " else null END) AS RatifyState " +
+                " FROM CK_StorageOutBill " +
+                " left join Base_BillType on CK_StorageOutBill.InBillTypeID=Base_BillType.InBillTypeID " +
+                " left join Base_Freight on CK_StorageOutBill.InFreightID=Base_Freight.InFreightID " +
+                strWhere + " ORDER BY CK_StorageOutBill.StorageBillTime DESC ";
+            return _DB.GetData(sql);
+        }
+
+        /// <summary>
+        /// Deletes the bill with this PKID and the codes scanned for it; the count covers both.
+        /// </summary>
+        public static int DeleteStorageOutBillID(string pkid)
+        {
+            int iCnt = _DB.ExecuteNonQueryWith("Delete from CK_BillCode Where PKID=@p0", pkid);
+            iCnt += _DB.ExecuteNonQueryWith("Delete from CK_StorageOutBill Where PKID=@p0", pkid);
+            return iCnt;
+        }
+    }
+}
