@@ -175,6 +175,36 @@ namespace MELVIMEX.CW.Logic
 			return true;
 		}
 		/// <summary>
+		/// "复制"：以当前单据为样板新建一张期初挂账（新内码、新单号、当前制单人和日期、未审核、未付款）
+		/// </summary>
+		public bool CopyBill(DataSet dsCW_InitialNOPayMoney)
+		{
+			if (dsCW_InitialNOPayMoney == null) return false;
+
+			DataSet dsSource = dsCW_InitialNOPayMoney.Copy();//复制原来的数据备用
+			dsCW_InitialNOPayMoney.Tables[TABLENAME].Clear();
+
+			DataRow drNew = dsCW_InitialNOPayMoney.Tables[TABLENAME].NewRow();
+			foreach (DataColumn dc in dsCW_InitialNOPayMoney.Tables[TABLENAME].Columns)
+			{
+				drNew[dc.ColumnName] = dsSource.Tables[TABLENAME].Rows[0][dc.ColumnName];
+			}
+			drNew[PRIMARYKEY] = Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);
+			drNew[ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, drNew[PRIMARYKEY]);
+			drNew["DoBillUser"] = UserInfo.InUserID;
+			drNew["RatifyState"] = 1;
+			// 已付金额由付款累计，新挂账从未付开始（与新增一致）
+			if (drNew.Table.Columns.Contains("PayTotalMoney")) drNew["PayTotalMoney"] = System.DBNull.Value;
+			drNew["InitialDate"] = System.DateTime.Now.ToString(MELVIMEX.SolveZa.SysParameter.DateFormat);
+			drNew["DoBillDate"] = System.DateTime.Now.ToString(MELVIMEX.SolveZa.SysParameter.DateFormat);
+			dsCW_InitialNOPayMoney.Tables[TABLENAME].Rows.Add(drNew);
+
+			Record = dsCW_InitialNOPayMoney.Tables[TABLENAME];
+			dsSource.Dispose();
+			return true;
+		}
+
+		/// <summary>
 		/// 保存
 		/// </summary>
 		/// <returns></returns>

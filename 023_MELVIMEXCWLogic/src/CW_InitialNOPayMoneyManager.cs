@@ -75,6 +75,11 @@ namespace MELVIMEX.CW.Logic
             return _CW_InitialNOPayMoney.NewBill(dsCW_InitialNOPayMoney);
         }
 
+        public bool CopyBill(DataSet dsCW_InitialNOPayMoney)
+        {
+            return _CW_InitialNOPayMoney.CopyBill(dsCW_InitialNOPayMoney);
+        }
+
         public bool SaveBill()
         {
             int rowsAffect = _CW_InitialNOPayMoney.SaveBill();

@@ -98,6 +98,34 @@ namespace MELVIMEX.CW.Logic
         }
 
         /// <summary>
+        /// "复制"：以当前单据为样板新建一张单据（新内码、新单号、当前制单人和日期、未审核）
+        /// </summary>
+        public bool CopyBill(DataSet dsCW_Transfer)
+        {
+            if (dsCW_Transfer == null) return false;
+
+            DataSet dsSource = dsCW_Transfer.Copy();//复制原来的数据备用
+            dsCW_Transfer.Tables[TABLENAME].Clear();
+
+            DataRow drNew = dsCW_Transfer.Tables[TABLENAME].NewRow();
+            foreach (DataColumn dc in dsCW_Transfer.Tables[TABLENAME].Columns)
+            {
+                drNew[dc.ColumnName] = dsSource.Tables[TABLENAME].Rows[0][dc.ColumnName];
+            }
+            drNew[PRIMARYKEY] = Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);
+            drNew[ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, drNew[PRIMARYKEY]);
+            drNew["DoBillUser"] = UserInfo.InUserID;
+            drNew["RatifyState"] = 1;
+            drNew["TransferDate"] = System.DateTime.Now.ToString(MELVIMEX.SolveZa.SysParameter.DateFormat);
+            drNew["DoBillDate"] = System.DateTime.Now.ToString(MELVIMEX.SolveZa.SysParameter.DateFormat);
+            dsCW_Transfer.Tables[TABLENAME].Rows.Add(drNew);
+
+            Record = dsCW_Transfer.Tables[TABLENAME];
+            dsSource.Dispose();
+            return true;
+        }
+
+        /// <summary>
         /// 保存
         /// </summary>
         /// <returns></returns>

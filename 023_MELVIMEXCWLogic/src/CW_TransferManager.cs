@@ -70,6 +70,11 @@ namespace MELVIMEX.CW.Logic
             return _CW_Transfer.NewBill(dsCW_Transfer);
         }
 
+        public bool CopyBill(DataSet dsCW_Transfer)
+        {
+            return _CW_Transfer.CopyBill(dsCW_Transfer);
+        }
+
         public bool SaveBill()
         {
             int rowsAffect = _CW_Transfer.SaveBill();

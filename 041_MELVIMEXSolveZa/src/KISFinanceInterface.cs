@@ -5,7 +5,7 @@ namespace MELVIMEX.SolveZa
     /// <summary>
     /// KIS添加,的接口测试
     /// </summary>
-    public class KISFinanceInterface
+    public partial class KISFinanceInterface
     {
         /// <summary>
         /// 产品编号,用于在凭证头记录通过哪个产品填制,此值红冲时不会改变
@@ -105,7 +105,7 @@ namespace MELVIMEX.SolveZa
             // A new submitter is built for every call so PostItems holds only Method and the
             // CustData of this request.
             _postSubmitter = new PostSubmitter();
-            _postSubmitter.Url = "http://192.168.1.18:10001/Webapi/Router";
+            _postSubmitter.Url = "http://" + SysParameter.KisServerIP + ":" + SysParameter.KisServePort + "/Webapi/Router";
             _postSubmitter.PostItems.Add("Method", "kis.App001804.acctplatform.AcctController.DealAcctPlatForm");
             _postSubmitter.Type = PostSubmitter.PostTypeEnum.Post;
         }

@@ -138,5 +138,33 @@ namespace MELVIMEX.SolveZa
                 default: return "System.String";
             }
         }
+
+        /// <summary>
+        /// 去掉末尾的逗号("'A','B'," -> "'A','B'"); 其他结尾原样返回
+        /// </summary>
+        public static string RemoveEndWithString(string value)
+        {
+            if (value == null) return "";
+            return value.EndsWith(",") ? value.Substring(0, value.Length - 1) : value;
+        }
+
+        /// <summary>
+        /// 比较数组中的值是否互不相同: false when two entries are equal; empty entries and "0"
+        /// (nothing chosen) are not compared
+        /// </summary>
+        public static bool CompareMethod(string[] values)
+        {
+            if (values == null) return true;
+            for (int i = 0; i < values.Length - 1; i++)
+            {
+                string a = values[i] == null ? "" : values[i].Trim();
+                if (a.Length == 0 || a == "0") continue;
+                for (int j = i + 1; j < values.Length; j++)
+                {
+                    if (values[j] != null && values[j].Trim() == a) return false;
+                }
+            }
+            return true;
+        }
     }
 }

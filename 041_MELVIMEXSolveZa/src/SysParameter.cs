@@ -1185,6 +1185,55 @@ namespace MELVIMEX.SolveZa
             set { _InStorageMonitorShowCodeCount = value; }
         }
 
+        //入库监控刷新时间(秒)、显示的单据天数(0:全部)
+        private static decimal _InStorageMonitorRefreshTime = 0;
+        public static decimal InStorageMonitorRefreshTime
+        {
+            get { return _InStorageMonitorRefreshTime; }
+            set { _InStorageMonitorRefreshTime = value; }
+        }
+        private static int _InStorageMonitorShowBillDate = 0;
+        public static int InStorageMonitorShowBillDate
+        {
+            get { return _InStorageMonitorShowBillDate; }
+            set { _InStorageMonitorShowBillDate = value; }
+        }
+
+        #region KIS财务接口(服务器默认本机)
+        private static string _KisServerIP = "127.0.0.1";
+        public static string KisServerIP
+        {
+            get { return _KisServerIP; }
+            set { _KisServerIP = value; }
+        }
+        private static string _KisServePort = "10001";
+        public static string KisServePort
+        {
+            get { return _KisServePort; }
+            set { _KisServePort = value; }
+        }
+        private static string _KisAccountDB = "";
+        public static string KisAccountDB
+        {
+            get { return _KisAccountDB; }
+            set { _KisAccountDB = value; }
+        }
+        #endregion
+
+        #region RFID读写器
+        public static string RFIDSupplier { get; set; } = "";
+        public static string RFIDCommunicationMode { get; set; } = "";
+        public static string RFIDReaderIP { get; set; } = "127.0.0.1";
+        public static string RFIDReaderPort { get; set; } = "";
+        public static string RFIDReaderCOM { get; set; } = "";
+        public static string RFIDReaderBaudRate { get; set; } = "";
+        public static string RFIDReaderAddr { get; set; } = "";
+        public static decimal RFIDConnectCheckTime { get; set; }
+        public static decimal RFIDWriteReadTime { get; set; }
+        public static int RFIDFrequency { get; set; }
+        public static int RFIDAttenuation { get; set; }
+        #endregion
+
         /// <summary>
         /// 单据审核状态: a new bill is in execution, approval not yet asked for (1).
         /// </summary>

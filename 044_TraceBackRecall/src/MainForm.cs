@@ -40,6 +40,7 @@ namespace TraceBackRecall
         public MainForm()
         {
             InitializeComponent();
+            this.dockPanel.Theme = new DockTheme();
             this.FormClosing += new FormClosingEventHandler(MainForm_FormClosing);
             timerReginster.Tick += new EventHandler(timerReginster_Tick);
         }
@@ -532,7 +533,7 @@ namespace TraceBackRecall
                 string filePath = Application.StartupPath + @"\Pic\MenuPic\" + string.Format("{0}.ICO", functionID);
                 if (File.Exists(filePath))
                 {
-                    _tsmiParent.Image = Image.FromFile(filePath);
+                    _tsmiParent.Image = PicFile.Load(filePath);
                 }                
                 if (shortcutKey.Length > 0)
                 {

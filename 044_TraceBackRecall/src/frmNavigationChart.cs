@@ -122,7 +122,7 @@ namespace TraceBackRecall
                 ListButtion listButtion = new ListButtion("系统管理", new EventHandler(ListButtionClick));
                 // Image.FromFile throws when the gif is missing under ApplicationPath. The
                 // exception leaves CreateFunction, so the checks after it never run.
-                listButtion.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\系统管理.gif");
+                listButtion.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\系统管理.gif");
                 listButtion.Dock = DockStyle.Top;
                 listButtion.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(listButtion);
@@ -132,7 +132,7 @@ namespace TraceBackRecall
             {
 
                 ListButtion file = new ListButtion("财务接口", new EventHandler(ListButtionClick));
-                file.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\财务接口.gif");
+                file.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\财务接口.gif");
                 file.Dock = DockStyle.Top;
                 file.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(file);
@@ -142,7 +142,7 @@ namespace TraceBackRecall
             {
 
                 ListButtion file = new ListButtion("消费者管理", new EventHandler(ListButtionClick));
-                file.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\消费者管理.gif");
+                file.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\消费者管理.gif");
                 file.Dock = DockStyle.Top;
                 file.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(file);
@@ -152,7 +152,7 @@ namespace TraceBackRecall
             {
 
                 ListButtion list = new ListButtion("召回管理", new EventHandler(ListButtionClick));
-                list.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\召回管理.gif");
+                list.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\召回管理.gif");
                 list.Dock = DockStyle.Top;
                 list.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(list);
@@ -163,7 +163,7 @@ namespace TraceBackRecall
             {
 
                 ListButtion listFile = new ListButtion("追溯管理", new EventHandler(ListButtionClick));
-                listFile.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\追溯管理.gif");
+                listFile.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\追溯管理.gif");
                 listFile.Dock = DockStyle.Top;
                 listFile.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(listFile);
@@ -173,7 +173,7 @@ namespace TraceBackRecall
             {
 
                 ListButtion list = new ListButtion("防窜货管理", new EventHandler(ListButtionClick));
-                list.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\防窜货管理.gif");
+                list.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\防窜货管理.gif");
                 list.Dock = DockStyle.Top;
                 list.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(list);
@@ -183,7 +183,7 @@ namespace TraceBackRecall
             {
 
                 ListButtion lists = new ListButtion("防伪管理", new EventHandler(ListButtionClick));
-                lists.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\防伪管理.gif");
+                lists.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\防伪管理.gif");
                 lists.Dock = DockStyle.Top;
                 lists.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(lists);
@@ -193,7 +193,7 @@ namespace TraceBackRecall
             {
 
                 ListButtion file = new ListButtion("账务管理", new EventHandler(ListButtionClick));
-                file.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\账务管理.gif");
+                file.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\账务管理.gif");
                 file.Dock = DockStyle.Top;
                 file.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(file);
@@ -203,7 +203,7 @@ namespace TraceBackRecall
             {
 
                 ListButtion list = new ListButtion("仓库管理", new EventHandler(ListButtionClick));
-                list.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\仓库管理.gif");
+                list.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\仓库管理.gif");
                 list.Dock = DockStyle.Top;
                 list.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(list);
@@ -213,7 +213,7 @@ namespace TraceBackRecall
             {
 
                 ListButtion list = new ListButtion("生产管理", new EventHandler(ListButtionClick));
-                list.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\生产管理.gif");
+                list.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\生产管理.gif");
                 list.Dock = DockStyle.Top;
                 list.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(list);
@@ -223,7 +223,7 @@ namespace TraceBackRecall
             {
 
                 ListButtion list = new ListButtion("销售管理", new EventHandler(ListButtionClick));
-                list.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\销售管理.gif");
+                list.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\销售管理.gif");
                 list.Dock = DockStyle.Top;
                 list.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(list);
@@ -233,7 +233,7 @@ namespace TraceBackRecall
             {
 
                 ListButtion list = new ListButtion("采购管理", new EventHandler(ListButtionClick));
-                list.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\采购管理.gif");
+                list.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\采购管理.gif");
                 list.Dock = DockStyle.Top;
                 list.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(list);
@@ -243,7 +243,7 @@ namespace TraceBackRecall
             {
 
                 ListButtion list = new ListButtion("资产管理", new EventHandler(ListButtionClick));
-                list.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\资产管理.gif");
+                list.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\资产管理.gif");
                 list.Dock = DockStyle.Top;
                 list.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(list);
@@ -253,7 +253,7 @@ namespace TraceBackRecall
             {
 
                 ListButtion xfLblue = new ListButtion("条码管理", new EventHandler(ListButtionClick));
-                xfLblue.BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\条码管理1.gif");
+                xfLblue.BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + @"\Pic\MainFunctionPic\条码管理1.gif");
                 xfLblue.Dock = DockStyle.Top;
                 xfLblue.BackgroundImageLayout = ImageLayout.Center;
                 this.xfPanFuntion.Controls.Add(xfLblue);
@@ -277,11 +277,11 @@ namespace TraceBackRecall
                 // must exist for every key, because Image.FromFile throws on a missing file.
                 if (((ListButtion)(cobCtl)).Key.ToString().Equals(Key))
                 {
-                    (cobCtl as ListButtion).BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + string.Format(@"\Pic\MainFunctionPic\{0}.gif",((ListButtion)(ctl)).Key.ToString()+"1"));
+                    (cobCtl as ListButtion).BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + string.Format(@"\Pic\MainFunctionPic\{0}.gif",((ListButtion)(ctl)).Key.ToString()+"1"));
                 }
                 else
                 {
-                    (cobCtl as ListButtion).BackgroundImage = Image.FromFile(MELVIMEX.SolveZa.SysParameter.ApplicationPath + string.Format(@"\Pic\MainFunctionPic\{0}.gif", ((ListButtion)(cobCtl)).Key.ToString()));
+                    (cobCtl as ListButtion).BackgroundImage = PicFile.Load(MELVIMEX.SolveZa.SysParameter.ApplicationPath + string.Format(@"\Pic\MainFunctionPic\{0}.gif", ((ListButtion)(cobCtl)).Key.ToString()));
                 }
                 (cobCtl as ListButtion).BackgroundImageLayout = ImageLayout.Center;
             }

@@ -89,8 +89,8 @@ namespace EvriLia
             //数据库名称
             string DBName = name; 
             //现有数据文件路径
-            string DBFile = path + name + ".mdf";
-            string DBLDFFile = path + name + "_log.ldf";
+            string DBFile = path + "\\" + name + ".mdf";
+            string DBLDFFile = path + "\\" + name + "_log.ldf";
 
             // Only fixed drives are considered; if none reports free space above zero, the plain
             // "C" is kept and the target folder becomes "CXB..." with no ":\" after the letter.

@@ -1,9 +1,11 @@
 // Stand-in for SQL Server Compact's SqlCeCommand, SqlCeParameter and SqlCeDataAdapter (not served
 // on NuGet): each execution runs the text on the connection's SQLite database through an
-// Mono.Data.Sqlite command, with the parameters copied over by name.
+// Mono.Data.Sqlite command, with the parameters copied over by name and the few SQL Server Compact
+// forms SQLite lacks (GETDATE(), DELETE without FROM) written in SQLite's way.
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.Common;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlServerCe
@@ -81,7 +83,7 @@ namespace System.Data.SqlServerCe
         {
             if (connection == null) throw new InvalidOperationException("The command has no connection.");
             if (connection.State != ConnectionState.Open) throw new InvalidOperationException("The connection is not open.");
-            SqliteCommand command = new SqliteCommand(CommandText, connection.Inner);
+            SqliteCommand command = new SqliteCommand(Dialect(CommandText), connection.Inner);
             if (transaction != null) command.Transaction = transaction.Inner;
             if (CommandTimeout > 0) command.CommandTimeout = CommandTimeout;
             foreach (SqlCeParameter p in parameters)
@@ -93,6 +95,17 @@ namespace System.Data.SqlServerCe
                 command.Parameters.Add(sp);
             }
             return command;
+        }
+
+        /// <summary>
+        /// The text with SQL Server Compact's GETDATE() as SQLite's local time and "DELETE table"
+        /// as "DELETE FROM table"; everything else as it is.
+        /// </summary>
+        internal static string Dialect(string text)
+        {
+            if (string.IsNullOrEmpty(text)) return text;
+            text = Regex.Replace(text, @"\bgetdate\s*\(\s*\)", "datetime('now','localtime')", RegexOptions.IgnoreCase);
+            return Regex.Replace(text, @"^(\s*delete)\s+(?!from\b)", "$1 from ", RegexOptions.IgnoreCase);
         }
 
         public override int ExecuteNonQuery()

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Collections;
 
-using MELVIMEX.BaseInfo.View;
 
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using MELVIMEX.AntiChannelConflict.Logic;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.SolveZa;
 
@@ -112,7 +111,7 @@ namespace MELVIMEX.AntiChannelConflict.View.View
         //货品弹出层
         private void xfTxtBtnGoods_ButtonClick(object sender, EventArgs e)
         {
-            Base_GoodsCopyDialog _Base_GoodsCopyDialog = new Base_GoodsCopyDialog();
+            CopyMulitDataBase _Base_GoodsCopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.CopyDialog.Base_GoodsCopyDialog") as CopyMulitDataBase;
             _Base_GoodsCopyDialog.FilterCondition = " Base_Goods.InDefRuleID!=0";
             // With single selection, the handler reads only rowCopy[0].
             _Base_GoodsCopyDialog.IsCanMultiSelect = false;

@@ -5,7 +5,6 @@ namespace MELVIMEX.AntiChannelConflict.View.View {
     using System.Windows.Forms;
     using MELVIMEX.AntiChannelConflict.View.Control;
     using MELVIMEX.BarCodeManager.Logic;
-    using MELVIMEX.BaseInfo.View.CopyDialog;
     using MELVIMEX.DataBaseAccess;
     using MELVIMEX.SystemSet.Logic;
     using MELVIMEX.UI.Win.Common;
@@ -182,7 +181,7 @@ namespace MELVIMEX.AntiChannelConflict.View.View {
             Sys_LogManager.InsertSys_Log(this.Text, "串货查询", this.xfTxtBoxBarCodeValue.Text, "成功");
         }
         void xfTxtBtnDealUserID_ButtonClick(object sender, EventArgs e) {
-            Base_UserCopyDialog _Base_UserCopyDialog = new Base_UserCopyDialog();
+            CopyMulitDataBase _Base_UserCopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.CopyDialog.Base_UserCopyDialog") as CopyMulitDataBase;
             _Base_UserCopyDialog.IsCanMultiSelect = false;
             _Base_UserCopyDialog.Init();
             //窗体关闭前复制返回数据

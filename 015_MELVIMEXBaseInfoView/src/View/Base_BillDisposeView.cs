@@ -394,23 +394,23 @@ namespace MELVIMEX.BaseInfo.View.View
             // 
             // 鑫宝3000J8
             // 
-            this.鑫宝3000J8.ColumnName = "鑫宝3000J";
+            this.鑫宝3000J8.ColumnName = "draterex3000J";
             this.鑫宝3000J8.DataType = typeof(bool);
             // 
             // 鑫宝3000F9
             // 
-            this.鑫宝3000F9.ColumnName = "鑫宝3000F";
+            this.鑫宝3000F9.ColumnName = "draterex3000F";
             this.鑫宝3000F9.DataType = typeof(bool);
             // 
             // 鑫宝3000Z10
             // 
-            this.鑫宝3000Z10.ColumnName = "鑫宝3000Z";
+            this.鑫宝3000Z10.ColumnName = "draterex3000Z";
             this.鑫宝3000Z10.DataType = typeof(bool);
             // 
             // xfCheBox鑫宝3000J
             // 
             this.xfCheBox鑫宝3000J.AutoSize = true;
-            this.xfCheBox鑫宝3000J.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bsBase_BillDispose, "鑫宝3000J", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.xfCheBox鑫宝3000J.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bsBase_BillDispose, "draterex3000J", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.xfCheBox鑫宝3000J.Location = new System.Drawing.Point(63, 10);
             this.xfCheBox鑫宝3000J.Name = "xfCheBox鑫宝3000J";
             this.xfCheBox鑫宝3000J.Size = new System.Drawing.Size(78, 16);
@@ -421,7 +421,7 @@ namespace MELVIMEX.BaseInfo.View.View
             // xfCheBox鑫宝3000F
             // 
             this.xfCheBox鑫宝3000F.AutoSize = true;
-            this.xfCheBox鑫宝3000F.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bsBase_BillDispose, "鑫宝3000F", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.xfCheBox鑫宝3000F.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bsBase_BillDispose, "draterex3000F", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.xfCheBox鑫宝3000F.Location = new System.Drawing.Point(239, 10);
             this.xfCheBox鑫宝3000F.Name = "xfCheBox鑫宝3000F";
             this.xfCheBox鑫宝3000F.Size = new System.Drawing.Size(78, 16);
@@ -432,7 +432,7 @@ namespace MELVIMEX.BaseInfo.View.View
             // xfCheBox鑫宝3000Z
             // 
             this.xfCheBox鑫宝3000Z.AutoSize = true;
-            this.xfCheBox鑫宝3000Z.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bsBase_BillDispose, "鑫宝3000Z", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.xfCheBox鑫宝3000Z.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bsBase_BillDispose, "draterex3000Z", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.xfCheBox鑫宝3000Z.Location = new System.Drawing.Point(366, 10);
             this.xfCheBox鑫宝3000Z.Name = "xfCheBox鑫宝3000Z";
             this.xfCheBox鑫宝3000Z.Size = new System.Drawing.Size(78, 16);

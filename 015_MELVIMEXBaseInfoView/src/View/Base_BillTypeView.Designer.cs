@@ -156,22 +156,22 @@ namespace MELVIMEX.BaseInfo.View.View
             // 
             // 鑫宝3000J
             // 
-            this.鑫宝3000J.ColumnName = "鑫宝3000J";
+            this.鑫宝3000J.ColumnName = "draterex3000J";
             this.鑫宝3000J.DataType = typeof(bool);
             // 
             // 鑫宝3000F
             // 
-            this.鑫宝3000F.ColumnName = "鑫宝3000F";
+            this.鑫宝3000F.ColumnName = "draterex3000F";
             this.鑫宝3000F.DataType = typeof(bool);
             // 
             // 鑫宝3000Z
             // 
-            this.鑫宝3000Z.ColumnName = "鑫宝3000Z";
+            this.鑫宝3000Z.ColumnName = "draterex3000Z";
             this.鑫宝3000Z.DataType = typeof(bool);
             // 
             // 鑫宝3000C
             // 
-            this.鑫宝3000C.ColumnName = "鑫宝3000C";
+            this.鑫宝3000C.ColumnName = "draterex3000C";
             this.鑫宝3000C.DataType = typeof(bool);
             // 
             // Dr

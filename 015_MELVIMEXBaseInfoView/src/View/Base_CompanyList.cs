@@ -99,7 +99,7 @@ namespace MELVIMEX.BaseInfo.View.View
         /// </summary>
         public override void New(int inObjectIDValue)
         {
-            base.MainEdit = Base_CompanyView.Instance;
+            base.MainEdit = Base_CompanyView.Instance as MELVIMEX.UI.Win.Common.IViewEdit;
             base.New(inObjectIDValue);
 
         }
@@ -109,7 +109,7 @@ namespace MELVIMEX.BaseInfo.View.View
         /// </summary>
         public override void Open(int inObjectIDValue)
         {
-            base.MainEdit = Base_CompanyView.Instance;
+            base.MainEdit = Base_CompanyView.Instance as MELVIMEX.UI.Win.Common.IViewEdit;
             base.Open(inObjectIDValue);
         }
 

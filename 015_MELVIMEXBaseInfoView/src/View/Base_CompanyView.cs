@@ -122,7 +122,7 @@ namespace MELVIMEX.BaseInfo.View.View
                 
                 // The postcode is checked against its mask, six digits here. A failed check
                 // cancels the save.
-                if (!MELVIMEX.UI.Win.Common.RegulerExpression.IsMaskedSuccess(xfMasTxtBoxPostCode))
+                if (!RegulerExpression.IsMaskedSuccess(xfMasTxtBoxPostCode))
                 {//正则验证-邮政编码
                     result = false;
                     return result;

@@ -8,6 +8,7 @@ using MELVIMEX.SolveZa;
 using MELVIMEX.PMS.Logic;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.SystemSet.Logic;
+using MELVIMEX.BaseInfo.View.CopyDialog;
 
 namespace MELVIMEX.BaseInfo.View.View
 {
@@ -16,6 +17,15 @@ namespace MELVIMEX.BaseInfo.View.View
     /// </summary>
     public partial class Base_GoodsProcessOutProductList : BaseForm
     {
+        /// <summary>
+        /// 数据集: the form's own dsBase_Goods, which holds both grids' tables (this plain BaseForm
+        /// has no bill DataSet of an edit form)
+        /// </summary>
+        public DataSet ObjectDataSet
+        {
+            get { return this.dsBase_Goods; }
+        }
+
         private int _InGoodsID;
         /// <summary>
         /// 当前货品内码
@@ -227,7 +237,7 @@ namespace MELVIMEX.BaseInfo.View.View
             //产出品
             else if (this.xfdgGoodsProcessOutProduct.CurrentCell.OwningColumn.Name.Equals("GoodsName"))
             {
-                CopyBase_GoodsView copy = new CopyBase_GoodsView();
+                Base_GoodsCopyDialog copy = new Base_GoodsCopyDialog();
                 copy.IsCanMultiSelect = false;
                 copy.Init();
                 copy.NeedClose = false;
@@ -300,7 +310,7 @@ namespace MELVIMEX.BaseInfo.View.View
             //所需物料
             else if (this.xfdgGoodsProcessNeedMaterials.CurrentCell.OwningColumn.Name.Equals("GoodsName"))
             {
-                CopyBase_GoodsView copy = new CopyBase_GoodsView();
+                Base_GoodsCopyDialog copy = new Base_GoodsCopyDialog();
                 // Several materials can be picked at once, and each one adds a material row under
                 // the current output step.
                 copy.IsCanMultiSelect = true;

@@ -1,6 +1,6 @@
 using MELVIMEX.BaseInfo.View.Control;
 using MELVIMEX.BarCodeManager.Logic;
-//TMP using MELVIMEX.CK.Logic;
+using MELVIMEX.CK.Logic;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.UI.Win.Common;

@@ -188,7 +188,7 @@ namespace MELVIMEX.BaseInfo.View.View
             this.xfTxtBtnDoBillUser.HotColor = System.Drawing.Color.Blue;
             this.xfTxtBtnDoBillUser.InObjectIDName = "InUserID";
             this.xfTxtBtnDoBillUser.IsMaxShow = true;
-            this.xfTxtBtnDoBillUser.Key = ((long)(0));
+            this.xfTxtBtnDoBillUser.Key = 0;
             this.xfTxtBtnDoBillUser.Location = new System.Drawing.Point(98, 118);
             this.xfTxtBtnDoBillUser.Name = "xfTxtBtnDoBillUser";
             this.xfTxtBtnDoBillUser.ObjectIDName = "UserID";

@@ -3,12 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Transactions;
 using MELVIMEX.CK.Logic;
-using MELVIMEX.Data;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.CK.Logic.UIClass;
-using MELVIMEX.SolveZa.Enums;
-using MELVIMEX.CK.Logic.Enums;
-using MELVIMEX.CK.Model.Common;
 
 namespace MELVIMEX.CK.View.Control
 {

@@ -7,15 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.CK.Logic;
-using MELVIMEX.SolveZa.Enums;
-using MELVIMEX.CK.Logic.Enums;
-using MELVIMEX.CK.Model.Common;
 using MELVIMEX.CK.View.Control;
-using MELVIMEX.Data;
-using MELVIMEX.CK.View.CKUIConfirmBox;
-using MELVIMEX.CK.Model;
-using MELVIMEX.FA.View.FAUIConfirmBox;
-using MELVIMEX.CK.Model.FACommon;
 
 namespace MELVIMEX.CK.View.CopyDialog
 {

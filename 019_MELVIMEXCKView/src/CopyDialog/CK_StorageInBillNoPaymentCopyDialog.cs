@@ -5,8 +5,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.CK.View.Control;
-using MELVIMEX.PMS.View;
-using MELVIMEX.XS.View.Control;
 using MELVIMEX.UI.Win.Controls;
 
 namespace MELVIMEX.CK.View.CopyDialog

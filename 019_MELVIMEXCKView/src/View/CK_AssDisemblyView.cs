@@ -11,17 +11,14 @@ using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
 using MELVIMEX.CK.View.Control;
 using MELVIMEX.DataBaseAccess;
-using MELVIMEX.ListData.XSControl;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.BaseInfo.Logic;
-using MELVIMEX.BarCodeManager.View;
-using MELVIMEX.BarCodeManager.View.Control;
 using MELVIMEX.PMS.Logic;
 using System.IO;
 using Microsoft.Win32;
 using System.Threading;
 using System.Data.OleDb;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 namespace MELVIMEX.CK.View.View
 {
     /// <summary>

@@ -395,7 +395,7 @@ namespace MELVIMEX.CK.View.View {
 
         private void xfTxtBtnInSalesOrderID_ButtonClick(object sender, EventArgs e)
         {
-            XS.View.CopyDialog.XS_SalesOrderWithChildCopyDialog CopyDialog = new XS.View.CopyDialog.XS_SalesOrderWithChildCopyDialog();
+            dynamic CopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.CopyDialog.XS_SalesOrderWithChildCopyDialog");
             CopyDialog.Init();
             CopyDialog.SelectedDataComplete += new SelectedDataCompleteEventHander(_XS_SalesOrderCopyDialog_SelectedDataComplete);
             CopyDialog.ShowDialog();

@@ -10,7 +10,6 @@ using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.CK.View.Control;
-using MELVIMEX.XS.View;
 using MELVIMEX.SolveZa;
 
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Collections;
-using MELVIMEX.SolveZa.Data;
 using MELVIMEX.SolveZa;
 
 using MELVIMEX.UI.Win.Common;

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.CK.View.CopyDialog;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.CW.View;
 using MELVIMEX.BaseInfo.View;
 using MELVIMEX.UI.Win.Common;
 

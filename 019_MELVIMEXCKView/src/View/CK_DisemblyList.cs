@@ -9,7 +9,6 @@ using MELVIMEX.DataBaseAccess;
 using MELVIMEX.CK.View.Control;
 
 using MELVIMEX.CG;
-using MELVIMEX.CG.View;
 using System.Collections;
 
 using MELVIMEX.SolveZa;

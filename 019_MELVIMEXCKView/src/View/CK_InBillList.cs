@@ -6,12 +6,7 @@ using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
-using MELVIMEX.CK.Logic.BLL;
 using MELVIMEX.CK.View.Control;
-using MELVIMEX.BaseInfo.View.DataDefAccess;
-using MELVIMEX.BaseInfo.View.BaseInfoReport;
-using MELVIMEX.UI.Win.Common.SearchControls;
-using MELVIMEX.SolveZa.Global;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.CK.View.View;
 

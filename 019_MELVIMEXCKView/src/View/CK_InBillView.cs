@@ -17,7 +17,6 @@ using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.SystemSet.Logic;
-using MELVIMEX.XS.View;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.CW.Logic;
 

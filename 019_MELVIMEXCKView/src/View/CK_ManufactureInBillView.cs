@@ -5,7 +5,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
 using MELVIMEX.CK.View.CopyDialog;
-using MELVIMEX.PMS.View.CopyDialog;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.PMS.Logic;
@@ -241,7 +240,7 @@ namespace MELVIMEX.CK.View.View
 
         public void SelectSC_FlowCard(DataRowView rowView, int inBillTypeID)
         {
-            SC_FlowCardCopyDialog copyDialog = new SC_FlowCardCopyDialog();
+            dynamic copyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_FlowCardCopyDialog");
             copyDialog.Init();
             copyDialog.SelectedDataComplete += new SelectedDataCompleteEventHander(_SC_FlowCardCopyDialog_SelectedDataComplete);
             copyDialog.ShowDialog();

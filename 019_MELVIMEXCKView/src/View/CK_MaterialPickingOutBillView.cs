@@ -6,9 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.CK.Logic;
-using MELVIMEX.Model;
 using MELVIMEX.PMS.Logic;
-using MELVIMEX.PMS.View.CopyDialog;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 namespace MELVIMEX.CK.View.View
@@ -309,7 +307,7 @@ namespace MELVIMEX.CK.View.View
         /// </summary>
         private void SelectSC_TakeMaterials()
         {
-            SC_TakeMaterialsCopyDialog _SC_TakeMaterialsCopyDialog = new SC_TakeMaterialsCopyDialog();
+            dynamic _SC_TakeMaterialsCopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_TakeMaterialsCopyDialog");
             // Only requisitions in state 3 and of type 21 are offered, and only those with at
             // least one line where Quantity minus FinishQuantity is above 0, nulls counted as 0.
             // For example, 10 ordered and 4 done leaves 6, so the requisition is listed.

@@ -1,13 +1,10 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using MELVIMEX.Model;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.BarCodeManager.View;
 using MELVIMEX.SolveZa;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.UI.Win.Controls.ColumnSummary;
 
 namespace MELVIMEX.CK.View.View
 {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.CW.View;
 using MELVIMEX.BaseInfo.View;
 using MELVIMEX.UI.Win.Common;
 
@@ -15,7 +14,6 @@ using MELVIMEX.XS.Logic;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.PMS.Logic;
 using MELVIMEX.BarCodeManager.Logic;
-using MELVIMEX.PMS.View.CopyDialog;
 
 namespace MELVIMEX.CK.View.View
 {
@@ -226,7 +224,7 @@ namespace MELVIMEX.CK.View.View
 
         private void SelectSC_TakeMaterials()
         {
-            SC_TakeMaterialsCopyDialog takeMaterialsCopyDialog = new SC_TakeMaterialsCopyDialog();
+            dynamic takeMaterialsCopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_TakeMaterialsCopyDialog");
             // The picker lists only issue slips matching this ratify state and bill type.
             string strAddFilter = "SC_TakeMaterials.RatifyState=3  and dbo.SC_TakeMaterials.InBillTypeID=22";
             takeMaterialsCopyDialog.AddFilter = strAddFilter;

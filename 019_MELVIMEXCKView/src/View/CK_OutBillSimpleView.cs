@@ -5,8 +5,6 @@ using MELVIMEX.UI.Win.Common;
 using System.Collections;
 using MELVIMEX.Scanner;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.CK.View.View.CopyDialog;
-using MELVIMEX.CK.View.View.BrowseDialog;
 using MELVIMEX.SolveZa;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.CK.Logic;

@@ -10,10 +10,8 @@ using MELVIMEX.CK.Logic;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.CW.Logic;
 using System.Drawing.Printing;
-using MELVIMEX.CK.View.Model;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.ListData;
-using MELVIMEX.SolveZa.PrintSet;
 
 namespace MELVIMEX.CK.View.View
 {

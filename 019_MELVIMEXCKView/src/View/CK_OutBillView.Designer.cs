@@ -1,4 +1,3 @@
-using MELVIMEX.UI.Win.Common.DataColumns;
 namespace MELVIMEX.CK.View.View
 {
     /// <summary>

@@ -21,11 +21,6 @@ namespace MELVIMEX.CK.View.View
     public partial class CK_OutBillView : EditEnterpriseForm
     {
         /// <summary>
-        /// 数据容器
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
         /// 按入库类型查询入库单
         /// </summary>
         private int inBillTypeID = 0;

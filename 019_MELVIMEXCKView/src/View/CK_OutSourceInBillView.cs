@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
-using MELVIMEX.PMS.View.CopyDialog;
 using MELVIMEX.CK.View.CopyDialog;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.DataBaseAccess;
@@ -132,7 +131,7 @@ namespace MELVIMEX.CK.View.View
         /// </summary>
         private void SelectFactoryCompany(DataRowView rowView, int inBillTypeID)
         {
-            SC_ExtendWorkCopyDialog copyDialog = new SC_ExtendWorkCopyDialog();
+            dynamic copyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_ExtendWorkCopyDialog");
             copyDialog.Init();
             // Only one work order can be taken per copy, and the handler reads only rowCopy[0].
             copyDialog.IsCanMultiSelect = false;

@@ -2,9 +2,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.CK.Logic;
-using MELVIMEX.Model;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.SolveZa;
 
 namespace MELVIMEX.CK.View.View

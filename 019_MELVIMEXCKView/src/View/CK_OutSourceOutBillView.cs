@@ -151,7 +151,7 @@ namespace MELVIMEX.CK.View.View
         /// </summary>
         private void SelectFactoryCompany(DataRowView rowView, int inBillTypeID)
         {
-            PMS.View.CopyDialog.SC_ExtendWorkCopyDialog dialog = new PMS.View.CopyDialog.SC_ExtendWorkCopyDialog();
+            dynamic dialog = Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_ExtendWorkCopyDialog");
             dialog.Init();
             dialog.IsCanMultiSelect = false;
             dialog.SelectedDataComplete += new SelectedDataCompleteEventHander(_SC_ExtendWorkCopyDialog_SelectedDataComplete);

@@ -5,8 +5,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using System.Data;
 using System.Windows.Forms;
-using MELVIMEX.PMS.View.CopyDialog;
-using MELVIMEX.XS.View.CopyDialog;
 using MELVIMEX.CK.View.Control;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.BaseInfo.Logic;
@@ -374,7 +372,7 @@ namespace MELVIMEX.CK.View.View
         /// </summary>
         private void SelectXS_SalesOrder()
         {
-            XS_SalesOrderCopyDialog copyDialog = new XS_SalesOrderCopyDialog();
+            dynamic copyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.CopyDialog.XS_SalesOrderCopyDialog");
             copyDialog.Init();
             copyDialog.SelectedDataComplete += new SelectedDataComplete3EventHander(_XS_SalesOrderCopyDialog_SelectedDataComplete);
             copyDialog.ShowDialog();
@@ -405,7 +403,7 @@ namespace MELVIMEX.CK.View.View
      
         private void xfTxtBtnInTeamsGroupsID_ButtonClick(object sender, EventArgs e)
         {
-            SC_TeamsGroupsCopyDialog copyDialog = new SC_TeamsGroupsCopyDialog();
+            dynamic copyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_TeamsGroupsCopyDialog");
             copyDialog.Init();
             copyDialog.SelectedDataComplete += new SelectedDataCompleteEventHander(_SC_TeamsGroupsCopyDialog_SelectedDataComplete);
             copyDialog.ShowDialog();

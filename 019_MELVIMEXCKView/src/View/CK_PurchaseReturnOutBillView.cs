@@ -10,11 +10,8 @@ using MELVIMEX.SolveZa;
 using MELVIMEX.PMS.Logic;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.CW.Logic;
-using MELVIMEX.CW.View;
-using MELVIMEX.CW.View.View;
 using MELVIMEX.CK.View.CopyDialog;
 using MELVIMEX.CG.Logic;
-using MELVIMEX.CG.View.CopyDialog;
 
 namespace MELVIMEX.CK.View.View
 {
@@ -122,7 +119,7 @@ namespace MELVIMEX.CK.View.View
                 CreateCW_PaymentBack(rowView);//新建付款退款
             else if (inBillTypeID == 80)
             {
-                CW_PaymentReturnViewProcess form = new CW_PaymentReturnViewProcess();
+                dynamic form = MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_PaymentReturnViewProcess");
                 // The payment-return form is opened modally with this bill's ID and its total as
                 // the amount payable.
                 form.BillID = this.CurrObjectIDValue;//单据号
@@ -259,7 +256,7 @@ namespace MELVIMEX.CK.View.View
             }
             else
             {
-                CW_PaymentBackView form = new CW_PaymentBackView();
+                dynamic form = MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_PaymentBackView");
 
                 // The refund form is linked back to this stock-out bill through its internal ID,
                 // its bill number and its table name.
@@ -506,7 +503,7 @@ namespace MELVIMEX.CK.View.View
                 MsgBox.ShowMsgOKInformation("请先选择来往单位");
                 return;
             }
-            CG_PurchaseBillCopyDialog2 form = new CG_PurchaseBillCopyDialog2();
+            dynamic form = MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.CG.View", "MELVIMEX.CG.View.CopyDialog.CG_PurchaseBillCopyDialog2");
             // Only approved purchase bills (state 3) of this supplier and of the business type
             // passed in can be chosen.
             string strAddFilter = "  CG_PurchaseBill.RatifyState=3  and  CG_PurchaseBill.inSupplierID="
@@ -577,7 +574,7 @@ namespace MELVIMEX.CK.View.View
                 MsgBox.ShowMsgOKInformation("请先选择来往单位");
                 return;
             }
-            CG_PurchaseOrderAllCopyDialog form = new CG_PurchaseOrderAllCopyDialog();
+            dynamic form = MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.CG.View", "MELVIMEX.CG.View.CopyDialog.CG_PurchaseOrderCopyDialog");
             // The order dialog is limited to the chosen supplier's orders.
             form.InSupplierID = xfTxtBtnInCompanyID.Key;
             form.Init();

@@ -5,16 +5,11 @@ using System.Windows.Forms;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
-using MELVIMEX.UI.Win.Common.Extender;
 using MELVIMEX.SolveZa;
 using MELVIMEX.BarCodeManager.Logic;
-using MELVIMEX.BarCodeManager.View.View;
-using MELVIMEX.CK.Logic.Logic;
 using MELVIMEX.CK.View.Control;
 using MELVIMEX.BaseInfo.View.Control;
-using MELVIMEX.BaseInfo.View.BaseInfoQuery;
-using MELVIMEX.WinFormsUI.Docking;
-using MELVIMEX.CK.View.QueryView;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.CK.View.CopyDialog;
 using MELVIMEX.CK.Logic;
 #endregion

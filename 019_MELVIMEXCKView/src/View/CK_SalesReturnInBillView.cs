@@ -6,12 +6,10 @@ using MELVIMEX.CK.View.CopyDialog;
 using MELVIMEX.CW.Logic;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.XS.Logic;
-using MELVIMEX.XS.View.CopyDialog;
 
 
 using MELVIMEX.UI.Win.Controls;
 using System.Windows.Forms;
-using MELVIMEX.CW.View.View;
 
 
 
@@ -184,7 +182,7 @@ namespace MELVIMEX.CK.View.View
                     CreateCW_Gathering(rowView, inBillTypeID);
                     break;
                 case 81:
-                    CW_GatheringBackViewProcess cW_GatheringBackViewProcess = new CW_GatheringBackViewProcess();
+                    dynamic cW_GatheringBackViewProcess = Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_GatheringBackViewProcess");
                     cW_GatheringBackViewProcess.BillID = this.xfTxtBoxStorageInBillID.Text;
                     // The bill total is handed to the dialog for tag 81, together with this bill's
                     // number.
@@ -281,7 +279,7 @@ namespace MELVIMEX.CK.View.View
                 return;
             }
 
-            XS_SalesOrderWithChildCopyDialog o = new XS_SalesOrderWithChildCopyDialog();
+            dynamic o = Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.CopyDialog.XS_SalesOrderWithChildCopyDialog");
             // Only sales orders with RatifyState 3 that belong to the chosen customer are offered.
             o.Condition = " and XS_SalesOrder.RatifyState=3 " + " and XS_SalesOrder.inClientID=" + this.xfTxtBtnInCompanyID.Key;
             o.Init();
@@ -327,7 +325,7 @@ namespace MELVIMEX.CK.View.View
                 return;
             }
 
-            XS_SalesBillCopyDialog o = new XS_SalesBillCopyDialog();
+            dynamic o = Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.CopyDialog.XS_SalesBillCopyDialog");
             o.InBillTypeID = inBillTypeID;
             // Only approved sales bills of the same bill type as the menu item, and belonging to
             // the chosen customer, are offered.
@@ -774,7 +772,7 @@ namespace MELVIMEX.CK.View.View
                 // The refund form receives this return's IDs, the customer and the rows of amounts
                 // still owed. It is given bill type 41, and Init must run before NewOpenBill so
                 // the relation object and the owed amounts are used when the new bill is filled.
-                CW_GatheringBackView cw_GatheringBackView = new CW_GatheringBackView();
+                dynamic cw_GatheringBackView = Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_GatheringBackView");
                 BillRelObject br = new BillRelObject();
                 br.InObjectIDValue = QConvert.ToInt32(rowView["InStorageInBillID"]);
                 br.ObjectIDValue = QConvert.ToString(rowView["StorageInBillID"]);

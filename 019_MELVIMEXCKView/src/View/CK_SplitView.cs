@@ -7,11 +7,8 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.BarCodeManager.Logic;
 using MELVIMEX.SystemSet.Logic;
-using MELVIMEX.ListData.Common;
-using MELVIMEX.BarCodeManager.View.View;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
-using MELVIMEX.DataBaseAccess.Common;
 
 
 namespace MELVIMEX.CK.View.View

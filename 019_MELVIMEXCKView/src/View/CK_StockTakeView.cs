@@ -9,7 +9,6 @@ using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.CK.View.Control;
-using MELVIMEX.CK.View.Dialog.CopyDialog;
 using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.UI.Win.Common.DataControls;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.CK.Logic.Control;
 using MELVIMEX.CK.View.Control;
 using MELVIMEX.CK.View.View;
 using MELVIMEX.BaseInfo.Logic;

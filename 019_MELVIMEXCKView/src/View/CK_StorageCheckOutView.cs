@@ -12,10 +12,8 @@ using MELVIMEX.CK.View.Control;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.BaseInfo.View;
 using MELVIMEX.SolveZa;
-using MELVIMEX.XS.View;
 using MELVIMEX.XS.Logic;
 using MELVIMEX.CW.Logic;
-using MELVIMEX.CW.View;
 
 namespace MELVIMEX.CK.View.View
 {
@@ -974,7 +972,7 @@ namespace MELVIMEX.CK.View.View
         /// </summary>
         private void SelectCG_PurchaseOrder()
         {
-            MELVIMEX.CG.View.CopyDialog.CG_PurchaseOrderAllCopyDialog fCopy = new MELVIMEX.CG.View.CopyDialog.CG_PurchaseOrderAllCopyDialog();
+            dynamic fCopy = Function.GetInstance.GetBaseForm("MELVIMEX.CG.View", "MELVIMEX.CG.View.CopyDialog.CG_PurchaseOrderCopyDialog");
             // Offers only approved purchase orders that are not already the related bill of a
             // non-deleted inspection bill. Rows with Dr equal to 1 are treated as deleted, and a
             // null RelBillID counts as an empty string.
@@ -1031,7 +1029,7 @@ namespace MELVIMEX.CK.View.View
         /// </summary>
         private void SelectCG_PurchaseBill()
         {
-            MELVIMEX.CG.View.CopyDialog.CG_PurchaseBillCopyDialog fCopy = new MELVIMEX.CG.View.CopyDialog.CG_PurchaseBillCopyDialog();
+            dynamic fCopy = Function.GetInstance.GetBaseForm("MELVIMEX.CG.View", "MELVIMEX.CG.View.CopyDialog.CG_PurchaseBillCopyDialog");
             fCopy.SelectMulitSub = true;
             // Purchase bills must be of bill type 4, approved, and not yet referenced by a
             // non-deleted inspection bill.
@@ -1161,7 +1159,7 @@ namespace MELVIMEX.CK.View.View
         /// </summary>
         private void SelectXS_SalesBill(DataRowView rowView, int inBillTypeID)
         {
-            MELVIMEX.XS.View.CopyDialog.XS_SalesBillCopyDialog fCopy = new MELVIMEX.XS.View.CopyDialog.XS_SalesBillCopyDialog();
+            dynamic fCopy = Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.CopyDialog.XS_SalesBillCopyDialog");
             fCopy.InBillTypeID = inBillTypeID;
 
             // Only approved sales bills of the chosen type are listed. The type is the integer tag
@@ -1215,7 +1213,7 @@ namespace MELVIMEX.CK.View.View
         /// </summary>
         private void SelectFactoryCompany(DataRowView rowView, int inBillTypeID)
         {
-            MELVIMEX.PMS.View.CopyDialog.SC_ExtendWorkCopyDialog fCopy = new MELVIMEX.PMS.View.CopyDialog.SC_ExtendWorkCopyDialog();
+            dynamic fCopy = Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_ExtendWorkCopyDialog");
 
             // Only one outsourced work order can be picked, and only rowCopy[0] is used to build
             // the single line.

@@ -5,15 +5,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.CG.View.CopyDialog;
 using MELVIMEX.CG.Logic;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.CW.Logic;
-using MELVIMEX.CW.View.View;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.DataBaseAccess;
-using MELVIMEX.CK.View.Properties;
 
 
 namespace MELVIMEX.CK.View.View
@@ -350,7 +347,7 @@ namespace MELVIMEX.CK.View.View
 
         private void CreateCW_Payment( DataRowView rowView)
         {
-            CW_PaymentView paymentView = new CW_PaymentView();
+            dynamic paymentView = Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_PaymentView");
             BillRelObject bro = new BillRelObject();
             // The payment form is linked back to this receipt by its internal id and bill number.
             bro.InObjectIDValue = QConvert.ToInt32(rowView["InStorageInBillID"]);
@@ -407,7 +404,7 @@ namespace MELVIMEX.CK.View.View
                 MsgBox.ShowMsgOKInformation("请先选择来往单位");
                 return;
             }
-            CG_PurchaseBillCopyDialog2 dialog = new CG_PurchaseBillCopyDialog2();
+            dynamic dialog = Function.GetInstance.GetBaseForm("MELVIMEX.CG.View", "MELVIMEX.CG.View.CopyDialog.CG_PurchaseBillCopyDialog2");
             dialog.InBillTypeID = inBillTypeID;
             // Only approved purchase invoices of type 4 from the chosen supplier are offered, and
             // an invoice already used as the source of a receipt that is not marked deleted (Dr
@@ -502,7 +499,7 @@ namespace MELVIMEX.CK.View.View
                 MsgBox.ShowMsgOKInformation("请先选择来往单位");
                 return;
             }
-            CG_PurchaseOrderCopyDialog dialog = new CG_PurchaseOrderCopyDialog();
+            dynamic dialog = Function.GetInstance.GetBaseForm("MELVIMEX.CG.View", "MELVIMEX.CG.View.CopyDialog.CG_PurchaseOrderCopyDialog");
             dialog.InSupplierID = xfTxtBtnInCompanyID.Key;
             // Only approved orders from the chosen supplier with at least one line still open are
             // offered; open means ordered minus finished minus quantity held on unapproved bills
@@ -810,7 +807,7 @@ namespace MELVIMEX.CK.View.View
         private void CreateCW_ChargeOffSup(DataRowView rowView)
         {
             if (!RightControl.IsEnableCreate("CW_ChargeOffSupList")) return;
-            CW_ChargeOffSupView CW_ChargeOffSupView = new CW_ChargeOffSupView();
+            dynamic CW_ChargeOffSupView = Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_ChargeOffSupView");
             BillRelObject bro = new BillRelObject();
             bro.InObjectIDValue = QConvert.ToInt32(rowView["InStorageInBillID"]);
             bro.ObjectIDValue = QConvert.ToString(rowView["StorageInBillID"]);
@@ -843,7 +840,7 @@ namespace MELVIMEX.CK.View.View
         /// </summary>
         private void SelectStorageInBillPaymentProcess(DataRowView rowView)
         {
-            CW_PaymentViewProcess process = new CW_PaymentViewProcess();
+            dynamic process = Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_PaymentViewProcess");
             process.BillID = CurrObjectIDValue;
             // The process view measures progress against the receipt's local-currency total.
             process.TotalMoney = QConvert.ToDecimal(rowView["TotalMainMoney"]);
@@ -986,7 +983,7 @@ namespace MELVIMEX.CK.View.View
                     return;
                 }
 
-                MELVIMEX.FA.View.View.FA_AssetInfoView assetInfoView = new MELVIMEX.FA.View.View.FA_AssetInfoView();
+                dynamic assetInfoView = Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetInfoView");
                 assetInfoView.FunctionID = "FA_AssetInfoView";
                 assetInfoView.RowStorageIn = rowInBill;
                 assetInfoView.RowStorageInDtl = rows[0];

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using MELVIMEX.CK.View.Control;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.CK.Logic.Container;
 using MELVIMEX.SolveZa;
 
 

@@ -3,7 +3,6 @@ using System.Data;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
-using MELVIMEX.Logic.CK;
 using MELVIMEX.UI.Win.Controls;
 
 using MELVIMEX.CK.Logic;

@@ -2,13 +2,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.UI.Win.Enums;
-using MELVIMEX.Model;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.BarCodeManager.View;
 using MELVIMEX.SolveZa;
 
-using MELVIMEX.UI.Win.Controls.ColumnSummary;
 
 namespace MELVIMEX.CK.View.View
 {

@@ -465,7 +465,7 @@ namespace MELVIMEX.CK.View.View
 
         public void CreateGathering(DataRowView rowView)
         {
-            MELVIMEX.CW.View.View.CW_GatheringView childForm = new MELVIMEX.CW.View.View.CW_GatheringView();
+            dynamic childForm = Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_GatheringView");
             MELVIMEX.SolveZa.BillRelObject bro = new MELVIMEX.SolveZa.BillRelObject();
             bro.InObjectIDValue = QConvert.ToInt32(rowView["InStorageOutBillID"]);
             bro.ObjectIDValue = QConvert.ToString(rowView["StorageOutBillID"]);
@@ -494,7 +494,7 @@ namespace MELVIMEX.CK.View.View
                 MsgBox.ShowMsgOKInformation("请先选择来往单位");
                 return;
             }
-            MELVIMEX.XS.View.CopyDialog.XS_SalesBillCopyDialog childForm = new MELVIMEX.XS.View.CopyDialog.XS_SalesBillCopyDialog();
+            dynamic childForm = Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.CopyDialog.XS_SalesBillCopyDialog");
             childForm.InBillTypeID = inBillTypeID;
             childForm.UseNoFinish = true;
             // The filter lists only approved bills (RatifyState 3) of the requested type for this
@@ -579,7 +579,7 @@ namespace MELVIMEX.CK.View.View
                 MsgBox.ShowMsgOKInformation("请先选择来往单位");
                 return;
             }
-            MELVIMEX.XS.View.CopyDialog.XS_SalesOrderCopyDialog childForm = new MELVIMEX.XS.View.CopyDialog.XS_SalesOrderCopyDialog();
+            dynamic childForm = Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.CopyDialog.XS_SalesOrderCopyDialog");
             // The filter keeps approved orders for this client that still have at least one live
             // line with quantity left. Remaining quantity is the ordered amount less the finished
             // amount less the amount held by unapproved bills; for example, 10 ordered, 4 finished
@@ -680,7 +680,7 @@ namespace MELVIMEX.CK.View.View
         private void CreateCW_ChargeOffClient(DataRowView rowView)
         {
             if (!RightControl.IsEnableCreate("CW_ChargeOffClientList")) return;
-            MELVIMEX.CW.View.View.CW_ChargeOffClientView childForm = new MELVIMEX.CW.View.View.CW_ChargeOffClientView();
+            dynamic childForm = Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_ChargeOffClientView");
             MELVIMEX.SolveZa.BillRelObject bro = new MELVIMEX.SolveZa.BillRelObject();
             bro.InObjectIDValue = QConvert.ToInt32(rowView["InStorageOutBillID"]);
             bro.ObjectIDValue = QConvert.ToString(rowView["StorageOutBillID"]);
@@ -712,7 +712,7 @@ namespace MELVIMEX.CK.View.View
         /// </summary>
         private void SelectStroageOutBillGatheringProcess(DataRowView rowView)
         {
-            MELVIMEX.CW.View.View.CW_GatheringViewProcess childForm = new MELVIMEX.CW.View.View.CW_GatheringViewProcess();
+            dynamic childForm = Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_GatheringViewProcess");
             // The payment history is keyed by the current bill id. The total comes from the row
             // that started the action.
             childForm.BillID = CurrObjectIDValue;

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.CK.Logic.Logic;
 
 namespace MELVIMEX.CK.View.View
 {

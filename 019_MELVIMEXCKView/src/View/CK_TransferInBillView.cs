@@ -2,18 +2,15 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.CK.View.Object;
 using MELVIMEX.CK.Logic;
-using MELVIMEX.CK.Logic.Presenter;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.SolveZa;
 using MELVIMEX.BarCodeManager.Logic;
 using MELVIMEX.Scanner;
 using MELVIMEX.PMS.Logic;
 using MELVIMEX.XS.Logic;
-using MELVIMEX.CK.Logic.Object;
 using System.Drawing;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.CG.Logic;
 
 

@@ -8,7 +8,7 @@ using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 using MELVIMEX.CK.View.Control;
 

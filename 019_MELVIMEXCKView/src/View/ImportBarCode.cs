@@ -31,9 +31,4 @@ namespace MELVIMEX.CK.View.View
     /// 导入条码完成事件代理
     /// </summary>
     public delegate void ImportBarCodeFinisedEventHander(DataSet dsSource);
-
-    /// <summary>
-    /// 扫描条码完成事件代理
-    /// </summary>
-    public delegate void ScanBarCodeFinisedEventHander();
 }

@@ -6,6 +6,7 @@ using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
+using MELVIMEX.Scanner.Communication;
 
 namespace MELVIMEX.SystemSet.View.View
 {

@@ -456,7 +456,7 @@ namespace MELVIMEX.SystemSet.View.View
             _CK_StorageInBillView.Init();
             _CK_StorageInBillView.NewOpenBill(); //新建单据
             _CK_StorageInBillView.EndEdit();
-            _CK_StorageInBillView.ShowDialog((Form)this.DockPanel);
+            _CK_StorageInBillView.ShowDialog(this.DockPanel?.FindForm());
         }
 
         private void xfTxtBtnScanInGoodsID_ButtonClick(object sender, EventArgs e)

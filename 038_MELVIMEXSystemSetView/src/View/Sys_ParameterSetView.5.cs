@@ -257,7 +257,7 @@ namespace MELVIMEX.SystemSet.View.View
             Base_BillTypeCopyDialog dg = new Base_BillTypeCopyDialog();
             // Offers only bill types whose draterex{SID} column is 1 and whose InBillTypeID is in
             // this fixed set. The set differs from the one used in AddOut.
-            dg.AddFilter = string.Format("  Base_BillType.鑫宝{0}=1 and Base_BillType.InBillTypeID in(1,11,22,47,59,60,62)", SolveZa.SysParameter.SID);
+            dg.AddFilter = string.Format("  Base_BillType.draterex{0}=1 and Base_BillType.InBillTypeID in(1,11,22,47,59,60,62)", SolveZa.SysParameter.SID);
             dg.Init();
             dg.SelectedDataComplete += new SelectedDataCompleteEventHander(_Base_BillTypeCopyDialog_SelectedDataComplete);
             dg.ShowDialog();
@@ -349,7 +349,7 @@ namespace MELVIMEX.SystemSet.View.View
         {
             Base_BillTypeCopyDialog dg = new Base_BillTypeCopyDialog();
             dg.AddFilter =
-                string.Format(" Base_BillType.鑫宝{0}=1 and Base_BillType.InBillTypeID in(9,21,46,59,60,62)", SolveZa.SysParameter.SID);
+                string.Format(" Base_BillType.draterex{0}=1 and Base_BillType.InBillTypeID in(9,21,46,59,60,62)", SolveZa.SysParameter.SID);
             dg.Init();
             dg.SelectedDataComplete += new SelectedDataCompleteEventHander(_Base_BillTypeCopyDialog_SelectedDataComplete1);
             dg.ShowDialog();

@@ -583,10 +583,10 @@ namespace MELVIMEX.SystemSet.View.View
         private void AddIn()
         {
             MELVIMEX.BaseInfo.View.CopyDialog.Base_BillTypeCopyDialog frm = new MELVIMEX.BaseInfo.View.CopyDialog.Base_BillTypeCopyDialog();
-            // The column name is built from SID. SID "3000C" gives column 鑫宝3000C, which must
+            // The column name is built from SID. SID "3000C" gives column draterex3000C, which must
             // equal 1 for a bill type to be listed. Only the listed InBillTypeIDs can be picked
             // for the inbound list.
-            frm.AddFilter = string.Format("  Base_BillType.鑫宝{0}=1 and Base_BillType.InBillTypeID in(1,11,22,47,59,60,62)", SysParameter.SID); 
+            frm.AddFilter = string.Format("  Base_BillType.draterex{0}=1 and Base_BillType.InBillTypeID in(1,11,22,47,59,60,62)", SysParameter.SID); 
             frm.Init();
             frm.SelectedDataComplete += new SelectedDataCompleteEventHander(_Base_BillTypeCopyDialog_SelectedDataComplete);
             frm.ShowDialog();
@@ -669,7 +669,7 @@ namespace MELVIMEX.SystemSet.View.View
             MELVIMEX.BaseInfo.View.CopyDialog.Base_BillTypeCopyDialog frm = new MELVIMEX.BaseInfo.View.CopyDialog.Base_BillTypeCopyDialog();
             // Same SID-based column filter as AddIn, but with the outbound bill type IDs.
             // Selections go to a separate handler.
-            frm.AddFilter = string.Format(" Base_BillType.鑫宝{0}=1 and Base_BillType.InBillTypeID in(9,21,46,59,60,62)",SysParameter.SID);
+            frm.AddFilter = string.Format(" Base_BillType.draterex{0}=1 and Base_BillType.InBillTypeID in(9,21,46,59,60,62)",SysParameter.SID);
             frm.Init();
             frm.SelectedDataComplete += new SelectedDataCompleteEventHander(_Base_BillTypeCopyDialog_SelectedDataComplete1);
             frm.ShowDialog();

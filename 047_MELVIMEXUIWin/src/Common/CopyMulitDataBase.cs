@@ -128,6 +128,14 @@ namespace MELVIMEX.UI.Win.Common
             }
         }
 
+        private bool _NeedClose = true;
+        /// <summary>选择后是否关闭(false: 留着继续选)</summary>
+        public bool NeedClose
+        {
+            get { return _NeedClose; }
+            set { _NeedClose = value; }
+        }
+
         private string _FilterCondition = "";
         /// <summary>过滤条件(勾选制单日期时加上最近天数的条件)</summary>
         public string FilterCondition
@@ -270,6 +278,7 @@ namespace MELVIMEX.UI.Win.Common
                 return;
             }
             OnSelected(rows);
+            if (!_NeedClose) return;
             DialogResult = DialogResult.OK;
             Close();
         }

@@ -1,0 +1,2 @@
+namespace MELVIMEX.BaseInfo.View.CopyDialog { class TmpNs {} }
+namespace MELVIMEX.BaseInfo.View.View { class TmpNs {} }
