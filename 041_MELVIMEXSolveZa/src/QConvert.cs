@@ -53,6 +53,19 @@ namespace MELVIMEX.SolveZa
             return bool.TryParse(text, out result) && result;
         }
 
+        /// <summary>
+        /// A date value as text (yyyy-MM-dd HH:mm:ss), "" when the value is empty or no date: callers
+        /// test the text for "" and assign it to date columns.
+        /// </summary>
+        public static string ToDateTime(object value)
+        {
+            if (IsEmpty(value)) return "";
+            DateTime date;
+            if (value is DateTime) date = (DateTime)value;
+            else if (!DateTime.TryParse(value.ToString().Trim(), out date)) return "";
+            return date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+        }
+
         public static float ToSingle(object value)
         {
             return (float)ToDecimal(value);

@@ -97,7 +97,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
 
         private void xfTxtBtnInApplyBarCodeID_ButtonClick(object sender, EventArgs e)
         {
-            BarCodeManager.View.CopyDialog.Code_ApplyBarCodeCopyDialog dia = new BarCodeManager.View.CopyDialog.Code_ApplyBarCodeCopyDialog();
+            CopyMulitDataBase dia = Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.CopyDialog.Code_ApplyBarCodeCopyDialog") as CopyMulitDataBase;
             // Only generation orders with IsExecute=1 are offered, since activations are counted
             // only against those.
             dia.Condition = string.Format(" IsExecute=1 ");
@@ -157,7 +157,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
 
         private void xfTxtBtnGoods_ButtonClick(object sender, EventArgs e)
         {
-             BaseInfo.View.CopyDialog.Base_GoodsCopyDialog selectDlg = new BaseInfo.View.CopyDialog.Base_GoodsCopyDialog();
+             CopyMulitDataBase selectDlg = Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.CopyDialog.Base_GoodsCopyDialog") as CopyMulitDataBase;
              // Only goods with a non-zero InDefRuleID are offered.
              selectDlg.FilterCondition = " Base_Goods.InDefRuleID!=0";
             selectDlg.IsCanMultiSelect = false;

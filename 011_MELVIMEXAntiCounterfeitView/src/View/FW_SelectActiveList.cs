@@ -5,18 +5,12 @@ using System.Data;
 using System.Threading;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.UI.Win.Common.Help;
-using MELVIMEX.UI.Win.Common.WinForm.Print;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.AntiCounterfeit.Logic;
-using MELVIMEX.AntiCounterfeit.Model;
 using MELVIMEX.SolveZa;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SystemSet.Logic;
-using MELVIMEX.BaseInfo.View.CopyDialog;
-using MELVIMEX.BarCodeManager.View.CopyDialog;
 using MELVIMEX.BarCodeManager.Logic;
-using MELVIMEX.CK.View.CopyDialog;
 namespace MELVIMEX.AntiCounterfeit.View.View
 {
     public partial class FW_SelectActiveList : BaseForm
@@ -50,7 +44,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
 
         private void xfTxtBtnActiveUser_ButtonClick(object sender, EventArgs e)
         {
-            Base_UserCopyDialog _Base_UserCopyDialog = new Base_UserCopyDialog();
+            CopyMulitDataBase _Base_UserCopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.CopyDialog.Base_UserCopyDialog") as CopyMulitDataBase;
             _Base_UserCopyDialog.IsCanMultiSelect = false;
             _Base_UserCopyDialog.Init();
             _Base_UserCopyDialog.SelectedDataComplete += new SelectedDataCompleteEventHander(_Base_UserCopyDialog_SelectedDataComplete);
@@ -315,7 +309,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
 
         private void xfTxtBtnApplyCode_ButtonClick(object sender, EventArgs e)
         {
-            Code_ApplyBarCodeCopyDialog _Code_ApplyBarCodeCopyDialog = new Code_ApplyBarCodeCopyDialog();
+            CopyMulitDataBase _Code_ApplyBarCodeCopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.CopyDialog.Code_ApplyBarCodeCopyDialog") as CopyMulitDataBase;
             // Only code-generation orders with IsExecute=1 can be picked.
             _Code_ApplyBarCodeCopyDialog.Condition = " IsExecute=1 ";
             _Code_ApplyBarCodeCopyDialog.IsCanMultiSelect = false;
@@ -336,7 +330,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
 
         private void xfTxtBtnGoods_ButtonClick(object sender, EventArgs e)
         {
-            Base_GoodsCopyDialog _Base_GoodsCopyDialog = new Base_GoodsCopyDialog();
+            CopyMulitDataBase _Base_GoodsCopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.CopyDialog.Base_GoodsCopyDialog") as CopyMulitDataBase;
             // Only goods with a barcode rule are offered, so a chosen goods item fills a non-zero
             // InDefRuleID for the range check.
             _Base_GoodsCopyDialog.FilterCondition= " Base_Goods.InDefRuleID!=0";
@@ -358,7 +352,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
 
         private void xfBtnSelect_Click(object sender, EventArgs e)
         {
-            CK_StorageOutBillCopyDialog _CK_StorageOutBillCopyDialog = new CK_StorageOutBillCopyDialog();
+            CopyMulitDataBase _CK_StorageOutBillCopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.CK.View", "MELVIMEX.CK.View.CopyDialog.CK_StorageOutBillCopyDialog") as CopyMulitDataBase;
             _CK_StorageOutBillCopyDialog.Init();
             _CK_StorageOutBillCopyDialog.SelectedDataComplete += new SelectedDataCompleteEventHander(_CK_StorageOutBillCopyDialog_SelectedDataComplete);
             _CK_StorageOutBillCopyDialog.ShowDialog();

@@ -5,8 +5,6 @@ using MELVIMEX.AntiCounterfeit.Logic;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
-using MELVIMEX.BarCodeManager.View.CopyDialog;
-using MELVIMEX.BaseInfo.View.CopyDialog;
 
 namespace MELVIMEX.AntiCounterfeit.View.View
 {
@@ -84,7 +82,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
         #region 选择申请单
         private void xfTxtBtnInApplyBarCodeID_ButtonClick(object sender, System.EventArgs e)
         {
-            Code_ApplyBarCodeCopyDialog dlg = new Code_ApplyBarCodeCopyDialog();
+            CopyMulitDataBase dlg = Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.CopyDialog.Code_ApplyBarCodeCopyDialog") as CopyMulitDataBase;
             // Only generation orders with IsExecute=1 are offered for selection.
             dlg.Condition = string.Format(" IsExecute=1 ");
             dlg.IsCanMultiSelect = false;
@@ -151,7 +149,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
         #region 货品
         private void xfTxtBtnGoods_ButtonClick(object sender, System.EventArgs e)
         {
-            Base_GoodsCopyDialog pDialog = new Base_GoodsCopyDialog();
+            CopyMulitDataBase pDialog = Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.CopyDialog.Base_GoodsCopyDialog") as CopyMulitDataBase;
             // Only goods with a non-zero InDefRuleID are offered for selection.
             pDialog.FilterCondition = " Base_Goods.InDefRuleID!=0";
             pDialog.IsCanMultiSelect = false;

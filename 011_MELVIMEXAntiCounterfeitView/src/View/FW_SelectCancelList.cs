@@ -39,7 +39,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
 
         private void xfTxtBtnGoods_ButtonClick(object sender, EventArgs e)
         {
-            MELVIMEX.BaseInfo.View.CopyDialog.Base_GoodsCopyDialog _Base_GoodsCopyDialog = new MELVIMEX.BaseInfo.View.CopyDialog.Base_GoodsCopyDialog();
+            CopyMulitDataBase _Base_GoodsCopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.CopyDialog.Base_GoodsCopyDialog") as CopyMulitDataBase;
             // Only goods that have a barcode rule can be picked, because range voiding requires a
             // rule key.
             _Base_GoodsCopyDialog.FilterCondition = " Base_Goods.InDefRuleID!=0";//商品：条码规则不为空
@@ -97,7 +97,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
 
         private void xfTxtBtnInApplyBarCodeID_ButtonClick(object sender, EventArgs e)
         {
-            MELVIMEX.BarCodeManager.View.CopyDialog.Code_ApplyBarCodeCopyDialog _Code_ApplyBarCodeCopyDialog = new MELVIMEX.BarCodeManager.View.CopyDialog.Code_ApplyBarCodeCopyDialog();
+            CopyMulitDataBase _Code_ApplyBarCodeCopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.CopyDialog.Code_ApplyBarCodeCopyDialog") as CopyMulitDataBase;
             _Code_ApplyBarCodeCopyDialog.IsCanMultiSelect = false;
             // Only orders with IsExecute=1 can be picked, for both the file and the order tabs.
             _Code_ApplyBarCodeCopyDialog.Condition = " IsExecute=1 ";
@@ -116,7 +116,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
 
         private void xfTxtBtnApplyCodeFile_ButtonClick(object sender, EventArgs e)
         {
-            MELVIMEX.BarCodeManager.View.CopyDialog.Code_ApplyBarCodeCopyDialog _Code_ApplyBarCodeCopyDialog = new MELVIMEX.BarCodeManager.View.CopyDialog.Code_ApplyBarCodeCopyDialog();
+            CopyMulitDataBase _Code_ApplyBarCodeCopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.CopyDialog.Code_ApplyBarCodeCopyDialog") as CopyMulitDataBase;
             _Code_ApplyBarCodeCopyDialog.IsCanMultiSelect = false;
             _Code_ApplyBarCodeCopyDialog.Condition = " IsExecute=1 ";
             _Code_ApplyBarCodeCopyDialog.Init();

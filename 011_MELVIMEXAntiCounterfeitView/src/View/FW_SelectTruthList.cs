@@ -5,7 +5,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.AntiCounterfeit.Logic;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.SolveZa;
-using MELVIMEX.BaseInfo.View.CopyDialog;
 
 namespace MELVIMEX.AntiCounterfeit.View.View {
     public partial class FW_SelectTruthList : BaseForm {
@@ -32,7 +31,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View {
         }
 
         private void xfTxtBtnDealUserID_ButtonClick(object sender, EventArgs e) {
-            Base_UserCopyDialog _Base_UserCopyDialog = new Base_UserCopyDialog();
+            CopyMulitDataBase _Base_UserCopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.CopyDialog.Base_UserCopyDialog") as CopyMulitDataBase;
             _Base_UserCopyDialog.IsCanMultiSelect = false;
             _Base_UserCopyDialog.Init();
             _Base_UserCopyDialog.SelectedDataComplete += new SelectedDataCompleteEventHander(_Base_UserCopyDialog_SelectedDataComplete);

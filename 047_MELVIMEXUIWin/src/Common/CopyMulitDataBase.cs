@@ -238,9 +238,9 @@ namespace MELVIMEX.UI.Win.Common
         }
 
         /// <summary>列表数据源</summary>
-        public object ListDataSource
+        public System.Data.DataTable ListDataSource
         {
-            get { return BillList.DataSource; }
+            get { return BillList.DataSource as System.Data.DataTable; }
             set
             {
                 BillList.DataSource = value;

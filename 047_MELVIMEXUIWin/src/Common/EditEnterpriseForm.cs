@@ -31,5 +31,11 @@ namespace MELVIMEX.UI.Win.Common
         public virtual void BillDispose(DataRowView rowView, int inBillTypeID, string UseInBillTypeID)
         {
         }
+
+        /// <summary>价格/金额列按功能的显示设置 (as SetDataGridViewColumn.SetPriceMoneyDisply)</summary>
+        public void SetPriceMoneyDisply(DataGridView dgv, string functionName)
+        {
+            SetDataGridViewColumn.SetPriceMoneyDisply(dgv, functionName, null);
+        }
     }
 }

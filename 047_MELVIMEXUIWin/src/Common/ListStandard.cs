@@ -191,9 +191,9 @@ namespace MELVIMEX.UI.Win.Common
         }
 
         /// <summary>列表数据源: the loaded table, shown in the grid through BillList</summary>
-        public object ListDataSource
+        public System.Data.DataTable ListDataSource
         {
-            get { return BillList.DataSource; }
+            get { return BillList.DataSource as System.Data.DataTable; }
             set
             {
                 BillList.DataSource = value;

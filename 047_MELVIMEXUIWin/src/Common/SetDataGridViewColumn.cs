@@ -51,7 +51,7 @@ namespace MELVIMEX.UI.Win.Common
         }
 
         /// <summary>只读列着灰色</summary>
-        public static void SetReadOnlyFormat(DataGridView dgv)
+        public static void SetReadOnlyFormat(this DataGridView dgv)
         {
             if (dgv == null) return;
             foreach (DataGridViewColumn col in dgv.Columns)
@@ -82,7 +82,7 @@ namespace MELVIMEX.UI.Win.Common
             }
         }
 
-        public static void SetPriceMoneyDisply(DataGridView dgv, string functionName)
+        public static void SetPriceMoneyDisply(this DataGridView dgv, string functionName)
         {
             SetPriceMoneyDisply(dgv, functionName, null);
         }
@@ -94,7 +94,7 @@ namespace MELVIMEX.UI.Win.Common
         }
 
         /// <summary>列表中数量列的格式</summary>
-        public static void SetListQuantityFormat(DataGridView dgv)
+        public static void SetListQuantityFormat(this DataGridView dgv)
         {
             if (dgv == null) return;
             foreach (DataGridViewColumn col in dgv.Columns)

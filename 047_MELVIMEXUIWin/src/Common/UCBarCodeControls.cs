@@ -12,7 +12,10 @@ namespace MELVIMEX.UI.Win.Common
     public class UCBarCode : UserControl
     {
         public System.Windows.Forms.ToolStrip toolStrip1;
-        public ToolStripTextBox tsiBarCode;
+        /// <summary>扫描框</summary>
+        public ToolStripTextBox tstxtBarCode;
+        /// <summary>唯一码扫描开关 (the screens reset it with checkBoxGift/checkBoxOldBarCode)</summary>
+        public ToolStripButton tsiBarCode;
         public CheckBox checkBoxGift;
         public CheckBox checkBoxOldBarCode;
 
@@ -22,9 +25,14 @@ namespace MELVIMEX.UI.Win.Common
         public UCBarCode()
         {
             toolStrip1 = new System.Windows.Forms.ToolStrip();
-            tsiBarCode = new ToolStripTextBox("tsiBarCode");
+            tstxtBarCode = new ToolStripTextBox("tstxtBarCode");
+            tsiBarCode = new ToolStripButton("唯一码");
+            tsiBarCode.Name = "tsiBarCode";
+            tsiBarCode.CheckOnClick = true;
             toolStrip1.Items.Add(new ToolStripLabel("条码"));
+            toolStrip1.Items.Add(tstxtBarCode);
             toolStrip1.Items.Add(tsiBarCode);
+            toolStrip1.Items.Add(new ToolStripSeparator());
             checkBoxGift = new CheckBox();
             checkBoxGift.Text = "赠品";
             checkBoxOldBarCode = new CheckBox();
@@ -53,7 +61,7 @@ namespace MELVIMEX.UI.Win.Common
         /// <summary>扫描焦点放到条码框</summary>
         public void SetScanGunPoint()
         {
-            tsiBarCode.Focus();
+            tstxtBarCode.Focus();
         }
 
         protected void OnImportBarCodeComplete()

@@ -51,7 +51,7 @@ namespace MELVIMEX.UI.Win.Common
     public class UCBillDeptUserDate : UserControl
     {
         public XFLable xfLblInCompanyID;
-        public XFTextButton xfTxtBtnInCompanyID;
+        public XFComboBoxTreeCompany xfTxtBtnInCompanyID;
         public XFLable xfLblInDeptID;
         public XFComboBoxTree xfComBoxTreInDeptID;
         public XFLable xfLblInUserID;
@@ -74,12 +74,13 @@ namespace MELVIMEX.UI.Win.Common
             flow.Dock = DockStyle.Fill;
             flow.WrapContents = false;
             xfLblInCompanyID = Label("公司");
-            xfTxtBtnInCompanyID = new XFTextButton();
+            xfTxtBtnInCompanyID = new XFComboBoxTreeCompany();
             xfTxtBtnInCompanyID.Name = "xfTxtBtnInCompanyID";
             xfTxtBtnInCompanyID.TableNameOrViewName = "Base_Company";
             xfTxtBtnInCompanyID.InObjectIDName = "InCompanyID";
             xfTxtBtnInCompanyID.ObjectIDName = "CompanyID";
             xfTxtBtnInCompanyID.ObjectName = "CompanyName";
+            xfTxtBtnInCompanyID.ParentInObjectIDName = "ParentCompanyID";
             xfLblInDeptID = Label("业务部门");
             xfComBoxTreInDeptID = new XFComboBoxTree();
             xfComBoxTreInDeptID.Name = "xfComBoxTreInDeptID";
