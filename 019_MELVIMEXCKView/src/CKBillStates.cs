@@ -90,3 +90,12 @@ namespace MELVIMEX.CK.View
         SC_TakeMaterials = 22
     }
 }
+
+namespace MELVIMEX.Model
+{
+    /// <summary>单据类型号: CKAssemblyOutput = 组装出库单 (56)</summary>
+    public enum UTBillTypeEnum
+    {
+        CKAssemblyOutput = 56
+    }
+}

@@ -1579,11 +1579,11 @@ namespace MELVIMEX.CK.View.View
             this.ViewControl = _CK_DailyReceiveControl;
             if (_CK_DailyReceiveManager == null) _CK_DailyReceiveManager = new CK_DailyReceiveManager();
             //本窗体编辑的主表
-            this.MainObjectName = CK_DailyReceiveEntity.CurrentTableName;
+            this.MainObjectName = CK_DailyReceive.TABLENAME;
             //主表的主键
-            this.ObjectIDName = CK_DailyReceiveEntity.FD_DailyReceiveID;
+            this.ObjectIDName = CK_DailyReceive.ObjectID;
             //主表的自动生成主键
-            this.InObjectIDName = CK_DailyReceiveEntity.FD_InDailyReceiveID;
+            this.InObjectIDName = CK_DailyReceive.INObjectID;
             //本窗体编辑的数据集
             this.ObjectDataSet = dsCK_DailyReceive;
             //(日常领用单出仓)类型

@@ -604,7 +604,7 @@ namespace MELVIMEX.CK.View.View
                 {
                     // Turned off for the whole application because the worker thread reads combo
                     // and checkbox values and shows message boxes directly.
-                    Control.CheckForIllegalCrossThreadCalls = false;
+                    System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
                     _thread = new Thread(ImportBarCode);
                     _thread.Start();
                 }

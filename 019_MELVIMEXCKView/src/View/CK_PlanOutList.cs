@@ -122,7 +122,7 @@ namespace MELVIMEX.CK.View.View
         {
             // Only the filter panel is cleared; labels, buttons, the check box and date pickers
             // are left alone so the date range survives a reset.
-            foreach (Control con in xfPanel1.Controls)
+            foreach (System.Windows.Forms.Control con in xfPanel1.Controls)
             {
                 if (con.GetType().FullName.ToString().Equals("MELVIMEX.UI.Win.Controls.XFLable") ||
                     con.GetType().FullName.ToString().Equals("MELVIMEX.UI.Win.Controls.XFCheckBox") ||

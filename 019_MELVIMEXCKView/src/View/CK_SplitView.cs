@@ -476,7 +476,7 @@ namespace MELVIMEX.CK.View.View
         /// <param name="e"></param>
         private void xfBtnPrint_Click(object sender, EventArgs e)
         {
-            Code_FastCreatePrintView _Code_FastCreatePrintView = new Code_FastCreatePrintView();
+            dynamic _Code_FastCreatePrintView = Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.View.Code_FastCreatePrintView");
             // The print view gets the rule table, whose InApplyBarCodeID values are filled only
             // after a split.
             _Code_FastCreatePrintView.dtCode_ChildSpec = this.dtCode_ChildSpec;

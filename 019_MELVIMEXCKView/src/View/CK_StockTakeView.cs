@@ -110,7 +110,7 @@ namespace MELVIMEX.CK.View.View
             this.ucBarCode1.BarCodeObjectName = this.MainObjectName + "BarCode";
             this.ucBarCode1.InObjectIDName = this.InObjectIDName;
             this.ucBarCode1.ObjectIDName = this.ObjectIDName;
-            this.ucBarCode1.InBillTypeID = (int)MELVIMEX.CK.Logic.Public.InBillType.StockTake;
+            this.ucBarCode1.InBillTypeID = 0;
             this.ucBarCode1.BillTypeName = "盘点";
             ucBarCode1.XfDgv = xfdgCK_StockTakeDtl;
             // This runs once before the DataBindingComplete handler is attached, so the labels
@@ -129,7 +129,7 @@ namespace MELVIMEX.CK.View.View
         private void tsmItemUnionSelect_Click(object sender, EventArgs e)
         {
             // Unapproved bills do nothing, since only approval produces linked in/out bills.
-            if (BillRatifyState == (int)MELVIMEX.CK.Logic.Public.RatifyState.SuccessRatify)
+            if (BillRatifyState == (int)MELVIMEX.ListData.RatifyStatus.审核通过)
             {
                 frmUnionSelect unionSelect = new frmUnionSelect();
                 unionSelect.BillName = "盘点";
@@ -416,7 +416,7 @@ namespace MELVIMEX.CK.View.View
             // it off first.
             if (OperationType == "OPEN")
             {
-                if (this.BillRatifyState == (int)MELVIMEX.CK.Logic.Public.RatifyState.SuccessRatify)
+                if (this.BillRatifyState == (int)MELVIMEX.ListData.RatifyStatus.审核通过)
                 {
                     tsmItemUnionSelect.Enabled = true;
                 }
@@ -463,10 +463,10 @@ namespace MELVIMEX.CK.View.View
                 isResult = _Base_GoodsManager.IsExistPurchase(_inGoodsID, out isResult);
                 if (isResult)
                 {
-                    CK_StockTakeDialog.CK_BatchStock _CK_BatchStock = new CK_StockTakeDialog.CK_BatchStock();
+                    CK_BatchStock _CK_BatchStock = new CK_BatchStock();
                     _CK_BatchStock.InWareHouseID = xfTxtBtnInWareHouseID.Key;
                     _CK_BatchStock.InGoodsID = _inGoodsID;
-                    _CK_BatchStock.SelectedDataComplete += new MELVIMEX.CK.View.Dialog.CopyDialog.CK_StockTakeDialog.CK_BatchStock.SelectedRowCompleteEventHander(_CK_BatchStock_SelectedDataComplete);
+                    _CK_BatchStock.SelectedDataComplete += new CK_BatchStock.SelectedRowCompleteEventHander(_CK_BatchStock_SelectedDataComplete);
                     _CK_BatchStock.ShowDialog();
                 }
             }

@@ -64,7 +64,7 @@ namespace MELVIMEX.CK.View.View
             base.BeforeInit();
             // Must run after base.BeforeInit so the transfer-in type is not overwritten by the
             // base setup.
-            InBillTypeID = (int)CK_InBillType.调拨入库单;
+            InBillTypeID = 50; // 调拨入库单
 
             // An empty column name turns off the detail grid's cell-click handling.
             xfdgCK_StorageInBillDtl.CellClickColumnName = "";

@@ -271,7 +271,7 @@ namespace MELVIMEX.CK.View.View
             this.ucBillDefItems1.Location = new System.Drawing.Point(1, 107);
             this.ucBillDefItems1.MainObjectName = null;
             this.ucBillDefItems1.MUserDefDateTime = new System.DateTime(2013, 2, 1, 10, 10, 18, 250);
-            this.ucBillDefItems1.MUserDefKey = ((long)(0));
+            this.ucBillDefItems1.MUserDefKey = 0;
             this.ucBillDefItems1.MUserDefNumeric = new decimal(new int[] {
             0,
             0,
@@ -309,7 +309,7 @@ namespace MELVIMEX.CK.View.View
             this.xfComboBoxTree1.HotColor = System.Drawing.Color.Empty;
             this.xfComboBoxTree1.Imagelist = null;
             this.xfComboBoxTree1.InObjectIDName = "InTransportID";
-            this.xfComboBoxTree1.Key = ((long)(0));
+            this.xfComboBoxTree1.Key = 0;
             this.xfComboBoxTree1.Location = new System.Drawing.Point(620, 82);
             this.xfComboBoxTree1.Name = "xfComboBoxTree1";
             this.xfComboBoxTree1.ObjectIDName = "TransportID";
@@ -330,7 +330,7 @@ namespace MELVIMEX.CK.View.View
             this.xfTxtBtnTransferUser.HotColor = System.Drawing.Color.Blue;
             this.xfTxtBtnTransferUser.InObjectIDName = "InUserID";
             this.xfTxtBtnTransferUser.IsMaxShow = true;
-            this.xfTxtBtnTransferUser.Key = ((long)(0));
+            this.xfTxtBtnTransferUser.Key = 0;
             this.xfTxtBtnTransferUser.Location = new System.Drawing.Point(356, 58);
             this.xfTxtBtnTransferUser.Name = "xfTxtBtnTransferUser";
             this.xfTxtBtnTransferUser.ObjectIDName = "UserID";
@@ -349,7 +349,7 @@ namespace MELVIMEX.CK.View.View
             this.xfTxtBtnInWareHouseID.HotColor = System.Drawing.Color.Blue;
             this.xfTxtBtnInWareHouseID.InObjectIDName = "InWareHouseID";
             this.xfTxtBtnInWareHouseID.IsMaxShow = true;
-            this.xfTxtBtnInWareHouseID.Key = ((long)(0));
+            this.xfTxtBtnInWareHouseID.Key = 0;
             this.xfTxtBtnInWareHouseID.Location = new System.Drawing.Point(95, 83);
             this.xfTxtBtnInWareHouseID.Name = "xfTxtBtnInWareHouseID";
             this.xfTxtBtnInWareHouseID.ObjectIDName = "WareHouseID";
@@ -369,7 +369,7 @@ namespace MELVIMEX.CK.View.View
             this.xfTxtBtnInWareHouseID_1.HotColor = System.Drawing.Color.Blue;
             this.xfTxtBtnInWareHouseID_1.InObjectIDName = "InWareHouseID";
             this.xfTxtBtnInWareHouseID_1.IsMaxShow = true;
-            this.xfTxtBtnInWareHouseID_1.Key = ((long)(0));
+            this.xfTxtBtnInWareHouseID_1.Key = 0;
             this.xfTxtBtnInWareHouseID_1.Location = new System.Drawing.Point(356, 83);
             this.xfTxtBtnInWareHouseID_1.Name = "xfTxtBtnInWareHouseID_1";
             this.xfTxtBtnInWareHouseID_1.ObjectIDName = "WareHouseID";

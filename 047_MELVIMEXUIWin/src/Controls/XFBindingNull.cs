@@ -19,6 +19,8 @@ namespace MELVIMEX.UI.Win.Controls
                 binding.Format += delegate(object s, ConvertEventArgs c)
                 {
                     if (c.Value == null || c.Value == DBNull.Value) c.Value = nullValue();
+                    // Mono 在数据集尚未初始化完时会把列表对象本身当作值推过来（找不到字段）: 不是值的对象同样取给定值
+                    else if (c.DesiredType != null && c.DesiredType.IsValueType && !c.DesiredType.IsInstanceOfType(c.Value) && !(c.Value is IConvertible)) c.Value = nullValue();
                 };
             };
         }
