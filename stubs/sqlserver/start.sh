@@ -61,14 +61,20 @@ first_load() {  # first_load DBNAME [--meta]
 if [ -x "$DB_DIR/load.sh" ]; then
   first_load "XBMB$SID" --meta
   first_load "XBDB$SID"
-  # Template of 045's new-account screen, beside the programs: bin/XBDB<SID>.mdf is the account schema as one SQL
-  # script (what db/load.sh feeds the client; sp_attach_db loads it), bin/XBDB<SID>_log.ldf an empty file.
-  MDF=$BIN_DIR/XBDB$SID.mdf
-  if [ ! -f "$MDF" ] || [ -n "$(find "$DB_DIR" -maxdepth 1 \( -name '*.sql' -o -name load.sh -o -path "$DB_DIR" \) -newer "$MDF")" ]; then
-    mkdir -p "$BIN_DIR"
-    MARIADB="$HERE/script-client.sh" "$DB_DIR/load.sh" "XBDB$SID" > "$MDF.tmp" && mv "$MDF.tmp" "$MDF"
-  fi
-  [ -f "$BIN_DIR/XBDB${SID}_log.ldf" ] || : > "$BIN_DIR/XBDB${SID}_log.ldf"
+  # Templates of 045, beside the programs: bin/NAME.mdf is the database's schema as one SQL script (what db/load.sh
+  # feeds the client; sp_attach_db loads it), bin/NAME_log.ldf an empty file. XBDB<SID> for the new-account screen;
+  # for initialise (DBInstance) also the meta database XBMB<SID> (its account row naming this port) and the demo
+  # account XBDB<SID>Demo (the account schema).
+  template() {  # template DBNAME [--meta]
+    local MDF=$BIN_DIR/$1.mdf
+    if [ ! -f "$MDF" ] || [ -n "$(find "$DB_DIR" -maxdepth 1 \( -name '*.sql' -o -name load.sh -o -path "$DB_DIR" \) -newer "$MDF")" ]; then
+      mkdir -p "$BIN_DIR"
+      MARIADB="$HERE/script-client.sh" "$DB_DIR/load.sh" $2 "$1" > "$MDF.tmp" &&
+        sed -i "s/'127\.0\.0\.1,14330'/'127.0.0.1,$PORT'/" "$MDF.tmp" && mv "$MDF.tmp" "$MDF"
+    fi
+    [ -f "$BIN_DIR/$1_log.ldf" ] || : > "$BIN_DIR/$1_log.ldf"
+  }
+  template "XBDB$SID"; template "XBDB${SID}Demo"; template "XBMB$SID" --meta
 fi
 
 port_open() { (exec 3<>/dev/tcp/127.0.0.1/$PORT) 2>/dev/null; }

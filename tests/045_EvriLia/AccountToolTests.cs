@@ -200,6 +200,34 @@ namespace Tests.AccountTool
         }
 
         [Fact]
+        public void InitialiseAttachesTheDatabaseFromItsTemplateWhileTheServiceRuns()
+        {
+            const string name = "StandInTest045Init", sid = "T045";
+            string dir = Path.Combine(srv.Folder, "ConfigFile") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(dir);
+            UserID u = new UserID { ServerName = srv.Server, UseDefaultDBInstance = true, DBPwd = "", SID = EncryptDecrypt.Encrypt(sid) };
+            using (var w = new StreamWriter(dir + "UserID.xml")) new XmlSerializer(typeof(UserID)).Serialize(w, u);
+            File.WriteAllText(Path.Combine(srv.Folder, name + ".mdf"), "CREATE TABLE Marker (x INT);\n");
+            File.WriteAllText(Path.Combine(srv.Folder, name + "_log.ldf"), "");
+            string sidBefore = SysParameter.SID;
+            try
+            {
+                DBInstance.ShouDongFuJiaDB(name, srv.Folder);
+
+                Assert.True(db.TestConn(name));
+                Assert.Equal(0, Convert.ToInt32(srv.Scalar(name, "select count(*) from Marker")));
+            }
+            finally
+            {
+                SysParameter.SID = sidBefore;
+                srv.Run("master", "if exists (select * from master..sysdatabases where name='" + name + "') drop database [" + name + "]");
+                // the copies go to the folder XB<SID> on the fixed drive with the most free space
+                foreach (DriveInfo d in DriveInfo.GetDrives())
+                    if (Directory.Exists(d.Name + "XB" + sid)) Directory.Delete(d.Name + "XB" + sid, true);
+            }
+        }
+
+        [Fact]
         public void InitialiseReadsTheServerSettingsAndDecryptsPasswordAndSid()
         {
             string dir = Path.Combine(srv.Folder, "ConfigFile") + Path.DirectorySeparatorChar;

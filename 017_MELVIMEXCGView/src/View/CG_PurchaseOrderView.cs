@@ -8,7 +8,7 @@ using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SystemSet.Logic;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.CK.View.View;
 using MELVIMEX.CG.Logic;
 using MELVIMEX.CG.View.Control;

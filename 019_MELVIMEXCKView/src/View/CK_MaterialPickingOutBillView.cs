@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.CK.Logic;
+using MELVIMEX.Model;
 using MELVIMEX.PMS.Logic;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;

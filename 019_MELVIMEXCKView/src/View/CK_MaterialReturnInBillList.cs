@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using MELVIMEX.Model;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using WeifenLuo.WinFormsUI.Docking;

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.CK.Logic;
+using MELVIMEX.Model;
 using MELVIMEX.UI.Win.Common;
 using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.SolveZa;

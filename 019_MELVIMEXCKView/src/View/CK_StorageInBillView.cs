@@ -12,6 +12,7 @@ using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.DataBaseAccess;
 
+using MELVIMEX.CK.View.Properties;
 
 namespace MELVIMEX.CK.View.View
 {

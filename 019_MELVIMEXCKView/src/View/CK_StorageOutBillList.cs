@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common;
+using MELVIMEX.Model;
 using MELVIMEX.SolveZa;
 
 

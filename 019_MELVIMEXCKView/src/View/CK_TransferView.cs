@@ -182,6 +182,15 @@ namespace MELVIMEX.CK.View.View
         }
          #endregion
 
+        /// <summary>
+        /// 设置表头: the heading keeps the designer's title, or takes the screen's tab text when it has
+        /// none (the header fields below it are bound to the bill in the designer).
+        /// </summary>
+        private void UC_InitHead()
+        {
+            if (string.IsNullOrEmpty(xfLblTitle.Text)) xfLblTitle.Text = this.TabText;
+        }
+
         #region UCBaseForm 方法
         /// <summary>
         /// 初始化页面

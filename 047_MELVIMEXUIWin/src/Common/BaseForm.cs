@@ -41,8 +41,37 @@ namespace MELVIMEX.UI.Win.Common
         /// <summary>初始化: derived screens set their names and data sources, then call base.Init()</summary>
         public virtual void Init()
         {
+            RebindBindingSources();
             _IsInit = true;
             if (string.IsNullOrEmpty(TabText)) TabText = Text;
+        }
+
+        /// <summary>
+        /// Mono 的 BindingSource 在 BeginInit/EndInit 之间先设 DataMember 再设 DataSource(设计器的写法)时, 数据集的表
+        /// 还没加进去, 它就清掉 DataMember, 列表成了 DataViewManager。这里按设计器的命名(bs + 表名, 或表名以它结尾,
+        /// 或数据集只有一张表)把 DataMember 找回来。
+        /// </summary>
+        private void RebindBindingSources()
+        {
+            foreach (System.Reflection.FieldInfo field in GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public))
+            {
+                if (!typeof(BindingSource).IsAssignableFrom(field.FieldType)) continue;
+                BindingSource bs = field.GetValue(this) as BindingSource;
+                System.Data.DataSet ds = bs == null ? null : bs.DataSource as System.Data.DataSet;
+                if (ds == null || !(bs.List is System.Data.DataViewManager)) continue;
+                string member = bs.DataMember;
+                if (string.IsNullOrEmpty(member) || !ds.Tables.Contains(member))
+                {
+                    string name = field.Name.StartsWith("bs") ? field.Name.Substring(2) : field.Name;
+                    member = null;
+                    foreach (System.Data.DataTable dt in ds.Tables)
+                        if (dt.TableName == name || (member == null && name.Length > 0 && dt.TableName.EndsWith(name))) member = dt.TableName;
+                    if (member == null && ds.Tables.Count == 1) member = ds.Tables[0].TableName;
+                }
+                if (member == null) continue;
+                bs.DataMember = "";
+                bs.DataMember = member;
+            }
         }
 
         /// <summary>初始化完成(数据已绑定)</summary>

@@ -16,4 +16,14 @@ namespace MELVIMEX.UI.Win.Common
         public const string DELETEROW = "DELETEROW";
         public const string COPY = "COPY";
     }
+
+    /// <summary>
+    /// 工具栏命令名 as 017 (CG_PurchaseBillView.ExecuteToolStripCommandComplete) spells them:
+    /// new (同 ToolStrip.NEW) and modify (the edit screens' OperationType "MOFIFY").
+    /// </summary>
+    public static class XFConst
+    {
+        public const string Command_New = ToolStrip.NEW;
+        public const string Command_Mofify = "MOFIFY";
+    }
 }

@@ -53,6 +53,21 @@ namespace MELVIMEX.UI.Win.Controls
         /// <summary>绑定的日期为空时保留当前显示的日期</summary>
         public XFDateTimePicker() { XFBindingNull.Attach(this, "Value", delegate { return this.Value; }); }
         public XFDateTimePicker(IContainer container) : this() { container.Add(this); }
+
+        /// <summary>
+        /// 日期文本: any date text, as Windows reads it (Mono parses it with CustomFormat, and a Custom
+        /// picker without one throws when a bound Text is pushed). Empty text keeps the shown date.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                System.DateTime date;
+                if (Format != DateTimePickerFormat.Custom || !string.IsNullOrEmpty(CustomFormat)) base.Text = value;
+                else if (System.DateTime.TryParse(value, out date)) Value = date;
+            }
+        }
     }
 
     public class XFNumericUpDown : NumericUpDown

@@ -191,6 +191,28 @@ namespace MELVIMEX.UI.Win.Common
             btnSelect.BringToFront();
         }
 
+        /// <summary>
+        /// 列名与绑定字段只差大小写时(设计器生成的 sysNo 对 SysNo)取字段名: Mono 按名称找列区分大小写, 调用者按字段名找列。
+        /// </summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            NameAsDataProperty(e.Column);
+            base.OnColumnAdded(e);
+        }
+
+        protected override void OnColumnDataPropertyNameChanged(DataGridViewColumnEventArgs e)
+        {
+            NameAsDataProperty(e.Column);
+            base.OnColumnDataPropertyNameChanged(e);
+        }
+
+        private static void NameAsDataProperty(DataGridViewColumn col)
+        {
+            if (!string.IsNullOrEmpty(col.DataPropertyName) && col.Name != col.DataPropertyName
+                && string.Equals(col.Name, col.DataPropertyName, StringComparison.OrdinalIgnoreCase))
+                col.Name = col.DataPropertyName;
+        }
+
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);

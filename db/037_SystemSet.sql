@@ -1,0 +1,36 @@
+-- Account database, System settings (037 MELVIMEX.SystemSet.Logic, 038 MELVIMEX.SystemSet.View): what the screens of
+-- 038 read beyond system.sql (which holds the system tables, their procedures and 038's menu rows).
+-- Loaded after system.sql; only routines are replaced here.
+
+DELIMITER ;;
+
+-- Table structure for the import screens (ImprotDataFormView, Sys_ImportBaseDataView): one row per column of the
+-- table, with the names the screens read. 主键/是否允许空值/自增标识 are the texts '1'/'0' (the screens compare
+-- the cell value with "1"); 源列名, 默认值ID and 默认值 are empty, filled in on the screen.
+CREATE OR REPLACE PROCEDURE proc_TableStructure(p_TableName VARCHAR(128))
+BEGIN
+  SELECT TABLE_NAME AS `表名`, COLUMN_NAME AS `目标列名`,
+         IF(IFNULL(COLUMN_COMMENT, '') = '', COLUMN_NAME, COLUMN_COMMENT) AS `字段描述`,
+         DATA_TYPE AS `数据类型`, IFNULL(CHARACTER_MAXIMUM_LENGTH, NUMERIC_PRECISION) AS `字段长度`,
+         IFNULL(NUMERIC_SCALE, 0) AS `小数位数`,
+         IF(COLUMN_KEY = 'PRI', '1', '0') AS `主键`,
+         IF(IS_NULLABLE = 'YES', '1', '0') AS `是否允许空值`,
+         IF(EXTRA LIKE '%auto_increment%', '1', '0') AS `自增标识`,
+         CAST('' AS CHAR(200)) AS `源列名`, CAST('' AS CHAR(50)) AS `默认值ID`, CAST('' AS CHAR(200)) AS `默认值`
+  FROM information_schema.COLUMNS
+  WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = p_TableName
+  ORDER BY ORDINAL_POSITION;
+END;;
+
+-- Log list (Sys_LogList): the columns under the names the list's captions use (form, billid, ip, sate).
+CREATE OR REPLACE PROCEDURE pro_Sys_Log(p_InCompanyID INT, p_InUserID INT, p_Condition TEXT, p_InCrossCompanyID INT)
+BEGIN
+  CALL Sys_RunList('SELECT Sys_Log.InLogID, Sys_Log.SoftID, Base_Company.CompanyName, Base_User.UserName, Sys_Log.Form AS form,
+      Sys_Log.Operation, Sys_Log.BillID AS billid, Sys_Log.DoBillDate, Sys_Log.ServerName, Sys_Log.IP AS ip, Sys_Log.Sate AS sate
+    FROM Sys_Log
+    INNER JOIN Base_Company ON Sys_Log.InComID = Base_Company.InCompanyID
+    INNER JOIN Base_User ON Sys_Log.InUserID = Base_User.InUserID
+    WHERE 1 = 1', p_Condition, '', 'ORDER BY Sys_Log.DoBillDate DESC, Sys_Log.InLogID DESC');
+END;;
+
+DELIMITER ;
