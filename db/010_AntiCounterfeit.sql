@@ -54,8 +54,10 @@ CREATE TABLE IF NOT EXISTS FW_ProductCancel (
 ) DEFAULT CHARSET=utf8mb4;
 
 -- Codes read from an imported file (one a line, as the activation and cancellation screens save them), handed to
--- proc_ActiveBarCodeByFile / proc_CancelBarCodeByFile, which empty it again.
+-- proc_ActiveBarCodeByFile / proc_CancelBarCodeByFile, which empty it again. The screens insert BarCodeValue only;
+-- the key is there because data access saves only tables with a primary key (a file may repeat a line).
 CREATE TABLE IF NOT EXISTS Code_BarCodeValue (
+  SysNo INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   BarCodeValue VARCHAR(100)
 ) DEFAULT CHARSET=utf8mb4;
 

@@ -180,7 +180,7 @@ CREATE TABLE IF NOT EXISTS Base_Consumer (
   ClientID VARCHAR(200),
   ClientName VARCHAR(200),
   BarCodeValue VARCHAR(200),
-  TelePhone VARCHAR(200),
+  Telephone VARCHAR(200),
   Mobile VARCHAR(200),
   Address VARCHAR(500),
   Sex VARCHAR(200),
@@ -422,9 +422,9 @@ CREATE TABLE IF NOT EXISTS Base_Goods (
   Model VARCHAR(200),
   InGoodsCustomAID INT,
   InGoodsCustomBID INT,
-  length DECIMAL(18,4),
+  Length DECIMAL(18,4),
   Width DECIMAL(18,4),
-  Height DECIMAL(18,4),
+  height DECIMAL(18,4),
   weight DECIMAL(18,4),
   UnitQty DECIMAL(18,4),
   IsStorageFIFO TINYINT(1) DEFAULT 0,
@@ -792,6 +792,12 @@ CREATE TABLE IF NOT EXISTS Base_WareHouse (
   Dr TINYINT(1) DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
+
+-- The lists find grid columns by exact case under Mono (Length, height, Telephone): databases made by an earlier
+-- load of this file get the columns renamed in case only.
+ALTER TABLE Base_Goods CHANGE COLUMN IF EXISTS length Length DECIMAL(18,4), CHANGE COLUMN IF EXISTS Height height DECIMAL(18,4);
+ALTER TABLE Base_Consumer CHANGE COLUMN IF EXISTS TelePhone Telephone VARCHAR(200);
+
 -- ---------------------------------------------------------------------------------------------
 -- Views other modules read goods, units and regions through
 -- ---------------------------------------------------------------------------------------------
@@ -822,12 +828,41 @@ LEFT JOIN Base_WareHouse w ON w.InWareHouseID = g.InWareHouseID
 LEFT JOIN Base_GoodsCustomA a ON a.InGoodsCustomAID = g.InGoodsCustomAID
 LEFT JOIN Base_GoodsCustomB b ON b.InGoodsCustomBID = g.InGoodsCustomBID;
 
+-- Bill types with their parent's name (the bill-type list and its tree).
+CREATE OR REPLACE VIEW v_Base_BillType AS
+SELECT t.*, p.BillTypeName AS ParentBillTypeName, f.Description,
+       (SELECT u.UserName FROM Base_User u WHERE u.InUserID = t.DoBillUser) AS DoBillUserName
+FROM Base_BillType t
+LEFT JOIN Base_BillType p ON p.InBillTypeID = t.ParentBillTypeID
+LEFT JOIN Right_FT_Function f ON f.FunctionID = t.FunctionID
+WHERE IFNULL(t.Dr, 0) <> 1;
+
+-- The bill screens whose bills can have a disposal (they read proc_Base_BillDispose(SID, their FunctionID)).
+CREATE OR REPLACE VIEW V_BillDisposeFunction AS
+SELECT FunctionID, Description FROM Right_FT_Function
+WHERE FunctionID IN ('CG_PurchasePlanView', 'CK_AssDisemblyView', 'CK_AssemblyOutBillView', 'CK_DailyReceiveBackView',
+  'CK_DailyReceiveView', 'CK_DisAssemblyOutBillView', 'CK_DisemblyView', 'CK_InBillView', 'CK_ManufactureInBillView',
+  'CK_MaterialPickingOutBillView', 'CK_MaterialReturnInBillView', 'CK_OutBillView', 'CK_StorageCheckOutView', 'SC_MPSView',
+  'SC_ProcessingView', 'SC_TakeMaterialsBackView', 'SC_TakeMaterialsView', 'XS_SalesBillView', 'XS_SalesOrderView', 'XS_SalesPlanView');
+
 DELIMITER ;;
 
 -- Whether a table of the account database exists (queries that read other modules' tables ask first).
 CREATE OR REPLACE FUNCTION Base_TableExists(p_TableName VARCHAR(128)) RETURNS TINYINT(1) READS SQL DATA
 BEGIN
   RETURN EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = p_TableName);
+END;;
+
+-- The users' list (replaces system.sql's pro_Base_User with the same rows and every column of the user: the user
+-- list and pick list caption Birthday, IDCard, Address, MSN ... too).
+CREATE OR REPLACE PROCEDURE pro_Base_User(p_InCompanyID INT, p_InUserID INT, p_Condition TEXT, p_InCrossCompanyID INT)
+BEGIN
+  CALL Sys_RunList('SELECT * FROM (SELECT t.*,
+      (SELECT u.UserName FROM Base_User u WHERE u.InUserID = t.DoBillUser) AS DoBillUserName,
+      (SELECT x.DeptName FROM Base_Dept x WHERE x.InDeptID = t.InDeptID) AS DeptName,
+      (SELECT x.JobName FROM Base_Job x WHERE x.InJobID = t.InJobID) AS JobName,
+      (SELECT x.CompanyName FROM Base_Company x WHERE x.InCompanyID = t.InCompanyID) AS CompanyName
+    FROM Base_User t WHERE IFNULL(t.Dr, 0) <> 1) AS Base_User WHERE 1=1', p_Condition, '', 'ORDER BY UserID');
 END;;
 
 -- ---------------------------------------------------------------------------------------------
@@ -1159,7 +1194,7 @@ BEGIN
       (SELECT x.CliClassName FROM Base_CliClass x WHERE x.InCliClassID = t.InCliClassID) AS CliClassName,
       (SELECT x.RegionName FROM Base_Region x WHERE x.InRegionID = t.InRegionID) AS RegionName,
       (SELECT x.CooperateStateName FROM Base_CooperateState x WHERE x.InCooperateStateID = t.CooperateState) AS CooperateStateName,
-      (SELECT x.CreditabilityName FROM Base_Creditability x WHERE x.InCreditabilityID = t.CreditRatings) AS CreditabilityName,
+      (SELECT x.CreditabilityName FROM Base_Creditability x WHERE x.InCreditabilityID = t.CreditRatings) AS CreditAbilityName,
       (SELECT x.CreditLine FROM Base_Creditability x WHERE x.InCreditabilityID = t.CreditRatings) AS CreditLine,
       (SELECT u.UserName FROM Base_User u WHERE u.InUserID = t.SaleUser) AS SaleUserName,
       (SELECT d.SysNo FROM Base_SupplierDtl d WHERE d.InSupplierID = t.InSupplierID AND IFNULL(d.Dr,0)<>1 ORDER BY d.SysNo LIMIT 1) AS SysNo,
@@ -1435,7 +1470,8 @@ END;;
 -- Another live client of the same name (the client itself excepted).
 CREATE OR REPLACE PROCEDURE Proc_JudgeClientNameIsExists(p_InClientID INT, p_ClientName VARCHAR(200))
 BEGIN
-  SELECT InClientID, ClientID, ClientName FROM Base_Client
+  -- one row: the number of such clients and the message the client screen shows for them
+  SELECT COUNT(*) AS ExistsCount, CONCAT('客户名称【', IFNULL(p_ClientName, ''), '】已存在！') AS Message FROM Base_Client
   WHERE ClientName = p_ClientName AND InClientID <> IFNULL(p_InClientID, 0) AND IFNULL(Dr, 0) <> 1;
 END;;
 
@@ -1531,6 +1567,14 @@ BEGIN
   JOIN Base_BOMDtl d ON d.InBOMID = b.InBOMID AND IFNULL(d.Dr, 0) <> 1
   LEFT JOIN Base_Goods g ON g.InGoodsID = d.InGoodsID
   WHERE b.InBOMID = p_InBomID ORDER BY d.SysNo;
+END;;
+
+-- Other goods already using a barcode (own barcode or a unit's barcode); the goods being edited is left out.
+CREATE OR REPLACE PROCEDURE Proc_Base_GoodsJudgeExistsSameGoodsID(p_OperationType VARCHAR(20), p_BarCode VARCHAR(200), p_InGoodsID INT)
+BEGIN
+  SELECT DISTINCT g.InGoodsID, g.GoodsID, g.GoodsName FROM Base_Goods g
+  LEFT JOIN Base_GoodsUnit gu ON gu.InGoodsID = g.InGoodsID AND IFNULL(gu.Dr, 0) <> 1
+  WHERE IFNULL(g.Dr, 0) <> 1 AND g.InGoodsID <> IFNULL(p_InGoodsID, 0) AND (g.BarCode = p_BarCode OR gu.BarCode = p_BarCode);
 END;;
 DELIMITER ;
 

@@ -99,7 +99,7 @@ namespace MELVIMEX.BaseInfo.View.CopyDialog
 
                     xfDataGridView.SetDGColumnsStyle(); //设置列表数据的显示类型，不允许修改DataGridView数据源
 
-                    xfDataGridView.Columns["parentWareHouseID"].Visible = false;//列不显示
+                    xfDataGridView.Columns["ParentWareHouseID"].Visible = false;//列不显示
                     xfDataGridView.Columns["InWareHouseID"].Visible = false;//列不显示
                     xfDataGridView.Columns["Charger"].Visible = false;//列不显示
                     xfDataGridView.Columns["DoBillUser"].Visible = false;//列不显示

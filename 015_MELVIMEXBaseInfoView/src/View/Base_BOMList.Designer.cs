@@ -209,7 +209,7 @@ namespace MELVIMEX.BaseInfo.View.View
             // 
             this.xfTxtBtnInGoodsID.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.xfTxtBtnInGoodsID.BtnShow = true;
-            this.xfTxtBtnInGoodsID.DataBindings.Add(new System.Windows.Forms.Binding("Key", this.dsList, "dtSelect.InGoodsID", true));
+            this.xfTxtBtnInGoodsID.DataBindings.Add(new System.Windows.Forms.Binding("Key", this.dtSelect, "InGoodsID", true));
             this.xfTxtBtnInGoodsID.FunctionName = "Base_GoodsView";
             this.xfTxtBtnInGoodsID.HotColor = System.Drawing.Color.Blue;
             this.xfTxtBtnInGoodsID.InObjectIDName = "InGoodsID";

@@ -68,8 +68,8 @@ namespace MELVIMEX.BaseInfo.View.View
                 xfdgBase_ClientDtl.Columns["Sex"].HeaderText = "性别";
                 xfdgBase_ClientDtl.Columns["SAddress"].HeaderText = "联系地址";
                 //设置列显示
-                xfdgBase_ClientDtl.Columns["SysNo"].Width = 0;
-                xfdgBase_ClientDtl.Columns["InClientID"].Width = 0;
+                xfdgBase_ClientDtl.Columns["SysNo"].Width = 5;
+                xfdgBase_ClientDtl.Columns["InClientID"].Width = 5;
 
                 xfdgBase_ClientDtl.Columns["SysNo"].Visible = false;
                 xfdgBase_ClientDtl.Columns["InClientID"].Visible = false;                

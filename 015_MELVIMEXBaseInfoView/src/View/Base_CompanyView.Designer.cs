@@ -480,7 +480,7 @@ namespace MELVIMEX.BaseInfo.View.View
             // 
             // xfDateTimePicDoBillDate
             // 
-            this.xfDateTimePicDoBillDate.CalendarMonthBackground = System.Drawing.Color.Transparent;
+            this.xfDateTimePicDoBillDate.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             this.xfDateTimePicDoBillDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bsBase_Company, "DoBillDate", true));
             this.xfDateTimePicDoBillDate.Enabled = false;
             this.xfDateTimePicDoBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;

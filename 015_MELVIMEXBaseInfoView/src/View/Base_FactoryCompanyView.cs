@@ -64,8 +64,8 @@ namespace MELVIMEX.BaseInfo.View.View
 
                 // Width 0 and Visible false together keep the key columns out of view while they
                 // stay bound to the row.
-                this.xfdgBase_FactoryCompanyDtl.Columns["SysNo"].Width = 0;
-                this.xfdgBase_FactoryCompanyDtl.Columns["InFactoryCompanyID"].Width = 0;
+                this.xfdgBase_FactoryCompanyDtl.Columns["SysNo"].Width = 5;
+                this.xfdgBase_FactoryCompanyDtl.Columns["InFactoryCompanyID"].Width = 5;
 
 
                 this.xfdgBase_FactoryCompanyDtl.Columns["SysNo"].Visible = false;

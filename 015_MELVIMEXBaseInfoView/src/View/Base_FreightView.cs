@@ -56,8 +56,8 @@ namespace MELVIMEX.BaseInfo.View.View
                 xfdgBase_FreightDtl.Columns["Sex"].HeaderText = "性别";
                 // The two key columns are hidden but kept in the grid so their bound values still
                 // travel with each contact row.
-                xfdgBase_FreightDtl.Columns["SysNo"].Width = 0;
-                xfdgBase_FreightDtl.Columns["InFreightID"].Width = 0;
+                xfdgBase_FreightDtl.Columns["SysNo"].Width = 5;
+                xfdgBase_FreightDtl.Columns["InFreightID"].Width = 5;
                 xfdgBase_FreightDtl.Columns["SysNo"].Visible = false;
                 xfdgBase_FreightDtl.Columns["InFreightID"].Visible = false;
                 xfdgBase_FreightDtl.Columns["Contacter"].DisplayIndex = 0;

@@ -152,7 +152,7 @@ namespace MELVIMEX.BaseInfo.View.View
             this.xfComBoxTreParentRegionID.AcceptsReturn = true;
             this.xfComBoxTreParentRegionID.AllowUserAdd = true;
             this.xfComBoxTreParentRegionID.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.xfComBoxTreParentRegionID.DataBindings.Add(new System.Windows.Forms.Binding("Key", this.dsList, "dtSelect.ParentRegionID", true));
+            this.xfComBoxTreParentRegionID.DataBindings.Add(new System.Windows.Forms.Binding("Key", this.dtSelect, "ParentRegionID", true));
             this.xfComBoxTreParentRegionID.Filter = "";
             this.xfComBoxTreParentRegionID.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.xfComBoxTreParentRegionID.ForeColor = System.Drawing.Color.Blue;

@@ -226,8 +226,8 @@ namespace MELVIMEX.BaseInfo.View.View
 
                 // SysNo is the detail key and InSupplierID links the row to its supplier; both
                 // stay in the row for saving but are hidden from the user.
-                xfdgBase_SupplierDtl.Columns["SysNo"].Width = 0;
-                xfdgBase_SupplierDtl.Columns["InSupplierID"].Width = 0;
+                xfdgBase_SupplierDtl.Columns["SysNo"].Width = 5;
+                xfdgBase_SupplierDtl.Columns["InSupplierID"].Width = 5;
                 xfdgBase_SupplierDtl.Columns["SysNo"].Visible = false;
                 xfdgBase_SupplierDtl.Columns["InSupplierID"].Visible = false;
 

@@ -219,7 +219,7 @@ namespace MELVIMEX.CG.View.View
             xfdgView.Columns["Height"].HeaderText = "高度";
             xfdgView.Columns["Weight"].HeaderText = "重量";
 
-            xfdgView.Columns["Totallength"].HeaderText = "总长度";
+            xfdgView.Columns["TotalLength"].HeaderText = "总长度";
             xfdgView.Columns["TotalVolume"].HeaderText = "总体积";
             xfdgView.Columns["TotalArea"].HeaderText = "总面积";
             xfdgView.Columns["TotalWeight"].HeaderText = "总重量";

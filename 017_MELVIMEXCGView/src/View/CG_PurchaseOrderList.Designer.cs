@@ -357,7 +357,7 @@ namespace MELVIMEX.CG.View.View
             this.xfComBoxTreInDeptID.AcceptsReturn = false;
             this.xfComBoxTreInDeptID.AllowUserAdd = true;
             this.xfComBoxTreInDeptID.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.xfComBoxTreInDeptID.DataBindings.Add(new System.Windows.Forms.Binding("Key", this.dsList, "dtSelect.InDeptID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.xfComBoxTreInDeptID.DataBindings.Add(new System.Windows.Forms.Binding("Key", this.dtSelect, "InDeptID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.xfComBoxTreInDeptID.Filter = "";
             this.xfComBoxTreInDeptID.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.xfComBoxTreInDeptID.HotColor = System.Drawing.Color.Empty;
@@ -425,7 +425,7 @@ namespace MELVIMEX.CG.View.View
             // 
             this.xfTxtBtnBuyerUser.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.xfTxtBtnBuyerUser.BtnShow = true;
-            this.xfTxtBtnBuyerUser.DataBindings.Add(new System.Windows.Forms.Binding("Key", this.dsList, "dtSelect.BuyerUser", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.xfTxtBtnBuyerUser.DataBindings.Add(new System.Windows.Forms.Binding("Key", this.dtSelect, "BuyerUser", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.xfTxtBtnBuyerUser.FilterSql = "";
             this.xfTxtBtnBuyerUser.FunctionName = "Base_UserView";
             this.xfTxtBtnBuyerUser.HotColor = System.Drawing.Color.Blue;

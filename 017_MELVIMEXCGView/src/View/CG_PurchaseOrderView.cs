@@ -182,12 +182,12 @@ namespace MELVIMEX.CG.View.View
             xfdgView.Columns["ProcessLineName"].HeaderText = "工艺路线";
             xfdgView.Columns["Remark"].HeaderText = "备注";
             xfdgView.Columns["Width"].HeaderText = "宽度";
-            // The lowercase "length" and "Totallength" lookups work because the grid's column
-            // collection resolves names without regard to case.
-            xfdgView.Columns["length"].HeaderText = "长度";
+            // Spelled as the data table's columns (Length, TotalLength): Mono's grid column
+            // collection matches names with their case.
+            xfdgView.Columns["Length"].HeaderText = "长度";
             xfdgView.Columns["Height"].HeaderText = "高度";
             xfdgView.Columns["Weight"].HeaderText = "重量";
-            xfdgView.Columns["Totallength"].HeaderText = "总长度";
+            xfdgView.Columns["TotalLength"].HeaderText = "总长度";
             xfdgView.Columns["TotalVolume"].HeaderText = "总体积";
             xfdgView.Columns["TotalArea"].HeaderText = "总面积";
             xfdgView.Columns["TotalWeight"].HeaderText = "总重量";

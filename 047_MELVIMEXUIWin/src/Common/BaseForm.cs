@@ -42,6 +42,7 @@ namespace MELVIMEX.UI.Win.Common
         public virtual void Init()
         {
             RebindBindingSources();
+            RebindControls(this);
             _IsInit = true;
             if (string.IsNullOrEmpty(TabText)) TabText = Text;
         }
@@ -68,9 +69,32 @@ namespace MELVIMEX.UI.Win.Common
                         if (dt.TableName == name || (member == null && name.Length > 0 && dt.TableName.EndsWith(name))) member = dt.TableName;
                     if (member == null && ds.Tables.Count == 1) member = ds.Tables[0].TableName;
                 }
-                if (member == null) continue;
-                bs.DataMember = "";
-                bs.DataMember = member;
+                if (member == null || member == bs.DataMember) continue;
+                try { bs.DataMember = member; }
+                catch (IndexOutOfRangeException) { if (bs.DataMember != member) bs.DataMember = member; } // 绑着的表格在旧列表上的当前行
+            }
+        }
+
+        /// <summary>
+        /// Mono 只在控件绑定加进来时取一次 BindingSource 的 CurrencyManager: 设计器先加控件绑定、后设 BindingSource 的
+        /// DataMember/DataSource 时, 这些绑定一直没有绑上(IsBinding false), Windows 则在数据源设好后绑上。这里把没绑上的
+        /// BindingSource 绑定按原参数重新加一次。
+        /// </summary>
+        private static void RebindControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                for (int i = c.DataBindings.Count - 1; i >= 0; i--)
+                {
+                    Binding b = c.DataBindings[i];
+                    BindingSource bs = b.DataSource as BindingSource;
+                    if (b.BindingManagerBase != null || bs == null || bs.DataSource == null) continue;
+                    Binding again = new Binding(b.PropertyName, b.DataSource, b.BindingMemberInfo.BindingMember, b.FormattingEnabled,
+                        b.DataSourceUpdateMode, b.NullValue, b.FormatString, b.FormatInfo);
+                    c.DataBindings.Remove(b);
+                    c.DataBindings.Add(again);
+                }
+                RebindControls(c);
             }
         }
 

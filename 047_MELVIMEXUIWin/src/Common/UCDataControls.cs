@@ -131,8 +131,8 @@ namespace MELVIMEX.UI.Win.Common
         /// <summary>自定义项区域的高度</summary>
         public Size XFPanelTopSize
         {
-            get { return XFPanelTop.Size; }
-            set { XFPanelTop.Size = value; }
+            get { return XFPanelTop != null ? XFPanelTop.Size : Size.Empty; }
+            set { if (XFPanelTop != null) XFPanelTop.Size = value; }
         }
 
         /// <summary>设置自定义项的标签文字(顺序同输入框)</summary>

@@ -206,6 +206,12 @@ namespace MELVIMEX.UI.Win.Common
             base.OnColumnDataPropertyNameChanged(e);
         }
 
+        protected override void OnColumnNameChanged(DataGridViewColumnEventArgs e)
+        {
+            NameAsDataProperty(e.Column);
+            base.OnColumnNameChanged(e);
+        }
+
         private static void NameAsDataProperty(DataGridViewColumn col)
         {
             if (!string.IsNullOrEmpty(col.DataPropertyName) && col.Name != col.DataPropertyName
