@@ -179,5 +179,19 @@ namespace MELVIMEX.SolveZa
             }
             return true;
         }
+
+        /// <summary>
+        /// SQL服务器名("主机", "主机\实例", "主机,端口")中主机的IPv4地址; 已是地址时原样返回
+        /// </summary>
+        public static string TranferServerNameToIP(string serverName)
+        {
+            string host = (serverName ?? "").Trim();
+            int index = host.IndexOfAny(new char[] { '\\', ',' });
+            if (index >= 0)
+                host = host.Substring(0, index);
+            if (host == "." || host.ToLower() == "(local)")
+                host = "localhost";
+            return StringOperation.IsValidIP(host) ? host : StringOperation.GetServerIP(host);
+        }
     }
 }

@@ -96,6 +96,27 @@ namespace MELVIMEX.SolveZa
             get { return isShowFW; }
             set { isShowFW = value; }
         }
+
+        private string softName;//软件名称(标题)
+        public string SoftName
+        {
+            get { return softName; }
+            set { softName = value; }
+        }
+
+        private string net;//网址
+        public string NET
+        {
+            get { return net; }
+            set { net = value; }
+        }
+
+        private string address;//地址
+        public string Address
+        {
+            get { return address; }
+            set { address = value; }
+        }
     }
 
     public static class XMLConfigFile

@@ -220,6 +220,7 @@ namespace Tests.AccountTool
             finally
             {
                 SysParameter.SID = sidBefore;
+                SqlConnection.ClearAllPools();
                 srv.Run("master", "if exists (select * from master..sysdatabases where name='" + name + "') drop database [" + name + "]");
                 // the copies go to the folder XB<SID> on the fixed drive with the most free space
                 foreach (DriveInfo d in DriveInfo.GetDrives())

@@ -66,7 +66,7 @@ namespace MELVIMEX.CG.View.CopyDialog
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(794, 575);
-            this.FilterCondition = " dbo.FormatDate(.DoBillDate)  between \'2014-05-22\' and \'2014-08-20\' ";
+            this.FilterCondition = "";
             this.Name = "CG_PurchaseBillCopyDialog2";
             this.Tag = "采购收货通知单";
             this.Text = "采购收货通知开单";

@@ -10,7 +10,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.CW.Logic;
 
 using MELVIMEX.CK.Logic;
-using MELVIMEX.BaseInfo.View.Common;
 
 namespace MELVIMEX.CW.View.Control
 {

@@ -4,12 +4,10 @@ using System.Data;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using MELVIMEX.CW.Logic;
-using MELVIMEX.CW.Model;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.Model;
 using MELVIMEX.CW.View.Control;
-using MELVIMEX.Alert;
 using MELVIMEX.SolveZa;
 
 namespace MELVIMEX.CW.View.Control

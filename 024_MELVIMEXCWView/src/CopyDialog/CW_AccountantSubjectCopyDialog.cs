@@ -5,10 +5,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.CW.Logic.Report;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.CW.View.Control;
-using MELVIMEX.CW.Logic.RSModel;
 
 
 namespace MELVIMEX.CW.View.CopyDialog

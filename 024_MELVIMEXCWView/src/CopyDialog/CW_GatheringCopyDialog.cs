@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms; 
 using System.Data;
 using System.ComponentModel;
-using MELVIMEX.Alert;
-using MELVIMEX.Service;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.CW.View.Control;
 namespace MELVIMEX.CW.View.CopyDialog

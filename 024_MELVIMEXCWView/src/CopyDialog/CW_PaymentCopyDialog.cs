@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
-using MELVIMEX.BaseInfo.View.Common;
 using MELVIMEX.CW.View.Control;
 
 namespace MELVIMEX.CW.View.CopyDialog

@@ -5,8 +5,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.CW.View.Control;
 using System.Collections;
 using MELVIMEX.Model;
-using MELVIMEX.UI.Win.Base;
-using MELVIMEX.Xml;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.CW.View.CopyDialog;

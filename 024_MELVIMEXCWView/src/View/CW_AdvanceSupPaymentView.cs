@@ -8,8 +8,6 @@ using MELVIMEX.CW.View.Control;
 using MELVIMEX.CW.View.CopyDialog;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.UI.Win.Common.Operation;
-using MELVIMEX.UI.Win.Common.DataRepository;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.BaseInfo.View;

@@ -148,7 +148,7 @@ namespace MELVIMEX.CW.View.View
                 this.xfTxtBoxChangeMoney.Enabled = false;
                 this.xfTxtBoxChangeMoney.ReadOnly = true;  
             }
-            else if (commandName.Equals("SAVE") && QConvert.ToInt32(drCurrent["RatifyState"]) != (int)RatifyFactory.RatifyState.审批成功)
+            else if (commandName.Equals("SAVE") && QConvert.ToInt32(drCurrent["RatifyState"]) != (int)MELVIMEX.ListData.RatifyStatus.审核通过)
             {
                 if (this.xfTxtBoxNeedPaymentID.Text.Trim() == "")
                 {

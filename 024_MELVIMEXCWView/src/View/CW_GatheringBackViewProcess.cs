@@ -10,7 +10,7 @@ using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
 
 using SolveZa = MELVIMEX.SolveZa;
-using XFDock = MELVIMEX.WinFormsUI.Docking;
+using XFDock = WeifenLuo.WinFormsUI.Docking;
 
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.CK.Logic;

@@ -176,7 +176,7 @@ namespace MELVIMEX.CW.View.View
             this.xfTxtBtnUser.HotColor = System.Drawing.Color.Blue;
             this.xfTxtBtnUser.InObjectIDName = "InUserID";
             this.xfTxtBtnUser.IsMaxShow = true;
-            this.xfTxtBtnUser.Key = ((long)(0));
+            this.xfTxtBtnUser.Key = 0;
             this.xfTxtBtnUser.Location = new System.Drawing.Point(605, 58);
             this.xfTxtBtnUser.Name = "xfTxtBtnUser";
             this.xfTxtBtnUser.ObjectIDName = "UserID";
@@ -206,7 +206,7 @@ namespace MELVIMEX.CW.View.View
             this.xfComBoxTreInDeptID.HotColor = System.Drawing.Color.Empty;
             this.xfComBoxTreInDeptID.Imagelist = null;
             this.xfComBoxTreInDeptID.InObjectIDName = "InDeptID";
-            this.xfComBoxTreInDeptID.Key = ((long)(0));
+            this.xfComBoxTreInDeptID.Key = 0;
             this.xfComBoxTreInDeptID.Location = new System.Drawing.Point(357, 57);
             this.xfComBoxTreInDeptID.Name = "xfComBoxTreInDeptID";
             this.xfComBoxTreInDeptID.ObjectIDName = "DeptID";

@@ -5,7 +5,6 @@ using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.CW.View.Control;
-using MELVIMEX.SolveZa.Get;
 
 namespace MELVIMEX.CW.View.View
 {

@@ -8,6 +8,7 @@ namespace MELVIMEX.CW.View.View
     using MELVIMEX.CW.View.Control;
     using MELVIMEX.UI.Win.Common;
     using MELVIMEX.UI.Win.Common.DataControls;
+    using DataControls = MELVIMEX.UI.Win.Common.DataControls;
     using MELVIMEX.UI.Win.Controls;
     using MELVIMEX.SolveZa;
     using System;

@@ -9,14 +9,7 @@ using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.UI.Win.Controls; 
 using MELVIMEX.SolveZa;
 using MELVIMEX.CW.View.Control;
-using MELVIMEX.SystemSet.Logic.Logic;
-using MELVIMEX.SystemSet.Logic.Model;
-using MELVIMEX.CW.Logic.Logic;
-using MELVIMEX.CW.Logic.Model;
-using MELVIMEX.BaseInfo.Logic.Logic;
-using MELVIMEX.BaseInfo.Logic.Model;
 using System.Collections;
-using MELVIMEX.UI.Win.Controls.ExcelControl;
 
 #endregion
 

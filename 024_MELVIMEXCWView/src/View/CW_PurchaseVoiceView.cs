@@ -10,7 +10,6 @@ using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.CK.View.CopyDialog;
 using MELVIMEX.SystemSet.Logic;
-using MELVIMEX.CW.Logic.Function;
 
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common.DataControls;

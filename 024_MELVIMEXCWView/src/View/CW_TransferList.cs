@@ -136,7 +136,7 @@ namespace MELVIMEX.CW.View.View
             this.dsList.BeginInit();
             this.dtList.BeginInit();
             this.dtSelect.BeginInit();
-            this.bsList.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsList)).BeginInit();
             base.SuspendLayout();
             this.xfSplitContainer1.Panel1Collapsed = true;
             this.xfSplitContainer2.Panel1.Controls.Add(this.xfComBoxTreInDeptID);
@@ -260,7 +260,7 @@ namespace MELVIMEX.CW.View.View
             this.dsList.EndInit();
             this.dtList.EndInit();
             this.dtSelect.EndInit();
-            this.bsList.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsList)).EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();
         }

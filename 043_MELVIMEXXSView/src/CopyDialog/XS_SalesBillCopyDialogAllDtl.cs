@@ -8,7 +8,6 @@ using MELVIMEX.XS.Logic;
 using System.Windows.Forms;
 using MELVIMEX.CW.Logic;
 using MELVIMEX.XS.View.Control;
-using MELVIMEX.Report.View;
 using System.Collections.Generic;
 using MELVIMEX.CK.Logic;
 

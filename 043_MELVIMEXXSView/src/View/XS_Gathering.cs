@@ -136,7 +136,7 @@ namespace MELVIMEX.XS.View.View
                 dataAccessClass.LoadDataTableByProc("Proc_Report_CK_StorageOutBillDtl", ds, "CK_StorageOutBillDtl", _inStorageOutBillID);
                 dataAccessClass.LoadDataTableByProc("Proc_Report_CK_StorageOutBillBarCode", ds, "CK_StorageOutBillBarCode", _inStorageOutBillID);
 
-                MELVIMEX.Report.View.Frm.DirectPrintReport frm = new MELVIMEX.Report.View.Frm.DirectPrintReport();
+                dynamic frm = Function.GetInstance.GetBaseForm("MELVIMEX.Report.View", "MELVIMEX.Report.View.Frm.DirectPrintReport");
                 frm.InObjectID = _inStorageOutBillID;
                 frm.ReportName = reportName;
                 frm.Ds = ds;

@@ -6,29 +6,17 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
-using MELVIMEX.Report.View;
-using MELVIMEX.BaseInfo.Logic.Control;
-using MELVIMEX.PMS.View;
-using MELVIMEX.CW.Logic.Control;
-using MELVIMEX.CW.View;
-using MELVIMEX.CK.Logic.Control;
 using MELVIMEX.CK.View;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
-using MELVIMEX.XS.Logic.Control;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.CK.View.View;
-using MELVIMEX.UI.Win.Common.BillControl;
 using MELVIMEX.XS.View.Control;
-using MELVIMEX.XS.Logic.Model;
-using MELVIMEX.UI.Win.Common.Controls;
-using MELVIMEX.BaseInfo.View.Contrals;
 
 using System.Data;
 
 using MELVIMEX.XS.View;
-using MELVIMEX.UI.Win.Controls.EditView;
 #endregion
 namespace MELVIMEX.XS.View.View
 {

@@ -1537,7 +1537,7 @@ namespace MELVIMEX.XS.View.View
                 MsgBox.ShowMsgOKInformation("此单据已经全部收款完毕！");
                 return;
             }
-            MELVIMEX.CW.View.View.CW_GatheringView gi = new MELVIMEX.CW.View.View.CW_GatheringView();
+            dynamic gi = Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_GatheringView");
             MELVIMEX.SolveZa.BillRelObject tempBillRelObject = new MELVIMEX.SolveZa.BillRelObject();
             tempBillRelObject.InObjectIDValue = QConvert.ToInt32(rowView["InSalesBillID"]);
             tempBillRelObject.ObjectIDValue = QConvert.ToString(rowView["SalesBillID"]);

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common.DataControls;
-using MELVIMEX.XS.Logic.Control;
 using MELVIMEX.SolveZa;
 using MELVIMEX.XS.View.Control;
 

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
@@ -10,7 +10,6 @@ using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.CK.View.View;
-using MELVIMEX.PMS.View.View;
 using MELVIMEX.XS.View.CopyDialog;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.XS.Logic;
@@ -2614,7 +2613,7 @@ namespace MELVIMEX.XS.View.View
             // is opened.
             if (rowsysno != 0)
             {
-                SC_MPSView _SC_MPSView = new SC_MPSView();
+                dynamic _SC_MPSView = Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.View.SC_MPSView");
                 _SC_MPSView.FunctionID = "SC_MPSView";
                 _SC_MPSView.SaleOrderSysNo = rowsysno;
                 _SC_MPSView.Init();

@@ -114,6 +114,16 @@ namespace MELVIMEX.UI.Win.Common
             MELVIMEX.UI.Win.Controls.XFReadAble.Apply(this, readOnly);
         }
 
+        /// <summary>
+        /// 窗体句柄建立时(子控件句柄之前)执行 Init: 菜单只 GetBaseForm + Show, Init 里设树的 SelectedNode 等
+        /// 在子控件句柄建立前不触发事件, 与调用者先 Init 后 Show 一样。
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            if (!_IsInit && !DesignMode) Init();
+            base.OnHandleCreated(e);
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             if (!_IsInit && !DesignMode) Init();

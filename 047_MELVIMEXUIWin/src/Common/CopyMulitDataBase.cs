@@ -373,6 +373,13 @@ namespace MELVIMEX.UI.Win.Common
             return rows.ToArray();
         }
 
+        /// <summary>树的表名等在 base.Init() 之后才设(多数复制窗体如此)时, 显示前再绑定一次树</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (xfTreeView.Nodes.Count == 0) TreeDataBind();
+        }
+
         private void TreeDataBind()
         {
             xfTreeView.Nodes.Clear();
@@ -385,6 +392,7 @@ namespace MELVIMEX.UI.Win.Common
                 xfSplitContainer1.Panel1Collapsed = true;
                 return;
             }
+            xfSplitContainer1.Panel1Collapsed = false;
             TreeNode root = xfTreeView.Nodes.Add(_RootCaption);
             ListTreeBuilder.Fill(root, dt, _TextColumnName, _TagColumName, _ParentColumnName);
             root.Expand();

@@ -260,7 +260,10 @@ namespace MELVIMEX.UI.Win.Common
             _OperationType = "NEW";
             _CurrInObjectIDValue = 0;
             _CurrObjectIDValue = "";
-            ExecuteToolStripCommand(ToolStrip.NEW);
+            // Several screens' checks refuse every command while no bill row is current (017/019: "NEW included"),
+            // which is the state of a form just opened: its first bill is made anyway.
+            if (!ExecuteToolStripCommand(ToolStrip.NEW) && MainRow == null && _ViewControl != null)
+                _ViewControl.ExecuteToolStripCommand(ToolStrip.NEW);
         }
 
         /// <summary>新建单据(工具栏)</summary>
@@ -277,7 +280,14 @@ namespace MELVIMEX.UI.Win.Common
             {
                 foreach (DataTable dt in _ObjectDataSet.Tables) dt.Clear();
             }
-            if (ExecuteToolStripCommand(ToolStrip.OPEN))
+            bool opened = ExecuteToolStripCommand(ToolStrip.OPEN);
+            // as in NewOpenBill: a check refusing every command without a current row must not keep the bill from loading
+            if (!opened && MainRow == null && _ViewControl != null)
+            {
+                _ViewControl.ExecuteToolStripCommand(ToolStrip.OPEN);
+                opened = true;
+            }
+            if (opened)
             {
                 _OperationType = "OPEN";
                 OpenComplete();

@@ -62,7 +62,7 @@ namespace MELVIMEX.UI.Win.Common
 
         /// <summary>
         /// Creates the form className from assembly library. The form runs its Init when it is first
-        /// shown (BaseForm.OnLoad), unless the caller has already called it.
+        /// shown (BaseForm.OnHandleCreated), unless the caller has already called it.
         /// </summary>
         public BaseForm GetBaseForm(string library, string className)
         {

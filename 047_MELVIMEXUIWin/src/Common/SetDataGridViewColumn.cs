@@ -71,7 +71,7 @@ namespace MELVIMEX.UI.Win.Common
         }
 
         /// <summary>价格、金额列的格式</summary>
-        public static void SetPriceMoneyDisply(DataGridView dgv, string functionName, UCBillQtyMoney ucBillQtyMoney)
+        public static void SetPriceMoneyDisply(this DataGridView dgv, string functionName, UCBillQtyMoney ucBillQtyMoney)
         {
             if (dgv == null) return;
             foreach (DataGridViewColumn col in dgv.Columns)

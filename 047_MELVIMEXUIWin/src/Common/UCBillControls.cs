@@ -70,6 +70,8 @@ namespace MELVIMEX.UI.Win.Common
 
         public UCBillDeptUserDate()
         {
+            foreach (string p in new string[] { "InCompanyID", "InDeptID", "InUserID" })
+                XFBindingNull.Attach(this, p, delegate { return 0; });
             FlowLayoutPanel flow = new FlowLayoutPanel();
             flow.Dock = DockStyle.Fill;
             flow.WrapContents = false;
@@ -96,6 +98,14 @@ namespace MELVIMEX.UI.Win.Common
             xfTxtBtnDoBillUser = new XFTextButtonUser();
             xfTxtBtnDoBillUser.Name = "xfTxtBtnDoBillUser";
             xfTxtBtnDoBillUser.ReadOnly = true;
+            foreach (XFTextButtonUser user in new XFTextButtonUser[] { xfTxtBtnInUserID, xfTxtBtnDoBillUser })
+            {
+                // 内码 -> 名称 (the screens' save checks read the buttons' text)
+                user.TableNameOrViewName = "Base_User";
+                user.InObjectIDName = "InUserID";
+                user.ObjectIDName = "UserID";
+                user.ObjectName = "UserName";
+            }
             xfLblDoBillDate = Label("制单日期");
             xfDTPDoBillDate = new XFDateTimePicker();
             xfDTPDoBillDate.Format = DateTimePickerFormat.Short;

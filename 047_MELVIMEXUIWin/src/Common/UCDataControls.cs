@@ -93,6 +93,9 @@ namespace MELVIMEX.UI.Win.Common
 
         public UCBillDefItems()
         {
+            // Mono: DBNull in a bound value-type property (new bill row) would throw and stop the other bindings' push
+            foreach (string p in new string[] { "MUserDefNumeric", "MUserDefNumeric1", "MUserDefKey" })
+                XFBindingNull.Attach(this, p, delegate { return p == "MUserDefKey" ? (object)0 : 0m; });
             XFSplitContainer = new XFSplitContainer();
             XFSplitContainer.Dock = DockStyle.Fill;
             XFPanelTop = new XFPanel();
@@ -183,6 +186,8 @@ namespace MELVIMEX.UI.Win.Common
             xfPanelTotalGiftMoney = Item(flow, "赠品金额", out lbl, out txtGift);
             Controls.Add(flow);
             Size = new Size(744, 28);
+            foreach (string p in new string[] { "TotalQuantity", "TotalVirtualQuantity", "TotalFinishQuantity", "TotalMainMoney", "TotalTaxMoney", "TotalAmountMoney", "TotalGiftMoney" })
+                XFBindingNull.Attach(this, p, delegate { return 0m; });
         }
 
         private static XFPanel Item(Control parent, string text, out XFLable label, out XFDecimalTextBox box)

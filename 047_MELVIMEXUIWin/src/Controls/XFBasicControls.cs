@@ -26,6 +26,14 @@ namespace MELVIMEX.UI.Win.Controls
         {
             XFBindingNull.Attach(this, "Checked", delegate { return false; });
             XFBindingNull.Attach(this, "CheckState", delegate { return CheckState.Unchecked; });
+            // CheckState bound to a bit column: .NET's formatter turns bool into CheckState and back, Mono's throws
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding b = e.Element as Binding;
+                if (b == null || e.Action != CollectionChangeAction.Add || b.PropertyName != "CheckState") return;
+                b.Format += delegate(object o, ConvertEventArgs c) { if (c.Value is bool) c.Value = (bool)c.Value ? CheckState.Checked : CheckState.Unchecked; };
+                b.Parse += delegate(object o, ConvertEventArgs c) { if (c.Value is CheckState && c.DesiredType == typeof(bool)) c.Value = (CheckState)c.Value != CheckState.Unchecked; };
+            };
         }
         public XFCheckBox(IContainer container) : this() { container.Add(this); }
 

@@ -1,0 +1,235 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MELVIMEX.DataBaseAccess;
+using MELVIMEX.SolveZa;
+using Microsoft.Win32;
+using TraceBackRecall;
+using Xunit;
+
+namespace Tests.Client
+{
+    /// <summary>
+    /// A scratch account for the login form (044 UserLogin) on the SQL Server stand-in: made from the account
+    /// template bin/XBDB3000Z.mdf as the account tool attaches it (seed rows: admin with the empty password) and
+    /// listed in the meta database's account list, where the login form's account box finds it. Its Sys_Version
+    /// is the client's version (what the client's Application.ProductVersion reads), so a login passes the version check.
+    /// </summary>
+    public class LoginAccount : IDisposable
+    {
+        public const string Account = "StandInTest044";
+        public const string Caption = "登录测试账套044";
+        public readonly string Server;
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "client-test-" + Guid.NewGuid().ToString("N"));
+        readonly string sidBefore, serverBefore, instanceBefore, pwdBefore, appPathBefore, dogTypeBefore;
+
+        public LoginAccount()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_STANDIN_PORT");
+            Server = "127.0.0.1," + (string.IsNullOrEmpty(port) ? "14330" : port);
+            sidBefore = SysParameter.SID; serverBefore = SysParameter.ServerName; instanceBefore = SysParameter.DBInstance;
+            pwdBefore = SysParameter.DBPwd; appPathBefore = SysParameter.ApplicationPath; dogTypeBefore = SysParameter.DogType;
+            SysParameter.SID = "3000Z"; SysParameter.ServerName = Server; SysParameter.DBInstance = ""; SysParameter.DBPwd = "";
+            SysParameter.DogType = "0";
+            Directory.CreateDirectory(Path.Combine(Folder, "ConfigFile"));
+            SysParameter.ApplicationPath = Folder;
+
+            Drop();
+            string mdf = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XBDB3000Z.mdf");
+            Run("master", "EXEC sp_attach_db @dbname=@dbname,@filename1=@filename1", "@dbname", Account, "@filename1", mdf);
+            Run("XBMB3000Z", "insert into DataBaseAccount (DataBaseName, DataBaseCaption, IsVisible, Server, UserID, Password) " +
+                "values (@name, @caption, 1, @server, 'sa', '')", "@name", Account, "@caption", Caption, "@server", Server);
+            SetVersion(ClientVersion);
+        }
+
+        public static string ClientVersion
+        {
+            get
+            {
+                return ((AssemblyInformationalVersionAttribute)Attribute.GetCustomAttribute(typeof(UserLogin).Assembly,
+                    typeof(AssemblyInformationalVersionAttribute))).InformationalVersion;
+            }
+        }
+
+        public void SetVersion(string version)
+        {
+            Run(Account, "update Sys_Version set Verions = @v", "@v", version);
+        }
+
+        public void Run(string db, string sql, params string[] parameters)
+        {
+            using (var c = new SqlConnection(string.Format("Data Source={0};Initial Catalog={1};User ID=sa;Password=", Server, db)))
+            {
+                c.Open();
+                var cmd = new SqlCommand(sql, c);
+                for (int i = 0; i < parameters.Length; i += 2) cmd.Parameters.AddWithValue(parameters[i], parameters[i + 1]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        void Drop()
+        {
+            SqlConnection.ClearAllPools();
+            Run("XBMB3000Z", "delete from DataBaseAccount where DataBaseName = @name", "@name", Account);
+            Run("master", "if exists (select * from master..sysdatabases where name='" + Account + "') drop database [" + Account + "]");
+        }
+
+        public void Dispose()
+        {
+            try { Drop(); }
+            finally
+            {
+                SysParameter.SID = sidBefore; SysParameter.ServerName = serverBefore; SysParameter.DBInstance = instanceBefore;
+                SysParameter.DBPwd = pwdBefore; SysParameter.ApplicationPath = appPathBefore; SysParameter.DogType = dogTypeBefore;
+                try { Directory.Delete(Folder, true); } catch (IOException) { }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The login rules of the client's login form, through its own 登录 button handler: the form is filled as a
+    /// user fills it (server, account from the account box the form loads, user, password). Message boxes the
+    /// form shows are read and closed as they come up.
+    /// </summary>
+    public class UserLoginTests : IClassFixture<LoginAccount>
+    {
+        readonly LoginAccount account;
+
+        public UserLoginTests(LoginAccount account)
+        {
+            this.account = account;
+        }
+
+        static object Field(object form, string name)
+        {
+            return typeof(UserLogin).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        static void Call(object form, string name, params object[] args)
+        {
+            typeof(UserLogin).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        }
+
+        /// <summary>Logs in; returns the texts of the message boxes shown, and whether the form reported a login.</summary>
+        List<string> Login(string user, string password, out bool loggedIn)
+        {
+            bool reported = false;
+            var messages = new List<string>();
+            using (UserLogin form = new UserLogin())
+            {
+                IntPtr handle = form.Handle;   // a form with a window closes through FormClosing, as a shown one does
+                ((TextBox)Field(form, "txtServerName")).Text = account.Server;
+                Call(form, "CheckDataAccount", account.Server);
+                ((ComboBox)Field(form, "cmbDataBase")).Text = LoginAccount.Caption;
+                ((TextBox)Field(form, "txtUserName")).Text = user;
+                ((TextBox)Field(form, "txtPassword")).Text = password;
+                form.Login += delegate(int loginState, bool isChangeUser) { reported = loginState == 1; };
+
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        if (text == null) continue;
+                        messages.Add((string)text.GetValue(open));
+                        open.Close();
+                    }
+                };
+                timer.Start();
+                try { Call(form, "btnLogin_Click", null, EventArgs.Empty); }
+                finally { timer.Stop(); timer.Dispose(); }
+            }
+            loggedIn = reported;
+            return messages;
+        }
+
+        [Fact]
+        public void AdminWithTheEmptyPasswordLogsInOnTheTrialWay()
+        {
+            // In the client the main window is up before the login (Application.Run) and its first Shown opens the
+            // login form; here the login comes first, so that start-up handler is taken off.
+            MainForm main = MainForm.GetInstance;
+            main.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, "MainForm_Shown");
+            bool loggedIn;
+            List<string> messages = Login("admin", "", out loggedIn);
+            try
+            {
+                Assert.Empty(messages);
+                Assert.True(loggedIn);
+                Assert.False(main.IsRegisterSoft);   // no dongle: unregistered, in the trial
+                Assert.Equal("admin", UserInfo.UserID.ToLower());
+            }
+            finally
+            {
+                main.IsShowDialog = false;
+                main.Close();
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefused()
+        {
+            bool loggedIn;
+            List<string> messages = Login("admin", "not-the-password", out loggedIn);
+            Assert.False(loggedIn);
+            Assert.Equal(new[] { "密码错误" }, messages);
+        }
+
+        [Fact]
+        public void UnknownUserIsRefused()
+        {
+            bool loggedIn;
+            List<string> messages = Login("nobody044", "", out loggedIn);
+            Assert.False(loggedIn);
+            Assert.Equal(new[] { "请确认该用户是否存在？如果存在，请确认是否为该用户设置权限？" }, messages);
+        }
+
+        [Fact]
+        public void ClientAndDatabaseVersionsMustBeEqual()
+        {
+            account.SetVersion("2.9.9.9");
+            try
+            {
+                bool loggedIn;
+                List<string> messages = Login("admin", "", out loggedIn);
+                Assert.False(loggedIn);
+                Assert.Equal(new[] { "【软件版本：" + LoginAccount.ClientVersion + "】与【数据库版本:2.9.9.9】不一致！" }, messages);
+            }
+            finally
+            {
+                account.SetVersion(LoginAccount.ClientVersion);
+            }
+        }
+
+        [Fact]
+        public void UnregisteredClientIsRefusedWhenTheTrialIsOver()
+        {
+            object before;
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(RegisterSoft.RegeditPath))
+            {
+                before = key.GetValue("P");
+                key.SetValue("P", EncryptDecrypt.Encrypt(DateTime.Today.AddDays(-ProbationCheck.ProbationDays).ToString("yyyy-MM-dd")));
+            }
+            try
+            {
+                bool loggedIn;
+                List<string> messages = Login("admin", "", out loggedIn);
+                Assert.False(loggedIn);
+                Assert.Equal(new[] { "软件试用期(30天)已满，请插入加密狗并注册后再使用！" }, messages);
+            }
+            finally
+            {
+                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(RegisterSoft.RegeditPath))
+                {
+                    if (before == null) key.DeleteValue("P", false); else key.SetValue("P", before);
+                }
+            }
+        }
+    }
+}
