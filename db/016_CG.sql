@@ -358,27 +358,43 @@ BEGIN
   RETURN CONCAT(' AND IFNULL(', p_Table, '.InComID, ', x, ') = ', x);
 END;;
 
+-- Names of a goods' work operation and process line (production tables, 028): NULL while those tables are missing.
+CREATE OR REPLACE FUNCTION CG_WorkOperationName(p_ID INT) RETURNS VARCHAR(200) READS SQL DATA
+BEGIN
+  DECLARE r VARCHAR(200) DEFAULT NULL;
+  DECLARE CONTINUE HANDLER FOR 1146 SET r = NULL;
+  SELECT WorkOperationName INTO r FROM SC_WorkOperation WHERE InWorkOperationID = p_ID LIMIT 1;
+  RETURN r;
+END;;
+
+CREATE OR REPLACE FUNCTION CG_ProcessLineName(p_ID INT) RETURNS VARCHAR(200) READS SQL DATA
+BEGIN
+  DECLARE r VARCHAR(200) DEFAULT NULL;
+  DECLARE CONTINUE HANDLER FOR 1146 SET r = NULL;
+  SELECT ProcessLineName INTO r FROM SC_ProcessLine WHERE InProcessLineID = p_ID LIMIT 1;
+  RETURN r;
+END;;
+
 -- Goods columns of a bill line (alias d) as the copy dialogs and follow-up bills read them: names from
 -- V_Base_Goods_Info (alias g), the line's unit (alias u), the goods' base unit, default warehouse and costing.
-CREATE OR REPLACE FUNCTION CG_GoodsColumns() RETURNS TEXT READS SQL DATA
+CREATE OR REPLACE FUNCTION CG_GoodsColumns() RETURNS TEXT DETERMINISTIC
 BEGIN
-  RETURN CONCAT('g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, u.UnitName,
-      g.UnitName AS BaseUnitName, g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount, ',
-    IF(Base_TableExists('SC_WorkOperation'), '(SELECT x.WorkOperationName FROM SC_WorkOperation x WHERE x.InWorkOperationID = g.InWorkOperationID)', 'NULL'),
-    ' AS WorkOperationName, ',
-    IF(Base_TableExists('SC_ProcessLine'), '(SELECT x.ProcessLineName FROM SC_ProcessLine x WHERE x.InProcessLineID = g.InProcessLineID)', 'NULL'),
-    ' AS ProcessLineName, g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8,
+  RETURN 'g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, u.UnitName,
+      g.UnitName AS BaseUnitName, g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount,
+      CG_WorkOperationName(g.InWorkOperationID) AS WorkOperationName, CG_ProcessLineName(g.InProcessLineID) AS ProcessLineName,
+      g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8,
       g.UserDef9, g.UserDef10, g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName, g.InWareHouseID,
-      g.WareHouseName, g.IsStorageFIFO, g.CostMethod');
+      g.WareHouseName, g.IsStorageFIFO, g.CostMethod';
 END;;
 
 -- Lines of purchase bills of one kind (p_Table = CG_PurchasePlan, CG_PurchaseApply, CG_PurchaseOrder, CG_PurchaseBill)
--- with the bill number, the goods columns and NoFinishQuantity (Quantity - FinishQuantity).
+-- with the bill number (and supplier of orders and bills), the goods columns and NoFinishQuantity (Quantity - FinishQuantity).
 -- p_InID > 0: that bill; 0: every bill; < 0: none. p_Where: further conditions on d (line) and h (head).
 CREATE OR REPLACE PROCEDURE CG_RunDtl(p_Table VARCHAR(64), p_InID INT, p_Where TEXT)
 BEGIN
   DECLARE k VARCHAR(64) DEFAULT CONCAT('In', SUBSTRING(p_Table, 4), 'ID');
-  DECLARE q TEXT DEFAULT CONCAT('SELECT d.*, h.', SUBSTRING(p_Table, 4), 'ID, ', CG_GoodsColumns(),
+  DECLARE q TEXT DEFAULT CONCAT('SELECT d.*, h.', SUBSTRING(p_Table, 4), 'ID, ',
+      IF(p_Table IN ('CG_PurchaseOrder', 'CG_PurchaseBill'), 'h.InSupplierID, ', ''), CG_GoodsColumns(),
       ', IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0) AS NoFinishQuantity
     FROM ', p_Table, 'Dtl d
     JOIN ', p_Table, ' h ON h.', k, ' = d.', k, '
@@ -633,6 +649,102 @@ BEGIN
     SELECT CAST(NULL AS SIGNED) AS InBillID, CAST(NULL AS CHAR(50)) AS `单据号` FROM DUAL WHERE 1 = 0;
   ELSE
     EXECUTE IMMEDIATE CONCAT(q, ' ORDER BY 1');
+  END IF;
+END;;
+
+DELIMITER ;
+
+-- Purchase bill lines with their bill number and goods columns (CG_AllPurchaseBillCopyDialog: SubObjectName).
+CREATE OR REPLACE VIEW V_CG_PurchaseBillDtl AS
+SELECT d.*, h.PurchaseBillID, g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, u.UnitName,
+       g.UnitName AS BaseUnitName, g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount,
+       CG_WorkOperationName(g.InWorkOperationID) AS WorkOperationName, CG_ProcessLineName(g.InProcessLineID) AS ProcessLineName,
+       g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8,
+       g.UserDef9, g.UserDef10, g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName, g.InWareHouseID,
+       g.WareHouseName, IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0) AS NoFinishQuantity
+FROM CG_PurchaseBillDtl d
+JOIN CG_PurchaseBill h ON h.InPurchaseBillID = d.InPurchaseBillID
+LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
+LEFT JOIN v_Base_Unit u ON u.InUnitID = d.InUnitID
+WHERE IFNULL(d.Dr, 0) <> 1;
+
+-- ---------------------------------------------------------------------------------------------
+-- Finished quantities (完成数量): a line copied from another bill names its source line (RelBillTableName, RelSysNo).
+-- When a purchase order or purchase bill is approved, un-approved or deleted, each source line's FinishQuantity
+-- becomes the quantity of the purchase order and purchase bill lines made from it whose bills are approved
+-- (RatifyState 3, as 046 GetUpdateFinishQuantitySQL counts while approving), and its head's TotalFinishQuantity
+-- the sum of its lines. The copy dialogs and the open-line procedures above list what is not yet finished.
+-- ---------------------------------------------------------------------------------------------
+DELIMITER ;;
+
+CREATE OR REPLACE PROCEDURE CG_RefreshFinish(p_RelTable VARCHAR(100), p_RelSysNo INT)
+BEGIN
+  DECLARE q DECIMAL(18,4) DEFAULT
+      IFNULL((SELECT SUM(d.Quantity) FROM CG_PurchaseOrderDtl d JOIN CG_PurchaseOrder h ON h.InPurchaseOrderID = d.InPurchaseOrderID
+              WHERE d.RelBillTableName = p_RelTable AND d.RelSysNo = p_RelSysNo AND h.RatifyState = 3
+                AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0)
+    + IFNULL((SELECT SUM(d.Quantity) FROM CG_PurchaseBillDtl d JOIN CG_PurchaseBill h ON h.InPurchaseBillID = d.InPurchaseBillID
+              WHERE d.RelBillTableName = p_RelTable AND d.RelSysNo = p_RelSysNo AND h.RatifyState = 3
+                AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0);
+  DECLARE h INT;
+  IF p_RelTable = 'CG_PurchasePlan' THEN
+    UPDATE CG_PurchasePlanDtl SET FinishQuantity = q WHERE SysNo = p_RelSysNo;
+    SET h = (SELECT InPurchasePlanID FROM CG_PurchasePlanDtl WHERE SysNo = p_RelSysNo);
+    UPDATE CG_PurchasePlan SET TotalFinishQuantity = (SELECT SUM(IFNULL(FinishQuantity, 0)) FROM CG_PurchasePlanDtl
+      WHERE InPurchasePlanID = h AND IFNULL(Dr, 0) <> 1) WHERE InPurchasePlanID = h;
+  ELSEIF p_RelTable = 'CG_PurchaseApply' THEN
+    UPDATE CG_PurchaseApplyDtl SET FinishQuantity = q WHERE SysNo = p_RelSysNo;
+    SET h = (SELECT InPurchaseApplyID FROM CG_PurchaseApplyDtl WHERE SysNo = p_RelSysNo);
+    UPDATE CG_PurchaseApply SET TotalFinishQuantity = (SELECT SUM(IFNULL(FinishQuantity, 0)) FROM CG_PurchaseApplyDtl
+      WHERE InPurchaseApplyID = h AND IFNULL(Dr, 0) <> 1) WHERE InPurchaseApplyID = h;
+  ELSEIF p_RelTable = 'CG_PurchaseOrder' THEN
+    UPDATE CG_PurchaseOrderDtl SET FinishQuantity = q WHERE SysNo = p_RelSysNo;
+    SET h = (SELECT InPurchaseOrderID FROM CG_PurchaseOrderDtl WHERE SysNo = p_RelSysNo);
+    UPDATE CG_PurchaseOrder SET TotalFinishQuantity = (SELECT SUM(IFNULL(FinishQuantity, 0)) FROM CG_PurchaseOrderDtl
+      WHERE InPurchaseOrderID = h AND IFNULL(Dr, 0) <> 1) WHERE InPurchaseOrderID = h;
+  ELSEIF p_RelTable = 'CG_PurchaseBill' THEN
+    -- a return notice made from a purchase bill: the bill's lines (its head is the table being changed)
+    UPDATE CG_PurchaseBillDtl SET FinishQuantity = q WHERE SysNo = p_RelSysNo;
+  END IF;
+END;;
+
+CREATE OR REPLACE TRIGGER CG_PurchaseOrder_Finish AFTER UPDATE ON CG_PurchaseOrder FOR EACH ROW
+BEGIN
+  DECLARE done INT DEFAULT 0;
+  DECLARE t VARCHAR(100);
+  DECLARE n INT;
+  DECLARE cur CURSOR FOR SELECT DISTINCT RelBillTableName, RelSysNo FROM CG_PurchaseOrderDtl
+    WHERE InPurchaseOrderID = NEW.InPurchaseOrderID AND RelSysNo IS NOT NULL
+      AND RelBillTableName IN ('CG_PurchasePlan', 'CG_PurchaseApply');
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
+  IF NOT (IFNULL(NEW.RatifyState, 0) <=> IFNULL(OLD.RatifyState, 0)) OR NOT (IFNULL(NEW.Dr, 0) <=> IFNULL(OLD.Dr, 0)) THEN
+    OPEN cur;
+    next_line: LOOP
+      FETCH cur INTO t, n;
+      IF done THEN LEAVE next_line; END IF;
+      CALL CG_RefreshFinish(t, n);
+    END LOOP;
+    CLOSE cur;
+  END IF;
+END;;
+
+CREATE OR REPLACE TRIGGER CG_PurchaseBill_Finish AFTER UPDATE ON CG_PurchaseBill FOR EACH ROW
+BEGIN
+  DECLARE done INT DEFAULT 0;
+  DECLARE t VARCHAR(100);
+  DECLARE n INT;
+  DECLARE cur CURSOR FOR SELECT DISTINCT RelBillTableName, RelSysNo FROM CG_PurchaseBillDtl
+    WHERE InPurchaseBillID = NEW.InPurchaseBillID AND RelSysNo IS NOT NULL
+      AND RelBillTableName IN ('CG_PurchasePlan', 'CG_PurchaseApply', 'CG_PurchaseOrder', 'CG_PurchaseBill');
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
+  IF NOT (IFNULL(NEW.RatifyState, 0) <=> IFNULL(OLD.RatifyState, 0)) OR NOT (IFNULL(NEW.Dr, 0) <=> IFNULL(OLD.Dr, 0)) THEN
+    OPEN cur;
+    next_line: LOOP
+      FETCH cur INTO t, n;
+      IF done THEN LEAVE next_line; END IF;
+      CALL CG_RefreshFinish(t, n);
+    END LOOP;
+    CLOSE cur;
   END IF;
 END;;
 

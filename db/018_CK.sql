@@ -797,6 +797,15 @@ ALTER TABLE Code_OperationInStorage
   ADD COLUMN IF NOT EXISTS StoreState INT DEFAULT 0, ADD COLUMN IF NOT EXISTS InBillTypeID INT, ADD COLUMN IF NOT EXISTS BillTableName VARCHAR(100),
   ADD COLUMN IF NOT EXISTS InBillID INT, ADD COLUMN IF NOT EXISTS OperDate DATETIME;
 
+-- 条码出库记录 (barcode module, 012): the codes that went out, and on which out bill (InSaleOutStoID)
+CREATE TABLE IF NOT EXISTS Code_OperationOutStorage (
+  Seq INT NOT NULL AUTO_INCREMENT PRIMARY KEY
+) DEFAULT CHARSET=utf8mb4;
+ALTER TABLE Code_OperationOutStorage
+  ADD COLUMN IF NOT EXISTS BarCodeValue VARCHAR(200), ADD COLUMN IF NOT EXISTS InApplyBarCodeID INT, ADD COLUMN IF NOT EXISTS Layer INT,
+  ADD COLUMN IF NOT EXISTS Quantity DECIMAL(18,4), ADD COLUMN IF NOT EXISTS InGoodsID INT, ADD COLUMN IF NOT EXISTS InSaleOutStoID INT,
+  ADD COLUMN IF NOT EXISTS InCancelID INT, ADD COLUMN IF NOT EXISTS InWareHouseID INT, ADD COLUMN IF NOT EXISTS OperDate DATETIME;
+
 -- ---------------------------------------------------------------------------------------------
 -- Views and functions
 -- ---------------------------------------------------------------------------------------------
@@ -875,6 +884,13 @@ BEGIN
   SET q = q + IFNULL((SELECT SUM(d.Quantity) FROM CK_StorageOutBillDtl d JOIN CK_StorageOutBill b ON b.InStorageOutBillID = d.InStorageOutBillID
     WHERE d.RelSysNo = p_SysNo AND d.RelBillTableName = p_TableName AND IFNULL(d.Dr,0) <> 1 AND IFNULL(b.Dr,0) <> 1 AND IFNULL(b.RatifyState,1) <> 3), 0);
   RETURN q;
+END;;
+
+-- 日常领用单已退还数量: the lines of approved give-back bills (47) made from requisition p_DailyReceiveID
+CREATE OR REPLACE FUNCTION CK_BackQuantity(p_DailyReceiveID VARCHAR(200)) RETURNS DECIMAL(18,4) READS SQL DATA
+BEGIN
+  RETURN IFNULL((SELECT SUM(d.Quantity) FROM CK_DailyReceiveDtl d JOIN CK_DailyReceive b ON b.InDailyReceiveID = d.InDailyReceiveID
+    WHERE b.InBillTypeID = 47 AND IFNULL(b.Dr, 0) <> 1 AND IFNULL(d.Dr, 0) <> 1 AND d.RelBillID = p_DailyReceiveID), 0);
 END;;
 
 -- Key columns of a warehouse bill table: 'In' = internal id, 'ID' = bill number
@@ -1072,7 +1088,7 @@ BEGIN
       g.GoodsTypeName, s.InWareHouseID, w.WareHouseName, s.PurchaseBatch, s.StockAmount, s.CostPrice, s.CostAmountMoney,
       s.ManuDate, s.ValidityDate
     FROM CK_GoodsStock s LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = s.InGoodsID
-    LEFT JOIN Base_WareHouse w ON w.InWareHouseID = s.InWareHouseID) AS CK_GoodsStock WHERE 1=1', p_Filter, '',
+    LEFT JOIN Base_WareHouse w ON w.InWareHouseID = s.InWareHouseID) AS CK_GoodsStock WHERE 1=1', CK_Cond(p_Filter), '',
     'ORDER BY GoodsID, WareHouseName, PurchaseBatch');
 END;;
 CREATE OR REPLACE PROCEDURE Proc_GetGoodsStock(p_Filter TEXT)
@@ -1091,7 +1107,7 @@ BEGIN
     FROM CK_GoodsStock s LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = s.InGoodsID
     LEFT JOIN Base_WareHouse w ON w.InWareHouseID = s.InWareHouseID
     GROUP BY s.InComID, s.InGoodsID, g.GoodsID, g.GoodsName, g.Spec, g.UnitName, s.InWareHouseID, w.WareHouseName, s.PurchaseBatch)
-    AS CK_GoodsStock WHERE StockAmount <> 0', p_Filter, '', 'ORDER BY GoodsID, PurchaseBatch');
+    AS CK_GoodsStock WHERE StockAmount <> 0', CK_Cond(p_Filter), '', 'ORDER BY GoodsID, PurchaseBatch');
 END;;
 CREATE OR REPLACE PROCEDURE proc_GetPurchaseBatchBarcode(p_PurchaseBatch VARCHAR(200))
 BEGIN
@@ -1442,7 +1458,7 @@ END;;
 CREATE OR REPLACE PROCEDURE proc_GetCK_SplitData(p_Filter TEXT)
 BEGIN
   CALL Sys_RunList('SELECT CK_Split.* FROM (SELECT t.*, (SELECT u.UserName FROM Base_User u WHERE u.InUserID = t.DoBillUser) AS DoBillUserName
-    FROM CK_Split t) AS CK_Split WHERE 1=1', p_Filter, '', 'ORDER BY DoBillDate DESC');
+    FROM CK_Split t) AS CK_Split WHERE 1=1', CK_Cond(p_Filter), '', 'ORDER BY DoBillDate DESC');
 END;;
 
 -- ---------------------------------------------------------------------------------------------
@@ -1605,6 +1621,45 @@ CREATE OR REPLACE PROCEDURE proc_CK_DisAssDisemblyDtlIn_NoFinish(p_InAssDisembly
 BEGIN
   CALL proc_CK_DisAssDisemblyDtl_NoFinish(p_InAssDisemblyID);
 END;;
+
+-- A screen's filter given as a whole WHERE clause ("where ..."): the condition without the word
+CREATE OR REPLACE FUNCTION CK_Cond(p_Filter TEXT) RETURNS TEXT DETERMINISTIC
+BEGIN
+  DECLARE c TEXT DEFAULT TRIM(IFNULL(p_Filter, ''));
+  IF c REGEXP '^(?i)where([^a-z0-9_]|$)' THEN SET c = SUBSTRING(c, 6); END IF;
+  RETURN c;
+END;;
+
+-- 出库计划: the sales bills' lines still to go out (sales module's tables, when they exist). p_Filter: " and ..." on
+-- GoodsName, InGoodsTypeID, Base_Client.InClientID, Base_Company.CompanyName.
+CREATE OR REPLACE PROCEDURE proc_CK_PlanOut(p_Filter TEXT)
+BEGIN
+  IF Base_TableExists('XS_SalesBill') AND Base_TableExists('XS_SalesBillDtl') THEN
+    CALL Sys_RunList('SELECT * FROM (SELECT h.InSalesBillID, h.SalesBillID, d.SysNo, d.InGoodsID, g.GoodsID, g.GoodsName, g.ShortName,
+        g.BarCode, g.Spec, g.Model, g.InGoodsTypeID, g.GoodsTypeName, d.Remark, g.UnitName, c.InClientID, c.ClientName,
+        m.InCompanyID, m.CompanyName, IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0) AS `待出货数量`
+      FROM XS_SalesBillDtl d JOIN XS_SalesBill h ON h.InSalesBillID = d.InSalesBillID
+      JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
+      LEFT JOIN Base_Client c ON c.InClientID = h.InClientID LEFT JOIN Base_Company m ON m.InCompanyID = h.InComID
+      WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) <> 1 AND IFNULL(d.Dr, 0) <> 1
+        AND IFNULL(d.Quantity, 0) > IFNULL(d.FinishQuantity, 0)) AS Base_Client
+      JOIN (SELECT 1) AS Base_Company WHERE 1=1', REPLACE(REPLACE(p_Filter, 'Base_Client.', ''), 'Base_Company.', ''), '',
+      'ORDER BY SalesBillID');
+  ELSE
+    SELECT '' AS SalesBillID, '' AS GoodsID, '' AS GoodsName, '' AS ShortName, '' AS BarCode, '' AS Spec, '' AS Model,
+           '' AS GoodsTypeName, '' AS Remark, '' AS UnitName, '' AS ClientName, '' AS CompanyName, 0.0 AS `待出货数量`
+    FROM DUAL WHERE 1 = 0;
+  END IF;
+END;;
+
+-- 加工条码追溯 (production module, T-SQL table-valued function): the production file replaces it; until then the
+-- trace of a code is empty with the columns the code-flow screen shows.
+CREATE PROCEDURE IF NOT EXISTS GetSCProcessingBarcodeTracing(p_BarCode VARCHAR(200))
+BEGIN
+  SELECT '' AS FlowCardNo, '' AS BarCodeValue, '' AS RelBarCodeValue, '' AS MainGoodsName, '' AS SubGoodsName,
+         '' AS WorkOperationName, '' AS WorkPostName, '' AS UserName, NOW() AS ScanDate FROM DUAL WHERE 1 = 0;
+END;;
+
 -- Planned receipts not yet received (approved, quantity left)
 CREATE OR REPLACE PROCEDURE proc_GetCKPlanNoIn(p_Filter TEXT)
 BEGIN
@@ -1612,17 +1667,17 @@ BEGIN
       g.GoodsID, g.GoodsName, g.Spec, g.UnitName, d.Quantity, d.FinishQuantity, IFNULL(d.Quantity,0)-IFNULL(d.FinishQuantity,0) AS NoFinishQuantity
     FROM CK_PlanInDtl d JOIN CK_PlanIn h ON h.InPlanInID = d.InPlanInID JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
     WHERE h.RatifyState = 3 AND IFNULL(h.Dr,0) <> 1 AND IFNULL(d.Dr,0) <> 1 AND IFNULL(d.Quantity,0) > IFNULL(d.FinishQuantity,0)) AS CK_PlanIn
-    WHERE 1=1', p_Filter, '', 'ORDER BY PlanBillTime, PlanInID');
+    WHERE 1=1', CK_Cond(p_Filter), '', 'ORDER BY PlanBillTime, PlanInID');
 END;;
 -- Requisitions not given back after p_BeforeDays days
 CREATE OR REPLACE PROCEDURE proc_GetDailyReceiveNoBack(p_Filter TEXT, p_BeforeDays INT)
 BEGIN
   CALL Sys_RunList(CONCAT('SELECT * FROM (SELECT h.*, (SELECT u.UserName FROM Base_User u WHERE u.InUserID = h.ReceiveMan) AS ReceiveManName,
-      IFNULL(h.TotalQuantity,0) - IFNULL(h.TotalBackQuantity,0) AS NoBackQuantity
+      IFNULL(h.TotalQuantity,0) - CK_BackQuantity(h.DailyReceiveID) AS NoBackQuantity
     FROM CK_DailyReceive h WHERE h.InBillTypeID = 46 AND h.RatifyState = 3 AND IFNULL(h.Dr,0) <> 1
-      AND IFNULL(h.TotalQuantity,0) > IFNULL(h.TotalBackQuantity,0)
+      AND IFNULL(h.TotalQuantity,0) > CK_BackQuantity(h.DailyReceiveID)
       AND h.ReceiveDate <= DATE_SUB(NOW(), INTERVAL ', IFNULL(p_BeforeDays, 0), ' DAY)) AS CK_DailyReceive WHERE 1=1'),
-    p_Filter, '', 'ORDER BY ReceiveDate');
+    CK_Cond(p_Filter), '', 'ORDER BY ReceiveDate');
 END;;
 
 -- In and out statistics (by goods)
@@ -1634,7 +1689,7 @@ BEGIN
       d.Quantity, d.Price, d.TotalMoney, h.DoBillDate
     FROM CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID
     JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID LEFT JOIN Base_WareHouse w ON w.InWareHouseID = d.InWareHouseID
-    WHERE IFNULL(h.Dr,0) <> 1 AND IFNULL(d.Dr,0) <> 1) AS CK_StorageInBill WHERE 1=1', p_Filter, '',
+    WHERE IFNULL(h.Dr,0) <> 1 AND IFNULL(d.Dr,0) <> 1) AS CK_StorageInBill WHERE 1=1', CK_Cond(p_Filter), '',
     'ORDER BY StorageBillTime, StorageInBillID');
 END;;
 CREATE OR REPLACE PROCEDURE pro_CK_StorageOutBillStatistics(p_Filter TEXT)
@@ -1645,7 +1700,7 @@ BEGIN
       d.Quantity, d.Price, d.TotalMoney, h.DoBillDate
     FROM CK_StorageOutBillDtl d JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID
     JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID LEFT JOIN Base_WareHouse w ON w.InWareHouseID = d.InWareHouseID
-    WHERE IFNULL(h.Dr,0) <> 1 AND IFNULL(d.Dr,0) <> 1) AS CK_StorageOutBill WHERE 1=1', p_Filter, '',
+    WHERE IFNULL(h.Dr,0) <> 1 AND IFNULL(d.Dr,0) <> 1) AS CK_StorageOutBill WHERE 1=1', CK_Cond(p_Filter), '',
     'ORDER BY StorageBillTime, StorageOutBillID');
 END;;
 
@@ -1743,7 +1798,8 @@ BEGIN
       (SELECT u.UserName FROM Base_User u WHERE u.InUserID = t.ReceiveMan) AS ReceiveManName,
       (SELECT u.UserName FROM Base_User u WHERE u.InUserID = t.DoBillUser) AS DoBillUserName,
       (SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = t.InWareHouseID) AS WareHouseName,
-      (SELECT x.ClientName FROM Base_Client x WHERE x.InClientID = t.InClientID) AS ClientName
+      (SELECT x.ClientName FROM Base_Client x WHERE x.InClientID = t.InClientID) AS ClientName,
+      CK_BackQuantity(t.DailyReceiveID) AS TotalBackQuantity
     FROM CK_DailyReceive t WHERE IFNULL(t.Dr, 0) <> 1', IF(x > 0, CONCAT(' AND t.InComID = ', x), ''), ') AS CK_DailyReceive
     LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) AS v_Base_Dept ON v_Base_Dept.InDeptID = CK_DailyReceive.InDeptID
     LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) AS Base_Dept ON Base_Dept.InDeptID = CK_DailyReceive.InDeptID WHERE 1=1'),
@@ -1864,6 +1920,9 @@ INSERT IGNORE INTO Base_BillType (InBillTypeID, BillTypeID, BillTypeName, Parent
  (32, 'CK032', 'POS出库', 0, 'CK_MelvimexOutBillView', 1, -1, 1, 1, 1, 1, 1, 1, 1, NOW(), 0),
  (33, 'CK033', '其它入库', 0, 'CK_StorageInBillView', 0, 1, 1, 1, 1, 1, 1, 1, 1, NOW(), 0),
  (34, 'CK034', '其它出库', 0, 'CK_StorageOutBillView', 0, -1, 1, 1, 1, 1, 1, 1, 1, NOW(), 0),
+ (37, 'CK037', '采购收货检验', 0, 'CK_StorageCheckOutView', 1, 0, 1, 1, 1, 1, 1, 1, 1, NOW(), 0),
+ (38, 'CK038', '委外收货检验', 0, 'CK_StorageCheckOutView', 1, 0, 1, 1, 1, 1, 1, 1, 1, NOW(), 0),
+ (39, 'CK039', '销售退货检验', 0, 'CK_StorageCheckOutView', 1, 0, 1, 1, 1, 1, 1, 1, 1, NOW(), 0),
  (36, 'CK036', '委外生产入库', 0, 'CK_OutSourceInBillView', 1, 1, 1, 1, 1, 1, 1, 1, 1, NOW(), 0),
  (44, 'CK044', '日常领用出库', 0, 'CK_DailyReceiveOutBillView', 1, -1, 1, 1, 1, 1, 1, 1, 1, NOW(), 0),
  (45, 'CK045', '日常退还入库', 0, 'CK_DailyReturnInBillView', 1, 1, 1, 1, 1, 1, 1, 1, 1, NOW(), 0),
@@ -2005,7 +2064,7 @@ VALUES
  ('CK_SplitList', '分割记录', 'CK', 5102, 1, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_SplitList', NULL, NULL, 1, 0),
  ('CK_SplitView', '分割条码(货品)', 'CK', 5103, 1, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_SplitView', NULL, NULL, 1, 0),
  ('CK_StorageBillBarCodeView', '查看出入库条码', 'CK', 5104, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_StorageBillBarCodeView', NULL, NULL, 1, 0),
- ('CK_StorageBillInAdjust', '单据调整', 'CK', 5105, 1, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_StorageBillInAdjust', NULL, NULL, 1, 0),
+ ('CK_StorageBillInAdjust', '单据调整', 'CK', 5105, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_StorageBillInAdjust', NULL, NULL, 1, 0),
  ('frmUnionSelect', '单据联查', 'CK', 5106, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.frmUnionSelect', NULL, NULL, 1, 0)
 ON DUPLICATE KEY UPDATE Description = VALUES(Description), ParentFunctionID = VALUES(ParentFunctionID),
   Sequence = VALUES(Sequence), Visible = VALUES(Visible), Library = VALUES(Library), ClassName = VALUES(ClassName),

@@ -115,7 +115,7 @@ namespace MELVIMEX.CG.View.CopyDialog
                 this.xfDataGridView.Columns["DoBillDate"].HeaderText = "制单日期";
                 this.xfDataGridView.Columns["RelBillID"].HeaderText = "关联单据号";
                 this.xfDataGridView.Columns["Remark"].HeaderText = "备注";
-                this.xfDataGridView.Columns["InVoiceName"].HeaderText = "开票类型";
+                this.xfDataGridView.Columns["InvoiceName"].HeaderText = "开票类型";
                 this.xfDataGridView.Columns["InVoiceNumber"].HeaderText = "开票号码";
                 this.xfDataGridView.Columns["TotalTaxMoney"].HeaderText = "税额";
                 this.xfDataGridView.Columns["TotalMainMoney"].HeaderText = "总金额";

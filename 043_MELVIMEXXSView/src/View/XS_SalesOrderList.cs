@@ -393,7 +393,7 @@ namespace MELVIMEX.XS.View.View
             this.xfTxtBtnInClientID.BorderColor = System.Drawing.Color.Black;
             this.xfTxtBtnInClientID.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.xfTxtBtnInClientID.BtnShow = true;
-            this.xfTxtBtnInClientID.DataBindings.Add(new System.Windows.Forms.Binding("Key", this.dsList, "dtSelect.InClientID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.xfTxtBtnInClientID.DataBindings.Add(new System.Windows.Forms.Binding("Key", this.dtSelect, "InClientID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.xfTxtBtnInClientID.FunctionName = "Base_ClientView";
             this.xfTxtBtnInClientID.HotColor = System.Drawing.Color.Blue;
             this.xfTxtBtnInClientID.InObjectIDName = "InClientID";

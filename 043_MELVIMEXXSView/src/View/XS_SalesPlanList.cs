@@ -518,7 +518,7 @@ namespace MELVIMEX.XS.View.View
             this.xfComBoxTreInDeptID.AcceptsReturn = false;
             this.xfComBoxTreInDeptID.AllowUserAdd = true;
             this.xfComBoxTreInDeptID.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.xfComBoxTreInDeptID.DataBindings.Add(new System.Windows.Forms.Binding("Key", this.dsList, "dtSelect.InDeptID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.xfComBoxTreInDeptID.DataBindings.Add(new System.Windows.Forms.Binding("Key", this.dtSelect, "InDeptID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.xfComBoxTreInDeptID.Filter = "";
             this.xfComBoxTreInDeptID.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.xfComBoxTreInDeptID.HotColor = System.Drawing.Color.Empty;

@@ -49,7 +49,16 @@ namespace MELVIMEX.UI.Win.Controls
 
     public class XFComboBox : ComboBox
     {
-        public XFComboBox() { }
+        private readonly XFBindingDefer bindingDefer;
+
+        public XFComboBox() { bindingDefer = XFBindingDefer.Attach(this, delegate { OnBindingContextChanged(System.EventArgs.Empty); }); }
+
+        /// <summary>没有 BindingContext while a binding waits for its data source (see XFBindingDefer)</summary>
+        public override BindingContext BindingContext
+        {
+            get { return bindingDefer != null && bindingDefer.Deferred ? null : base.BindingContext; }
+            set { base.BindingContext = value; }
+        }
         public XFComboBox(IContainer container) : this() { container.Add(this); }
 
         /// <summary>只读时不能选择</summary>
@@ -59,7 +68,12 @@ namespace MELVIMEX.UI.Win.Controls
     public class XFDateTimePicker : DateTimePicker
     {
         /// <summary>绑定的日期为空时保留当前显示的日期</summary>
-        public XFDateTimePicker() { XFBindingNull.Attach(this, "Value", delegate { return this.Value; }); }
+        public XFDateTimePicker()
+        {
+            XFBindingNull.Attach(this, "Value", delegate { return this.Value; });
+            // Text bound to an empty date column: Mono's DateTimePicker cannot parse ""; keep the shown date
+            XFBindingNull.Attach(this, "Text", delegate { return this.Text; });
+        }
         public XFDateTimePicker(IContainer container) : this() { container.Add(this); }
 
         /// <summary>
@@ -81,7 +95,21 @@ namespace MELVIMEX.UI.Win.Controls
     public class XFNumericUpDown : NumericUpDown
     {
         /// <summary>绑定的数值为空时保留当前值</summary>
-        public XFNumericUpDown() { XFBindingNull.Attach(this, "Value", delegate { return this.Value; }); }
+        public XFNumericUpDown()
+        {
+            XFBindingNull.Attach(this, "Value", delegate { return this.Value; });
+            // 绑定的数值超出 Minimum..Maximum 时保留当前值(.NET 的绑定吞掉这个异常, Mono 的抛出)
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding binding = e.Element as Binding;
+                if (binding == null || e.Action != CollectionChangeAction.Add || binding.PropertyName != "Value") return;
+                binding.Format += delegate(object s, ConvertEventArgs c)
+                {
+                    if (c.Value is decimal || c.Value is int || c.Value is double || c.Value is short || c.Value is long || c.Value is float)
+                        if (System.Convert.ToDecimal(c.Value) < Minimum || System.Convert.ToDecimal(c.Value) > Maximum) c.Value = this.Value;
+                };
+            };
+        }
         public XFNumericUpDown(IContainer container) : this() { container.Add(this); }
     }
 

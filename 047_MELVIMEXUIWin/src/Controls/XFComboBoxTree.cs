@@ -22,6 +22,8 @@ namespace MELVIMEX.UI.Win.Common.DataControls
         private Color _HotColor = Color.Empty;
         private bool _AllowUserAdd = true;
 
+        private readonly MELVIMEX.UI.Win.Controls.XFBindingDefer bindingDefer;
+
         public XFComboBoxTree()
         {
             btnDrop.Text = "▼";
@@ -34,6 +36,7 @@ namespace MELVIMEX.UI.Win.Common.DataControls
 
             // 绑定的内码为空时 Key 为 0（未选）
             MELVIMEX.UI.Win.Controls.XFBindingNull.Attach(this, "Key", delegate { return 0; });
+            bindingDefer = MELVIMEX.UI.Win.Controls.XFBindingDefer.Attach(this, delegate { OnBindingContextChanged(EventArgs.Empty); });
 
             treeView.BorderStyle = BorderStyle.None;
             treeView.HideSelection = false;
@@ -44,6 +47,13 @@ namespace MELVIMEX.UI.Win.Common.DataControls
             host.Padding = Padding.Empty;
             dropDown.Padding = Padding.Empty;
             dropDown.Items.Add(host);
+        }
+
+        /// <summary>没有 BindingContext while a binding waits for its DataSet (see XFBindingDefer)</summary>
+        public override BindingContext BindingContext
+        {
+            get { return bindingDefer != null && bindingDefer.Deferred ? null : base.BindingContext; }
+            set { base.BindingContext = value; }
         }
 
         #region 属性

@@ -28,6 +28,17 @@ namespace MELVIMEX.UI.Win.Common
     /// </summary>
     public class XFDataGridView : DataGridView
     {
+        /// <summary>列集合 (names looked up ignoring case, see XFDataGridViewColumnCollection)</summary>
+        public new XFDataGridViewColumnCollection Columns
+        {
+            get { return (XFDataGridViewColumnCollection)base.Columns; }
+        }
+
+        protected override DataGridViewColumnCollection CreateColumnsInstance()
+        {
+            return new XFDataGridViewColumnCollection(this);
+        }
+
         private static readonly string[] GOODS_COLUMNS = { "GoodsName", "GoodsID" };
         private static readonly string[] ASSET_COLUMNS = { "AssetBarCode", "AssetInfoName" };
         private static readonly string[] LINE_INPUT_COLUMNS = { "Quantity", "Price", "Discount", "TaxRate" };

@@ -30,6 +30,8 @@ namespace MELVIMEX.UI.Win.Common.DataControls
         private Color _BorderColor = Color.FromArgb(127, 157, 185);
         private Color foreColorBeforeHot = Color.Empty;
 
+        private readonly MELVIMEX.UI.Win.Controls.XFBindingDefer bindingDefer;
+
         public XFTextButton()
         {
             btnSelect.Text = "...";
@@ -42,10 +44,18 @@ namespace MELVIMEX.UI.Win.Common.DataControls
 
             // 绑定的内码为空时 Key 为 0（未选）
             MELVIMEX.UI.Win.Controls.XFBindingNull.Attach(this, "Key", delegate { return 0; });
+            bindingDefer = MELVIMEX.UI.Win.Controls.XFBindingDefer.Attach(this, delegate { OnBindingContextChanged(EventArgs.Empty); });
 
             ContextMenuStrip menu = new ContextMenuStrip();
             menu.Items.Add("打开", null, new EventHandler(menuOpen_Click));
             this.ContextMenuStrip = menu;
+        }
+
+        /// <summary>没有 BindingContext while a binding waits for its DataSet (see XFBindingDefer)</summary>
+        public override BindingContext BindingContext
+        {
+            get { return bindingDefer != null && bindingDefer.Deferred ? null : base.BindingContext; }
+            set { base.BindingContext = value; }
         }
 
         public XFTextButton(IContainer container) : this() { container.Add(this); }
