@@ -41,6 +41,8 @@ namespace MELVIMEX.SolveZa
         审核通过 = 3,
         审核未通过 = 4,
         审核中 = 5,
-        撤销审核 = 6
+        撤销审核 = 6,
+        /// <summary>执行中: an approved bill (027 FA_AssetBorrowView skips the save checks then, as FA_AssetReturnView does for 审核通过)</summary>
+        InExecute = 审核通过
     }
 }

@@ -7,7 +7,7 @@ using MELVIMEX.FA;
 using MELVIMEX.FA.Logic;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace MELVIMEX.FA.View.CopyDialog
 {

@@ -26,6 +26,13 @@ namespace MELVIMEX.FA.View.CopyDialog {
         private MELVIMEX.UI.Win.Controls.XFLable xfLable2;
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>过滤条件: the callers' name for Condition (the T-SQL condition every load adds)</summary>
+        public string Filter
+        {
+            get { return this.Condition; }
+            set { this.Condition = value; }
+        }
+
         #region 构造方法
         public FA_AssetInfoCopyDialog() {
             InitializeComponent();

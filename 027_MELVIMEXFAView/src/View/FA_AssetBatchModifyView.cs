@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.FA.Logic;
 using MELVIMEX.UI.Win.Common;
+using MELVIMEX.FA.View.CopyDialog;
 using MELVIMEX.SolveZa;
 
 namespace MELVIMEX.FA.View.View
@@ -14,7 +15,6 @@ namespace MELVIMEX.FA.View.View
     /// </summary>
     public partial class FA_AssetBatchModifyView : BaseForm
     {
-        private System.ComponentModel.IContainer components = null;
 
         DataTable dtFA_AssetType = new DataTable();
         DataTable dtBase_Company = new DataTable();

@@ -85,13 +85,13 @@ namespace MELVIMEX.FA.View.View
         {
             // The shared edit view is assigned before each call so the base New and Open act on
             // the loan form.
-            MainEdit = FA_AssetBorrowView.Instance;
+            MainEdit = FA_AssetBorrowView.Instance as IViewEdit;
             base.New(inObjectIDValue);
         }
 
         public override void Open(int inObjectIDValue)
         {
-            MainEdit = FA_AssetBorrowView.Instance;
+            MainEdit = FA_AssetBorrowView.Instance as IViewEdit;
             base.Open(inObjectIDValue);
         }
 

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
+using MELVIMEX.FA.View.CopyDialog;
 using MELVIMEX.FA.View.Control;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.FA.Logic;

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
+using MELVIMEX.FA.View.CopyDialog;
 using MELVIMEX.SolveZa;
 using MELVIMEX.FA.View.Control;
 using System.Data;

@@ -1,4 +1,3 @@
-using MELVIMEX.UI.Win.Common.DataGridViewHelper;
 using MELVIMEX.UI.Win.Common;
 namespace MELVIMEX.FA.View.View
 {

@@ -6,20 +6,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 
-using MELVIMEX.Comm;
-using MELVIMEX.Scanner.Tenso.Entity;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
 
 using MELVIMEX.SolveZa;
-using MELVIMEX.SolveZa.Service;
-using MELVIMEX.SolveZa.Entity;
 
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.FA.Logic.Service;
-using MELVIMEX.FA.Logic.Entity;
 using MELVIMEX.FA.View.Control;
-using MELVIMEX.FA.View.BillDialog;
 
 using MELVIMEX.FA.View.CopyDialog;
 using MELVIMEX.BaseInfo.View.CopyDialog;

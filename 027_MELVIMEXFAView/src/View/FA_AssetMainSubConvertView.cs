@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using MELVIMEX.UI.Win.Common;
+using MELVIMEX.FA.View.CopyDialog;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.FA.Logic;

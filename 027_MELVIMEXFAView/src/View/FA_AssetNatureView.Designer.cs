@@ -237,7 +237,7 @@ namespace MELVIMEX.FA.View.View
             this.xfTxtBtnDoBillUser.HotColor = System.Drawing.Color.Blue;
             this.xfTxtBtnDoBillUser.InObjectIDName = "InUserID";
             this.xfTxtBtnDoBillUser.IsMaxShow = true;
-            this.xfTxtBtnDoBillUser.Key = ((long)(0));
+            this.xfTxtBtnDoBillUser.Key = 0;
             this.xfTxtBtnDoBillUser.Location = new System.Drawing.Point(136, 146);
             this.xfTxtBtnDoBillUser.Name = "xfTxtBtnDoBillUser";
             this.xfTxtBtnDoBillUser.ObjectIDName = "UserID";

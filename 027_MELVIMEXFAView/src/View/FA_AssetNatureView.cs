@@ -1,11 +1,8 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using MELVIMEX.Model;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.UI.Win.AdvancedControl;
-using MELVIMEX.Logic;
 using MELVIMEX.FA.View.Control;
 
 namespace MELVIMEX.FA.View.View

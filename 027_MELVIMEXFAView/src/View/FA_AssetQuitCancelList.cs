@@ -6,7 +6,6 @@ using MELVIMEX.SolveZa;
 using MELVIMEX.FA.Logic;
 using System.Data;
 using MELVIMEX.Scanner.Communication;
-using MELVIMEX.Scanner.Common;
 
 namespace MELVIMEX.FA.View.View
 {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common;
 using common = MELVIMEX.UI.Win.Common.DataControls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.Scanner;
 
 namespace MELVIMEX.FA.View.View
@@ -13,7 +13,7 @@ namespace MELVIMEX.FA.View.View
     /// 类名：FA_AssetSourceView
     /// 描述：资产来源编辑视图类
     /// </summary>
-    public class FA_AssetSourceView : MELVIMEX.UI.Win.Common.EditBaseForm
+    public partial class FA_AssetSourceView : MELVIMEX.UI.Win.Common.EditBaseForm
     {
         private static BaseForm m_formInstance;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.FA.View.View;
 using System.Data.SqlClient;
-using MELVIMEX.Data;
 using System.Collections;
 using MELVIMEX.UI.Win;
 using MELVIMEX.FA.Logic;

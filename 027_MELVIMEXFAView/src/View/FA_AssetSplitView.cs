@@ -8,6 +8,7 @@ using System.ComponentModel;
 
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common;
+using MELVIMEX.FA.View.CopyDialog;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.FA.View.Control;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Linq;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common;
+using MELVIMEX.FA.View.CopyDialog;
 using MELVIMEX.Scanner;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.FA.Logic;

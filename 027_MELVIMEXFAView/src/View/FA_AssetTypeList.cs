@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using MELVIMEX.UI.Win.Common;
 
-using MELVIMEX.FA.View.Edit;
 using System.Collections;
 using MELVIMEX.FA.View.Control;
 using MELVIMEX.SolveZa;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.UI.Win.Controls.Common;
 using MELVIMEX.SolveZa;
 
 #endregion

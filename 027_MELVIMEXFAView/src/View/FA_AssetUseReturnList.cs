@@ -5,7 +5,6 @@ using MELVIMEX.FA.View.Control;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.BaseInfo.View.CopyDialog;
-using MELVIMEX.DataBaseAccess.Entity;
 
 namespace MELVIMEX.FA.View.View
 {

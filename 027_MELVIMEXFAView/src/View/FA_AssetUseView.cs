@@ -8,7 +8,7 @@ using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.Scanner;
 using MELVIMEX.FA.View.Control;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace MELVIMEX.FA.View.View
 {

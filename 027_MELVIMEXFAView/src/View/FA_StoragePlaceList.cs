@@ -3,9 +3,7 @@ using System.Collections;
 using System.Windows.Forms;
 
 using MELVIMEX.FA.View.Control;
-using MELVIMEX.FA.Model;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.User;
 using MELVIMEX.UI.Win.Controls;
 
 

@@ -35,7 +35,7 @@ namespace MELVIMEX.Scanner.Communication
     /// the bills the PDA client saved (one table per bill kind, each row keyed by PKID) and the codes
     /// scanned for them (CK_BillCode: PKID, Code, Qty, CodeType, InWareHouseID, IsGift, InGoodsID).
     /// </summary>
-    public static class PCPDADB
+    public static partial class PCPDADB
     {
         /// <summary>采集类型 -> the PDA table of its bills, the bill number column, the internal id column</summary>
         private static string[] BillTable(string operType)

@@ -1,0 +1,352 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MELVIMEX.DataBaseAccess;
+using MELVIMEX.SolveZa;
+using MELVIMEX.SystemSet.Logic;
+using MELVIMEX.UI.Win.Common;
+using Xunit;
+
+namespace Tests.UIWin
+{
+    /// <summary>
+    /// A scratch account on the SQL Server stand-in made from the account template bin/XBDB3000Z.mdf (the db/ schema), logged
+    /// in as admin as the client does, with a few Base rows: unit 901 箱, goods type 801 五金 with goods 701 螺丝 and 702 螺母,
+    /// and BOM 501 of goods 701, saved but not approved (RatifyState 1).
+    /// </summary>
+    public class ScreenAccount : IDisposable
+    {
+        public const string Name = "StandInTest047";
+        readonly string server, before, sidBefore;
+
+        public ScreenAccount()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_STANDIN_PORT");
+            server = "127.0.0.1," + (string.IsNullOrEmpty(port) ? "14330" : port);
+            SqlConnection.ClearAllPools();
+            Run("master", "if exists (select * from master..sysdatabases where name='" + Name + "') drop database [" + Name + "]");
+            Run("master", "EXEC sp_attach_db @dbname=@dbname,@filename1=@filename1", "@dbname", Name,
+                "@filename1", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XBDB3000Z.mdf"));
+            Run(Name, "insert into Base_Unit (InUnitID, UnitID, UnitName, Dr) values (901, 'U901', N'箱', 0)");
+            Run(Name, "insert into Base_GoodsType (InGoodsTypeID, GoodsTypeID, GoodsTypeName, ParentGoodsTypeID, Dr) values (801, 'T801', N'五金', 0, 0)");
+            Run(Name, "insert into Base_Goods (InGoodsID, GoodsID, GoodsName, InGoodsTypeID, InUnitID, IsOpen, Dr) values " +
+                "(701, 'G701', N'螺丝', 801, 901, 1, 0), (702, 'G702', N'螺母', 801, 901, 1, 0)");
+            Run(Name, "insert into Base_BOM (InBOMID, BOMID, Versions, InGoodsID, Quantity, RatifyState, Dr) values (501, 'B501', 'V1', 701, 1, 1, 0)");
+            before = DALFactory.BusinessDatabase;
+            sidBefore = SysParameter.SID;
+            DALFactory.BusinessDatabase = string.Format("Data Source={0};Initial Catalog={1};User ID=sa;Password=", server, Name);
+            SysParameter.SID = "3000Z";
+            Assert.True(new Sys_UserRightManager().SysUserInfo("admin"));
+        }
+
+        public void Run(string db, string sql, params string[] parameters)
+        {
+            using (var c = new SqlConnection(string.Format("Data Source={0};Initial Catalog={1};User ID=sa;Password=", server, db)))
+            {
+                c.Open();
+                var cmd = new SqlCommand(sql, c);
+                for (int i = 0; i < parameters.Length; i += 2) cmd.Parameters.AddWithValue(parameters[i], parameters[i + 1]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        public void Dispose()
+        {
+            DALFactory.BusinessDatabase = before;
+            SysParameter.SID = sidBefore;
+        }
+    }
+
+    /// <summary>
+    /// The framework's rules as the Base information screens (015) use them: a list opened by its menu names loads its
+    /// manager's rows, opens its edit screen for a new row, and reloads after the save; an edit screen's own check stops
+    /// the save; a bill form's approval writes RatifyState and locks it; copy dialogs fill their tree and grid and hand the
+    /// chosen rows over, and a bill grid turns the chosen goods into lines of the bill.
+    /// </summary>
+    [Collection("SysParameter")]
+    public class ScreenFrameworkTests : IClassFixture<ScreenAccount>
+    {
+        const string Lib = "MELVIMEX.BaseInfo.View";
+        readonly ScreenAccount db;
+
+        public ScreenFrameworkTests(ScreenAccount db)
+        {
+            this.db = db;
+        }
+
+        static object Scalar(string sql)
+        {
+            return DALFactory.GetDataAccess().GetObject(sql);
+        }
+
+        static IEnumerable<DataRow> Rows(DataTable dt)
+        {
+            return dt.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted);
+        }
+
+        /// <summary>Runs action while a timer answers each message box it shows (Yes, else OK); gives the boxes' texts.</summary>
+        static List<string> WithMessageBoxes(Action action)
+        {
+            var messages = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text == null) continue;
+                    messages.Add((string)text.GetValue(open));
+                    // Mono's box: a "Yes" button that sets the result when clicked
+                    Button yes = open.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes");
+                    if (yes != null) yes.PerformClick(); else open.Close();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        /// <summary>Shows dialog modally (or waits for the modal one action opens) and runs act on it once it is up.</summary>
+        static void WhenModalShown<T>(Action show, Action<T> act) where T : Form
+        {
+            Exception failed = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                if (dialog == null) return;
+                timer.Stop();
+                try { act(dialog); }
+                catch (Exception e) { failed = e; }
+                if (dialog.Visible) dialog.Close();
+            };
+            timer.Start();
+            try { show(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            if (failed != null) throw new Exception("in the dialog: " + failed.Message, failed);
+        }
+
+        static void Type(Form form, string field, string text)
+        {
+            Control c = (Control)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            c.Text = text;
+            foreach (Binding b in c.DataBindings) b.WriteValue();
+        }
+
+        [Fact]
+        public void ListOpenedByItsMenuNamesLoadsRowsAndSavesANewRowFromItsEditScreen()
+        {
+            // as the client's menu opens a screen: made by library and class name, shown without an Init call of its own
+            ListStandard list = (ListStandard)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_UnitList");
+            EditBaseForm edit = null;
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                Assert.True(list.IsInit);
+                Assert.Contains(Rows(list.ListDataSource), r => "箱".Equals(r["UnitName"]));
+                Assert.Equal(Rows(list.ListDataSource).Count(), list.xfDataGridView.Rows.Count);
+
+                list.New(0);
+                edit = (EditBaseForm)list.MainEdit;
+                Assert.Equal("NEW", edit.OperationType);
+                Assert.True(edit.Visible);
+                Type(edit, "xfTxtBoxUnitID", "U902");
+                Type(edit, "xfTxtBoxUnitName", "托盘");
+                List<string> boxes = WithMessageBoxes(delegate { Assert.True(edit.Save()); });
+
+                Assert.Empty(boxes);
+                Assert.Equal("OPEN", edit.OperationType);
+                int id = edit.CurrInObjectIDValue;
+                Assert.NotEqual(0, id);
+                Assert.Equal("托盘", Scalar("select UnitName from Base_Unit where InUnitID=" + id));
+                Assert.Contains(Rows(list.ListDataSource), r => Convert.ToInt32(r["InUnitID"]) == id && "U902".Equals(r["UnitID"]));
+                Assert.False(edit.tsBtn_Save.Enabled);
+                Assert.True(edit.tsBtn_Modify.Enabled);
+            }
+            finally
+            {
+                if (edit != null) edit.Dispose();
+                list.Dispose();
+            }
+        }
+
+        [Fact]
+        public void EditScreensOwnCheckStopsTheSave()
+        {
+            EditBaseForm edit = (EditBaseForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_UnitView");
+            try
+            {
+                edit.Show();
+                edit.NewOpenBill();
+                Type(edit, "xfTxtBoxUnitID", "U903");
+                bool saved = true;
+                List<string> boxes = WithMessageBoxes(delegate { saved = edit.Save(); });
+
+                Assert.False(saved);
+                Assert.Equal(new[] { "【单位名称】不能为空！" }, boxes);
+                Assert.Equal("NEW", edit.OperationType);
+                Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from Base_Unit where UnitID='U903'")));
+            }
+            finally
+            {
+                edit.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ApprovalWritesRatifyStateLocksTheBillAndCancellingUnlocksIt()
+        {
+            EditStardardForm view = (EditStardardForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_BOMView");
+            try
+            {
+                view.Show();
+                view.OpenCurrentBill(501);
+                Assert.Equal(1, view.BillRatifyState);
+                Assert.True(view.tsMenIte_Ratify.Enabled);
+
+                List<string> boxes = WithMessageBoxes(delegate { view.RatifyBill(); });
+
+                Assert.Empty(boxes);
+                Assert.Equal(3, Convert.ToInt32(Scalar("select RatifyState from Base_BOM where InBOMID=501")));
+                Assert.Equal(EditStardardForm.RatifyedState, view.BillRatifyState);
+                Assert.True(view.xfPicBoxRatifState.Visible);
+                Assert.False(view.tsBtn_Modify.Enabled);
+                Assert.False(view.tsBtn_Delete.Enabled);
+                Assert.False(view.tsMenIte_Ratify.Enabled);
+                Assert.True(view.tsMenIte_CancelRatify.Enabled);
+
+                boxes = WithMessageBoxes(delegate { view.RatifyCancelBill(); });
+
+                Assert.Equal(new[] { "确定要撤销审核吗?" }, boxes);
+                Assert.Equal(1, Convert.ToInt32(Scalar("select RatifyState from Base_BOM where InBOMID=501")));
+                Assert.False(view.xfPicBoxRatifState.Visible);
+                Assert.True(view.tsBtn_Modify.Enabled);
+                Assert.True(view.tsMenIte_Ratify.Enabled);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ApprovingABillNotYetSavedIsRefused()
+        {
+            EditStardardForm view = (EditStardardForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_BOMView");
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                object approved = Scalar("select count(*) from Base_BOM where RatifyState=3");
+                List<string> boxes = WithMessageBoxes(delegate { view.RatifyBill(); });
+
+                Assert.Equal(new[] { "请先保存单据，再审核！" }, boxes);
+                Assert.NotEqual(EditStardardForm.RatifyedState, view.BillRatifyState);
+                Assert.Equal(approved, Scalar("select count(*) from Base_BOM where RatifyState=3"));
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CopyDialogFillsItsTreeFiltersByNodeAndHandsTheChosenRowOver()
+        {
+            // Base_UnitCopyDialog names its tree's table after base.Init(), as most copy dialogs do
+            CopyMulitDataBase dialog = (CopyMulitDataBase)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.CopyDialog.Base_UnitCopyDialog");
+            DataRow[] picked = null;
+            List<string> nodes = null;
+            int listed = -1;
+            try
+            {
+                dialog.Init();
+                dialog.SelectedDataComplete += delegate(DataRow[] rows) { picked = rows; };
+                WhenModalShown<CopyMulitDataBase>(delegate { dialog.ShowDialog(); }, delegate(CopyMulitDataBase shown)
+                {
+                    TreeNode root = shown.xfTreeView.Nodes[0];
+                    nodes = root.Nodes.Cast<TreeNode>().Select(n => n.Text).ToList();
+                    shown.xfTreeView.SelectedNode = root.Nodes.Cast<TreeNode>().First(n => n.Text == "箱");
+                    listed = shown.ListDataSource.Rows.Count;
+                    shown.xfBtnOK.PerformClick();
+                });
+
+                Assert.Contains("箱", nodes);
+                Assert.False(dialog.xfSplitContainer1.Panel1Collapsed);
+                Assert.Equal(1, listed);
+                Assert.Equal("箱", picked.Single()["UnitName"]);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+            finally
+            {
+                dialog.Dispose();
+            }
+        }
+
+        [Fact]
+        public void GoodsChosenInTheCopyDialogBecomeLinesOfTheBill()
+        {
+            // a bill's line grid as the bill screens' designers set it up: lines of CG_PurchaseOrderDtl under order 77, one
+            // line (SysNo 5) still without goods
+            var bill = new DataSet();
+            DataTable main = bill.Tables.Add("CG_PurchaseOrder");
+            main.Columns.Add("InPurchaseOrderID", typeof(int));
+            main.Rows.Add(77);
+            DataTable lines = bill.Tables.Add("CG_PurchaseOrderDtl");
+            lines.Columns.Add("SysNo", typeof(int));
+            lines.Columns.Add("InPurchaseOrderID", typeof(int));
+            lines.Columns.Add("InGoodsID", typeof(int));
+            lines.Columns.Add("GoodsID", typeof(string));
+            lines.Columns.Add("GoodsName", typeof(string));
+            lines.Columns.Add("Quantity", typeof(decimal));
+            lines.Rows.Add(5, 77, DBNull.Value, DBNull.Value, DBNull.Value, 2m);
+            var grid = new XFDataGridView
+            {
+                Dock = DockStyle.Fill, ObjectDataSet = bill, MainObjectName = "CG_PurchaseOrder", InObjectIDName = "InPurchaseOrderID",
+                SubObjectName = "CG_PurchaseOrderDtl", SubInIDName = "SysNo", EditShowDropDownGoodsForm = true, AllowUserToAddRows = false,
+                DataSource = lines
+            };
+            var form = new Form();
+            form.Controls.Add(grid);
+            List<int> reported = null;
+            grid.SelectDataComplete += delegate(object sender, List<int> sysNos) { reported = sysNos; };
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                grid.CurrentCell = grid.Rows[0].Cells["GoodsName"];
+                // typing into the goods cell opens the goods copy dialog instead
+                WhenModalShown<CopyMulitDataBase>(delegate
+                {
+                    Assert.False(grid.BeginEdit(false));
+                    for (int i = 0; i < 100 && reported == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                }, delegate(CopyMulitDataBase dialog)
+                {
+                    foreach (DataGridViewRow row in dialog.xfDataGridView.Rows)
+                        row.Selected = Convert.ToInt32(((DataRowView)row.DataBoundItem)["InGoodsID"]) > 700;
+                    dialog.xfBtnOK.PerformClick();
+                });
+
+                DataRow[] added = Rows(lines).OrderBy(r => r["GoodsID"]).ToArray();
+                Assert.Equal(new[] { "螺丝", "螺母" }, added.Select(r => r["GoodsName"]));
+                Assert.Equal(5, added[0]["SysNo"]);
+                Assert.Equal(2m, added[0]["Quantity"]);
+                Assert.NotEqual(0, Convert.ToInt32(added[1]["SysNo"]));
+                Assert.NotEqual(5, added[1]["SysNo"]);
+                Assert.All(added, r => Assert.Equal(77, r["InPurchaseOrderID"]));
+                Assert.Equal(added.Select(r => (int)r["SysNo"]), reported.OrderBy(n => n != 5));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+    }
+}
