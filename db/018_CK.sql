@@ -893,6 +893,16 @@ BEGIN
     WHERE b.InBillTypeID = 47 AND IFNULL(b.Dr, 0) <> 1 AND IFNULL(d.Dr, 0) <> 1 AND d.RelBillID = p_DailyReceiveID), 0);
 END;;
 
+-- Whether a column / a function or procedure exists (other modules' files add some, loaded after this one)
+CREATE OR REPLACE FUNCTION CK_HasColumn(p_Table VARCHAR(64), p_Column VARCHAR(64)) RETURNS TINYINT(1) READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = p_Table AND COLUMN_NAME = p_Column);
+END;;
+CREATE OR REPLACE FUNCTION CK_HasRoutine(p_Name VARCHAR(64)) RETURNS TINYINT(1) READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = DATABASE() AND ROUTINE_NAME = p_Name);
+END;;
+
 -- Key columns of a warehouse bill table: 'In' = internal id, 'ID' = bill number
 CREATE OR REPLACE FUNCTION CK_KeyColumn(p_TableName VARCHAR(100), p_Kind VARCHAR(2)) RETURNS VARCHAR(100) DETERMINISTIC
 BEGIN
@@ -1722,8 +1732,8 @@ BEGIN
       (SELECT x.TransportName FROM Base_Transport x WHERE x.InTransportID = t.InTransportID) AS TransportName,
       (SELECT x.POClearName FROM Base_POClear x WHERE x.InPOClearID = t.InPoClearID) AS PoClearName,
       (SELECT IFNULL(SUM(x.Quantity), 0) FROM CK_StorageInBillDtl x WHERE x.InStorageInBillID = t.InStorageInBillID AND IFNULL(x.Dr, 0) <> 1) AS TotalDtlQuantity,
-      0 AS BillPaySumMoney,
-      0 AS `虚拟付款金额`
+      0 AS `虚拟付款金额`,
+      ', IF(CK_HasColumn('CK_StorageInBill', 'BillPaySumMoney'), 't.BillPaySumMoney AS PaidMoney', '0 AS BillPaySumMoney'), '
     FROM CK_StorageInBill t WHERE IFNULL(t.Dr, 0) <> 1', IF(x > 0, CONCAT(' AND t.InComID = ', x), ''), ') AS CK_StorageInBill
     LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) AS v_Base_Dept ON v_Base_Dept.InDeptID = CK_StorageInBill.InDeptID
     LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) AS Base_Dept ON Base_Dept.InDeptID = CK_StorageInBill.InDeptID WHERE 1=1'),
@@ -1745,7 +1755,7 @@ BEGIN
       (SELECT x.FreightName FROM Base_Freight x WHERE x.InFreightID = t.InFreightID) AS FreightName,
       (SELECT x.TransportName FROM Base_Transport x WHERE x.InTransportID = t.InTransportID) AS TransportName,
       (SELECT x.POClearName FROM Base_POClear x WHERE x.InPOClearID = t.InPoClearID) AS PoClearName,
-      0 AS BillPaySumMoney
+      ', IF(CK_HasColumn('CK_StorageOutBill', 'BillPaySumMoney'), 't.BillPaySumMoney AS PaidMoney', IF(CK_HasRoutine('GetNeedSalesMoney'), 'GetNeedSalesMoney(t.InStorageOutBillID, t.InBillTypeID) AS BillPaySumMoney', '0 AS BillPaySumMoney')), '
     FROM CK_StorageOutBill t WHERE IFNULL(t.Dr, 0) <> 1', IF(x > 0, CONCAT(' AND t.InComID = ', x), ''), ') AS CK_StorageOutBill
     LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) AS v_Base_Dept ON v_Base_Dept.InDeptID = CK_StorageOutBill.InDeptID
     LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) AS Base_Dept ON Base_Dept.InDeptID = CK_StorageOutBill.InDeptID WHERE 1=1'),

@@ -98,6 +98,7 @@ namespace SqlServerStandIn
         {
             if (t.Count == 0) return;
             if (_killed) throw new SqlErr(6106, "The session was killed.", 20);
+            if (Cancelled) throw new SqlErr(3617, "The request was cancelled by the client.");
             string w = t[0].K == TK.Word ? t[0].U : "";
             Tok t1 = t.Count > 1 ? t[1] : null;
             switch (w)
@@ -388,7 +389,7 @@ namespace SqlServerStandIn
         List<Session> OthersIn(string db)
         {
             lock (Server.Sessions)
-                return Server.Sessions.Values.Where(s => s != this && string.Equals(s.Database, db, StringComparison.OrdinalIgnoreCase)).ToList();
+                return Server.Sessions.Values.Where(s => s != this && string.Equals(s.Database, db, StringComparison.OrdinalIgnoreCase) && (s.Busy || s.ClientState() >= 0)).ToList();
         }
 
         bool DatabaseExists(string db)
@@ -410,10 +411,20 @@ namespace SqlServerStandIn
             if (!DatabaseExists(db)) throw new SqlErr(3701, "Cannot drop the database '" + db + "', because it does not exist or you do not have permission.", 11);
             if (OthersIn(db).Count > 0 || string.Equals(Database, db, StringComparison.OrdinalIgnoreCase))
                 throw new SqlErr(3702, "Cannot drop database \"" + db + "\" because it is currently in use.");
-            Exec("DROP DATABASE " + Q(db));
+            DropUnlocked(db, false, 3702, "Cannot drop database \"" + db + "\" because it is currently in use.");
             Server.SysExec("DELETE FROM standin_procs WHERE db = @p0", db.ToLowerInvariant());
             _resp.Done(_doneToken, 0, 0, 0);
         }
+
+        /// <summary>DROP DATABASE that waits at most LockWait seconds for other MariaDB connections' locks on the database
+        /// (an open transaction that read it from another database): then the error SQL Server gives for a database in use.</summary>
+        void DropUnlocked(string db, bool ifExists, int number, string inUse)
+        {
+            try { Exec("SET STATEMENT lock_wait_timeout = " + LockWait + " FOR DROP DATABASE " + (ifExists ? "IF EXISTS " : "") + Q(db)); }
+            catch (SqlErr e) when (e.Number == 1222) { throw new SqlErr(number, inUse); }
+        }
+
+        const int LockWait = 5;
 
         /// <summary>A file path as the client wrote it (Windows form) on this machine.</summary>
         static string LocalPath(string p, bool forWrite)
@@ -447,7 +458,7 @@ namespace SqlServerStandIn
                     if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
                     using (var f = File.Create(path))
                     {
-                        string err = Server.RunClient(db, null, f, dump: true);
+                        string err = Server.RunClient(db, null, f, dump: true, owner: this);
                         if (err != null) throw new SqlErr(3013, "BACKUP DATABASE is terminating abnormally. " + err);
                     }
                 }
@@ -470,16 +481,15 @@ namespace SqlServerStandIn
         /// <summary>Creates database db from a SQL script file (a backup, or a .mdf template holding the schema).</summary>
         void LoadDatabase(string db, string path, bool replace, int errorNumber)
         {
-            if (replace) Exec("DROP DATABASE IF EXISTS " + Q(db));
+            if (replace) DropUnlocked(db, true, 3101, "Exclusive access could not be obtained because the database is in use.");
             Exec("CREATE DATABASE " + Q(db) + " CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci");
-            using (var f = File.OpenRead(path))
+            string err;
+            try { using (var f = File.OpenRead(path)) err = Server.RunClient(db, f, null, owner: this); }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is System.ComponentModel.Win32Exception) { err = ex.Message; }
+            if (err != null)
             {
-                string err = Server.RunClient(db, f, null);
-                if (err != null)
-                {
-                    if (!replace) Exec("DROP DATABASE IF EXISTS " + Q(db));
-                    throw new SqlErr(errorNumber, "Loading '" + path + "' into database '" + db + "' failed: " + err);
-                }
+                if (!replace) Exec("DROP DATABASE IF EXISTS " + Q(db));
+                throw new SqlErr(errorNumber, "Loading '" + path + "' into database '" + db + "' failed: " + err);
             }
         }
 
@@ -508,6 +518,7 @@ namespace SqlServerStandIn
             s.Kill();
             lock (Server.Sessions) Server.Sessions.Remove(spid);
             Server.SysExec("DELETE FROM sysprocesses WHERE spid = @p0", spid);
+            s.Ended.Wait(LockWait * 1000); // its connections closed, its transaction rolled back: its locks are gone
             _resp.Done(_doneToken, 0, 0, 0);
         }
 

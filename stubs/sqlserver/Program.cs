@@ -32,16 +32,62 @@ namespace SqlServerStandIn
             var listener = new TcpListener(IPAddress.Loopback, Port);
             listener.Start();
             Log("SQL Server stand-in listening on 127.0.0.1:" + Port + ", MariaDB at " + Socket);
+            new Thread(Watchdog) { IsBackground = true, Name = "watchdog" }.Start();
             while (true)
             {
-                var client = listener.AcceptTcpClient();
-                client.NoDelay = true;
-                int spid;
-                lock (Sessions) spid = _nextSpid++;
-                var s = new Session(client, spid);
-                var th = new Thread(s.Run) { IsBackground = true, Name = "spid" + spid };
-                th.Start();
+                TcpClient client = null;
+                try
+                {
+                    client = listener.AcceptTcpClient();
+                    client.NoDelay = true;
+                    int spid;
+                    lock (Sessions) spid = _nextSpid++;
+                    var s = new Session(client, spid);
+                    var th = new Thread(s.Run) { IsBackground = true, Name = "spid" + spid };
+                    th.Start();
+                }
+                catch (Exception ex)
+                {
+                    // one connection that fails before its session starts (reset at once, no threads or files left) ends alone
+                    Log("accept: " + ex.Message);
+                    try { client?.Close(); } catch { }
+                    if (client == null) Thread.Sleep(100);
+                }
             }
+        }
+
+        /// <summary>What SQL Server does when a client sends an attention (command timeout, Cancel) or goes away while
+        /// its request runs: the request stops. The session's MariaDB statement or child process is ended, so a
+        /// statement waiting on a lock does not go on holding or queueing locks for everyone else.</summary>
+        static void Watchdog()
+        {
+            while (true)
+            {
+                Thread.Sleep(500);
+                try
+                {
+                    List<Session> busy;
+                    lock (Sessions) busy = Sessions.Values.Where(s => s.Busy && !s.Cancelled).ToList();
+                    foreach (var s in busy)
+                        if (s.Busy && !s.Cancelled && s.ClientState() != 0) { Log("spid " + s.Spid + ": attention or connection closed: request cancelled"); s.Cancel(false); }
+                }
+                catch (Exception ex) { Log("watchdog: " + ex.Message); }
+            }
+        }
+
+        /// <summary>Ends a MariaDB statement (KILL QUERY) or connection (KILL CONNECTION) by its thread id.</summary>
+        public static void KillMaria(int thread, bool connection)
+        {
+            try
+            {
+                using (var c = new MySqlConnection(ConnectionString("master")))
+                {
+                    c.Open();
+                    new MySqlCommand((connection ? "KILL CONNECTION " : "KILL QUERY ") + thread, c).ExecuteNonQuery();
+                }
+            }
+            catch (MySqlException ex) when (ex.Number == 1094) { } // that connection has already ended
+            catch (Exception ex) { Log("kill " + thread + ": " + ex.Message); }
         }
 
         /// <summary>--rewrite: prints each stdin line's statements as MariaDB SQL. --check DB: also has MariaDB
@@ -134,7 +180,7 @@ namespace SqlServerStandIn
         }
 
         /// <summary>Runs the mariadb client (or mariadb-dump) on the socket; returns its error text or null.</summary>
-        public static string RunClient(string db, Stream input, Stream output, bool dump = false)
+        public static string RunClient(string db, Stream input, Stream output, bool dump = false, Session owner = null)
         {
             var psi = new ProcessStartInfo(dump ? "mariadb-dump" : "mariadb")
             {
@@ -147,13 +193,25 @@ namespace SqlServerStandIn
             if (db != null) psi.ArgumentList.Add(db);
             using (var p = Process.Start(psi))
             {
-                var errTask = p.StandardError.ReadToEndAsync();
-                var outTask = output != null ? p.StandardOutput.BaseStream.CopyToAsync(output) : p.StandardOutput.ReadToEndAsync();
-                if (input != null) { input.CopyTo(p.StandardInput.BaseStream); p.StandardInput.Close(); }
-                outTask.Wait();
-                p.WaitForExit();
-                string e = errTask.Result;
-                return p.ExitCode == 0 ? null : (e.Trim().Length > 0 ? e.Trim() : "exit code " + p.ExitCode);
+                if (owner != null) { owner.Child = p; if (owner.Cancelled) try { p.Kill(true); } catch { } }
+                try
+                {
+                    var errTask = p.StandardError.ReadToEndAsync();
+                    var outTask = output != null ? p.StandardOutput.BaseStream.CopyToAsync(output) : p.StandardOutput.ReadToEndAsync();
+                    bool cut = false;
+                    if (input != null)
+                    {
+                        // the client stops reading when the script fails (broken pipe): its error text is the answer
+                        try { input.CopyTo(p.StandardInput.BaseStream); } catch (IOException) { cut = true; }
+                        try { p.StandardInput.Close(); } catch (IOException) { cut = true; }
+                    }
+                    outTask.Wait();
+                    p.WaitForExit();
+                    string e = errTask.Result;
+                    if (p.ExitCode == 0 && cut) return "the script was not read to its end";
+                    return p.ExitCode == 0 ? null : (e.Trim().Length > 0 ? e.Trim() : "exit code " + p.ExitCode);
+                }
+                finally { if (owner != null) owner.Child = null; }
             }
         }
 
@@ -165,7 +223,8 @@ namespace SqlServerStandIn
                 using (var c = new MySqlConnection(ConnectionString("master")))
                 {
                     c.Open();
-                    var cmd = new MySqlCommand(sql, c);
+                    // bookkeeping never waits long on a user's locks (a serializable read of sysprocesses)
+                    var cmd = new MySqlCommand("SET STATEMENT innodb_lock_wait_timeout = 5, lock_wait_timeout = 5 FOR " + sql, c);
                     for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
                     cmd.ExecuteNonQuery();
                 }

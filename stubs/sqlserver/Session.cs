@@ -32,6 +32,12 @@ namespace SqlServerStandIn
         TdsResponse _resp;
         uint _tdsVersion = 0x74000004;
         volatile bool _killed;
+        /// <summary>Its MariaDB connection's thread id (for KILL); Busy while a request runs; Cancelled when the client
+        /// sent an attention or went away meanwhile (Server.Watchdog); Child: a mariadb client process it waits on.</summary>
+        public int MariaThread;
+        public volatile bool Busy, Cancelled;
+        public volatile System.Diagnostics.Process Child;
+        public readonly System.Threading.ManualResetEventSlim Ended = new System.Threading.ManualResetEventSlim();
 
         public Session(TcpClient client, int spid)
         {
@@ -40,11 +46,34 @@ namespace SqlServerStandIn
             ClientAddress = ((IPEndPoint)client.Client.RemoteEndPoint).Address.ToString();
         }
 
+        /// <summary>KILL: ends the connection and its MariaDB connection (its transaction rolls back, its locks go).</summary>
         public void Kill()
         {
             _killed = true;
             try { _client.Client.Shutdown(SocketShutdown.Both); } catch { }
             try { _client.Close(); } catch { }
+            Cancel(true);
+        }
+
+        /// <summary>Stops what the session waits on: its MariaDB statement (or whole connection) and its child process.</summary>
+        public void Cancel(bool connection)
+        {
+            Cancelled = true;
+            if (MariaThread > 0) Server.KillMaria(MariaThread, connection);
+            try { Child?.Kill(true); } catch { }
+        }
+
+        /// <summary>What the client's socket holds while a request runs: 1 an attention (or more), -1 closed, 0 nothing.</summary>
+        public int ClientState()
+        {
+            try
+            {
+                var sock = _client.Client;
+                if (!sock.Poll(0, SelectMode.SelectRead)) return 0;
+                var b = new byte[1];
+                return sock.Receive(b, 0, 1, SocketFlags.Peek) == 0 ? -1 : 1;
+            }
+            catch (Exception) { return -1; }
         }
 
         public void Run()
@@ -61,9 +90,10 @@ namespace SqlServerStandIn
                     int type = _ts.ReadMessage(out data, out status);
                     if (type < 0) break;
                     _resp = new TdsResponse(_ts);
-                    if ((status & 0x18) != 0) ResetConnection((status & 0x10) != 0);
+                    Cancelled = false; Busy = type != 0x06;
                     try
                     {
+                        if ((status & 0x18) != 0) ResetConnection((status & 0x10) != 0);
                         switch (type)
                         {
                             case 0x01: SqlBatch(data); break;
@@ -73,23 +103,28 @@ namespace SqlServerStandIn
                             default: throw new SqlErr(4002, "The incoming tabular data stream (TDS) protocol stream is incorrect (message type " + type + ").", 20);
                         }
                     }
-                    catch (SqlErr e) { SendError(e); }
-                    catch (Exception e) when (!(e is IOException || e is SocketException || e is ObjectDisposedException))
+                    catch (SqlErr e) { if (!Cancelled) SendError(e); }
+                    catch (Exception e) when (!(e is ClientGone))
                     {
+                        // any other failure (a file, a child process, the stand-in itself) is this request's error, not the connection's end
                         Server.Log("spid " + Spid + ": " + e);
-                        SendError(new SqlErr(50000, "SQL Server stand-in: " + e.Message));
+                        if (!Cancelled) SendError(new SqlErr(50000, "SQL Server stand-in: " + e.Message));
                     }
+                    Busy = false;
                     _resp.End();
+                    if (_my.State != System.Data.ConnectionState.Open) break; // its MariaDB connection is gone (killed): so is the session
                 }
             }
-            catch (Exception ex) when (ex is IOException || ex is SocketException || ex is ObjectDisposedException || ex is EndOfStreamException) { }
+            catch (ClientGone) { }
             catch (Exception ex) { Server.Log("spid " + Spid + ": " + ex); }
             finally
             {
+                Busy = false;
                 lock (Server.Sessions) Server.Sessions.Remove(Spid);
                 Server.SysExec("DELETE FROM sysprocesses WHERE spid = @p0", Spid);
                 try { _my?.Dispose(); } catch { }
                 try { _client.Close(); } catch { }
+                Ended.Set();
             }
         }
 
@@ -129,6 +164,7 @@ namespace SqlServerStandIn
             {
                 _my = new MySqlConnection(Server.ConnectionString(db));
                 _my.Open();
+                MariaThread = _my.ServerThread;
                 InitMariaSession();
             }
             catch (MySqlException ex)

@@ -9,6 +9,13 @@ using System.Text;
 
 namespace SqlServerStandIn
 {
+    /// <summary>The client's connection is gone (closed, reset, killed): the session ends without an answer.
+    /// Only the client's socket raises it; an I/O error of a file or a child process is the request's error.</summary>
+    class ClientGone : Exception
+    {
+        public ClientGone(Exception inner) : base("The client closed the connection.", inner) { }
+    }
+
     /// <summary>TDS packet I/O on one socket.</summary>
     class TdsStream
     {
@@ -21,8 +28,10 @@ namespace SqlServerStandIn
         {
             while (n > 0)
             {
-                int r = _s.Read(b, off, n);
-                if (r <= 0) throw new EndOfStreamException();
+                int r;
+                try { r = _s.Read(b, off, n); }
+                catch (Exception e) when (e is IOException || e is SocketException || e is ObjectDisposedException) { throw new ClientGone(e); }
+                if (r <= 0) throw new ClientGone(null);
                 off += r; n -= r;
             }
         }
@@ -36,9 +45,9 @@ namespace SqlServerStandIn
             while (true)
             {
                 try { ReadExact(h, 0, 8); }
-                catch (EndOfStreamException) { data = null; return -1; }
-                catch (IOException) { data = null; return -1; }
+                catch (ClientGone) { data = null; return -1; }
                 int len = (h[2] << 8) | h[3];
+                if (len < 8) throw new ClientGone(new InvalidDataException("TDS packet of length " + len + "."));
                 byte[] body = new byte[len - 8];
                 ReadExact(body, 0, body.Length);
                 ms.Write(body, 0, body.Length);
@@ -57,8 +66,8 @@ namespace SqlServerStandIn
             p[4] = 0; p[5] = 0; p[6] = packetId++; p[7] = 0;
             Buffer.BlockCopy(buf, off, p, 8, count);
             if (Trace) Console.WriteLine("<< " + BitConverter.ToString(p));
-            _s.Write(p, 0, p.Length);
-            if (eom) _s.Flush();
+            try { _s.Write(p, 0, p.Length); if (eom) _s.Flush(); }
+            catch (Exception e) when (e is IOException || e is SocketException || e is ObjectDisposedException) { throw new ClientGone(e); }
         }
     }
 

@@ -7,7 +7,7 @@ using MELVIMEX.SolveZa;
 using MELVIMEX.BarCodeManager.Logic;
 using System.Data;
 using MELVIMEX.DataBaseAccess;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace MELVIMEX.BarCodeManager.View.View
 {

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections;
-using MELVIMEX.UI.Win.Common.Error;
 using MELVIMEX.UI.Win.Common;
 
 using MELVIMEX.Recall.Logic;
-using MELVIMEX.Recall.Logic.Chk;
 
 
 namespace MELVIMEX.Recall.View.Control

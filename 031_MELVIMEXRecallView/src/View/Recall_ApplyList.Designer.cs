@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.TraceBack.View.CopyDialog;
 using MELVIMEX.SolveZa;
 
 namespace MELVIMEX.Recall.View.View

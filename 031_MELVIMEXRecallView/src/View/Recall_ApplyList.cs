@@ -4,7 +4,6 @@ using System.Data;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.Recall.View.Control;
 using MELVIMEX.SolveZa;
-using MELVIMEX.TraceBack.View.CopyDialog;
 
 namespace MELVIMEX.Recall.View.View
 {
@@ -209,10 +208,10 @@ namespace MELVIMEX.Recall.View.View
         /// </summary>
         private void xfTxtBoxTraceID_ButtonClick(object sender, EventArgs e)
         {
-            TraceManagementCopyDialog _TraceManagementCopyDialog = new TraceManagementCopyDialog();
+            dynamic _TraceManagementCopyDialog = Function.GetInstance.GetBaseForm("MELVIMEX.TraceBack.View", "MELVIMEX.TraceBack.View.CopyDialog.TraceManagementCopyDialog");
             _TraceManagementCopyDialog.IsCanMultiSelect = false;
             _TraceManagementCopyDialog.Init();
-            _TraceManagementCopyDialog.SelectedDataComplete += this._TraceManagementCopyDialog_SelectedDataComplete;
+            _TraceManagementCopyDialog.SelectedDataComplete += new SelectedDataCompleteEventHander(this._TraceManagementCopyDialog_SelectedDataComplete);
             _TraceManagementCopyDialog.ShowDialog();
         }
 

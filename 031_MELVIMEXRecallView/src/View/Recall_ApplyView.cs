@@ -217,7 +217,7 @@ namespace MELVIMEX.Recall.View.View
         /// <param name="e"></param>
         private void xfTxtBoxTraceID_ButtonClick(object sender, EventArgs e)
         {
-            MELVIMEX.TraceBack.View.CopyDialog.TraceManagementCopyDialog traceMgtDialog = new MELVIMEX.TraceBack.View.CopyDialog.TraceManagementCopyDialog();
+            dynamic traceMgtDialog = Function.GetInstance.GetBaseForm("MELVIMEX.TraceBack.View", "MELVIMEX.TraceBack.View.CopyDialog.TraceManagementCopyDialog");
             // Single selection means the callback only ever reads rowCopy[0].
             traceMgtDialog.IsCanMultiSelect = false;
             // Only trace records flagged IsRecall=1 are offered. Any record already used by a

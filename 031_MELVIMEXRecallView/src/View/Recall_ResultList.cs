@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using MELVIMEX.Recall.Logic;
 
-using MELVIMEX.Recall.Logic.Copy;
 using MELVIMEX.Recall.View.Control;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.SolveZa;

@@ -73,6 +73,17 @@ namespace MELVIMEX.UI.Win.Controls
             XFBindingNull.Attach(this, "Value", delegate { return this.Value; });
             // Text bound to an empty date column: Mono's DateTimePicker cannot parse ""; keep the shown date
             XFBindingNull.Attach(this, "Text", delegate { return this.Text; });
+            // a text column ("" or blank) bound to Text or Value likewise keeps the shown date
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding binding = e.Element as Binding;
+                if (binding == null || e.Action != CollectionChangeAction.Add || (binding.PropertyName != "Text" && binding.PropertyName != "Value")) return;
+                binding.Format += delegate(object s, ConvertEventArgs c)
+                {
+                    if (c.Value is string && ((string)c.Value).Trim().Length == 0)
+                        c.Value = binding.PropertyName == "Text" ? (object)this.Text : this.Value;
+                };
+            };
         }
         public XFDateTimePicker(IContainer container) : this() { container.Add(this); }
 

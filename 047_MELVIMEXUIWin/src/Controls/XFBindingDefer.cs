@@ -41,6 +41,7 @@ namespace MELVIMEX.UI.Win.Controls
             defer._Recheck = recheck;
             Application.Idle += defer.Release;
             control.HandleCreated += defer.Release;
+            control.Disposed += delegate { Application.Idle -= defer.Release; };
             return defer;
         }
 
@@ -50,7 +51,8 @@ namespace MELVIMEX.UI.Win.Controls
             _Control.HandleCreated -= Release;
             if (!_Deferred) return;
             _Deferred = false;
-            if (_Control.DataBindings.Count > 0 && !_Control.IsDisposed) _Recheck();
+            // a control of a form that never got built (its constructor failed) is left alone
+            if (_Control.DataBindings.Count > 0 && !_Control.IsDisposed && _Control.TopLevelControl is Form) _Recheck();
         }
     }
 }
