@@ -27,7 +27,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetBorrow (
   DoBillDate DATETIME,
   RatifyState INT,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetBorrowDtl (
@@ -37,7 +37,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetBorrowDtl (
   PlanReturnDate DATETIME,
   DoReturnDate DATETIME,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetCheckPlan (
@@ -57,7 +57,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetCheckPlan (
   DoBillDate DATETIME,
   Remark VARCHAR(500),
   AssetBarCode VARCHAR(50),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetCheckRepair (
@@ -75,7 +75,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetCheckRepair (
   DoBillDate DATETIME,
   Remark VARCHAR(500),
   AssetBarCode VARCHAR(50),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetDelete (
@@ -89,13 +89,13 @@ CREATE TABLE IF NOT EXISTS FA_AssetDelete (
   DoBillDate DATETIME,
   RatifyState INT,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetDeleteDtl (
   AssetBarCode VARCHAR(50),
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0,
+  Dr SMALLINT DEFAULT 0,
   SysNo INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   InAssetDeleteID INT
 ) DEFAULT CHARSET=utf8mb4;
@@ -112,7 +112,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetDepreciation (
   DoBillDate DATETIME,
   RatifyState INT,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetDepreciationDtl (
@@ -121,8 +121,10 @@ CREATE TABLE IF NOT EXISTS FA_AssetDepreciationDtl (
   AssetBarCode VARCHAR(50),
   MonthDepreciationValue DECIMAL(18,4),
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0,
-  InDepreciationTypeID INT
+  Dr SMALLINT DEFAULT 0,
+  -- the lines' load selects FA_AssetDepreciationDtl.* and the asset's InDepreciationTypeID, which the data access writes
+  -- back with the line: kept here, left out of SELECT * so the two do not clash
+  InDepreciationTypeID INT INVISIBLE
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetDispose (
@@ -141,13 +143,13 @@ CREATE TABLE IF NOT EXISTS FA_AssetDispose (
   DoBillUser INT,
   DoBillDate DATETIME,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetDisposeDtl (
   AssetBarCode VARCHAR(50),
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0,
+  Dr SMALLINT DEFAULT 0,
   SysNo INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   InAssetDisposeID INT
 ) DEFAULT CHARSET=utf8mb4;
@@ -226,6 +228,8 @@ CREATE TABLE IF NOT EXISTS FA_AssetInfo (
   InGoodsID INT,
   DepreciationStartDate DATETIME,
   DepreciationEndDate DATETIME,
+  -- the list's order and mark (主 / 附), the goods' name and goods receipt (kept by the triggers below; the asset list
+  -- and the split screen read and write them back with the card)
   seq INT,
   `标志` VARCHAR(10),
   GoodsName VARCHAR(200),
@@ -258,7 +262,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetMove (
   DoBillDate DATETIME,
   RatifyState INT,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetMoveDtl (
@@ -266,7 +270,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetMoveDtl (
   InAssetMoveID INT,
   AssetBarCode VARCHAR(50),
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0,
+  Dr SMALLINT DEFAULT 0,
   InStoragePlaceID INT,
   StoragePlace VARCHAR(200)
 ) DEFAULT CHARSET=utf8mb4;
@@ -295,7 +299,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetQuit (
   DoBillDate DATETIME,
   RatifyState INT,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetQuitDtl (
@@ -303,7 +307,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetQuitDtl (
   InAssetQuitID INT,
   AssetBarCode VARCHAR(50),
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetReturn (
@@ -318,7 +322,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetReturn (
   DoBillDate DATETIME,
   RatifyState INT,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetReturnDtl (
@@ -326,7 +330,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetReturnDtl (
   InAssetReturnID INT,
   AssetBarCode VARCHAR(50),
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0,
+  Dr SMALLINT DEFAULT 0,
   InAssetBorrowID INT,
   RelSysNo INT
 ) DEFAULT CHARSET=utf8mb4;
@@ -360,7 +364,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetService (
   DoBillDate DATETIME,
   RatifyState INT,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetSource (
@@ -386,7 +390,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetSplit (
   DoBillDate DATETIME,
   RatifyState INT,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0,
+  Dr SMALLINT DEFAULT 0,
   SplitQty INT
 ) DEFAULT CHARSET=utf8mb4;
 
@@ -395,7 +399,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetSplitDtl (
   InAssetSplitID INT,
   AssetBarCode VARCHAR(50),
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetState (
@@ -421,7 +425,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetTakeStock (
   DoBillDate DATETIME,
   RatifyState INT,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0,
+  Dr SMALLINT DEFAULT 0,
   AssetTakeStockName VARCHAR(200),
   TakeStockType VARCHAR(50),
   EndBuyDate DATETIME,
@@ -435,7 +439,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetTakeStockDtl (
   AssetBarCode VARCHAR(50),
   DoType VARCHAR(50),
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetTransfer (
@@ -453,7 +457,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetTransfer (
   DoBillDate DATETIME,
   RatifyState INT,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetTransferDtl (
@@ -461,7 +465,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetTransferDtl (
   InAssetTransferID INT,
   AssetBarCode VARCHAR(50),
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetType (
@@ -492,7 +496,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetUse (
   DoBillDate DATETIME,
   RatifyState INT,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetUseDtl (
@@ -503,7 +507,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetUseDtl (
   PlanReturnDate DATETIME,
   DoReturnDate DATETIME,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetUseReturn (
@@ -518,7 +522,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetUseReturn (
   DoBillDate DATETIME,
   RatifyState INT,
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0
+  Dr SMALLINT DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_AssetUseReturnDtl (
@@ -526,10 +530,12 @@ CREATE TABLE IF NOT EXISTS FA_AssetUseReturnDtl (
   InAssetUseReturnID INT,
   AssetBarCode VARCHAR(50),
   Remark VARCHAR(500),
-  Dr TINYINT(1) DEFAULT 0,
+  Dr SMALLINT DEFAULT 0,
   InAssetUseID INT,
   RelSysNo INT,
-  InAssetTypeID VARCHAR(200)
+  -- the lines' load selects FA_AssetUseReturnDtl.* and the asset type's name AS InAssetTypeID, which the data access
+  -- writes back with the line: kept here, left out of SELECT * so the two do not clash
+  InAssetTypeID VARCHAR(200) INVISIBLE
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_CheckType (

@@ -43,6 +43,9 @@ namespace MELVIMEX.SolveZa
         审核中 = 5,
         撤销审核 = 6,
         /// <summary>执行中: an approved bill (027 FA_AssetBorrowView skips the save checks then, as FA_AssetReturnView does for 审核通过)</summary>
-        InExecute = 审核通过
+        InExecute = 审核通过,
+        /// <summary>审核 / Validate: an approved bill (013 Code_ApplyBarCodeView, Code_InPutOldBarCodeList)</summary>
+        审核 = 审核通过,
+        Validate = 审核通过
     }
 }

@@ -513,7 +513,10 @@ namespace SqlServerStandIn
         {
             if (spid == Spid) throw new SqlErr(6104, "Cannot use KILL to kill your own process.");
             Session s;
-            lock (Server.Sessions) Server.Sessions.TryGetValue(spid, out s);
+            DateTime ended = DateTime.MinValue;
+            lock (Server.Sessions) { Server.Sessions.TryGetValue(spid, out s); Server.EndedAt.TryGetValue(spid, out ended); }
+            // a session that ended a moment ago (its client closed it while the KILL was on its way) is already gone
+            if (s == null && ended > DateTime.Now.AddSeconds(-LockWait)) { _resp.Done(_doneToken, 0, 0, 0); return; }
             if (s == null) throw new SqlErr(6106, "Process ID " + spid + " is not an active process ID.");
             s.Kill();
             lock (Server.Sessions) Server.Sessions.Remove(spid);

@@ -22,6 +22,8 @@ namespace SqlServerStandIn
         public static string Name = "127.0.0.1";
         static int _nextSpid = 51;
         public static readonly Dictionary<int, Session> Sessions = new Dictionary<int, Session>();
+        /// <summary>When each ended session ended (under the lock of Sessions).</summary>
+        public static readonly Dictionary<int, DateTime> EndedAt = new Dictionary<int, DateTime>();
 
         static void Main(string[] args)
         {
@@ -67,7 +69,11 @@ namespace SqlServerStandIn
                 try
                 {
                     List<Session> busy;
-                    lock (Sessions) busy = Sessions.Values.Where(s => s.Busy && !s.Cancelled).ToList();
+                    lock (Sessions)
+                    {
+                        busy = Sessions.Values.Where(s => s.Busy && !s.Cancelled).ToList();
+                        foreach (var spid in EndedAt.Where(e => e.Value < DateTime.Now.AddMinutes(-1)).Select(e => e.Key).ToList()) EndedAt.Remove(spid);
+                    }
                     foreach (var s in busy)
                         if (s.Busy && !s.Cancelled && s.ClientState() != 0) { Log("spid " + s.Spid + ": attention or connection closed: request cancelled"); s.Cancel(false); }
                 }

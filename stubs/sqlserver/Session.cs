@@ -120,8 +120,9 @@ namespace SqlServerStandIn
             finally
             {
                 Busy = false;
-                lock (Server.Sessions) Server.Sessions.Remove(Spid);
+                // its row goes before it leaves the session table, so a KILL read from sysprocesses finds it or knows it ended
                 Server.SysExec("DELETE FROM sysprocesses WHERE spid = @p0", Spid);
+                lock (Server.Sessions) { Server.Sessions.Remove(Spid); Server.EndedAt[Spid] = DateTime.Now; }
                 try { _my?.Dispose(); } catch { }
                 try { _client.Close(); } catch { }
                 Ended.Set();

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.BarCodeManager.Logic;
-using MELVIMEX.BarCodeManager.Model;
 using MELVIMEX.SolveZa;
 using System.Collections;
 namespace MELVIMEX.BarCodeManager.View.Control

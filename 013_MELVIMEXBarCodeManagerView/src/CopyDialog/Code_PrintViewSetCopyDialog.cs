@@ -11,7 +11,7 @@ namespace MELVIMEX.BarCodeManager.View.CopyDialog
     /// <summary>
     /// 打印测试设置
     /// </summary>
-    public partial class Code_PrintViewSetCopyDialog : BaseForm
+    public partial class Code_PrintViewSetCopyDialog : MELVIMEX.UI.Win.Common.BaseForm
     {
         #region 属性
         private CustomControls.Designer _designer;

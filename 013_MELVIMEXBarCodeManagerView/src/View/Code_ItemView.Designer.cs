@@ -202,7 +202,7 @@ namespace MELVIMEX.BarCodeManager.View.View
             this.xfTxtBtnDoBillUser.FunctionName = "Base_UserView";
             this.xfTxtBtnDoBillUser.HotColor = System.Drawing.Color.Blue;
             this.xfTxtBtnDoBillUser.InObjectIDName = "InUserID";
-            this.xfTxtBtnDoBillUser.Key = ((long)(0));
+            this.xfTxtBtnDoBillUser.Key = 0;
             this.xfTxtBtnDoBillUser.Location = new System.Drawing.Point(71, 255);
             this.xfTxtBtnDoBillUser.Name = "xfTxtBtnDoBillUser";
             this.xfTxtBtnDoBillUser.ObjectIDName = "UserID";

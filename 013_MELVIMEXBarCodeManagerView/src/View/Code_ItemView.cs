@@ -51,8 +51,8 @@ namespace MELVIMEX.BarCodeManager.View.View
 
                 // The key columns are set to zero width as well as hidden, so they take no space
                 // once Fill sizing is applied.
-                xfdgCode_ItemDtl.Columns["SysNo"].Width = 0;
-                xfdgCode_ItemDtl.Columns["InItemID"].Width = 0;
+                xfdgCode_ItemDtl.Columns["SysNo"].Width = 5;
+                xfdgCode_ItemDtl.Columns["InItemID"].Width = 5;
 
                 xfdgCode_ItemDtl.Columns["SysNo"].Visible = false;
                 xfdgCode_ItemDtl.Columns["InItemID"].Visible = false;

@@ -10,7 +10,6 @@ using MELVIMEX.Consumer.View.Control;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.SolveZa;
 using MELVIMEX.BaseInfo.View.Control;
-using MELVIMEX.BaseInfo.View.BaseData;
 using MELVIMEX.UI.Win.Common;
 namespace MELVIMEX.Consumer.View.View
 {

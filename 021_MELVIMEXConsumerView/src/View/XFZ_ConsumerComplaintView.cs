@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.Consumer.Logic.Logic;
 using MELVIMEX.Consumer.Logic.DTO;
 using MELVIMEX.SolveZa;
 using MELVIMEX.BaseInfo.View.CopyDialog;

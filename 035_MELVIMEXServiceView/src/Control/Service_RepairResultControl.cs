@@ -3,11 +3,10 @@ using System.Collections;
 using System.Data;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.Service.Logic;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.BaseInfo.View;
 using MELVIMEX.Service.View;
-using MELVIMEX.Statistics.View;
 using MELVIMEX.SystemSet.Logic;
 
 namespace MELVIMEX.Service.View.Control

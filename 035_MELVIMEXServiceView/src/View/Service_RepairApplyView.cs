@@ -6,8 +6,7 @@ using MELVIMEX.Service.View.Control;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.SolveZa;
 using MELVIMEX.Service.Logic;
-using MELVIMEX.Statistics.View;
-using MELVIMEX.WinFormsUI.Docking; 
+using WeifenLuo.WinFormsUI.Docking; 
 
 namespace MELVIMEX.Service.View.View
 {
@@ -213,7 +212,7 @@ namespace MELVIMEX.Service.View.View
 
         private void xfBtnViewHistory_Click(object sender, EventArgs e)
         {
-            Service_RepairDtlStatisticsView _Service_RepairDtlStatisticsView = new Service_RepairDtlStatisticsView();
+            dynamic _Service_RepairDtlStatisticsView = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.Service_RepairDtlStatisticsView");
             _Service_RepairDtlStatisticsView.BarCodeValue = xfTxtBoxBarCodeValue.Text;
             _Service_RepairDtlStatisticsView.Init();
             _Service_RepairDtlStatisticsView.Show(base.DockPanel);

@@ -5,10 +5,8 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.Service.View.CopyDialog;
-using MELVIMEX.Statistics.View.View;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.BaseInfo.View;
-using MELVIMEX.Service.Logic.BLL;
 
 namespace MELVIMEX.Service.View.View
 {

@@ -175,7 +175,7 @@ namespace MELVIMEX.XS.View.View
             this.EndTime,
             this.Remark1,
             this.Remark2});
-            this.dtXS_ProMotionSet.TableName = "XS_ProMotionSet";
+            this.dtXS_ProMotionSet.TableName = "XS_PromotionSet";
             // 
             // InPromotionSetID8
             // 
@@ -302,7 +302,7 @@ namespace MELVIMEX.XS.View.View
             this.RealPrice,
             this.MaxCount,
             this.dataColumn20});
-            this.dtXS_ProMotionSetDtl.TableName = "XS_ProMotionSetDtl";
+            this.dtXS_ProMotionSetDtl.TableName = "XS_PromotionSetDtl";
             // 
             // SysNo
             // 

@@ -9,9 +9,10 @@ namespace MELVIMEX.UI.Win.Common
     {
         private const string Caption = "提示";
 
-        /// <summary>提示某项不能为空; 总是返回false(检查不通过)</summary>
+        /// <summary>提示某项不能为空, 返回false(检查不通过); 没有空项(itemName 为空)时不提示, 返回true</summary>
         public static bool ShowMessageNull(string itemName)
         {
+            if (string.IsNullOrEmpty(itemName)) return true;
             MessageBox.Show(itemName + "不能为空！", Caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
             return false;
         }

@@ -97,7 +97,13 @@ namespace MELVIMEX.UI.Win.Controls
             set
             {
                 System.DateTime date;
-                if (Format != DateTimePickerFormat.Custom || !string.IsNullOrEmpty(CustomFormat)) base.Text = value;
+                if (Format != DateTimePickerFormat.Custom || !string.IsNullOrEmpty(CustomFormat))
+                {
+                    // Mono parses the text with the picker's own format only (e.g. a Time picker bound to a
+                    // full date text): other date texts are read as Windows reads them
+                    try { base.Text = value; }
+                    catch (System.FormatException) { if (System.DateTime.TryParse(value, out date)) Value = date; }
+                }
                 else if (System.DateTime.TryParse(value, out date)) Value = date;
             }
         }

@@ -1,0 +1,365 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using MELVIMEX.DataBaseAccess;
+using MELVIMEX.FA.Logic;
+using MELVIMEX.SolveZa;
+using MELVIMEX.SystemSet.Logic;
+using MELVIMEX.UI.Win.Common;
+using Xunit;
+
+namespace Tests.FA
+{
+    /// <summary>
+    /// A fresh account on the SQL Server stand-in made from the account template (bin/XBDB&lt;SID&gt;.mdf: the db/ files,
+    /// db/026_FA.sql included), logged in as admin as the client does; a second company (2, 分公司).
+    /// </summary>
+    public class FAAccount : IDisposable
+    {
+        public const string Name = "StandInTest026B";
+        readonly string server, before, sidBefore;
+
+        public FAAccount()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_STANDIN_PORT");
+            server = "127.0.0.1," + (string.IsNullOrEmpty(port) ? "14330" : port);
+            string mdf = Path.Combine(Path.GetDirectoryName(typeof(FA_AssetInfoManager).Assembly.Location), "XBDB3000Z.mdf");
+            SqlConnection.ClearAllPools();
+            Run("if exists (select * from master..sysdatabases where name='" + Name + "') drop database [" + Name + "]");
+            Run("exec sp_attach_db @dbname = N'" + Name + "', @filename1 = N'" + mdf + "'");
+            before = DALFactory.BusinessDatabase;
+            sidBefore = SysParameter.SID;
+            DALFactory.BusinessDatabase = string.Format("Data Source={0};Initial Catalog={1};User ID=sa;Password=", server, Name);
+            SysParameter.SID = "3000Z";
+            if (!new Sys_UserRightManager().SysUserInfo("admin")) throw new InvalidOperationException("admin not found in " + Name);
+            Exec("insert into Base_Company (InCompanyID, CompanyID, CompanyName, ParentCompanyID, Dr) values (2, '002', '分公司', 1, 0)");
+        }
+
+        void Run(string sql)
+        {
+            using (var c = new SqlConnection(string.Format("Data Source={0};Initial Catalog=master;User ID=sa;Password=", server)))
+            {
+                c.Open();
+                new SqlCommand(sql, c).ExecuteNonQuery();
+            }
+        }
+
+        public object Scalar(string sql) { return DALFactory.GetDataAccess().GetObject(sql); }
+        public void Exec(string sql) { DALFactory.GetDataAccess().ExecuteSql(sql); }
+
+        static int serial;
+
+        /// <summary>A new asset card (main asset, or accessory of parent) with its own bar code; gives the bar code.</summary>
+        public string NewAsset(int parent = 0)
+        {
+            string code = "T" + System.Threading.Interlocked.Increment(ref serial).ToString("0000");
+            int id = Sys_BillInIDValueManager.GetBillInIDValue("FA_AssetInfo");
+            Exec(string.Format("insert into FA_AssetInfo (InAssetInfoID, AssetInfoID, AssetInfoName, AssetBarCode, ParentAssetInfoID, InCompanyID, InDeptID, Keeper, " +
+                "InAssetTypeID, Quantity, OriginalCost, AccumulatedDepreciation, NetWorth, Dr) values ({2}, '{0}', '测试资产', '{0}', {1}, 1, 1, 1, 1, 1, 1000, 0, 1000, 0)", code, parent, id));
+            return code;
+        }
+
+        public int AssetID(string barCode) { return Convert.ToInt32(Scalar("select InAssetInfoID from FA_AssetInfo where AssetBarCode='" + barCode + "'")); }
+        public object Asset(string column, string barCode) { return Scalar("select " + column + " from FA_AssetInfo where AssetBarCode='" + barCode + "'"); }
+
+        /// <summary>
+        /// A bill made and saved through its manager as its screen does (LoadBill, NewBill, head values, lines by bar code,
+        /// SaveBill); gives its internal id.
+        /// </summary>
+        public int SaveBill(dynamic manager, string table, string key, Action<DataRow> head, params string[] barCodes)
+        {
+            DataSet ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            DataRow row = ds.Tables[table].Rows[0];
+            if (head != null) head(row);
+            foreach (string code in barCodes)
+            {
+                DataRow line = ds.Tables[table + "Dtl"].NewRow();
+                line["SysNo"] = 0;
+                line[key] = row[key];
+                line["AssetBarCode"] = code;
+                ds.Tables[table + "Dtl"].Rows.Add(line);
+            }
+            Assert.True(manager.SaveBill());
+            return Convert.ToInt32(row[key]);
+        }
+
+        /// <summary>Approves (3) or takes back the approval (1) as the bill screens do (EditStardardForm.UpdateRatifyState).</summary>
+        public void Ratify(string table, string key, int id, int state)
+        {
+            Exec(string.Format("update {0} set RatifyState={1} where {2}={3}", table, state, key, id));
+        }
+
+        public void Dispose()
+        {
+            DALFactory.BusinessDatabase = before;
+            SysParameter.SID = sidBefore;
+        }
+    }
+
+    /// <summary>
+    /// The jobs of the fixed-asset screens (027) through the managers they call (026), on the db/026_FA.sql schema: the
+    /// reference lists, asset cards, and the asset bills whose approval moves the cards' states.
+    /// </summary>
+    [Collection("SysParameter")]
+    public class FA_AssetBillsTests : IClassFixture<FAAccount>
+    {
+        readonly FAAccount db;
+
+        public FA_AssetBillsTests(FAAccount db)
+        {
+            this.db = db;
+        }
+
+        [Fact]
+        public void AssetSourceIsSavedListedAndDeleted()
+        {
+            var manager = new FA_AssetSourceManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            DataRow row = ds.Tables["FA_AssetSource"].Rows[0];
+            row["AssetSourceName"] = "融资租入";
+            Assert.True(manager.SaveBill());
+            int id = Convert.ToInt32(row["InAssetSourceID"]);
+
+            var list = new DataSet();
+            list.Tables.Add(new DataTable("FA_AssetSource"));
+            FA_AssetSourceManager.LoadData(" AssetSourceName = '融资租入' ", list);
+            Assert.Equal(id, Convert.ToInt32(list.Tables[0].Rows[0]["InAssetSourceID"]));
+            Assert.Equal("系统管理员", list.Tables[0].Rows[0]["DoBillUserName"]);
+
+            Assert.True(FA_AssetSourceManager.DeleteBill(new ArrayList { id }));
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("select Dr from FA_AssetSource where InAssetSourceID=" + id)));
+        }
+
+        [Fact]
+        public void AssetCardGetsABarCodeAndListsItsAccessoryAfterIt()
+        {
+            var manager = new FA_AssetInfoManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            DataRow card = ds.Tables["FA_AssetInfo"].Rows[0];
+            card["AssetInfoID"] = "ZC900";
+            card["AssetInfoName"] = "叉车";
+            card["AssetBarCode"] = FA_AssetInfoManager.GetFA_AssetBarCode("ZC900", "", "");
+            Assert.True(manager.SaveBill());
+            int id = Convert.ToInt32(card["InAssetInfoID"]);
+            string sub = db.NewAsset(id);
+
+            DataTable list = FA_AssetInfoManager.LoadData(" FA_AssetInfo.seq = " + id + " ");
+
+            Assert.StartsWith("ZC900", Convert.ToString(card["AssetBarCode"]));
+            Assert.Equal(new[] { "主", "附" }, list.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["标志"])).ToArray());
+            Assert.Equal(sub, list.Rows[1]["AssetBarCode"]);
+            Assert.NotEqual(card["AssetBarCode"], FA_AssetInfoManager.GetFA_AssetBarCode("ZC900", "", ""));
+        }
+
+        [Fact]
+        public void ApprovedUseMarksAssetsOutAndItsReturnBringsThemBack()
+        {
+            string back = db.NewAsset(), kept = db.NewAsset();
+            int use = db.SaveBill(new FA_AssetUseManager(), "FA_AssetUse", "InAssetUseID", null, back, kept);
+            db.Exec("update FA_AssetUseDtl set NeedReturn = case when AssetBarCode='" + back + "' then 1 else 0 end where InAssetUseID=" + use);
+            db.Ratify("FA_AssetUse", "InAssetUseID", use, 3);
+
+            Assert.Equal(1, Convert.ToInt32(db.Asset("UseReturnState", back)));
+            Assert.Equal(2, Convert.ToInt32(db.Asset("UseReturnState", kept)));
+            Assert.Equal(1, new FA_AssetUseManager().GetFA_AssetUseNoReturn(use).Rows.Count);
+
+            int ret = db.SaveBill(new FA_AssetUseReturnManager(), "FA_AssetUseReturn", "InAssetUseReturnID", r => r["InAssetUseID"] = use, back);
+            db.Exec("update FA_AssetUseReturnDtl set InAssetUseID=" + use + " where InAssetUseReturnID=" + ret);
+            db.Ratify("FA_AssetUseReturn", "InAssetUseReturnID", ret, 3);
+
+            Assert.Equal(0, Convert.ToInt32(db.Asset("UseReturnState", back)));
+            Assert.Equal(0, new FA_AssetUseManager().GetFA_AssetUseNoReturn(use).Rows.Count);
+        }
+
+        [Fact]
+        public void ApprovedBorrowIsDueUntilItsReturnIsApproved()
+        {
+            string code = db.NewAsset();
+            int borrow = db.SaveBill(new FA_AssetBorrowManager(), "FA_AssetBorrow", "InAssetBorrowID", null, code);
+            db.Exec("update FA_AssetBorrowDtl set PlanReturnDate = '" + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") + "' where InAssetBorrowID=" + borrow);
+            db.Ratify("FA_AssetBorrow", "InAssetBorrowID", borrow, 3);
+            string due = " datediff(day,dbo.FormatDate(getdate()), dbo.FormatDate(FA_AssetBorrowDtl.PlanReturnDate))<=3 and FA_AssetInfo.AssetBarCode='" + code + "'";
+
+            Assert.Equal(1, Convert.ToInt32(db.Asset("BorrowState", code)));
+            Assert.Equal(1, new FA_AssetBorrowManager().GetFA_AssetBorrowNoReturnBackTip(due).Rows.Count);
+
+            int ret = db.SaveBill(new FA_AssetReturnManager(), "FA_AssetReturn", "InAssetReturnID", r => r["InAssetBorrowID"] = borrow, code);
+            db.Ratify("FA_AssetReturn", "InAssetReturnID", ret, 3);
+
+            Assert.Equal(0, Convert.ToInt32(db.Asset("BorrowState", code)));
+            Assert.Equal(0, new FA_AssetBorrowManager().GetFA_AssetBorrowNoReturnBackTip(due).Rows.Count);
+        }
+
+        [Fact]
+        public void ApprovedTransferMovesTheAssetToTheOtherCompany()
+        {
+            string code = db.NewAsset();
+            int id = db.SaveBill(new FA_AssetTransferManager(), "FA_AssetTransfer", "InAssetTransferID", r =>
+            {
+                r["TagInComID"] = 2;
+                r["TagInDeptID"] = 1;
+                r["TagKeeper"] = 1;
+                r["StoragePlace"] = "二号库";
+            }, code);
+
+            db.Ratify("FA_AssetTransfer", "InAssetTransferID", id, 3);
+
+            Assert.Equal(2, Convert.ToInt32(db.Asset("InCompanyID", code)));
+            Assert.Equal("二号库", db.Asset("StoragePlace", code));
+        }
+
+        [Fact]
+        public void QuitReachesAccessoriesAndIsUndoneWithTheApproval()
+        {
+            string main = db.NewAsset();
+            string sub = db.NewAsset(db.AssetID(main));
+            int id = db.SaveBill(new FA_AssetQuitManager(), "FA_AssetQuit", "InAssetQuitID", r => r["InAssetExitID"] = 1, main);
+
+            db.Ratify("FA_AssetQuit", "InAssetQuitID", id, 3);
+            Assert.Equal(1, Convert.ToInt32(db.Asset("QuitState", sub)));
+
+            db.Ratify("FA_AssetQuit", "InAssetQuitID", id, 1);
+            Assert.Equal(0, Convert.ToInt32(db.Asset("QuitState", main)));
+            Assert.Equal(0, Convert.ToInt32(db.Asset("QuitState", sub)));
+        }
+
+        [Fact]
+        public void ApprovedDisposeAndDeleteSetTheirStates()
+        {
+            string disposed = db.NewAsset(), deleted = db.NewAsset();
+            int dispose = db.SaveBill(new FA_AssetDisposeManager(), "FA_AssetDispose", "InAssetDisposeID", r => r["InDisposalWayID"] = 1, disposed);
+            int delete = db.SaveBill(new FA_AssetDeleteManager(), "FA_AssetDelete", "InAssetDeleteID", null, deleted);
+
+            db.Ratify("FA_AssetDispose", "InAssetDisposeID", dispose, 3);
+            db.Ratify("FA_AssetDelete", "InAssetDeleteID", delete, 3);
+
+            Assert.Equal(1, Convert.ToInt32(db.Asset("DisposeState", disposed)));
+            Assert.True(Convert.ToBoolean(db.Asset("Dr", deleted)));
+            Assert.Equal(0, FA_AssetInfoManager.LoadData(" isnull(FA_AssetInfo.Dr,0)<>1 and FA_AssetInfo.AssetBarCode='" + deleted + "'").Rows.Count);
+        }
+
+        [Fact]
+        public void DepreciationIsBookedOnApprovalAndTakenBack()
+        {
+            string code = db.NewAsset();
+            var manager = new FA_AssetDepreciationManager();
+            int id = db.SaveBill(manager, "FA_AssetDepreciation", "InAssetDepreciationID", r => r["DepreciationMonth"] = DateTime.Today, code);
+            db.Exec("update FA_AssetDepreciationDtl set MonthDepreciationValue=50 where InAssetDepreciationID=" + id);
+
+            db.Ratify("FA_AssetDepreciation", "InAssetDepreciationID", id, 3);
+            Assert.Equal(50m, Convert.ToDecimal(db.Asset("AccumulatedDepreciation", code)));
+            Assert.Equal(950m, Convert.ToDecimal(db.Asset("NetWorth", code)));
+
+            db.Ratify("FA_AssetDepreciation", "InAssetDepreciationID", id, 1);
+            Assert.Equal(0m, Convert.ToDecimal(db.Asset("AccumulatedDepreciation", code)));
+
+            var ds = new DataSet();
+            new FA_AssetDepreciationManager().LoadBill(id, ds);
+            Assert.Equal(code, ds.Tables["FA_AssetDepreciationDtl"].Rows[0]["AssetBarCode"]);
+        }
+
+        [Fact]
+        public void StockTakingMarksUncountedAssetsAndExportsThem()
+        {
+            string counted = db.NewAsset(), missing = db.NewAsset();
+            int id = db.SaveBill(new FA_AssetTakeStockManager(), "FA_AssetTakeStock", "InAssetTakeStockID", r => r["AssetTakeStockName"] = "年度盘点", counted, missing);
+            db.Exec("update FA_AssetTakeStockDtl set DoType = case when AssetBarCode='" + counted + "' then '" + EnumAssetTakeStockDoType.已盘点 + "' else '"
+                + EnumAssetTakeStockDoType.未盘点 + "' end where InAssetTakeStockID=" + id);
+
+            DataTable export = FA_AssetTakeStockManager.GetFA_AssetTakeStockExport(id, "未盘");
+            db.Ratify("FA_AssetTakeStock", "InAssetTakeStockID", id, 3);
+
+            Assert.Equal(missing, export.Rows.Cast<DataRow>().Single()["资产条码"]);
+            Assert.True(Convert.ToBoolean(db.Asset("TakeStockLoss", missing)));
+            Assert.False(Convert.ToBoolean(db.Asset("TakeStockLoss", counted)));
+        }
+
+        [Fact]
+        public void SplitIsApprovedWhenSavedAndTheBarCodeListsItsBills()
+        {
+            string code = db.NewAsset();
+            int split = db.SaveBill(new FA_AssetSplitManager(), "FA_AssetSplit", "InAssetSplitID", r => r["InAssetInfoID"] = db.AssetID(code));
+            new FA_AssetSplitManager().FA_AssetSplitRatifyBill(split);
+            int move = db.SaveBill(new FA_AssetMoveManager(), "FA_AssetMove", "InAssetMoveID", r => r["TagKeeper"] = 1, code);
+
+            DataTable business = new FA_AssetInfoManager().GetFA_AssetBarCodeBusiness(code);
+
+            Assert.Equal(3, Convert.ToInt32(db.Scalar("select RatifyState from FA_AssetSplit where InAssetSplitID=" + split)));
+            Assert.Equal(new[] { "FA_AssetSplitView", "FA_AssetMoveView" }.OrderBy(x => x),
+                business.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["FunctionID"])).OrderBy(x => x));
+            Assert.Contains(business.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["InBillID"]) == move);
+        }
+
+        [Fact]
+        public void BillListsKeepToTheirCompany()
+        {
+            string code = db.NewAsset();
+            int id = db.SaveBill(new FA_AssetMoveManager(), "FA_AssetMove", "InAssetMoveID", r => r["InComID"] = 2, code);
+            var list = new DataSet();
+            list.Tables.Add(new DataTable("FA_AssetMove"));
+
+            FA_AssetMoveManager.LoadData(" FA_AssetMove.InAssetMoveID=" + id, list, 0);
+            Assert.Equal(0, list.Tables[0].Rows.Count);
+            FA_AssetMoveManager.LoadData(" FA_AssetMove.InAssetMoveID=" + id, list, 2);
+            Assert.Equal("分公司", list.Tables[0].Rows[0]["CompanyName"]);
+            Assert.Equal(1, FA_AssetMoveManager.LoadData(" InAssetMoveID=" + id).Rows.Count);
+        }
+
+        [Fact]
+        public void ReferenceScreenOpensFromTheMenuAndSavesATypedName()
+        {
+            // the typed name passes the screen's check, so no message box is shown; should one appear all the same
+            // (a failing save), the guard closes it and the test fails instead of holding the run
+            var problems = new System.Collections.Generic.List<string>();
+            ThreadExceptionEventHandler failed = (s, e) => problems.Add(e.Exception.Message);
+            var guard = new System.Windows.Forms.Timer { Interval = 200 };
+            guard.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
+                {
+                    problems.Add("message box: " + open.Text);
+                    open.Close();
+                }
+            };
+            Application.ThreadException += failed;
+            guard.Start();
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_MoneySourceList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                int before = list.ListDataSource.Rows.Count;
+                list.New(0);
+                var edit = (EditBaseForm)list.MainEdit;
+                Control box = (Control)edit.GetType().GetField("xfTxtBoxMoneySourceName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(edit);
+                box.Text = "银行贷款";
+                foreach (Binding b in box.DataBindings) b.WriteValue();
+
+                Assert.True(edit.Save());
+                Assert.Equal("OPEN", edit.OperationType);
+                Assert.Equal("银行贷款", db.Scalar("select MoneySourceName from FA_MoneySource where InMoneySourceID=" + edit.CurrInObjectIDValue));
+                Assert.Equal(before + 1, list.ListDataSource.Rows.Count);
+                Assert.Empty(problems);
+                edit.Close();
+            }
+            finally
+            {
+                guard.Stop();
+                guard.Dispose();
+                list.Dispose();
+                Application.ThreadException -= failed;
+            }
+        }
+    }
+}
