@@ -950,7 +950,7 @@ BEGIN
 END;;
 
 -- 入库单审核 (1) / 撤销审核 (0): every line's base quantity into (out of) its warehouse and batch
-CREATE OR REPLACE PROCEDURE proc_CKStorageInBillStock(p_InStorageInBillID INT, p_IsRatify TINYINT)
+CREATE OR REPLACE PROCEDURE CK_InBillStock(p_InStorageInBillID INT, p_IsRatify TINYINT)
 BEGIN
   DECLARE done INT DEFAULT 0;
   DECLARE c, g, w INT; DECLARE b VARCHAR(200); DECLARE q, p DECIMAL(18,4);
@@ -967,12 +967,21 @@ BEGIN
   END LOOP;
   CLOSE cur;
   DELETE FROM CK_GoodsAvailableStock WHERE TableName = 'CK_StorageInBill' AND InBillID = p_InStorageInBillID;
+  -- the bill's scanned codes are in its lines' warehouses (taken out again when the approval is taken back)
+  UPDATE Code_OperationInStorage c JOIN CK_StorageInBillBarCode bc ON bc.BarCodeValue = c.BarCodeValue
+    JOIN CK_StorageInBillDtl d ON d.SysNo = bc.ParentSysNo
+  SET c.InWareHouseID = IF(p_IsRatify, d.InWareHouseID, NULL), c.StoreState = IF(p_IsRatify, 1, 0), c.OperDate = NOW()
+  WHERE d.InStorageInBillID = p_InStorageInBillID;
+END;;
+CREATE OR REPLACE PROCEDURE proc_CKStorageInBillStock(p_InStorageInBillID INT, p_IsRatify TINYINT)
+BEGIN
+  CALL CK_InBillStock(p_InStorageInBillID, p_IsRatify);
   SELECT InGoodsID, InWareHouseID, PurchaseBatch, StockAmount FROM CK_GoodsStock
   WHERE InGoodsID IN (SELECT InGoodsID FROM CK_StorageInBillDtl WHERE InStorageInBillID = p_InStorageInBillID);
 END;;
 
 -- 出库单审核 (1) / 撤销审核 (0): every line's base quantity out of (back into) its warehouse and batch
-CREATE OR REPLACE PROCEDURE proc_CKStorageOutBillStock(p_InStorageOutBillID INT, p_IsRatify TINYINT)
+CREATE OR REPLACE PROCEDURE CK_OutBillStock(p_InStorageOutBillID INT, p_IsRatify TINYINT)
 BEGIN
   DECLARE done INT DEFAULT 0;
   DECLARE c, g, w INT; DECLARE b VARCHAR(200); DECLARE q DECIMAL(18,4);
@@ -989,6 +998,15 @@ BEGIN
   END LOOP;
   CLOSE cur;
   DELETE FROM CK_GoodsAvailableStock WHERE TableName = 'CK_StorageOutBill' AND InBillID = p_InStorageOutBillID;
+  -- the bill's scanned codes leave stock (back into their warehouse when the approval is taken back)
+  UPDATE Code_OperationInStorage c JOIN CK_StorageOutBillBarCode bc ON bc.BarCodeValue = c.BarCodeValue
+    JOIN CK_StorageOutBillDtl d ON d.SysNo = bc.ParentSysNo
+  SET c.InWareHouseID = IF(p_IsRatify, NULL, d.InWareHouseID), c.StoreState = IF(p_IsRatify, 0, 1), c.OperDate = NOW()
+  WHERE d.InStorageOutBillID = p_InStorageOutBillID;
+END;;
+CREATE OR REPLACE PROCEDURE proc_CKStorageOutBillStock(p_InStorageOutBillID INT, p_IsRatify TINYINT)
+BEGIN
+  CALL CK_OutBillStock(p_InStorageOutBillID, p_IsRatify);
   SELECT InGoodsID, InWareHouseID, PurchaseBatch, StockAmount FROM CK_GoodsStock
   WHERE InGoodsID IN (SELECT InGoodsID FROM CK_StorageOutBillDtl WHERE InStorageOutBillID = p_InStorageOutBillID);
 END;;
@@ -1047,7 +1065,7 @@ BEGIN
 END;;
 
 -- 盘点审核: each line's counted quantity becomes the warehouse's stock (the difference is booked); undone on cancel
-CREATE OR REPLACE PROCEDURE proc_CK_StockTakeStockWhile(p_InStockTakeID INT, p_IsRatify TINYINT)
+CREATE OR REPLACE PROCEDURE CK_StockTakeStock(p_InStockTakeID INT, p_IsRatify TINYINT)
 BEGIN
   DECLARE done INT DEFAULT 0;
   DECLARE c, g, w INT; DECLARE b VARCHAR(200); DECLARE q DECIMAL(18,4);
@@ -1065,11 +1083,15 @@ BEGIN
   CLOSE cur;
   UPDATE CK_StockTakeDtl SET ProfitLossQuantity = IFNULL(Quantity, 0) - IFNULL(PaperQuantity, 0)
     WHERE InStockTakeID = p_InStockTakeID;
+END;;
+CREATE OR REPLACE PROCEDURE proc_CK_StockTakeStockWhile(p_InStockTakeID INT, p_IsRatify TINYINT)
+BEGIN
+  CALL CK_StockTakeStock(p_InStockTakeID, p_IsRatify);
   SELECT p_InStockTakeID AS InStockTakeID;
 END;;
 
 -- 组装 (60: parts out, the assembled goods in) / 拆卸 (62: the goods out, parts in); undone on cancel
-CREATE OR REPLACE PROCEDURE proc_CK_AssDisemblyStockDtl(p_InAssDisemblyID INT, p_IsRatify TINYINT)
+CREATE OR REPLACE PROCEDURE CK_AssDisemblyStock(p_InAssDisemblyID INT, p_IsRatify TINYINT)
 BEGIN
   DECLARE done INT DEFAULT 0;
   DECLARE t, c, g, w, hg, hw INT; DECLARE b, hb VARCHAR(200); DECLARE q, hq DECIMAL(18,4);
@@ -1088,6 +1110,10 @@ BEGIN
     CALL CK_StockChange(c, g, IF(w = 0, hw, w), b, IF(t = 62, 1, -1) * s * IFNULL(q, 0), 0);
   END LOOP;
   CLOSE cur;
+END;;
+CREATE OR REPLACE PROCEDURE proc_CK_AssDisemblyStockDtl(p_InAssDisemblyID INT, p_IsRatify TINYINT)
+BEGIN
+  CALL CK_AssDisemblyStock(p_InAssDisemblyID, p_IsRatify);
   SELECT p_InAssDisemblyID AS InAssDisemblyID;
 END;;
 
@@ -1530,38 +1556,57 @@ BEGIN
   EXECUTE IMMEDIATE q;
 END;;
 
+-- The next id of a table's counter (Sys_BillInIDValue, as Sys_BillInIDValueManager.GetBillInIDValue takes it); p_Count ids
+-- are taken, the first is answered.
+CREATE OR REPLACE PROCEDURE CK_TakeIDs(p_TableName VARCHAR(100), p_Count INT, OUT p_First INT)
+BEGIN
+  SELECT InBillIDValue INTO p_First FROM Sys_BillInIDValue WHERE TableName = p_TableName;
+  IF p_First IS NULL THEN
+    INSERT INTO Sys_BillInIDValue (TableName, InBillIDValue) VALUES (p_TableName, GREATEST(p_Count, 0));
+    SET p_First = 1;
+  ELSE
+    UPDATE Sys_BillInIDValue SET InBillIDValue = InBillIDValue + GREATEST(p_Count, 0) WHERE TableName = p_TableName;
+    SET p_First = p_First + 1;
+  END IF;
+END;;
+
 -- 调拨单审核: the transfer's out bill (51, out of its warehouse) and in bill (50, into its second warehouse) are made,
--- with the transfer's lines, RelBillID = the transfer's number; cancelling deletes them (while not approved).
+-- with the transfer's lines, RelBillID = the transfer's number (ids from the tables' counters, as the screens take
+-- them); cancelling deletes them (while not approved).
 CREATE OR REPLACE PROCEDURE proc_CK_TransferToInAndOutStorage(p_InTransferID INT, p_IsRatify TINYINT)
 BEGIN
   DECLARE tno VARCHAR(200);
-  DECLARE outID, inID INT;
+  DECLARE outID, inID, n, firstLine INT;
   SELECT TransferID INTO tno FROM CK_Transfer WHERE InTransferID = p_InTransferID;
+  SELECT COUNT(*) INTO n FROM CK_TransferDtl WHERE InTransferID = p_InTransferID AND IFNULL(Dr, 0) <> 1;
   IF p_IsRatify THEN
     IF NOT EXISTS (SELECT 1 FROM CK_StorageOutBill WHERE RelBillID = tno AND InBillTypeID = 51 AND IFNULL(Dr, 0) <> 1) THEN
-      INSERT INTO CK_StorageOutBill (StorageOutBillID, InBillTypeID, RatifyState, InDeptID, SaleUser, DoBillUser, DoBillDate, Remark,
-        StorageBillTime, InTransportID, TotalQuantity, TotalMainMoney, InComID, RelBillID, Dr)
-      SELECT CONCAT(TransferID, '-C'), 51, 1, InDeptID, TransferUser, DoBillUser, NOW(), Remark, NOW(), InTransportID,
+      CALL CK_TakeIDs('CK_StorageOutBill', 1, outID);
+      INSERT INTO CK_StorageOutBill (InStorageOutBillID, StorageOutBillID, InBillTypeID, RatifyState, InDeptID, SaleUser, DoBillUser, DoBillDate,
+        Remark, StorageBillTime, InTransportID, TotalQuantity, TotalMainMoney, InComID, RelBillID, Dr)
+      SELECT outID, CONCAT(TransferID, '-C'), 51, 1, InDeptID, TransferUser, DoBillUser, NOW(), Remark, NOW(), InTransportID,
         TotalQuantity, TotalMainMoney, InComID, TransferID, 0 FROM CK_Transfer WHERE InTransferID = p_InTransferID;
-      SET outID = LAST_INSERT_ID();
-      INSERT INTO CK_StorageOutBillDtl (InStorageOutBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, BaseQuantity,
+      CALL CK_TakeIDs('CK_StorageOutBillDtl', n, firstLine);
+      SET @ck_line = firstLine - 1;
+      INSERT INTO CK_StorageOutBillDtl (SysNo, InStorageOutBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, BaseQuantity,
         TotalMoney, ManuDate, ValidityDate, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
-      SELECT outID, d.InGoodsID, d.InUnitID, h.InWareHouseID, d.PurchaseBatch, d.Price, d.Quantity, d.BaseQuantity, d.TotalMoney,
-        d.ManuDate, d.ValidityDate, d.SysNo, h.InTransferID, h.TransferID, 'CK_Transfer', d.Remark, 0
+      SELECT (@ck_line := @ck_line + 1), outID, d.InGoodsID, d.InUnitID, h.InWareHouseID, d.PurchaseBatch, d.Price, d.Quantity, d.BaseQuantity,
+        d.TotalMoney, d.ManuDate, d.ValidityDate, d.SysNo, h.InTransferID, h.TransferID, 'CK_Transfer', d.Remark, 0
       FROM CK_TransferDtl d JOIN CK_Transfer h ON h.InTransferID = d.InTransferID
-      WHERE d.InTransferID = p_InTransferID AND IFNULL(d.Dr, 0) <> 1;
-      INSERT INTO CK_StorageInBill (StorageInBillID, InBillTypeID, RatifyState, InDeptID, SaleUser, DoBillUser, DoBillDate, Remark,
-        StorageBillTime, InTransportID, TotalQuantity, TotalMainMoney, InComID, RelBillID, Dr)
-      SELECT CONCAT(TransferID, '-R'), 50, 1, IFNULL(ReceiveDept, InDeptID), IFNULL(ReceiveUser, TransferUser), DoBillUser, NOW(), Remark,
+      WHERE d.InTransferID = p_InTransferID AND IFNULL(d.Dr, 0) <> 1 ORDER BY d.SysNo;
+      CALL CK_TakeIDs('CK_StorageInBill', 1, inID);
+      INSERT INTO CK_StorageInBill (InStorageInBillID, StorageInBillID, InBillTypeID, RatifyState, InDeptID, SaleUser, DoBillUser, DoBillDate,
+        Remark, StorageBillTime, InTransportID, TotalQuantity, TotalMainMoney, InComID, RelBillID, Dr)
+      SELECT inID, CONCAT(TransferID, '-R'), 50, 1, IFNULL(ReceiveDept, InDeptID), IFNULL(ReceiveUser, TransferUser), DoBillUser, NOW(), Remark,
         NOW(), InTransportID, TotalQuantity, TotalMainMoney, InComID, TransferID, 0 FROM CK_Transfer WHERE InTransferID = p_InTransferID;
-      SET inID = LAST_INSERT_ID();
-      INSERT INTO CK_StorageInBillDtl (InStorageInBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, BaseQuantity,
+      CALL CK_TakeIDs('CK_StorageInBillDtl', n, firstLine);
+      SET @ck_line = firstLine - 1;
+      INSERT INTO CK_StorageInBillDtl (SysNo, InStorageInBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, BaseQuantity,
         TotalMoney, ManuDate, ValidityDate, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
-      SELECT inID, d.InGoodsID, d.InUnitID, h.InWareHouseID_1, d.PurchaseBatch, d.Price, d.Quantity, d.BaseQuantity, d.TotalMoney,
-        d.ManuDate, d.ValidityDate, d.SysNo, h.InTransferID, h.TransferID, 'CK_Transfer', d.Remark, 0
+      SELECT (@ck_line := @ck_line + 1), inID, d.InGoodsID, d.InUnitID, h.InWareHouseID_1, d.PurchaseBatch, d.Price, d.Quantity, d.BaseQuantity,
+        d.TotalMoney, d.ManuDate, d.ValidityDate, d.SysNo, h.InTransferID, h.TransferID, 'CK_Transfer', d.Remark, 0
       FROM CK_TransferDtl d JOIN CK_Transfer h ON h.InTransferID = d.InTransferID
-      WHERE d.InTransferID = p_InTransferID AND IFNULL(d.Dr, 0) <> 1;
-      UPDATE CK_Transfer SET TransferState = '已生成出入库单' WHERE InTransferID = p_InTransferID;
+      WHERE d.InTransferID = p_InTransferID AND IFNULL(d.Dr, 0) <> 1 ORDER BY d.SysNo;
     END IF;
   ELSE
     UPDATE CK_StorageOutBillDtl d JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID SET d.Dr = 1
@@ -1570,7 +1615,6 @@ BEGIN
     UPDATE CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID SET d.Dr = 1
       WHERE h.RelBillID = tno AND h.InBillTypeID = 50 AND IFNULL(h.RatifyState, 1) <> 3;
     UPDATE CK_StorageInBill SET Dr = 1 WHERE RelBillID = tno AND InBillTypeID = 50 AND IFNULL(RatifyState, 1) <> 3;
-    UPDATE CK_Transfer SET TransferState = NULL WHERE InTransferID = p_InTransferID;
   END IF;
 END;;
 -- Cancelling the approval of a transfer out bill: the transfer in bill made with it (same transfer, not yet approved)
@@ -1712,6 +1756,48 @@ BEGIN
     JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID LEFT JOIN Base_WareHouse w ON w.InWareHouseID = d.InWareHouseID
     WHERE IFNULL(h.Dr,0) <> 1 AND IFNULL(d.Dr,0) <> 1) AS CK_StorageOutBill WHERE 1=1', CK_Cond(p_Filter), '',
     'ORDER BY StorageBillTime, StorageOutBillID');
+END;;
+
+-- ---------------------------------------------------------------------------------------------
+-- Approval: the screens approve a bill by setting its RatifyState to 3 and take the approval back by setting it
+-- otherwise; the stock (and where its scanned codes are) follows here.
+-- ---------------------------------------------------------------------------------------------
+CREATE OR REPLACE TRIGGER tr_CK_StorageInBill_Ratify AFTER UPDATE ON CK_StorageInBill FOR EACH ROW
+BEGIN
+  IF IFNULL(OLD.RatifyState, 0) <> 3 AND NEW.RatifyState = 3 AND IFNULL(NEW.Dr, 0) <> 1 THEN CALL CK_InBillStock(NEW.InStorageInBillID, 1);
+  ELSEIF OLD.RatifyState = 3 AND IFNULL(NEW.RatifyState, 0) <> 3 THEN CALL CK_InBillStock(NEW.InStorageInBillID, 0);
+  END IF;
+END;;
+CREATE OR REPLACE TRIGGER tr_CK_StorageOutBill_Ratify AFTER UPDATE ON CK_StorageOutBill FOR EACH ROW
+BEGIN
+  IF IFNULL(OLD.RatifyState, 0) <> 3 AND NEW.RatifyState = 3 AND IFNULL(NEW.Dr, 0) <> 1 THEN CALL CK_OutBillStock(NEW.InStorageOutBillID, 1);
+  ELSEIF OLD.RatifyState = 3 AND IFNULL(NEW.RatifyState, 0) <> 3 THEN CALL CK_OutBillStock(NEW.InStorageOutBillID, 0);
+  END IF;
+END;;
+-- a transfer's approval makes its out and in bills (approving those moves the stock); its state says so
+CREATE OR REPLACE TRIGGER tr_CK_Transfer_State BEFORE UPDATE ON CK_Transfer FOR EACH ROW
+BEGIN
+  IF IFNULL(OLD.RatifyState, 0) <> 3 AND NEW.RatifyState = 3 THEN SET NEW.TransferState = '已生成出入库单';
+  ELSEIF OLD.RatifyState = 3 AND IFNULL(NEW.RatifyState, 0) <> 3 THEN SET NEW.TransferState = NULL;
+  END IF;
+END;;
+CREATE OR REPLACE TRIGGER tr_CK_Transfer_Ratify AFTER UPDATE ON CK_Transfer FOR EACH ROW
+BEGIN
+  IF IFNULL(OLD.RatifyState, 0) <> 3 AND NEW.RatifyState = 3 AND IFNULL(NEW.Dr, 0) <> 1 THEN CALL proc_CK_TransferToInAndOutStorage(NEW.InTransferID, 1);
+  ELSEIF OLD.RatifyState = 3 AND IFNULL(NEW.RatifyState, 0) <> 3 THEN CALL proc_CK_TransferToInAndOutStorage(NEW.InTransferID, 0);
+  END IF;
+END;;
+CREATE OR REPLACE TRIGGER tr_CK_StockTake_Ratify AFTER UPDATE ON CK_StockTake FOR EACH ROW
+BEGIN
+  IF IFNULL(OLD.RatifyState, 0) <> 3 AND NEW.RatifyState = 3 AND IFNULL(NEW.Dr, 0) <> 1 THEN CALL CK_StockTakeStock(NEW.InStockTakeID, 1);
+  ELSEIF OLD.RatifyState = 3 AND IFNULL(NEW.RatifyState, 0) <> 3 THEN CALL CK_StockTakeStock(NEW.InStockTakeID, 0);
+  END IF;
+END;;
+CREATE OR REPLACE TRIGGER tr_CK_AssDisembly_Ratify AFTER UPDATE ON CK_AssDisembly FOR EACH ROW
+BEGIN
+  IF IFNULL(OLD.RatifyState, 0) <> 3 AND NEW.RatifyState = 3 AND IFNULL(NEW.Dr, 0) <> 1 THEN CALL CK_AssDisemblyStock(NEW.InAssDisemblyID, 1);
+  ELSEIF OLD.RatifyState = 3 AND IFNULL(NEW.RatifyState, 0) <> 3 THEN CALL CK_AssDisemblyStock(NEW.InAssDisemblyID, 0);
+  END IF;
 END;;
 
 -- ---------------------------------------------------------------------------------------------

@@ -308,6 +308,18 @@ CREATE TABLE IF NOT EXISTS XS_PromotionSetDtl (
   KEY ix_XS_PromotionSetDtl_InPromotionSetID (InPromotionSetID)
 ) DEFAULT CHARSET=utf8mb4;
 
+-- Sales bill lines with their bill number, client and goods names (XS_AllSalesBillCopyDialog's line grid).
+CREATE OR REPLACE VIEW V_XS_SalesBillDtl AS
+SELECT d.*, h.SalesBillID, h.SalesBillTime, h.InBillTypeID, h.InClientID, c.ClientName, g.GoodsID, g.GoodsName, g.BarCode,
+       g.ShortName, g.Spec, g.Model, g.GoodsTypeName, u.UnitName, g.UnitName AS BaseUnitName, g.PassDays, g.MemoryCode,
+       g.StockMostCount, g.StockLeastCount, IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0) AS NoFinishQuantity
+FROM XS_SalesBillDtl d
+JOIN XS_SalesBill h ON h.InSalesBillID = d.InSalesBillID
+LEFT JOIN Base_Client c ON c.InClientID = h.InClientID
+LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
+LEFT JOIN v_Base_Unit u ON u.InUnitID = d.InUnitID
+WHERE IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1;
+
 -- Clients as the sales managers' SQL joins them (v_Base_Client.ClientName, .InRegionID); finance may define it first.
 CREATE VIEW IF NOT EXISTS v_Base_Client AS
 SELECT c.* FROM Base_Client c;
@@ -350,7 +362,8 @@ END;;
 CREATE OR REPLACE PROCEDURE XS_RunDtl(p_Table VARCHAR(64), p_InID INT, p_Where TEXT)
 BEGIN
   DECLARE k VARCHAR(64) DEFAULT CONCAT('In', SUBSTRING(p_Table, 4), 'ID');
-  DECLARE q TEXT DEFAULT CONCAT('SELECT d.*, h.', SUBSTRING(p_Table, 4), 'ID, ', XS_GoodsColumns(),
+  DECLARE q TEXT DEFAULT CONCAT('SELECT d.*, h.', SUBSTRING(p_Table, 4), 'ID, ', IF(p_Table = 'XS_SalesPlan', '', 'h.InClientID, '),
+      XS_GoodsColumns(),
       ', IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0) AS NoFinishQuantity
     FROM ', p_Table, 'Dtl d
     JOIN ', p_Table, ' h ON h.', k, ' = d.', k, '
@@ -633,6 +646,78 @@ BEGIN
       AND XS_SalesBill.InBillTypeID = 12
       AND IFNULL(XS_SalesBillDtl.Quantity, 0) - IFNULL(XS_SalesBillDtl.FinishQuantity, 0) > 0',
     p_Filter, '', 'ORDER BY XS_SalesBill.SalesBillTime, XS_SalesBill.InSalesBillID, XS_SalesBillDtl.SysNo');
+END;;
+
+-- ---------------------------------------------------------------------------------------------
+-- Finished quantities (完成数量): a line copied from another sales bill names its source line (RelBillTableName,
+-- RelSysNo). When a sales order or sales bill is approved, un-approved or deleted, each source line's FinishQuantity
+-- becomes the quantity of the sales order and sales bill lines made from it whose bills are approved (RatifyState 3,
+-- as 046 GetUpdateFinishQuantitySQL counts while approving), and its head's TotalFinishQuantity the sum of its lines.
+-- The copy dialogs and the open-line procedures above list what is not yet finished.
+-- ---------------------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE XS_RefreshFinish(p_RelTable VARCHAR(100), p_RelSysNo INT)
+BEGIN
+  DECLARE q DECIMAL(18,4) DEFAULT
+      IFNULL((SELECT SUM(d.Quantity) FROM XS_SalesOrderDtl d JOIN XS_SalesOrder h ON h.InSalesOrderID = d.InSalesOrderID
+              WHERE d.RelBillTableName = p_RelTable AND d.RelSysNo = p_RelSysNo AND h.RatifyState = 3
+                AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0)
+    + IFNULL((SELECT SUM(d.Quantity) FROM XS_SalesBillDtl d JOIN XS_SalesBill h ON h.InSalesBillID = d.InSalesBillID
+              WHERE d.RelBillTableName = p_RelTable AND d.RelSysNo = p_RelSysNo AND h.RatifyState = 3
+                AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0);
+  DECLARE h INT;
+  IF p_RelTable = 'XS_SalesPlan' THEN
+    UPDATE XS_SalesPlanDtl SET FinishQuantity = q WHERE SysNo = p_RelSysNo;
+    SET h = (SELECT InSalesPlanID FROM XS_SalesPlanDtl WHERE SysNo = p_RelSysNo);
+    UPDATE XS_SalesPlan SET TotalFinishQuantity = (SELECT SUM(IFNULL(FinishQuantity, 0)) FROM XS_SalesPlanDtl
+      WHERE InSalesPlanID = h AND IFNULL(Dr, 0) <> 1) WHERE InSalesPlanID = h;
+  ELSEIF p_RelTable = 'XS_SalesOrder' THEN
+    UPDATE XS_SalesOrderDtl SET FinishQuantity = q WHERE SysNo = p_RelSysNo;
+    SET h = (SELECT InSalesOrderID FROM XS_SalesOrderDtl WHERE SysNo = p_RelSysNo);
+    UPDATE XS_SalesOrder SET TotalFinishQuantity = (SELECT SUM(IFNULL(FinishQuantity, 0)) FROM XS_SalesOrderDtl
+      WHERE InSalesOrderID = h AND IFNULL(Dr, 0) <> 1) WHERE InSalesOrderID = h;
+  ELSEIF p_RelTable = 'XS_SalesBill' THEN
+    -- a return notice made from a sales bill: the bill's lines (its head is the table being changed)
+    UPDATE XS_SalesBillDtl SET FinishQuantity = q WHERE SysNo = p_RelSysNo;
+  END IF;
+END;;
+
+CREATE OR REPLACE TRIGGER XS_SalesOrder_Finish AFTER UPDATE ON XS_SalesOrder FOR EACH ROW
+BEGIN
+  DECLARE done INT DEFAULT 0;
+  DECLARE t VARCHAR(100);
+  DECLARE n INT;
+  DECLARE cur CURSOR FOR SELECT DISTINCT RelBillTableName, RelSysNo FROM XS_SalesOrderDtl
+    WHERE InSalesOrderID = NEW.InSalesOrderID AND RelSysNo IS NOT NULL AND RelBillTableName = 'XS_SalesPlan';
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
+  IF NOT (IFNULL(NEW.RatifyState, 0) <=> IFNULL(OLD.RatifyState, 0)) OR NOT (IFNULL(NEW.Dr, 0) <=> IFNULL(OLD.Dr, 0)) THEN
+    OPEN cur;
+    next_line: LOOP
+      FETCH cur INTO t, n;
+      IF done THEN LEAVE next_line; END IF;
+      CALL XS_RefreshFinish(t, n);
+    END LOOP;
+    CLOSE cur;
+  END IF;
+END;;
+
+CREATE OR REPLACE TRIGGER XS_SalesBill_Finish AFTER UPDATE ON XS_SalesBill FOR EACH ROW
+BEGIN
+  DECLARE done INT DEFAULT 0;
+  DECLARE t VARCHAR(100);
+  DECLARE n INT;
+  DECLARE cur CURSOR FOR SELECT DISTINCT RelBillTableName, RelSysNo FROM XS_SalesBillDtl
+    WHERE InSalesBillID = NEW.InSalesBillID AND RelSysNo IS NOT NULL
+      AND RelBillTableName IN ('XS_SalesPlan', 'XS_SalesOrder', 'XS_SalesBill');
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
+  IF NOT (IFNULL(NEW.RatifyState, 0) <=> IFNULL(OLD.RatifyState, 0)) OR NOT (IFNULL(NEW.Dr, 0) <=> IFNULL(OLD.Dr, 0)) THEN
+    OPEN cur;
+    next_line: LOOP
+      FETCH cur INTO t, n;
+      IF done THEN LEAVE next_line; END IF;
+      CALL XS_RefreshFinish(t, n);
+    END LOOP;
+    CLOSE cur;
+  END IF;
 END;;
 
 DELIMITER ;

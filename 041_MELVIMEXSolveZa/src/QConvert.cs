@@ -193,5 +193,14 @@ namespace MELVIMEX.SolveZa
                 host = "localhost";
             return StringOperation.IsValidIP(host) ? host : StringOperation.GetServerIP(host);
         }
+            /// <summary>
+        /// 选择列: a bool column "SelectDataColumn" (default false) that list grids add as their tick-box column
+        /// </summary>
+        public static DataColumn AddSelectDataColumn()
+        {
+            DataColumn column = new DataColumn("SelectDataColumn", typeof(bool));
+            column.DefaultValue = false;
+            return column;
+        }
     }
 }

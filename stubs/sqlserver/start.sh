@@ -32,6 +32,8 @@ sql_mode=NO_ENGINE_SUBSTITUTION
 max_allowed_packet=256M
 CNF
 fi
+# MariaDB's temporary files go under DATA (also in a folder made earlier), out of reach of whatever cleans /tmp
+mkdir -p "$DATA/tmp"; grep -q '^tmpdir=' "$DATA/my.cnf" || echo "tmpdir=$DATA/tmp" >> "$DATA/my.cnf"
 if [ ! -d "$DATA/db/mysql" ]; then
   mariadb-install-db --defaults-file="$DATA/my.cnf" --auth-root-authentication-method=normal >"$DATA/install-db.log" 2>&1
 fi

@@ -100,6 +100,8 @@ namespace Tests.FA
         {
             DALFactory.BusinessDatabase = before;
             SysParameter.SID = sidBefore;
+            SqlConnection.ClearAllPools();
+            Run("if exists (select * from master..sysdatabases where name='" + Name + "') drop database [" + Name + "]");
         }
     }
 

@@ -7,7 +7,6 @@ using MELVIMEX.PMS.View;
 using MELVIMEX.PMS.View.Control;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common.DataControls;
-using MELVIMEX.UI.Win.Common.help;
 using MELVIMEX.UI.Win.Controls;
 
 namespace MELVIMEX.PMS.View.CopyDialog

@@ -10,14 +10,11 @@ using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.PMS.View.Control;
-using MELVIMEX.UI.Win.Common.Control;
 using MELVIMEX.PMS.View.CopyDialog;
-using MELVIMEX.BaseInfo.View.FrmSearch;
 using MELVIMEX.CG.View.CopyDialog;
 using MELVIMEX.PMS.Logic;
 using System.Collections;
 using MELVIMEX.BaseInfo.Logic;
-using MELVIMEX.Report.View.Frm;
 using MELVIMEX.XS.View.CopyDialog;
 using MELVIMEX.CK.View.View;
 using MELVIMEX.CK.View.CopyDialog;
@@ -2274,7 +2271,7 @@ namespace MELVIMEX.PMS.View.View
             // name ends quietly with no message.
             Type type = Function.GetInstance.GetType(library, className);
             if (type == null) return;
-            ReportCommon fm = System.Activator.CreateInstance(type) as MELVIMEX.Report.View.Frm.ReportCommon;
+            dynamic fm = System.Activator.CreateInstance(type);
             fm.ReportName = reportName;
             fm.InObjectID = _InObjectId;
             fm.ShowDialog();

@@ -11,12 +11,10 @@ using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.SolveZa;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.PMS.View.Control;
-using MELVIMEX.UI.Win.Common.Interface;
 using MELVIMEX.XS.View.CopyDialog;
 using MELVIMEX.CG.View.CopyDialog;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.BaseInfo.Logic;
-using MELVIMEX.Report.View;
 
 namespace MELVIMEX.PMS.View.View
 {

@@ -10,7 +10,7 @@ using MELVIMEX.BarCodeManager.Logic;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.CG.View;
 using MELVIMEX.CG.View.View;
 using MELVIMEX.BaseInfo.Logic;

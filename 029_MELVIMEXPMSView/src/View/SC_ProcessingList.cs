@@ -4,7 +4,6 @@ using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.PMS.View.Control;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.UI.Win.Common.DataControls.DataGridViewControl;
 using MELVIMEX.PMS.View.CopyDialog;
 
 namespace MELVIMEX.PMS.View.View

@@ -1,6 +1,5 @@
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
-using MELVIMEXToolStripControls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,9 +7,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.SolveZa;
-using MELVIMEX.UI.Win.Components;
 using MELVIMEX.PMS.Logic;
-using MELVIMEX.PMS.Model;
 using System.Security.Cryptography;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.PMS.View.Control;

@@ -10,7 +10,7 @@ using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.UI.Win.Common.DataControls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.PMS.View.Control;
 using MELVIMEX.PMS.View.CopyDialog;
 

@@ -11,7 +11,6 @@ using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.PMS.View.CopyDialog;
 using MELVIMEX.CK.View.View;
-using MELVIMEX.Report.View.View;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.PMS.Logic;
 

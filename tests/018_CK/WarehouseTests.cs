@@ -1,0 +1,331 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using MELVIMEX.CK.Logic;
+using MELVIMEX.DataBaseAccess;
+using MELVIMEX.SolveZa;
+using MELVIMEX.SystemSet.Logic;
+using MELVIMEX.UI.Win.Common;
+using Xunit;
+
+namespace Tests.CK
+{
+    /// <summary>
+    /// A fresh account database on the SQL Server stand-in made from the account template (bin/XBDB&lt;SID&gt;.mdf, the db/
+    /// files as stubs/sqlserver/start.sh writes it), logged in as admin, with a goods, its unit, two warehouses, a supplier
+    /// and a client.
+    /// </summary>
+    public class WarehouseDatabase : IDisposable
+    {
+        public const string Name = "StandInTest018";
+        readonly string server;
+        readonly string before;
+        public readonly int Goods, Unit, WareHouse, WareHouse2, Supplier, Client;
+
+        public WarehouseDatabase()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_STANDIN_PORT");
+            server = "127.0.0.1," + (string.IsNullOrEmpty(port) ? "14330" : port);
+            string mdf = Path.Combine(Path.GetDirectoryName(typeof(CK_StorageInBillManager).Assembly.Location), "XBDB3000Z.mdf");
+            Run("if exists (select * from master..sysdatabases where name='" + Name + "') drop database [" + Name + "]");
+            Run("exec sp_attach_db @dbname = N'" + Name + "', @filename1 = N'" + mdf + "'");
+            before = DALFactory.BusinessDatabase;
+            DALFactory.BusinessDatabase = string.Format("Data Source={0};Initial Catalog={1};User ID=sa;Password=", server, Name);
+            SysParameter.SID = "3000Z";
+            new Sys_UserRightManager().SysUserInfo("admin");
+            Unit = Insert("insert into Base_Unit (UnitID, UnitName, Dr) values ('U18', '件', 0)", "InUnitID", "Base_Unit");
+            Goods = Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18', '水杯', " + Unit + ", 0)", "InGoodsID", "Base_Goods");
+            WareHouse = Insert("insert into Base_WareHouse (WareHouseID, WareHouseName, InCompanyID, Dr) values ('W18', '成品仓', 1, 0)", "InWareHouseID", "Base_WareHouse");
+            WareHouse2 = Insert("insert into Base_WareHouse (WareHouseID, WareHouseName, InCompanyID, Dr) values ('W19', '门店仓', 1, 0)", "InWareHouseID", "Base_WareHouse");
+            Supplier = Insert("insert into Base_Supplier (SupplierID, SupplierName, Dr) values ('S18', '杯厂', 0)", "InSupplierID", "Base_Supplier");
+            Client = Insert("insert into Base_Client (ClientID, ClientName, Dr) values ('C18', '百货店', 0)", "InClientID", "Base_Client");
+        }
+
+        void Run(string sql)
+        {
+            using (var c = new SqlConnection(string.Format("Data Source={0};Initial Catalog=master;User ID=sa;Password=", server)))
+            {
+                c.Open();
+                new SqlCommand(sql, c).ExecuteNonQuery();
+            }
+        }
+
+        int Insert(string sql, string key, string table)
+        {
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql(sql);
+            return Convert.ToInt32(da.GetObject("select max(" + key + ") from " + table));
+        }
+
+        public object Scalar(string sql)
+        {
+            return DALFactory.GetDataAccess().GetObject(sql);
+        }
+
+        public decimal Stock(int wareHouse)
+        {
+            return Convert.ToDecimal(Scalar("select isnull(sum(StockAmount), 0) from CK_GoodsStock where InGoodsID = " + Goods + " and InWareHouseID = " + wareHouse));
+        }
+
+        /// <summary>Approves (3) or takes the approval back (1) the way the edit screens do (EditStardardForm.UpdateRatifyState).</summary>
+        public void Ratify(string table, string key, int id, int state)
+        {
+            DALFactory.GetDataAccess().ExecuteSql(string.Format("update {0} set RatifyState={1} where {2}={3}", table, state, key, id));
+        }
+
+        public void Dispose()
+        {
+            DALFactory.BusinessDatabase = before;
+        }
+    }
+
+    /// <summary>
+    /// The warehouse bills kept through the managers the warehouse screens (019) call, on the module's schema
+    /// (db/018_CK.sql), and the stock their approval moves.
+    /// </summary>
+    [Collection("SysParameter")]
+    public class WarehouseTests : IClassFixture<WarehouseDatabase>
+    {
+        readonly WarehouseDatabase db;
+
+        public WarehouseTests(WarehouseDatabase db)
+        {
+            this.db = db;
+        }
+
+        void AddLine(DataSet ds, string table, string key, decimal quantity, int wareHouse, string batch)
+        {
+            DataTable lines = ds.Tables[table + "Dtl"];
+            DataRow line = lines.NewRow();
+            line["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue(table + "Dtl");
+            line[key] = ds.Tables[table].Rows[0][key];
+            line["InGoodsID"] = db.Goods;
+            line["InUnitID"] = db.Unit;
+            if (lines.Columns.Contains("InWareHouseID")) line["InWareHouseID"] = wareHouse;
+            line["PurchaseBatch"] = batch;
+            line["Quantity"] = quantity;
+            line["BaseQuantity"] = quantity;
+            line["Price"] = 3m;
+            line["TotalMoney"] = quantity * 3m;
+            lines.Rows.Add(line);
+        }
+
+        int SaveInBill(int type, decimal quantity, string batch)
+        {
+            var manager = new CK_StorageInBillManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            ds.Tables["CK_StorageInBill"].Rows[0]["InBillTypeID"] = type;
+            ds.Tables["CK_StorageInBill"].Rows[0]["InCompanyID"] = db.Supplier;
+            AddLine(ds, "CK_StorageInBill", "InStorageInBillID", quantity, db.WareHouse, batch);
+            Assert.True(manager.SaveBill());
+            return Convert.ToInt32(ds.Tables["CK_StorageInBill"].Rows[0]["InStorageInBillID"]);
+        }
+
+        int SaveOutBill(decimal quantity, string batch)
+        {
+            var manager = new CK_StorageOutBillManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            ds.Tables["CK_StorageOutBill"].Rows[0]["InBillTypeID"] = 14;
+            ds.Tables["CK_StorageOutBill"].Rows[0]["InCompanyID"] = db.Client;
+            AddLine(ds, "CK_StorageOutBill", "InStorageOutBillID", quantity, db.WareHouse, batch);
+            Assert.True(manager.SaveBill());
+            return Convert.ToInt32(ds.Tables["CK_StorageOutBill"].Rows[0]["InStorageOutBillID"]);
+        }
+
+        [Fact]
+        public void InBillIsNumberedSavedListedAndReadBackWithItsGoods()
+        {
+            int id = SaveInBill(6, 12, "A1");
+
+            DataSet list = new DataSet();
+            list.Tables.Add("dtList");
+            CK_StorageInBillManager.LoadData(" CK_StorageInBill.InBillTypeID = 6 and v_Base_Dept.DeptName is not null", list, 0);
+            DataRow[] row = list.Tables[0].Select("InStorageInBillID = " + id);
+            DataSet bill = new DataSet();
+            new CK_StorageInBillManager().LoadBill(id, bill);
+
+            Assert.Single(row);
+            Assert.StartsWith("RK", row[0]["StorageInBillID"].ToString());
+            Assert.Equal("采购收货入库", row[0]["BillTypeName"]);
+            Assert.Equal("杯厂", row[0]["CompanyName"]);
+            Assert.Equal("水杯", bill.Tables["CK_StorageInBillDtl"].Rows[0]["GoodsName"]);
+            Assert.Equal("成品仓", bill.Tables["CK_StorageInBillDtl"].Rows[0]["WareHouseName"]);
+        }
+
+        [Fact]
+        public void ApprovingAnInBillBringsItsLinesIntoStockAndTakingItBackRemovesThem()
+        {
+            decimal before = db.Stock(db.WareHouse);
+            int id = SaveInBill(33, 7, "A2");
+
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", id, 3);
+            decimal approved = db.Stock(db.WareHouse);
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", id, 1);
+
+            Assert.Equal(before + 7, approved);
+            Assert.Equal(before, db.Stock(db.WareHouse));
+        }
+
+        [Fact]
+        public void SavedOutLinesHoldAvailableStockUntilTheOutBillIsApproved()
+        {
+            int inBill = SaveInBill(6, 20, "A3");
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 3);
+            decimal stock = db.Stock(db.WareHouse);
+            int outBill = SaveOutBill(5, "A3");
+            int sysNo = Convert.ToInt32(db.Scalar("select SysNo from CK_StorageOutBillDtl where InStorageOutBillID = " + outBill));
+            DALFactory.GetDataAccess().ExecuteProc("proc_CKStorageAvailableStockInOutSave",
+                new object[] { 1, "CK_StorageOutBill", outBill, 14, sysNo, db.Goods, 5m, "", "+" });
+            CK_GoodsStockManager manager = new CK_GoodsStockManager();
+            decimal available = manager.GetGoodsAvailableAmount(1, db.Goods);
+
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", outBill, 3);
+
+            Assert.Equal(stock - 5, available);
+            Assert.Equal(stock - 5, db.Stock(db.WareHouse));
+            Assert.Equal(stock - 5, manager.GetGoodsAvailableAmount(1, db.Goods));
+        }
+
+        [Fact]
+        public void OutQuantitiesAboveTheStockAreReportedBeforeApproval()
+        {
+            int outBill = SaveOutBill(100000, "NONE");
+
+            DataTable shortOf = new CK_StorageOutBillManager().WhenBillRatiySaveJudgeOutQty(outBill, "CK_StorageOutBillView");
+
+            Assert.Single(shortOf.Rows);
+            Assert.Equal("水杯", shortOf.Rows[0]["货品名称"]);
+        }
+
+        [Fact]
+        public void ApprovingATransferMakesItsOutAndInBillsWhichMoveTheStock()
+        {
+            int inBill = SaveInBill(6, 9, "A4");
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 3);
+            var manager = new CK_TransferManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            ds.Tables["CK_Transfer"].Rows[0]["InWareHouseID"] = db.WareHouse;
+            ds.Tables["CK_Transfer"].Rows[0]["InWareHouseID_1"] = db.WareHouse2;
+            AddLine(ds, "CK_Transfer", "InTransferID", 4, db.WareHouse, "A4");
+            Assert.True(manager.SaveBill());
+            int id = Convert.ToInt32(ds.Tables["CK_Transfer"].Rows[0]["InTransferID"]);
+            decimal second = db.Stock(db.WareHouse2);
+
+            db.Ratify("CK_Transfer", "InTransferID", id, 3);
+            DataTable outBill = manager.UnionSelect(id, "CK_Transfer", "CK_StorageOutBill");
+            DataTable inBill2 = manager.UnionSelect(id, "CK_Transfer", "CK_StorageInBill");
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", Convert.ToInt32(outBill.Rows[0][0]), 3);
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", Convert.ToInt32(inBill2.Rows[0][0]), 3);
+
+            Assert.Equal(51, Convert.ToInt32(db.Scalar("select InBillTypeID from CK_StorageOutBill where InStorageOutBillID = " + outBill.Rows[0][0])));
+            Assert.Equal(second + 4, db.Stock(db.WareHouse2));
+        }
+
+        [Fact]
+        public void ApprovedStockTakeBooksTheCountedDifference()
+        {
+            int inBill = SaveInBill(6, 10, "A5");
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 3);
+            decimal before = db.Stock(db.WareHouse);
+            var manager = new CK_StockTakeManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            ds.Tables["CK_StockTake"].Rows[0]["InWareHouseID"] = db.WareHouse;
+            AddLine(ds, "CK_StockTake", "InStockTakeID", 8, db.WareHouse, "A5");
+            ds.Tables["CK_StockTakeDtl"].Rows[0]["PaperQuantity"] = 10;
+            Assert.True(manager.SaveBill());
+            int id = Convert.ToInt32(ds.Tables["CK_StockTake"].Rows[0]["InStockTakeID"]);
+
+            db.Ratify("CK_StockTake", "InStockTakeID", id, 3);
+
+            Assert.Equal(before - 2, db.Stock(db.WareHouse));
+        }
+
+        [Fact]
+        public void DeletedInBillLeavesTheList()
+        {
+            int id = SaveInBill(6, 1, "A6");
+            var manager = new CK_StorageInBillManager();
+            manager.DeleteBill(id);
+
+            Assert.Equal(0, CK_StorageInBillManager.LoadData(" CK_StorageInBill.InStorageInBillID = " + id).Rows.Count);
+            Assert.True(Convert.ToBoolean(db.Scalar("select Dr from CK_StorageInBill where InStorageInBillID = " + id)));
+        }
+
+        [Fact]
+        public void SavedButUnapprovedFollowUpBillsOfABillAreFound()
+        {
+            int source = SaveInBill(6, 3, "A7");
+            string number = db.Scalar("select StorageInBillID from CK_StorageInBill where InStorageInBillID = " + source).ToString();
+            int outBill = SaveOutBill(1, "A7");
+            DALFactory.GetDataAccess().ExecuteSql("update CK_StorageOutBill set RelBillID = '" + number + "' where InStorageOutBillID = " + outBill);
+
+            DataTable open = DALFactory.GetDataAccess().GetDataTableByProc("proc_GetSaveButNoRatifyBill", new object[] { "CK_StorageInBill", "", number });
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", outBill, 3);
+            DataTable none = DALFactory.GetDataAccess().GetDataTableByProc("proc_GetSaveButNoRatifyBill", new object[] { "CK_StorageInBill", "CK_StorageOutBill", number });
+
+            Assert.Single(open.Select("InBillID = " + outBill));
+            Assert.Empty(none.Rows);
+        }
+
+        [Fact]
+        public void PackagingTaskIsSavedAndListed()
+        {
+            var manager = new PackagingManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            ds.Tables["Packaging"].Rows[0]["PackagingLayer"] = 2;
+            ds.Tables["Packaging"].Rows[0]["L12"] = 24;
+            Assert.True(manager.SaveBill());
+
+            DataTable list = PackagingManager.LoadData(" L12 = 24 ");
+            Assert.Single(list.Rows);
+            Assert.StartsWith("BZ", list.Rows[0]["PackagingID"].ToString());
+            Assert.Equal(UserInfo.UserName, list.Rows[0]["CQUserName"]);
+        }
+
+        [Fact]
+        public void ReceiptsOfOneBatchAtTwoPricesAverageTheCostPrice()
+        {
+            int first = SaveInBill(6, 10, "P1");
+            int second = SaveInBill(6, 10, "P1");
+            DALFactory.GetDataAccess().ExecuteSql("update CK_StorageInBillDtl set Price = 6 where InStorageInBillID = " + second);
+
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", first, 3);
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", second, 3);
+
+            Assert.Equal(4.5m, Convert.ToDecimal(db.Scalar("select CostPrice from CK_GoodsStock where PurchaseBatch = 'P1' and InGoodsID = " + db.Goods)));
+            Assert.Equal(20m, Convert.ToDecimal(db.Scalar("select StockAmount from CK_GoodsStock where PurchaseBatch = 'P1' and InGoodsID = " + db.Goods)));
+        }
+
+        [Fact]
+        public void StockInListScreenLoadsTheLiveBills()
+        {
+            int id = SaveInBill(6, 2, "A8");
+            ListStandard list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.CK.View", "MELVIMEX.CK.View.View.CK_StorageInBillList");
+            list.Init();
+
+            Assert.Single(list.ListDataSource.Select("InStorageInBillID = " + id));
+            list.Dispose();
+        }
+
+        [Fact]
+        public void EveryWarehouseMenuRowNamesAScreenOfTheLibrary()
+        {
+            DataTable menu = DALFactory.GetDataAccess().GetDataTableBySQL("select ClassName from Right_FT_Function where ParentFunctionID = 'CK'");
+
+            Assert.True(menu.Rows.Count > 90);
+            foreach (DataRow row in menu.Rows)
+                Assert.NotNull(Function.GetInstance.GetType("MELVIMEX.CK.View", row["ClassName"].ToString()));
+        }
+    }
+}
