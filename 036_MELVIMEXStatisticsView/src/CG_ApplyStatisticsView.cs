@@ -156,7 +156,6 @@ namespace MELVIMEX.Statistics.View
             }
         }
     }
-    public delegate void CK_GoodsStockShowFormCloseEventHandler();
     public enum enumFWStatisticsAnalyseType
     {
         FW_Sevice_Sum_InGoodsID = 1,

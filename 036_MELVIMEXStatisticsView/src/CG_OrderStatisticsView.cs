@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.BaseInfo.View.CopyDialog;
-using MELVIMEX.BaseInfo.View.SearchDialog;
-using MELVIMEX.CW.View.SearchDialog;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.SystemSet.Logic;
 using System.Data.Common;

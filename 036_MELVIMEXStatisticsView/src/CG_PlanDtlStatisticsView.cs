@@ -12,7 +12,6 @@ using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
-using MELVIMEX.Report.View;
 
 namespace MELVIMEX.Statistics.View
 {

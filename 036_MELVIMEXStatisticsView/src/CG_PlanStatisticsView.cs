@@ -304,7 +304,7 @@ namespace MELVIMEX.Statistics.View
             this.xfComBoxTreInGoodsTypeID.HotColor = System.Drawing.Color.Blue;
             this.xfComBoxTreInGoodsTypeID.Imagelist = null;
             this.xfComBoxTreInGoodsTypeID.InObjectIDName = "InGoodsTypeID";
-            this.xfComBoxTreInGoodsTypeID.Key = ((long)(0));
+            this.xfComBoxTreInGoodsTypeID.Key = 0;
             this.xfComBoxTreInGoodsTypeID.Location = new System.Drawing.Point(490, 33);
             this.xfComBoxTreInGoodsTypeID.Name = "xfComBoxTreInGoodsTypeID";
             this.xfComBoxTreInGoodsTypeID.ObjectIDName = "GoodsTypeID";

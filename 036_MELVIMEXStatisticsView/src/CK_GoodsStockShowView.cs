@@ -9,7 +9,7 @@ using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.DataBaseAccess;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.CG.View.View;
 

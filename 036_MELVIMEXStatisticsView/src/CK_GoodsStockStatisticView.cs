@@ -13,8 +13,6 @@ using System.Data;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.SolveZa;
-using MELVIMEX.PMS.View;
-using MELVIMEX.Report.View;
 using System.Drawing;
 
 namespace MELVIMEX.Statistics.View

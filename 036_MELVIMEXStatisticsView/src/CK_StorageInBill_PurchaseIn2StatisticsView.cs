@@ -14,9 +14,6 @@ using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.FA.Logic;
 using MELVIMEX.BaseInfo.View;
 using MELVIMEX.BaseInfo.Logic;
-using MELVIMEX.UI.Win.Common.DataControls.DataControlsDescription;
-using MELVIMEX.Report.View;
-using MELVIMEX.PMS.View;
 namespace MELVIMEX.Statistics.View
 {
     //采购入库

@@ -12,16 +12,14 @@ using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.CW.View;
 using MELVIMEX.XS.Logic;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using System.Data;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.PMS.Logic;
-using MELVIMEX.PMS.View;
 using MELVIMEX.FA.Logic;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.XS.View;
 using MELVIMEX.CG.View;
-using MELVIMEX.Report.View;
 using MELVIMEX.CG.Logic;
 
 namespace MELVIMEX.Statistics.View

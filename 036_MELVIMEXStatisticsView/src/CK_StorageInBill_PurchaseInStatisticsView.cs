@@ -9,8 +9,7 @@ using System.Windows.Forms;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.WinFormsUI.Docking;
-using MELVIMEX.Report.View;
+using WeifenLuo.WinFormsUI.Docking;
 
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.SolveZa;

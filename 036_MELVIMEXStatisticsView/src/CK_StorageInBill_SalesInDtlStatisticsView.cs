@@ -10,7 +10,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.XS.Logic;
 using MELVIMEX.XS.View;
-using MELVIMEX.PMS.View;
 using MELVIMEX.PMS.Logic;
 using MELVIMEX.CG.Logic;
 using MELVIMEX.CG.View;
@@ -393,7 +392,7 @@ namespace MELVIMEX.Statistics.View
             FunctionName = "CK_StorageInBillList";
             base.Init();
 
-            this.ListFormType = (int)eumListFormType.ListView;
+            this.ListFormType = 2;//(int)eumListFormType.ListView
             this.FunctionID = "CK_StorageInBillView";
             this.InObjectIDName = "单据内部号";
             xfComboBoxStatisticsType.Text = _StatisticsType;

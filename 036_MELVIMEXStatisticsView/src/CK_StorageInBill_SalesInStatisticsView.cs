@@ -23,7 +23,7 @@ namespace MELVIMEX.Statistics.View
             TabText = Text;
             FunctionName = "CK_StorageInBillList";
             base.Init();
-            ListFormType = ListType.onlyView;
+            ListFormType = 1;//ListType.onlyView
             xfDataGridView.ContextMenuStrip = null;
             xfComboBoxStatisticsType.Text = "按客户统计";
             FilterData("");

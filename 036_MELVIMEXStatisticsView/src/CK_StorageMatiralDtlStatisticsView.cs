@@ -6,7 +6,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.PMS.Logic;
-using MELVIMEX.PMS.View;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common.DataControls;
 namespace MELVIMEX.Statistics.View

@@ -6,7 +6,6 @@ using MELVIMEX.DataBaseAccess;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
-using MELVIMEX.Report.View;
 
 namespace MELVIMEX.Statistics.View
 {

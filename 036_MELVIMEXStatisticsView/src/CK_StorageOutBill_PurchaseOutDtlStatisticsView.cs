@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using MELVIMEX.SolveZa;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.UI.Win.Common.CopyDialog;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.BaseInfo.Logic;
 
@@ -31,7 +30,7 @@ namespace MELVIMEX.Statistics.View
             this.TabText = this.Text;
             this.FunctionName = "CK_StorageOutBillList";
             base.Init();
-            base.ListFormType = FormType.Form_Operate;
+            base.ListFormType = 2;//FormType.Form_Operate
             this.FunctionID = "CK_StorageOutBillView";
             this.InObjectIDName = "单据内部号";
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.DataBaseAccess;
-using MELVIMEX.Report.View;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.BaseInfo.View.CopyDialog;

@@ -15,7 +15,6 @@ using MELVIMEX.BaseInfo.View;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.PMS.Logic;
 using MELVIMEX.CW.View;
-using MELVIMEX.PMS.View;
 using MELVIMEX.UI.Win.Controls;
 
 namespace MELVIMEX.Statistics.View

@@ -9,7 +9,6 @@ using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.SystemSet.Logic;
 
-using MELVIMEX.Report.View;
 
 namespace MELVIMEX.Statistics.View
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common.DataControls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 namespace MELVIMEX.Statistics.View
 {
     public partial class CW_BankAllDtlStatisticsView : SearchListStandard
@@ -65,7 +65,7 @@ namespace MELVIMEX.Statistics.View
 
             #region 界面列表显示方式
             // ChildSingle layout applies because this view is opened from the summary screen.
-            this.ListFormType = (int)eumListFormType.ChildSingle;
+            this.ListFormType = 2;//(int)eumListFormType.ChildSingle
             #endregion
 
 

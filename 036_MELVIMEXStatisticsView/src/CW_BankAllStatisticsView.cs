@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.SolveZa;
 namespace MELVIMEX.Statistics.View
 {
@@ -25,7 +25,7 @@ namespace MELVIMEX.Statistics.View
             this.TabText = this.Text;
             base.Init();
             #region 界面列表显示方式
-            this.ListFormType = (int)eumListFormType.Standard;
+            this.ListFormType = 1;//(int)eumListFormType.Standard
             #endregion
             // Select the only statistics type before the first query, because GetFilter switches
             // on this text and loads nothing for any other value.

@@ -81,7 +81,7 @@ namespace MELVIMEX.Statistics.View
             FunctionName = "CW_ChargeOffSupList";
             // FunctionName has to be set before base.Init, which may read it.
             base.Init();
-            this.ListFormType=FormTypeEnum.SingleList;
+            this.ListFormType=2;//FormTypeEnum.SingleList
             this.xfComboBoxStatisticsType.Text = "按供应商统计";
             this.FunctionID = "CW_ChargeOffSupView";
             this.InObjectIDName = "单据内部号";

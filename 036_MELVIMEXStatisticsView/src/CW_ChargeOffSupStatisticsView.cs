@@ -8,7 +8,6 @@ using MELVIMEX.DataBaseAccess;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.UI.Win.Common.SysControl;
 namespace MELVIMEX.Statistics.View
 {
     public class CW_ChargeOffSupStatisticsView : SearchListStandard

@@ -9,7 +9,7 @@ using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common.DataControls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.SolveZa;
 using MELVIMEX.CW.View;
 using MELVIMEX.DataBaseAccess;

@@ -7,9 +7,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.SolveZa;
-using MELVIMEX.Framework.DataBase;
-using MELVIMEX.Framework;
-using MELVIMEX.UI.Win.Common.ExportToExcelControl;
 using MELVIMEX.CW.View.CopyDialog;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 
@@ -94,7 +91,7 @@ namespace MELVIMEX.Statistics.View
             base.Init();
             FunctionID = "CW_GatheringView";
             this.InObjectIDName = "单据内部号";
-            this.ListFormType = FormType.ser_detail;
+            this.ListFormType = 2;//FormType.ser_detail
             // This syncs the combo box with the StatisticsType property, which may have been set
             // before Init. FilterData then loads the grid straight away.
             xfComboBoxStatisticsType.Text = _StatisticsType;

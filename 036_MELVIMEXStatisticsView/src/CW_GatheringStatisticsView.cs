@@ -10,24 +10,17 @@ using MELVIMEX.CK.Logic;
 using MELVIMEX.FA.Logic;
 using MELVIMEX.PMS.Logic;
 using MELVIMEX.CW.View;
-using MELVIMEX.Report.View;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.UI.Win.StatisticsControls.DataControls;
-using MELVIMEX.UI.Win.StatisticsControls.SoundControls;
-using MELVIMEX.UI.Win.Utility;
 using MELVIMEX.SolveZa;
 using MELVIMEX.XS.Logic;
-using MELVIMEX.FA.Logic.DataController;
 using MELVIMEX.DataBaseAccess;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.CG.View;
 using MELVIMEX.XS.View;
-using MELVIMEX.PMS.View;
 using MELVIMEX.BaseInfo.View.CopyDialog;
-using MELVIMEX.SolveZa.Enums;
 using MELVIMEX.CW.View.CopyDialog;
 using System.Data;
 
@@ -54,7 +47,7 @@ namespace MELVIMEX.Statistics.View
         {
             base.TabText = this.Text;
             base.Init();
-            this.ListFormType = SearchListStandard.FormTypeList.Statistics;
+            this.ListFormType = 1;//SearchListStandard.FormTypeList.Statistics
             // Setting Text selects the per-customer item, which is the first entry in the
             // DropDownList.
             this.xfComboBoxStatisticsType.Text = "按单位统计";

@@ -115,7 +115,7 @@ namespace MELVIMEX.Statistics.View
             base.Init();
             this.FunctionID = "CW_GeneralChargeView";  //ID+"单据"
             this.InObjectIDName = "单据内部号";
-            this.ListFormType = eumListFormType.Statistics;
+            this.ListFormType = 2;//eumListFormType.Statistics
 
             // The combo text is set before FilterData because GetFilter switches on the control
             // text, not on the field.

@@ -5,8 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIMEX.DataBaseAccess;
-using MELVIMEX.UI.Win.Common.PaintControl;
-using MELVIMEX.UI.Win.Common.Setting;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.SolveZa;
 using MELVIMEX.CG.Logic;

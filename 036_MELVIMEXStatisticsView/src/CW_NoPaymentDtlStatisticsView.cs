@@ -5,7 +5,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
-using MELVIMEX.SolveZa.XFExpression;
 using MELVIMEX.DataBaseAccess;
 using System.Data;
 using MELVIMEX.BaseInfo.View.CopyDialog;

@@ -2,16 +2,13 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using MELVIMEX.CW.Models;
 using MELVIMEX.CW.Logic;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.BaseInfo.Models;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
 using MELVIMEX;
 using MELVIMEX.DataBaseAccess;
-using MELVIMEX.Report.Models;
 using MELVIMEX.BaseInfo.View;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.CW.View;
@@ -37,7 +34,7 @@ namespace MELVIMEX.Statistics.View
             base.Init();
             // Marks this list as a summary screen for the base class. It must be set after
             // base.Init.
-            this.ListFormType = eumListFormType.Count;
+            this.ListFormType = 1;//eumListFormType.Count
             // The mode must be set before FilterData, otherwise the first load finds no matching
             // case and the list stays empty.
             xfComboBoxStatisticsType.Text = "按单位统计";

@@ -77,7 +77,7 @@ namespace MELVIMEX.Statistics.View
             TabText = Text;            
             FunctionName = "CW_AdvanceSupPaymentList";
             base.Init();
-            ListFormType = eumListFormType.NoneMasterList;
+            ListFormType = 2;//eumListFormType.NoneMasterList
             xfComboBoxStatisticsType.Text = "按供应商统计";
            
             FunctionID = "CW_AdvanceSupPaymentView";

@@ -5,7 +5,7 @@ using MELVIMEX.DataBaseAccess;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common.DataControls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.XS.Logic;
 
 namespace MELVIMEX.Statistics.View

@@ -9,7 +9,6 @@ using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.BaseInfo.View.CopyDialog;
-using MELVIMEX.Report.View.Frm;
 
 namespace MELVIMEX.Statistics.View
 {

@@ -9,7 +9,6 @@ using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.DataBaseAccess;
 using System.Data;
 using MELVIMEX.SolveZa;
-using MELVIMEX.Report.View;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.BaseInfo.Logic;
 

@@ -6,7 +6,7 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.FA.Logic;
 using MELVIMEX.SolveZa;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace MELVIMEX.Statistics.View
 {

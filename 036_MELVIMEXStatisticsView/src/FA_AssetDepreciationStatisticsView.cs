@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
@@ -28,7 +28,7 @@ namespace MELVIMEX.Statistics.View
             TabText = Text;
             FunctionName = "FA_AssetDepreciationList";
             base.Init();
-            this.ListFormType = FormType.Search;
+            this.ListFormType = 1;//FormType.Search
             this.tsSeparator2.Visible = false;
             this.xfDataGridView.ContextMenuStrip = null;
             FilterData("");

@@ -62,7 +62,7 @@ namespace MELVIMEX.Statistics.View
             FunctionName = "FA_AssetService";
             base.Init();
 
-            ListFormType = (int)XFEnumList.FormType.Independent;
+            ListFormType = 2;//(int)XFEnumList.FormType.Independent
 
 
             xfDataGridView.FormName = this.Name;

@@ -47,7 +47,7 @@ namespace MELVIMEX.Statistics.View
             this.FunctionName = "SC_ExtendWorkList";
             base.Init();
             // This is set after base.Init so that the browse-only state is not overwritten.
-            this.ListFormType = PosEnumManager.eumListFormType.OnLook;//浏览状态 
+            this.ListFormType = 2;//PosEnumManager.eumListFormType.OnLook//浏览状态 
             this.FunctionID = "SC_ExtendWorkView";
             this.InObjectIDName = "单据内部号";//主键名称必须指明，否则程序 不能正确提取从子文件递交的关键字
             this.xfComboBoxStatisticsType.Text = _StatisticsType;

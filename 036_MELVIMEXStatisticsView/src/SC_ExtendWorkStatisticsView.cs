@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using MELVIMEX.BaseInfo.View.CopyDialog;
-using MELVIMEX.PMS.View.CopyDialog;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;

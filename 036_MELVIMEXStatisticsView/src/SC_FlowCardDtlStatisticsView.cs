@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.PMS.View.CopyDialog;
 using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;

@@ -8,10 +8,8 @@ using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
-using MELVIMEX.PMS.View.CopyDialog;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.CG.View.CopyDialog;
-using MELVIMEX.PMS.View;
 
 
 namespace MELVIMEX.Statistics.View

@@ -12,7 +12,6 @@ using MELVIMEX.UI.Win.Common.DataControls;
 using MELVIMEX.CG.View;
 using MELVIMEX.XS.View;
 using MELVIMEX.XS.Logic;
-using MELVIMEX.PMS.View;
 using MELVIMEX.CG.Logic;
 
 namespace MELVIMEX.Statistics.View

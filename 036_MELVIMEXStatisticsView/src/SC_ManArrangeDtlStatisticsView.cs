@@ -5,8 +5,6 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.Model;
 using MELVIMEX.SolveZa;
 using MELVIMEX.DataBaseAccess;
-using MELVIMEX.Model.SC;
-using MELVIMEX.PMS.View.CopyDialog;
 namespace MELVIMEX.Statistics.View
 {
     /// <summary>

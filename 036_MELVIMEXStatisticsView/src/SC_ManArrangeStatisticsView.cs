@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.SolveZa;
 using MELVIMEX.DataBaseAccess;
 

@@ -70,7 +70,7 @@ namespace MELVIMEX.Statistics.View
             this.FunctionName = "SC_ProcessingList";
             base.Init();
 
-            this.ListFormType = (int)ENBillFormType.Statistics;
+            this.ListFormType = 2;//(int)ENBillFormType.Statistics
             this.FunctionID = "SC_ProcessingView";
             this.InObjectIDName = "单据内部号";
 

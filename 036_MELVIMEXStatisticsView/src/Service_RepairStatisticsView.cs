@@ -39,7 +39,7 @@ namespace MELVIMEX.Statistics.View
             // TabText is copied before base.Init runs.
             this.TabText = this.Text;
             base.Init();
-            this.ListFormType = FormType.VIEW;
+            this.ListFormType = 1;//FormType.VIEW
 
             //没有配置权限时、字段传送在默认的写在这里
             this.xfComboBoxStatisticsType.Text = "按货品统计";

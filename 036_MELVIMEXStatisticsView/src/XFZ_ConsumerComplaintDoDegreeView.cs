@@ -7,7 +7,7 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.BaseInfo.View;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 

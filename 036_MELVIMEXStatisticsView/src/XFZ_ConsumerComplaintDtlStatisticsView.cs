@@ -152,7 +152,7 @@ namespace MELVIMEX.Statistics.View
                             this.GroupByColumn = "货品名称";
                             _dicStatisticsColumnSet.Clear();
                             this._dicStatisticsTotalColumnSet.Clear();
-                            LoadData(UI.Win.Common.enumXFZStatisticsAnalyseType.XFZ_Complain_Dtl_InGoodsID, sSql); 
+                            LoadData(enumXFZStatisticsAnalyseType.XFZ_Complain_Dtl_InGoodsID, sSql); 
                         }
                          break;
                     case "按被投诉者统计":
@@ -177,7 +177,7 @@ namespace MELVIMEX.Statistics.View
                             this.GroupByColumn = "被投诉人";
                             _dicStatisticsColumnSet.Clear();
                             this._dicStatisticsTotalColumnSet.Clear();
-                            LoadData(UI.Win.Common.enumXFZStatisticsAnalyseType.XFZ_Complain_Dtl_Defendant, sSql);
+                            LoadData(enumXFZStatisticsAnalyseType.XFZ_Complain_Dtl_Defendant, sSql);
                         }
                         break;
                 }

@@ -8,7 +8,6 @@ using MELVIMEX.Model;
 using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
-using MELVIMEX.SolveZa.XFDataAccess;
 
 namespace MELVIMEX.Statistics.View
 {

@@ -6,7 +6,7 @@ namespace MELVIMEX.Statistics.View
     using MELVIMEX.UI.Win.Common;
     using MELVIMEX.UI.Win.Common.DataControls;
     using MELVIMEX.UI.Win.Controls;
-    using MELVIMEX.WinFormsUI.Docking;
+    using WeifenLuo.WinFormsUI.Docking;
     using MELVIMEX.SolveZa;
     using System;
     using System.ComponentModel;

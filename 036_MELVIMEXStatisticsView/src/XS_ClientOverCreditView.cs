@@ -162,7 +162,7 @@ namespace MELVIMEX.Statistics.View
             this.xfTxtBtnDoBillUser.HotColor = Color.Blue;
             this.xfTxtBtnDoBillUser.InObjectIDName = "InUserID";
             this.xfTxtBtnDoBillUser.IsMaxShow = true;
-            this.xfTxtBtnDoBillUser.Key = 0L;
+            this.xfTxtBtnDoBillUser.Key = 0;
             this.xfTxtBtnDoBillUser.Location = new Point(0x1ff, 0x29);
             this.xfTxtBtnDoBillUser.Name = "xfTxtBtnDoBillUser";
             this.xfTxtBtnDoBillUser.ObjectIDName = "UserID";
@@ -187,7 +187,7 @@ namespace MELVIMEX.Statistics.View
             this.xfTxtBtnSaleUser.HotColor = Color.Blue;
             this.xfTxtBtnSaleUser.InObjectIDName = "InUserID";
             this.xfTxtBtnSaleUser.IsMaxShow = true;
-            this.xfTxtBtnSaleUser.Key = 0L;
+            this.xfTxtBtnSaleUser.Key = 0;
             this.xfTxtBtnSaleUser.Location = new Point(0x76, 0x27);
             this.xfTxtBtnSaleUser.Name = "xfTxtBtnSaleUser";
             this.xfTxtBtnSaleUser.ObjectIDName = "UserID";
@@ -240,7 +240,7 @@ namespace MELVIMEX.Statistics.View
             this.xfComBoxTreInCliClassID.HotColor = Color.Blue;
             this.xfComBoxTreInCliClassID.Imagelist = null;
             this.xfComBoxTreInCliClassID.InObjectIDName = "InCliClassID";
-            this.xfComBoxTreInCliClassID.Key = 0L;
+            this.xfComBoxTreInCliClassID.Key = 0;
             this.xfComBoxTreInCliClassID.Location = new Point(0x1ff, 13);
             this.xfComBoxTreInCliClassID.Name = "xfComBoxTreInCliClassID";
             this.xfComBoxTreInCliClassID.ObjectIDName = "CliClassID";
@@ -269,7 +269,7 @@ namespace MELVIMEX.Statistics.View
             this.xfCmbTreCreditability.HotColor = Color.Blue;
             this.xfCmbTreCreditability.Imagelist = null;
             this.xfCmbTreCreditability.InObjectIDName = "InCreditabilityID";
-            this.xfCmbTreCreditability.Key = 0L;
+            this.xfCmbTreCreditability.Key = 0;
             this.xfCmbTreCreditability.Location = new Point(0x13c, 0x28);
             this.xfCmbTreCreditability.Name = "xfCmbTreCreditability";
             this.xfCmbTreCreditability.ObjectIDName = "CreditabilityID";

@@ -118,7 +118,7 @@ namespace MELVIMEX.Statistics.View
             base.Init();
 
 
-            this.ListFormType = (int)eumListFormType.NoEdit;
+            this.ListFormType = 2;//(int)eumListFormType.NoEdit
 
             FunctionID = "XS_SalesOrderView";
             InObjectIDName = "单据内部号";

@@ -6,8 +6,6 @@ using MELVIMEX.DataBaseAccess;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
 using MELVIMEX.BaseInfo.View.CopyDialog;
-using MELVIMEX.DataGridViewSum;
-using MELVIMEX.PMS.View.CopyDialog;
 
 namespace MELVIMEX.Statistics.View
 {

@@ -7,7 +7,6 @@ using MELVIMEX.DataBaseAccess;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Controls;
-using MELVIMEX.UI.Win.View.CK;
 
 namespace MELVIMEX.Statistics.View
 {

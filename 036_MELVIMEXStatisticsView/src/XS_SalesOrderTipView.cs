@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.SolveZa;
 using MELVIMEX.XS.Logic;
 

@@ -193,7 +193,8 @@ namespace MELVIMEX.SolveZa
                 host = "localhost";
             return StringOperation.IsValidIP(host) ? host : StringOperation.GetServerIP(host);
         }
-            /// <summary>
+
+        /// <summary>
         /// 选择列: a bool column "SelectDataColumn" (default false) that list grids add as their tick-box column
         /// </summary>
         public static DataColumn AddSelectDataColumn()

@@ -210,6 +210,7 @@ namespace Tests.AccountTool
             File.WriteAllText(Path.Combine(srv.Folder, name + ".mdf"), "CREATE TABLE Marker (x INT);\n");
             File.WriteAllText(Path.Combine(srv.Folder, name + "_log.ldf"), "");
             string sidBefore = SysParameter.SID;
+            srv.Run("master", "if exists (select * from master..sysdatabases where name='" + name + "') drop database [" + name + "]");
             try
             {
                 DBInstance.ShouDongFuJiaDB(name, srv.Folder);

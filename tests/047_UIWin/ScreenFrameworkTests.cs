@@ -201,6 +201,31 @@ namespace Tests.UIWin
         }
 
         [Fact]
+        public void TextStillBeingTypedWhenSaveIsClickedIsSaved()
+        {
+            // the remark box writes back on validation, and the toolbar button takes no focus from it
+            EditBaseForm edit = (EditBaseForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_BOMGroupView");
+            try
+            {
+                edit.Show();
+                edit.NewOpenBill();
+                Type(edit, "xfTxtBoxBOMGroupName", "装配组");
+                Control remark = (Control)edit.GetType().GetField("xfTxtBoxRemark", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit);
+                remark.Focus();
+                Application.DoEvents();
+                remark.Text = "只在总装线用";
+                List<string> boxes = WithMessageBoxes(delegate { Assert.True(edit.Save()); });
+
+                Assert.Empty(boxes);
+                Assert.Equal("只在总装线用", Scalar("select Remark from Base_BOMGroup where InBOMGroupID=" + edit.CurrInObjectIDValue));
+            }
+            finally
+            {
+                edit.Dispose();
+            }
+        }
+
+        [Fact]
         public void ApprovalWritesRatifyStateLocksTheBillAndCancellingUnlocksIt()
         {
             EditStardardForm view = (EditStardardForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_BOMView");

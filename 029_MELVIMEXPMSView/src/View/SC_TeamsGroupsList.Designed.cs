@@ -259,11 +259,11 @@ namespace MELVIMEX.PMS.View.View{
 		
 		public override void New(int inObjectIDValue) {
 			// The edit form must be assigned before base.New or base.Open uses it.
-			this.MainEdit = SC_TeamsGroupsView.Instance ;base.New(inObjectIDValue);
+			this.MainEdit = SC_TeamsGroupsView.Instance as IViewEdit;base.New(inObjectIDValue);
 		}
 		
 		public override void Open(int inObjectIDValue) {
-			this.MainEdit = SC_TeamsGroupsView.Instance ;base.Open(inObjectIDValue);
+			this.MainEdit = SC_TeamsGroupsView.Instance as IViewEdit;base.Open(inObjectIDValue);
 		}
 		
 		

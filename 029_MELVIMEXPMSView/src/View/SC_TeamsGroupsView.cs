@@ -799,7 +799,7 @@ namespace MELVIMEX.PMS.View.View
 
         private void xfTxtBtnInCompanyID_ButtonClick(object sender, EventArgs e)
         {
-            Base_CompanyCopyForm dialog = new Base_CompanyCopyForm();
+            MELVIMEX.BaseInfo.View.CopyDialog.Base_CompanyCopyDialog dialog = new MELVIMEX.BaseInfo.View.CopyDialog.Base_CompanyCopyDialog();
             dialog.Init();
             dialog.IsCanMultiSelect = false;
             dialog.SelectedDataComplete += new SelectedDataCompleteEventHander(_Base_CompanyCopyForm_SelectedDataComplete);

@@ -6,13 +6,9 @@ using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
 using MELVIMEX.SolveZa;
 using MELVIMEX.BaseInfo.Logic;
-using MELVIMEX.BaseInfo.Model;
 using MELVIMEX.PMS.Logic;
-using MELVIMEX.PMS.Entity;
-using MELVIMEX.CK.Entity;
 using MELVIMEX.CK.Logic;
-using MELVIMEX.UI.Win.WinformCommon;
-using MELVIMEX.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using MELVIMEX.TraceBack.View.Control;
 
 namespace MELVIMEX.TraceBack.View.View

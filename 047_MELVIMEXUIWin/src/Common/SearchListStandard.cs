@@ -121,9 +121,9 @@ namespace MELVIMEX.UI.Win.Common
         public bool IsChecked { get; set; }
 
         /// <summary>结果数据源</summary>
-        public object ListDataSource
+        public DataTable ListDataSource
         {
-            get { return xfDataGridView.DataSource; }
+            get { return xfDataGridView.DataSource as DataTable; }
             set { xfDataGridView.DataSource = value; }
         }
 

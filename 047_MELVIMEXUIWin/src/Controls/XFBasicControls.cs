@@ -70,6 +70,8 @@ namespace MELVIMEX.UI.Win.Controls
         /// <summary>绑定的日期为空时保留当前显示的日期</summary>
         public XFDateTimePicker()
         {
+            // Custom 而没有 CustomFormat 时 Windows 按短日期显示, Mono 什么也不显示(设计器多是这样): 给短日期格式
+            CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
             XFBindingNull.Attach(this, "Value", delegate { return this.Value; });
             // Text bound to an empty date column: Mono's DateTimePicker cannot parse ""; keep the shown date
             XFBindingNull.Attach(this, "Text", delegate { return this.Text; });
