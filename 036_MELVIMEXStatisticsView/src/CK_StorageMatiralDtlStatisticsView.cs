@@ -345,7 +345,7 @@ namespace MELVIMEX.Statistics.View
         }
         private void xfTxtBtnInProductLineID_ButtonClick(object sender, EventArgs e)
         {
-            MELVIMEX.PMS.View.CopyDialog.SC_ProductLineCopyDialog frmCopy = new MELVIMEX.PMS.View.CopyDialog.SC_ProductLineCopyDialog();
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase frmCopy = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_ProductLineCopyDialog");
             frmCopy.IsCanMultiSelect = false;
             frmCopy.Init();
             frmCopy.SelectedDataComplete += new MELVIMEX.UI.Win.Common.SelectedDataCompleteEventHander(_SC_ProductLineCopyDialog_SelectedDataComplete);
@@ -361,7 +361,7 @@ namespace MELVIMEX.Statistics.View
 
         private void xfTxtBtnInWorkShopID_ButtonClick(object sender, EventArgs e)
         {
-            MELVIMEX.PMS.View.CopyDialog.SC_WorkShopCopyDialog frmCopy = new MELVIMEX.PMS.View.CopyDialog.SC_WorkShopCopyDialog();
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase frmCopy = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_WorkShopCopyDialog");
             frmCopy.IsCanMultiSelect = false;
             frmCopy.Init();
             frmCopy.SelectedDataComplete += new MELVIMEX.UI.Win.Common.SelectedDataCompleteEventHander(_SC_WorkShopCopyDialog_SelectedDataComplete);
@@ -377,7 +377,7 @@ namespace MELVIMEX.Statistics.View
 
         private void xfTxtBtnInTeamsGroupsID_ButtonClick(object sender, EventArgs e)
         {
-            MELVIMEX.PMS.View.CopyDialog.SC_TeamsGroupsCopyDialog frmCopy = new MELVIMEX.PMS.View.CopyDialog.SC_TeamsGroupsCopyDialog();
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase frmCopy = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_TeamsGroupsCopyDialog");
             frmCopy.Init();
             frmCopy.SelectedDataComplete += new MELVIMEX.UI.Win.Common.SelectedDataCompleteEventHander(_SC_TeamsGroupsCopyDialog_SelectedDataComplete);
             frmCopy.ShowDialog();

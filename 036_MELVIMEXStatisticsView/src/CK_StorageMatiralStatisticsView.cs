@@ -415,7 +415,7 @@ namespace MELVIMEX.Statistics.View
         #region 班组选择
         private void xfTxtBtnInTeamsGroupsID_ButtonClick(object sender, EventArgs e)
         {
-            MELVIMEX.PMS.View.CopyDialog.SC_TeamsGroupsCopyDialog dialog = new MELVIMEX.PMS.View.CopyDialog.SC_TeamsGroupsCopyDialog();
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase dialog = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_TeamsGroupsCopyDialog");
             dialog.Init();
             // The handler is attached before ShowDialog, because selection completes while the
             // modal dialog is open.
@@ -437,7 +437,7 @@ namespace MELVIMEX.Statistics.View
         #region 生产线选择
         private void xfTxtBtnInProductLineID_ButtonClick(object sender, EventArgs e)
         {
-            MELVIMEX.PMS.View.CopyDialog.SC_ProductLineCopyDialog dialog = new MELVIMEX.PMS.View.CopyDialog.SC_ProductLineCopyDialog();
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase dialog = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_ProductLineCopyDialog");
             // Single selection matches the handler, which reads only rowCopy[0].
             dialog.IsCanMultiSelect = false;
             dialog.Init();
@@ -458,7 +458,7 @@ namespace MELVIMEX.Statistics.View
         #region 车间选择
         private void xfTxtBtnInWorkShopID_ButtonClick(object sender, EventArgs e)
         {
-            MELVIMEX.PMS.View.CopyDialog.SC_WorkShopCopyDialog dialog = new MELVIMEX.PMS.View.CopyDialog.SC_WorkShopCopyDialog();
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase dialog = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_WorkShopCopyDialog");
             dialog.IsCanMultiSelect = false;
             dialog.Init();
             dialog.SelectedDataComplete += new SelectedDataCompleteEventHander(_SC_WorkShopCopyDialog_SelectedDataComplete);

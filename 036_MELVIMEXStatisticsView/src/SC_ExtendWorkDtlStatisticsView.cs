@@ -208,7 +208,7 @@ namespace MELVIMEX.Statistics.View
         private void xfTxtBtnInMPSID_ButtonClick(object sender, EventArgs e)
         {
 
-            MELVIMEX.PMS.View.CopyDialog.SC_MPSCopyDialog crmCompanyCopy = new MELVIMEX.PMS.View.CopyDialog.SC_MPSCopyDialog();
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase crmCompanyCopy = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_MPSCopyDialog");
             // Only one plan can be picked, so the handler reads just the first row.
             crmCompanyCopy.IsCanMultiSelect = false;
             crmCompanyCopy.Init();

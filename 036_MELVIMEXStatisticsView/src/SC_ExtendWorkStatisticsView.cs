@@ -282,7 +282,7 @@ namespace MELVIMEX.Statistics.View
 
         private void xfTxtBtnInMPSID_ButtonClick(object sender, EventArgs e)
         {
-            SC_MPSCopyDialog _SC_MPSCopyDialog = new SC_MPSCopyDialog();
+            dynamic _SC_MPSCopyDialog = MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_MPSCopyDialog");
             _SC_MPSCopyDialog.IsCanMultiSelect = false;
             // The plan picker allows one selection only but is set to show all plans.
             _SC_MPSCopyDialog.IsSelectAll = true;

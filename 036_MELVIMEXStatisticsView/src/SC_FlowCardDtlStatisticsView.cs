@@ -178,7 +178,7 @@ namespace MELVIMEX.Statistics.View
 
         private void xfTxtBtnCur_InWorkOperationID_ButtonClick(object sender, EventArgs e)
         {
-            SC_WorkOperationCopyDialog frm = new SC_WorkOperationCopyDialog();
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase frm = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_WorkOperationCopyDialog");
             frm.IsCanMultiSelect = false;
             frm.Init();
             frm.SelectedDataComplete += new SelectedDataCompleteEventHander(_Cur_SC_WorkOperationCopyDialog_SelectedDataComplete);

@@ -211,7 +211,7 @@ namespace MELVIMEX.Statistics.View
 
         private void xfTxtBtnCur_InWorkOperationID_ButtonClick(object sender, EventArgs e)
         {
-            SC_WorkOperationCopyDialog frmCopyV1 = new SC_WorkOperationCopyDialog();
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase frmCopyV1 = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_WorkOperationCopyDialog");
             frmCopyV1.IsCanMultiSelect = false;
             frmCopyV1.Init();
             frmCopyV1.SelectedDataComplete += new SelectedDataCompleteEventHander(_Cur_SC_WorkOperationCopyDialog_SelectedDataComplete);

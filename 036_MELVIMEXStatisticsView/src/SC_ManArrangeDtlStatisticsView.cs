@@ -262,7 +262,7 @@ namespace MELVIMEX.Statistics.View
         /// </summary>
         private void xfTxtBtnInTeamsGroupsID_ButtonClick(object sender, EventArgs e)
         {
-            var dlg = new SC_TeamsGroupsCopyDialog();
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase dlg = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_TeamsGroupsCopyDialog");
             dlg.Init();
             // The handler is attached before ShowDialog because the dialog is modal and raises the
             // event while it is open.
@@ -287,7 +287,7 @@ namespace MELVIMEX.Statistics.View
         /// </summary>
         private void xfTxtBtnInProductLineID_ButtonClick(object sender, EventArgs e)
         {
-            var dlg = new SC_ProductLineCopyDialog();
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase dlg = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_ProductLineCopyDialog");
             // Single selection matches the handler, which reads only the first row.
             dlg.IsCanMultiSelect = false;
             dlg.Init();

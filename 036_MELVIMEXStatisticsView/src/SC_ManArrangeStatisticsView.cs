@@ -242,7 +242,7 @@ namespace MELVIMEX.Statistics.View
         #region 根据班组查询
         private void xfTxtBtnInTeamsGroupsID_ButtonClick(object sender, EventArgs e)
         {
-            PMS.View.CopyDialog.SC_TeamsGroupsCopyDialog TeamsGroupsCopy = new MELVIMEX.PMS.View.CopyDialog.SC_TeamsGroupsCopyDialog();
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase TeamsGroupsCopy = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_TeamsGroupsCopyDialog");
 
             TeamsGroupsCopy.Init();
             // The handler is attached before ShowDialog so the selection is received while the
@@ -266,7 +266,7 @@ namespace MELVIMEX.Statistics.View
         #region 根据生产线查询
         private void xfTxtBtnInProductLineID_ButtonClick(object sender, EventArgs e)
         {
-            PMS.View.CopyDialog.SC_ProductLineCopyDialog ProductLineCopy = new MELVIMEX.PMS.View.CopyDialog.SC_ProductLineCopyDialog();
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase ProductLineCopy = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_ProductLineCopyDialog");
             // Single selection makes rowCopy[0] the only pick.
             ProductLineCopy.IsCanMultiSelect = false;
             ProductLineCopy.Init();

@@ -283,7 +283,7 @@ namespace MELVIMEX.Statistics.View
 
         private void xfTxtBtnInMPSID_ButtonClick(object sender, EventArgs e)
         {
-            PMS.View.CopyDialog.SC_MPSCopyDialog copyForm = new PMS.View.CopyDialog.SC_MPSCopyDialog();
+            dynamic copyForm = MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_MPSCopyDialog");
             copyForm.IsCanMultiSelect = false;
             copyForm.IsSelectAll = true;
             copyForm.Init();

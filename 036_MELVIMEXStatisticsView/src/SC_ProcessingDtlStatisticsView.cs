@@ -200,7 +200,7 @@ namespace MELVIMEX.Statistics.View
         #region 生产计划单选择
         private void xfTxtBtnInMPSID_ButtonClick(object sender, EventArgs e)
         {
-            MELVIMEX.PMS.View.CopyDialog.SC_MPSCopyDialog dig = new MELVIMEX.PMS.View.CopyDialog.SC_MPSCopyDialog();
+            dynamic dig = MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_MPSCopyDialog");
             dig.IsCanMultiSelect = false;
             dig.IsSelectAll = true;
             dig.Init();

@@ -242,7 +242,7 @@ namespace MELVIMEX.Statistics.View
         /// <param name="e"></param>
         private void xfTxtBtnInMPSID_ButtonClick(object sender, EventArgs e)
         {
-            MELVIMEX.PMS.View.CopyDialog.SC_MPSCopyDialog _SC_MPSCopyDialog = new PMS.View.CopyDialog.SC_MPSCopyDialog();
+            dynamic _SC_MPSCopyDialog = MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_MPSCopyDialog");
             // Only one plan can be chosen, and the handler below reads only the first returned
             // row.
             _SC_MPSCopyDialog.IsCanMultiSelect = false;

@@ -68,10 +68,32 @@ namespace MELVIMEX.UI.Win.Common
                     foreach (System.Data.DataTable dt in ds.Tables)
                         if (dt.TableName == name || (member == null && name.Length > 0 && dt.TableName.EndsWith(name))) member = dt.TableName;
                     if (member == null && ds.Tables.Count == 1) member = ds.Tables[0].TableName;
+                    if (member == null) member = TableOfBoundFields(ds, bs);
                 }
                 if (member == null || member == bs.DataMember) continue;
                 try { bs.DataMember = member; }
                 catch (IndexOutOfRangeException) { if (bs.DataMember != member) bs.DataMember = member; } // 绑着的表格在旧列表上的当前行
+            }
+        }
+
+        /// <summary>名称对不上时(如 bsSelct 对 dtSelect): 含有绑定到该 BindingSource 的全部字段的表</summary>
+        private string TableOfBoundFields(System.Data.DataSet ds, BindingSource bs)
+        {
+            System.Collections.Generic.List<string> fields = new System.Collections.Generic.List<string>();
+            CollectBoundFields(this, bs, fields);
+            if (fields.Count == 0) return null;
+            foreach (System.Data.DataTable dt in ds.Tables)
+                if (fields.TrueForAll(delegate(string f) { return dt.Columns.Contains(f); })) return dt.TableName;
+            return null;
+        }
+
+        private static void CollectBoundFields(Control parent, BindingSource bs, System.Collections.Generic.List<string> fields)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                foreach (Binding b in c.DataBindings)
+                    if (b.DataSource == bs) fields.Add(b.BindingMemberInfo.BindingField);
+                CollectBoundFields(c, bs, fields);
             }
         }
 

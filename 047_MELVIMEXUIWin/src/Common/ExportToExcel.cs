@@ -13,10 +13,35 @@ namespace MELVIMEX.UI.Win.Common
     {
         public static void DataGridViewExportToExcel(DataGridView dgv, string title)
         {
+            DataGridViewExportToExcel(dgv, title, new MergeExcelCell[0]);
+        }
+
+        /// <summary>
+        /// 导出表格, 合并表头: a cell spanning several columns puts its caption (the group over
+        /// those columns) on a line above the column captions, at its start column.
+        /// </summary>
+        public static void DataGridViewExportToExcel(DataGridView dgv, string title, params MergeExcelCell[] mergeCells)
+        {
             if (dgv == null) return;
             string file = AskFile(title);
             if (file == null) return;
             StringBuilder sb = new StringBuilder();
+            int visibleCount = 0;
+            foreach (DataGridViewColumn col in dgv.Columns) if (col.Visible) visibleCount++;
+            string[] groups = new string[visibleCount];
+            bool hasGroup = false;
+            if (mergeCells != null)
+                foreach (MergeExcelCell cell in mergeCells)
+                    if (cell != null && cell.EndColumn > cell.StartColumn && cell.StartColumn >= 1 && cell.StartColumn <= visibleCount)
+                    {
+                        groups[cell.StartColumn - 1] = cell.Caption;
+                        hasGroup = true;
+                    }
+            if (hasGroup)
+            {
+                foreach (string caption in groups) sb.Append(Clean(caption)).Append('\t');
+                sb.AppendLine();
+            }
             foreach (DataGridViewColumn col in dgv.Columns)
                 if (col.Visible) sb.Append(Clean(col.HeaderText)).Append('\t');
             sb.AppendLine();
@@ -28,11 +53,6 @@ namespace MELVIMEX.UI.Win.Common
                 sb.AppendLine();
             }
             Write(file, sb);
-        }
-
-        public static void DataGridViewExportToExcel(DataGridView dgv, string title, object mergeCells)
-        {
-            DataGridViewExportToExcel(dgv, title);
         }
 
         public static void DataTableExportToExcel(DataTable dt, string title)

@@ -63,6 +63,16 @@ namespace MELVIMEX.UI.Win.Controls
 
         /// <summary>只读时不能选择</summary>
         public void ReadAble(bool readOnly) { this.Enabled = !readOnly; }
+
+        // Mono's DropDownList combo does not raise TextChanged when the selection changes (Windows does), so a
+        // binding of "Text" (e.g. 040 TraceType, OnPropertyChanged) never reached its row: raise it when the text moved.
+        private string lastText;
+        protected override void OnTextChanged(System.EventArgs e) { lastText = Text; base.OnTextChanged(e); }
+        protected override void OnSelectedIndexChanged(System.EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (DropDownStyle == ComboBoxStyle.DropDownList && Text != lastText) OnTextChanged(System.EventArgs.Empty);
+        }
     }
 
     public class XFDateTimePicker : DateTimePicker

@@ -1,4 +1,4 @@
-namespace MELVIMEX.Statistics.View
+namespace MELVIMEX.UI.Win.Common
 {
     /// <summary>
     /// 导出Excel时要合并的单元格区域(起始行、起始列、结束行、结束列, 1起)及其标题

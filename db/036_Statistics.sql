@@ -1,0 +1,323 @@
+-- Account database, Statistics and reports (036 MELVIMEX.Statistics.View): the report screens read the other
+-- modules' bills (purchase, sales, warehouse, production, accounts, assets, service, consumer complaints) through
+-- the procedures below; the tables themselves belong to the module files.
+
+-- ---------------------------------------------------------------------------------------------
+-- Procedures
+-- ---------------------------------------------------------------------------------------------
+DELIMITER ;;
+-- 查看库存条码 (frmGoodsWareHouseBarCode): the codes of a goods now in a warehouse (StoreState 1, as the in/out bills'
+-- approval leaves them in Code_OperationInStorage).
+CREATE OR REPLACE PROCEDURE usp_GetGoodsWareHouseBarCode(p_InGoodsID INT, p_InWareHouseID INT)
+BEGIN
+  SELECT c.BarCodeValue AS 条码, g.GoodsID AS 货品编号, g.GoodsName AS 货品名称, w.WareHouseName AS 仓库,
+         c.OperDate AS 入库日期, c.InGoodsID, c.InWareHouseID
+  FROM Code_OperationInStorage c
+  LEFT JOIN Base_Goods g ON g.InGoodsID = c.InGoodsID
+  LEFT JOIN Base_WareHouse w ON w.InWareHouseID = c.InWareHouseID
+  WHERE c.InGoodsID = p_InGoodsID AND c.InWareHouseID = p_InWareHouseID AND IFNULL(c.StoreState, 0) = 1
+  ORDER BY c.BarCodeValue;
+END;;
+
+-- 可用量统计 (CK_StorageAvailableStatisticsView): per goods its stock, the quantities saved but not yet approved bills
+-- will bring in (one column per bill type, CK_GoodsAvailableStock.Quantity > 0) and take out (< 0), and what is
+-- available. Three result sets: the grid (8 goods columns in the export's order (the first takes the 总计 label), the
+-- in-columns, the out-columns, 库存总数量, 可用量总数, InGoodsID (hidden)), then the names of the in-columns, then the out-columns (first column = the grid column name).
+-- p_InCompanyID 0 = every company, p_InGoodsID 0 = every goods.
+CREATE OR REPLACE PROCEDURE usp_StorageAvailableStatistics(p_InCompanyID INT, p_InGoodsID INT)
+BEGIN
+  DECLARE cols TEXT DEFAULT '';
+  DROP TEMPORARY TABLE IF EXISTS tmp_Available;
+  CREATE TEMPORARY TABLE tmp_Available AS
+    SELECT a.InGoodsID, IFNULL(t.BillTypeName, CONCAT('单据类型', a.InBillTypeID)) AS ColumnName,
+           IF(SUM(a.Quantity) >= 0, 1, 0) AS IsIn, SUM(a.Quantity) AS Quantity
+    FROM CK_GoodsAvailableStock a
+    LEFT JOIN Base_BillType t ON t.InBillTypeID = a.InBillTypeID
+    WHERE (IFNULL(p_InCompanyID, 0) = 0 OR a.InComID = p_InCompanyID)
+      AND (IFNULL(p_InGoodsID, 0) = 0 OR a.InGoodsID = p_InGoodsID)
+    GROUP BY a.InGoodsID, ColumnName;
+  SELECT IFNULL(GROUP_CONCAT(CONCAT('SUM(IF(v.ColumnName = ', QUOTE(c.ColumnName), ', ABS(v.Quantity), 0)) AS `',
+           REPLACE(c.ColumnName, '`', ''), '`') ORDER BY c.IsIn DESC, c.ColumnName SEPARATOR ', '), '') INTO cols
+  FROM (SELECT ColumnName, MAX(IsIn) AS IsIn FROM tmp_Available GROUP BY ColumnName) c;
+  EXECUTE IMMEDIATE CONCAT(
+    'SELECT g.GoodsName AS 货品名称, g.GoodsID AS 货品编号, g.BarCode AS 商品条码, g.ShortName AS 货品简称,
+            g.GoodsTypeName AS 货品类型, g.UnitName AS 单位, g.Spec AS 规格, g.Model AS 型号, ',
+    IF(cols = '', '', CONCAT(cols, ', ')),
+    'IFNULL(s.StockAmount, 0) AS 库存总数量,
+     IFNULL(s.StockAmount, 0) + IFNULL((SELECT SUM(v2.Quantity) FROM tmp_Available v2 WHERE v2.InGoodsID = g.InGoodsID), 0) AS 可用量总数,
+     g.InGoodsID
+     FROM V_Base_Goods_Info g
+     LEFT JOIN (SELECT InGoodsID, SUM(StockAmount) AS StockAmount FROM CK_GoodsStock
+                WHERE ', IF(IFNULL(p_InCompanyID, 0) = 0, '1=1', CONCAT('InComID = ', p_InCompanyID)), ' GROUP BY InGoodsID) s
+       ON s.InGoodsID = g.InGoodsID
+     LEFT JOIN tmp_Available v ON v.InGoodsID = g.InGoodsID
+     WHERE 1=1', IF(IFNULL(p_InGoodsID, 0) = 0, '', CONCAT(' AND g.InGoodsID = ', p_InGoodsID)),
+    ' AND (s.InGoodsID IS NOT NULL OR v.InGoodsID IS NOT NULL)
+     GROUP BY g.InGoodsID, g.GoodsName, g.GoodsID, g.BarCode, g.ShortName, g.GoodsTypeName, g.UnitName, g.Spec, g.Model, s.StockAmount
+     ORDER BY g.GoodsID');
+  SELECT ColumnName FROM tmp_Available GROUP BY ColumnName HAVING MAX(IsIn) = 1 ORDER BY ColumnName;
+  SELECT ColumnName FROM tmp_Available GROUP BY ColumnName HAVING MAX(IsIn) = 0 ORDER BY ColumnName;
+  DROP TEMPORARY TABLE IF EXISTS tmp_Available;
+END;;
+
+-- 可用量明细 (CK_StorageAvailableStatisticsDtlView): the saved, not yet approved bill lines of one bill type (the
+-- column double-clicked in 可用量统计) that hold a goods' available stock.
+CREATE OR REPLACE PROCEDURE usp_StorageAvailableStatisticsDtl(p_InCompanyID INT, p_InGoodsID INT, p_BillTypeName VARCHAR(100))
+BEGIN
+  SELECT IFNULL(t.BillTypeName, CONCAT('单据类型', a.InBillTypeID)) AS 单据类型, a.TableName AS 单据表, a.InBillID AS 单据ID,
+         g.GoodsID AS 货品编号, g.GoodsName AS 货品名称, ABS(a.Quantity) AS 数量,
+         IF(a.Quantity >= 0, '将入库', '将出库') AS 方向, a.DoBillDate AS 开单日期, c.CompanyName AS 企业名称
+  FROM CK_GoodsAvailableStock a
+  LEFT JOIN Base_BillType t ON t.InBillTypeID = a.InBillTypeID
+  LEFT JOIN Base_Goods g ON g.InGoodsID = a.InGoodsID
+  LEFT JOIN Base_Company c ON c.InCompanyID = a.InComID
+  WHERE a.InGoodsID = p_InGoodsID
+    AND (IFNULL(p_InCompanyID, 0) = 0 OR a.InComID = p_InCompanyID)
+    AND IFNULL(t.BillTypeName, CONCAT('单据类型', a.InBillTypeID)) = p_BillTypeName
+  ORDER BY a.DoBillDate, a.InBillID;
+END;;
+
+-- 入库/出库单据数量与实际数量不符提醒 (CK_StorageInBillNotEqualView / CK_StorageOutBillNotEqualView, also from the
+-- client's warehouse page): bills of the company whose quantity (单据数量 = the lines' Quantity) differs from the codes
+-- scanned onto their lines (实际数量). p_Where is the screen's condition on CK_StorageInBill / CK_StorageOutBill.
+CREATE OR REPLACE PROCEDURE pro_CK_StorageInBillQuantityNotEqualAll(p_InCompanyID INT, p_InUserID INT, p_Where TEXT, p_DataCompanyID INT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT(
+    'SELECT CK_StorageInBill.InStorageInBillID, CK_StorageInBill.RatifyState, CK_StorageInBill.StorageInBillID, t.BillTypeName,
+            CK_StorageInBill.StorageBillTime, d.DeptName, su.UserName AS SaleUserName,
+            q.BillQuantity AS 单据数量, q.CodeQuantity AS 实际数量, c.CompanyName, du.UserName AS DoBillUserName,
+            CK_StorageInBill.DoBillDate, CK_StorageInBill.Remark
+     FROM CK_StorageInBill
+     JOIN (SELECT l.InStorageInBillID, SUM(IFNULL(l.Quantity, 0)) AS BillQuantity,
+                  SUM((SELECT COUNT(*) FROM CK_StorageInBillBarCode bc WHERE bc.ParentSysNo = l.SysNo AND IFNULL(bc.Dr, 0) = 0)) AS CodeQuantity
+           FROM CK_StorageInBillDtl l WHERE IFNULL(l.Dr, 0) = 0 GROUP BY l.InStorageInBillID) q
+       ON q.InStorageInBillID = CK_StorageInBill.InStorageInBillID
+     LEFT JOIN Base_BillType t ON t.InBillTypeID = CK_StorageInBill.InBillTypeID
+     LEFT JOIN Base_Dept d ON d.InDeptID = CK_StorageInBill.InDeptID
+     LEFT JOIN Base_User su ON su.InUserID = CK_StorageInBill.SaleUser
+     LEFT JOIN Base_User du ON du.InUserID = CK_StorageInBill.DoBillUser
+     LEFT JOIN Base_Company c ON c.InCompanyID = CK_StorageInBill.InCompanyID
+     WHERE IFNULL(CK_StorageInBill.Dr, 0) = 0 AND q.BillQuantity <> q.CodeQuantity
+       AND CK_StorageInBill.InCompanyID = ', IFNULL(p_DataCompanyID, p_InCompanyID), Sys_Where(p_Where),
+    ' ORDER BY CK_StorageInBill.DoBillDate DESC');
+  EXECUTE IMMEDIATE q;
+END;;
+
+CREATE OR REPLACE PROCEDURE pro_CK_StorageOutBillQuantityNotEqualAll(p_InCompanyID INT, p_InUserID INT, p_Where TEXT, p_DataCompanyID INT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT(
+    'SELECT CK_StorageOutBill.InStorageOutBillID, CK_StorageOutBill.RatifyState, CK_StorageOutBill.StorageOutBillID, t.BillTypeName,
+            CK_StorageOutBill.StorageBillTime, d.DeptName, su.UserName AS SaleUserName,
+            q.BillQuantity AS 单据数量, q.CodeQuantity AS 实际数量, c.CompanyName, du.UserName AS DoBillUserName,
+            CK_StorageOutBill.DoBillDate, CK_StorageOutBill.Remark
+     FROM CK_StorageOutBill
+     JOIN (SELECT l.InStorageOutBillID, SUM(IFNULL(l.Quantity, 0)) AS BillQuantity,
+                  SUM((SELECT COUNT(*) FROM CK_StorageOutBillBarCode bc WHERE bc.ParentSysNo = l.SysNo AND IFNULL(bc.Dr, 0) = 0)) AS CodeQuantity
+           FROM CK_StorageOutBillDtl l WHERE IFNULL(l.Dr, 0) = 0 GROUP BY l.InStorageOutBillID) q
+       ON q.InStorageOutBillID = CK_StorageOutBill.InStorageOutBillID
+     LEFT JOIN Base_BillType t ON t.InBillTypeID = CK_StorageOutBill.InBillTypeID
+     LEFT JOIN Base_Dept d ON d.InDeptID = CK_StorageOutBill.InDeptID
+     LEFT JOIN Base_User su ON su.InUserID = CK_StorageOutBill.SaleUser
+     LEFT JOIN Base_User du ON du.InUserID = CK_StorageOutBill.DoBillUser
+     LEFT JOIN Base_Company c ON c.InCompanyID = CK_StorageOutBill.InCompanyID
+     WHERE IFNULL(CK_StorageOutBill.Dr, 0) = 0 AND q.BillQuantity <> q.CodeQuantity
+       AND CK_StorageOutBill.InCompanyID = ', IFNULL(p_DataCompanyID, p_InCompanyID), Sys_Where(p_Where),
+    ' ORDER BY CK_StorageOutBill.DoBillDate DESC');
+  EXECUTE IMMEDIATE q;
+END;;
+
+-- 采购统计分析 (CG_*StatisticsView): p_Type = eumPurchaseStatisticsAnalyseType, p_ListName = the list whose bills
+-- are counted, p_Where = the screen's conditions on the aliases its GetFilter uses for that type, p_InUserID = the user.
+-- Approved (RatifyState 3), not deleted bills. Purchase orders: 31 by supplier, 32 by goods (sums), 41 lines by
+-- supplier, 42 lines by goods (A line, B goods, C order). Lines stopped (IsSStop/IsMStop) count their rest as 中止数量.
+CREATE OR REPLACE PROCEDURE usp_GetPurchaseStatisticsAnalyseData(p_Type INT, p_ListName VARCHAR(100), p_Where TEXT, p_InUserID INT)
+BEGIN
+  DECLARE q TEXT;
+  DECLARE w TEXT DEFAULT Sys_Where(p_Where);
+  DECLARE ord TEXT DEFAULT '(SELECT h.*, h.InComID AS InCompanyID FROM CG_PurchaseOrder h WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0)';
+  DECLARE sums TEXT DEFAULT 'SUM(IFNULL(L.Quantity, 0)) AS 订购数量, SUM(IFNULL(L.FinishQuantity, 0)) AS 完成数量,
+      SUM(IF(L.Stopped, 0, GREATEST(IFNULL(L.Quantity, 0) - IFNULL(L.FinishQuantity, 0), 0))) AS 未完成数量,
+      SUM(IFNULL(L.TotalMoney, 0)) AS 订购金额, SUM(L.FinishMoney) AS 完成金额,
+      SUM(IF(L.Stopped, 0, IFNULL(L.TotalMoney, 0) - L.FinishMoney)) AS 未完成金额,
+      SUM(IF(L.Stopped, GREATEST(IFNULL(L.Quantity, 0) - IFNULL(L.FinishQuantity, 0), 0), 0)) AS 中止数量';
+  DECLARE lns TEXT DEFAULT '(SELECT d.*, ROUND(IF(IFNULL(d.Quantity, 0) = 0, 0, IFNULL(d.TotalMoney, 0) / d.Quantity * IFNULL(d.FinishQuantity, 0)), 4) AS FinishMoney,
+      (IFNULL(d.IsSStop, 0) = 1 OR IFNULL((SELECT o.IsMStop FROM CG_PurchaseOrder o WHERE o.InPurchaseOrderID = d.InPurchaseOrderID), 0) = 1) AS Stopped
+      FROM CG_PurchaseOrderDtl d WHERE IFNULL(d.Dr, 0) = 0)';
+  CASE p_Type
+    WHEN 31 THEN SET q = CONCAT('SELECT A.InSupplierID AS 供应商INID, S.SupplierID AS 供应商编号, S.SupplierName AS 供应商名称, ', REPLACE(sums, 'L.', 'C.'),
+      ' FROM ', ord, ' A JOIN ', lns, ' C ON C.InPurchaseOrderID = A.InPurchaseOrderID
+        LEFT JOIN V_Base_Goods_Info D ON D.InGoodsID = C.InGoodsID
+        LEFT JOIN (SELECT InSupplierID, SupplierID, SupplierName FROM Base_Supplier) S ON S.InSupplierID = A.InSupplierID
+        WHERE 1=1', w, ' GROUP BY A.InSupplierID, S.SupplierID, S.SupplierName ORDER BY S.SupplierID');
+    WHEN 32 THEN SET q = CONCAT('SELECT B.InGoodsID AS 货品INID, B.GoodsID AS 货品编号, B.GoodsName AS 货品名称, B.ShortName AS 货品简称,
+        B.Spec AS 规格, B.Model AS 型号, B.UnitName AS 单位, ', REPLACE(sums, 'L.', 'C.'),
+      ' FROM ', ord, ' D JOIN ', lns, ' C ON C.InPurchaseOrderID = D.InPurchaseOrderID
+        JOIN V_Base_Goods_Info B ON B.InGoodsID = C.InGoodsID
+        WHERE 1=1', w, ' GROUP BY B.InGoodsID, B.GoodsID, B.GoodsName, B.ShortName, B.Spec, B.Model, B.UnitName ORDER BY B.GoodsID');
+    WHEN 41 THEN SET q = CONCAT('SELECT C.InSupplierID AS 供应商INID, S.SupplierName AS 供应商名称, C.PurchaseOrderID AS 订单号, C.OrderTime AS 订购日期,
+        B.GoodsID AS 货品编号, B.GoodsName AS 货品名称, B.ShortName AS 货品简称, B.Spec AS 规格, B.Model AS 型号, B.UnitName AS 单位,
+        B.UserDef9, B.UserDef10, B.UserDef11, B.UserDef12, A.*, A.FinishMoney AS 完成金额,
+        IF(A.Stopped, 0, GREATEST(IFNULL(A.Quantity, 0) - IFNULL(A.FinishQuantity, 0), 0)) AS 未完成数量,
+        IF(A.Stopped, 0, IFNULL(A.TotalMoney, 0) - A.FinishMoney) AS 未完成金额
+      FROM ', ord, ' C JOIN ', lns, ' A ON A.InPurchaseOrderID = C.InPurchaseOrderID
+        LEFT JOIN V_Base_Goods_Info B ON B.InGoodsID = A.InGoodsID
+        LEFT JOIN (SELECT InSupplierID, SupplierName FROM Base_Supplier) S ON S.InSupplierID = C.InSupplierID
+        WHERE 1=1', w, ' ORDER BY S.SupplierName, C.OrderTime, C.PurchaseOrderID, A.SysNo');
+    WHEN 42 THEN SET q = CONCAT('SELECT A.InGoodsID AS 货品INID, B.GoodsID AS 货品编号, B.GoodsName AS 货品名称, B.ShortName AS 货品简称, B.Spec AS 规格,
+        B.Model AS 型号, B.UnitName AS 单位, B.UserDef9, B.UserDef10, B.UserDef11, B.UserDef12,
+        C.PurchaseOrderID AS 订单号, C.OrderTime AS 订购日期, S.SupplierName AS 供应商名称, A.*, A.FinishMoney AS 完成金额,
+        IF(A.Stopped, 0, GREATEST(IFNULL(A.Quantity, 0) - IFNULL(A.FinishQuantity, 0), 0)) AS 未完成数量,
+        IF(A.Stopped, 0, IFNULL(A.TotalMoney, 0) - A.FinishMoney) AS 未完成金额
+      FROM ', ord, ' C JOIN ', lns, ' A ON A.InPurchaseOrderID = C.InPurchaseOrderID
+        JOIN V_Base_Goods_Info B ON B.InGoodsID = A.InGoodsID
+        LEFT JOIN (SELECT InSupplierID, SupplierName FROM Base_Supplier) S ON S.InSupplierID = C.InSupplierID
+        WHERE 1=1', w, ' ORDER BY B.GoodsID, C.OrderTime, C.PurchaseOrderID, A.SysNo');
+    ELSE SET q = NULL;
+  END CASE;
+  IF q IS NULL THEN
+    SET q = CONCAT('采购统计类型 ', p_Type, ' 尚无统计过程');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = q;
+  END IF;
+  EXECUTE IMMEDIATE q;
+END;;
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Seed rows
+-- ---------------------------------------------------------------------------------------------
+-- Menu rows (module code Statistics, top-level menu 统计分析): one row per report screen, FunctionID = class name.
+INSERT INTO Right_FT_Function (FunctionID, Description, ParentFunctionID, Sequence, Visible, Library, ClassName, ShortcutKey, MainTableName, IsFunction, ShowType)
+VALUES
+ ('Statistics', '统计分析', NULL, 15000, 1, NULL, NULL, 'T', NULL, 1, 0),
+ ('CG_ApplyDtlStatisticsView', '申购明细统计', 'Statistics', 15010, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CG_ApplyDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CG_ApplyStatisticsView', '申购汇总统计', 'Statistics', 15012, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CG_ApplyStatisticsView', NULL, NULL, 1, 0),
+ ('CG_BillDtlStatisticsView', '采购开单明细统计', 'Statistics', 15014, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CG_BillDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CG_BillStatisticsView', '采购开单汇总统计', 'Statistics', 15016, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CG_BillStatisticsView', NULL, NULL, 1, 0),
+ ('CG_OrderDtlStatisticsView', '采购订单明细统计', 'Statistics', 15018, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CG_OrderDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CG_OrderStatisticsView', '采购订单汇总统计', 'Statistics', 15020, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CG_OrderStatisticsView', NULL, NULL, 1, 0),
+ ('CG_PlanDtlStatisticsView', '采购计划明细统计', 'Statistics', 15022, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CG_PlanDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CG_PlanStatisticsView', '采购计划汇总统计', 'Statistics', 15024, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CG_PlanStatisticsView', NULL, NULL, 1, 0),
+ ('CG_PurchaseOrderTipView', '采购未收货预警', 'Statistics', 15026, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CG_PurchaseOrderTipView', NULL, NULL, 1, 0),
+ ('CG_SupOverCreditView', '供应商信用预警', 'Statistics', 15028, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CG_SupOverCreditView', NULL, NULL, 1, 0),
+ ('XS_BillDtlStatisticsView', '销售开单明细统计', 'Statistics', 15030, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.XS_BillDtlStatisticsView', NULL, NULL, 1, 0),
+ ('XS_BillGiftDtlStatisticsView', '销售赠送明细统计', 'Statistics', 15032, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.XS_BillGiftDtlStatisticsView', NULL, NULL, 1, 0),
+ ('XS_BillGiftStatisticsView', '销售赠送总汇统计', 'Statistics', 15034, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.XS_BillGiftStatisticsView', NULL, NULL, 1, 0),
+ ('XS_BillStatisticsView', '销售开单总汇统计', 'Statistics', 15036, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.XS_BillStatisticsView', NULL, NULL, 1, 0),
+ ('XS_ClientOverCreditView', '客户信用预警', 'Statistics', 15038, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.XS_ClientOverCreditView', NULL, NULL, 1, 0),
+ ('XS_OrderDtlStatisticsView', '销售订单明细统计', 'Statistics', 15040, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.XS_OrderDtlStatisticsView', NULL, NULL, 1, 0),
+ ('XS_OrderStatisticsView', '销售订单总汇统计', 'Statistics', 15042, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.XS_OrderStatisticsView', NULL, NULL, 1, 0),
+ ('XS_PlanDtlStatisticsView', '销售计划明细统计', 'Statistics', 15044, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.XS_PlanDtlStatisticsView', NULL, NULL, 1, 0),
+ ('XS_PlanStatisticsView', '销售计划总汇统计', 'Statistics', 15046, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.XS_PlanStatisticsView', NULL, NULL, 1, 0),
+ ('XS_SalesOrderTipView', '销售未发货预警', 'Statistics', 15048, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.XS_SalesOrderTipView', NULL, NULL, 1, 0),
+ ('CK_BarCodeByPurchaseView', '仓库条码', 'Statistics', 15050, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK.CK_BarCodeByPurchaseView', NULL, NULL, 1, 0),
+ ('CK_CheckOutDtlStatisticsView', '检验单明细统计', 'Statistics', 15052, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_CheckOutDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CK_CheckOutStatisticsView', '检验单统计', 'Statistics', 15054, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_CheckOutStatisticsView', NULL, NULL, 1, 0),
+ ('CK_DailyReceiveBackTipView', '日常领用归还预警', 'Statistics', 15056, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_DailyReceiveBackTipView', NULL, NULL, 1, 0),
+ ('CK_DailyReceiveDtlStatisticsView', '日常领用(退还)明细', 'Statistics', 15058, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_DailyReceiveDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CK_DailyReceiveStatisticsView', '日常领用(退还)统计', 'Statistics', 15060, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_DailyReceiveStatisticsView', NULL, NULL, 1, 0),
+ ('CK_GoodsOverDayTipView', '货品过期预警', 'Statistics', 15062, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_GoodsOverDayTipView', NULL, NULL, 1, 0),
+ ('CK_GoodsStockBatchStatisticsView', '库存批次查询', 'Statistics', 15064, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK.CK_GoodsStockBatchStatisticsView', NULL, NULL, 1, 0),
+ ('CK_GoodsStockShowView', '货品仓库库存报警', 'Statistics', 15066, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_GoodsStockShowView', NULL, NULL, 1, 0),
+ ('CK_GoodsStockStatisticView', '货品库存统计', 'Statistics', 15068, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_GoodsStockStatisticView', NULL, NULL, 1, 0),
+ ('CK_PlanInTipView', '入库计划单预警', 'Statistics', 15070, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_PlanInTipView', NULL, NULL, 1, 0),
+ ('CK_StorageAvailableStatisticsView', '可用量汇总统计', 'Statistics', 15072, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageAvailableStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageInBillNotEqualView', '入库单据数量与实际数量不符提醒', 'Statistics', 15074, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageInBillNotEqualView', NULL, NULL, 1, 0),
+ ('CK_StorageInBill_ExtendFactoryInDtlStatisticsView', '委外企业收货入库明细统计', 'Statistics', 15076, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageInBill_ExtendFactoryInDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageInBill_ExtendFactoryInStatisticsView', '委外企业收货入库统计', 'Statistics', 15078, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageInBill_ExtendFactoryInStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageInBill_PurchaseIn2StatisticsView', '采购入库统计', 'Statistics', 15080, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageInBill_PurchaseIn2StatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageInBill_PurchaseInDtl2StatisticsView', '采购入库明细', 'Statistics', 15082, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageInBill_PurchaseInDtl2StatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageInBill_PurchaseInDtlStatisticsView', '仓库入库明细统计', 'Statistics', 15084, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageInBill_PurchaseInDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageInBill_PurchaseInStatisticsView', '仓库入库统计', 'Statistics', 15086, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageInBill_PurchaseInStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageInBill_SalesInDtlStatisticsView', '销售退货入库明细统计', 'Statistics', 15088, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageInBill_SalesInDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageInBill_SalesInStatisticsView', '销售退货入库统计', 'Statistics', 15090, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageInBill_SalesInStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageMatiralDtlStatisticsView', '生产领料(退还)明细', 'Statistics', 15092, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageMatiralDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageMatiralStatisticsView', '生产领料(退还)统计', 'Statistics', 15094, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageMatiralStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageOutBillNotEqualView', '出库单据数量与实际数量不符提醒', 'Statistics', 15096, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageOutBillNotEqualView', NULL, NULL, 1, 0),
+ ('CK_StorageOutBill_PurchaseOutDtlStatisticsView', '采购退货出库明细统计', 'Statistics', 15098, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageOutBill_PurchaseOutDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageOutBill_PurchaseOutStatisticsView', '采购退货出库统计', 'Statistics', 15100, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageOutBill_PurchaseOutStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageOutBill_SalesOut2DtlStatisticsView', '销售出库明细', 'Statistics', 15102, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageOutBill_SalesOut2DtlStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageOutBill_SalesOut2StatisticsView', '销售出库统计', 'Statistics', 15104, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageOutBill_SalesOut2StatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageOutBill_SalesOutDtlStatisticsView', '仓库出库明细统计', 'Statistics', 15106, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageOutBill_SalesOutDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageOutBill_SalesOutStatisticsView', '仓库出库统计', 'Statistics', 15108, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageOutBill_SalesOutStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageOutBill_SalesProfitDtlStatisticsView', '货品毛利明细统计', 'Statistics', 15110, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageOutBill_SalesProfitDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StorageOutBill_SalesProfitStatisticsView', '销售毛利统计', 'Statistics', 15112, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StorageOutBill_SalesProfitStatisticsView', NULL, NULL, 1, 0),
+ ('CK_StroageInAndOutDtlStaticsView', '仓库出入库明细统计', 'Statistics', 15114, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StroageInAndOutDtlStaticsView', NULL, NULL, 1, 0),
+ ('CK_StroageInAndOutStaticsView', '仓库出入库统计', 'Statistics', 15116, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_StroageInAndOutStaticsView', NULL, NULL, 1, 0),
+ ('CK_TransferDtlStatisticsView', '调拨订单明细统计', 'Statistics', 15118, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_TransferDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CK_TransferStatisticsView', '调拨订单统计', 'Statistics', 15120, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CK_TransferStatisticsView', NULL, NULL, 1, 0),
+ ('StorageBillTypeStatisticsView', '单据类型出入库综合统计', 'Statistics', 15122, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.StorageBillTypeStatisticsView', NULL, NULL, 1, 0),
+ ('YearStorageStatisticsView', '年度出入库综合统计', 'Statistics', 15124, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.YearStorageStatisticsView', NULL, NULL, 1, 0),
+ ('YearSubjectStatisticsView', '年度费用科目综合统计', 'Statistics', 15126, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.YearSubjectStatisticsView', NULL, NULL, 1, 0),
+ ('SC_ExtendWorkDtlStatisticsView', '委外加工单明细统计', 'Statistics', 15128, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_ExtendWorkDtlStatisticsView', NULL, NULL, 1, 0),
+ ('SC_ExtendWorkStatisticsView', '委外加工单总汇统计', 'Statistics', 15130, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_ExtendWorkStatisticsView', NULL, NULL, 1, 0),
+ ('SC_ExtendWorkTipView', '委外加工单完工预警', 'Statistics', 15132, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_ExtendWorkTipView', NULL, NULL, 1, 0),
+ ('SC_FlowCardDtlStatisticsView', '工序处理明细统计', 'Statistics', 15134, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_FlowCardDtlStatisticsView', NULL, NULL, 1, 0),
+ ('SC_FlowCardStatisticsView', '产品工序加工统计', 'Statistics', 15136, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_FlowCardStatisticsView', NULL, NULL, 1, 0),
+ ('SC_MPSDtlStatisticsView', '生产计划完成进度总表', 'Statistics', 15138, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_MPSDtlStatisticsView', NULL, NULL, 1, 0),
+ ('SC_MPSStatisticsView', '产品生产完成进度总表', 'Statistics', 15140, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_MPSStatisticsView', NULL, NULL, 1, 0),
+ ('SC_MPSTipView', '生产计划单预警', 'Statistics', 15142, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_MPSTipView', NULL, NULL, 1, 0),
+ ('SC_ManArrangeDtlStatisticsView', '派工单明细统计', 'Statistics', 15144, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_ManArrangeDtlStatisticsView', NULL, NULL, 1, 0),
+ ('SC_ManArrangeStatisticsView', '派工单总汇统计', 'Statistics', 15146, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_ManArrangeStatisticsView', NULL, NULL, 1, 0),
+ ('SC_ProcessTipView', '生产加工未完成预警', 'Statistics', 15148, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_ProcessTipView', NULL, NULL, 1, 0),
+ ('SC_ProcessingAllDtlStatisticsView', '生产计划单进度明细统计', 'Statistics', 15150, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_ProcessingAllDtlStatisticsView', NULL, NULL, 1, 0),
+ ('SC_ProcessingDtlStatisticsView', '生产加工单明细统计', 'Statistics', 15152, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_ProcessingDtlStatisticsView', NULL, NULL, 1, 0),
+ ('SC_QCDtltatisticsView', '生成质检明细统计', 'Statistics', 15154, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_QCDtltatisticsView', NULL, NULL, 1, 0),
+ ('SC_QCtatisticsView', '生产质检统计', 'Statistics', 15156, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_QCtatisticsView', NULL, NULL, 1, 0),
+ ('CW_BankAllDtlStatisticsView', '账务明细统计', 'Statistics', 15158, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_BankAllDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_BankAllStatisticsView', '账务统计', 'Statistics', 15160, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_BankAllStatisticsView', NULL, NULL, 1, 0),
+ ('CW_CGPayCompareDtlStatisticsView', '采购对账单明细统计', 'Statistics', 15162, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_CGPayCompareDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_CGPayCompareStatisticsView', '采购对账单统计', 'Statistics', 15164, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_CGPayCompareStatisticsView', NULL, NULL, 1, 0),
+ ('CW_CashChargeDtlStatisticsView', '现金费用单明细统计', 'Statistics', 15166, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_CashChargeDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_CashChargeStatisticsView', '现金费用单统计', 'Statistics', 15168, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_CashChargeStatisticsView', NULL, NULL, 1, 0),
+ ('CW_ChargeOffSupDtlStatisticsView', '采购销账单明细统计', 'Statistics', 15170, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_ChargeOffSupDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_ChargeOffSupStatisticsView', '采购销账单统计', 'Statistics', 15172, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_ChargeOffSupStatisticsView', NULL, NULL, 1, 0),
+ ('CW_ClientPaymentDtlStatisticsView', '预收款单明细统计', 'Statistics', 15174, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_ClientPaymentDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_ClientPaymentStatisticsView', '预收款单统计', 'Statistics', 15176, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_ClientPaymentStatisticsView', NULL, NULL, 1, 0),
+ ('CW_GatheringBackDtlStatisticsView', '销售退款明细', 'Statistics', 15178, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_GatheringBackDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_GatheringBackStatisticsView', '销售退款统计', 'Statistics', 15180, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_GatheringBackStatisticsView', NULL, NULL, 1, 0),
+ ('CW_GatheringDtlStatisticsView', '销售收款明细', 'Statistics', 15182, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_GatheringDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_GatheringStatisticsView', '销售收款统计', 'Statistics', 15184, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_GatheringStatisticsView', NULL, NULL, 1, 0),
+ ('CW_GeneralChargeDtlStatisticsView', '一般费用单明细统计', 'Statistics', 15186, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_GeneralChargeDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_GeneralChargeStatisticsView', '一般费用单统计', 'Statistics', 15188, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_GeneralChargeStatisticsView', NULL, NULL, 1, 0),
+ ('CW_NoGatheringDtlStatisticsView', '应收款明细', 'Statistics', 15190, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_NoGatheringDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_NoGatheringStatisticsView', '应收款统计', 'Statistics', 15192, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_NoGatheringStatisticsView', NULL, NULL, 1, 0),
+ ('CW_NoPaymentDtlStatisticsView', '应付款明细', 'Statistics', 15194, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_NoPaymentDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_NoPaymentStatisticsView', '应付款统计', 'Statistics', 15196, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_NoPaymentStatisticsView', NULL, NULL, 1, 0),
+ ('CW_OtherChargeDtlStatisticsView', '其它收入单明细统计', 'Statistics', 15198, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_OtherChargeDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_OtherChargeStatisticsView', '其它收入单统计', 'Statistics', 15200, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_OtherChargeStatisticsView', NULL, NULL, 1, 0),
+ ('CW_OtherSubjectDtlStatisticsView', '费用科目明细', 'Statistics', 15202, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_OtherSubjectDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_OtherSubjectStatisticsView', '费用科目统计', 'Statistics', 15204, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_OtherSubjectStatisticsView', NULL, NULL, 1, 0),
+ ('CW_PaymentBackDtlStatisticsView', '采购退款明细', 'Statistics', 15206, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_PaymentBackDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_PaymentBackStatisticsView', '采购退款统计', 'Statistics', 15208, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_PaymentBackStatisticsView', NULL, NULL, 1, 0),
+ ('CW_PaymentDtlStatisticsView', '采购付款明细', 'Statistics', 15210, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_PaymentDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_PaymentStatisticsView', '采购付款统计', 'Statistics', 15212, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_PaymentStatisticsView', NULL, NULL, 1, 0),
+ ('CW_SupPaymentDtlStatisticsView', '预付款单明细统计', 'Statistics', 15214, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_SupPaymentDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_SupPaymentStatisticsView', '预付款单统计', 'Statistics', 15216, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_SupPaymentStatisticsView', NULL, NULL, 1, 0),
+ ('CW_XSPayCompareDtlStatisticsView', '销售对账单明细统计', 'Statistics', 15218, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_XSPayCompareDtlStatisticsView', NULL, NULL, 1, 0),
+ ('CW_XSPayCompareStatisticsView', '销售对账单统计', 'Statistics', 15220, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_XSPayCompareStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetBorrowHasReturnStatisticsView', '资产借用已归还明细统计', 'Statistics', 15222, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetBorrowHasReturnStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetBorrowNoReturnStatisticsView', '资产借用未归还明细统计', 'Statistics', 15224, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetBorrowNoReturnStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetBorrowNoReturnTipView', '到期借用未归还的资产预警', 'Statistics', 15226, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetBorrowNoReturnTipView', NULL, NULL, 1, 0),
+ ('FA_AssetBorrowReturnStatisticsView', '资产借用归还统计', 'Statistics', 15228, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetBorrowReturnStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetCheckPlanTipView', '到期定检资产预警', 'Statistics', 15230, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetCheckPlanTipView', NULL, NULL, 1, 0),
+ ('FA_AssetDepreciationDtlStatisticsView', '资产折旧明细统计', 'Statistics', 15232, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetDepreciationDtlStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetDepreciationStatisticsView', '资产折旧统计', 'Statistics', 15234, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetDepreciationStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetExitStatisticsView', '资产退出汇总表', 'Statistics', 15236, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetExitStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetInOutStorageStatisticsView', '资产入库出库综合统计', 'Statistics', 15238, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetInOutStorageStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetServiceFinishStatisticsView', '资产维修完成明细表', 'Statistics', 15240, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetServiceFinishStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetServiceNoFinishStatisticsView', '资产维修未完成明细表', 'Statistics', 15242, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetServiceNoFinishStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetServiceStatisticsView', '资产维修统计', 'Statistics', 15244, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetServiceStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetSourceStatisticsView', '资产来源汇总表', 'Statistics', 15246, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetSourceStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetSummaryDtlStatisticsView', '资产分类明细统计', 'Statistics', 15248, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetSummaryDtlStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetSummaryStatisticsView', '资产分类汇总表', 'Statistics', 15250, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetSummaryStatisticsView', NULL, NULL, 1, 0),
+ ('FA_AssetUseNoReturnTipView', '到期领用未退还的资产预警', 'Statistics', 15252, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.FA_AssetUseNoReturnTipView', NULL, NULL, 1, 0),
+ ('Service_RepairDtlStatisticsView', '维修明细总汇统计', 'Statistics', 15254, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.Service_RepairDtlStatisticsView', NULL, NULL, 1, 0),
+ ('Service_RepairStatisticsView', '维修总汇统计', 'Statistics', 15256, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.Service_RepairStatisticsView', NULL, NULL, 1, 0),
+ ('XFZ_ConsumerComplaintDoDegreeView', '投诉处理进度查询', 'Statistics', 15258, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.XFZ_ConsumerComplaintDoDegreeView', NULL, NULL, 1, 0),
+ ('XFZ_ConsumerComplaintDtlStatisticsView', '投诉单明细统计', 'Statistics', 15260, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.XFZ_ConsumerComplaintDtlStatisticsView', NULL, NULL, 1, 0),
+ ('XFZ_ConsumerComplaintStatisticsView', '投诉单统计', 'Statistics', 15262, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.XFZ_ConsumerComplaintStatisticsView', NULL, NULL, 1, 0)
+ON DUPLICATE KEY UPDATE Description = VALUES(Description), ParentFunctionID = VALUES(ParentFunctionID),
+  Sequence = VALUES(Sequence), Visible = VALUES(Visible), Library = VALUES(Library), ClassName = VALUES(ClassName),
+  ShortcutKey = VALUES(ShortcutKey), MainTableName = VALUES(MainTableName);

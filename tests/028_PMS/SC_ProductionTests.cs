@@ -1,0 +1,231 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using MELVIMEX.DataBaseAccess;
+using MELVIMEX.PMS.Logic;
+using MELVIMEX.SolveZa;
+using MELVIMEX.SystemSet.Logic;
+using Xunit;
+
+namespace Tests.PMS
+{
+    /// <summary>
+    /// A fresh account on the SQL Server stand-in made from the account template (bin/XBDB&lt;SID&gt;.mdf: the db/ files,
+    /// db/028_PMS.sql included), logged in as admin as the client does, with one goods (钢板, id 9001).
+    /// </summary>
+    public class PMSAccount : IDisposable
+    {
+        public const string Name = "StandInTest028B";
+        readonly string server, before, sidBefore;
+
+        public PMSAccount()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_STANDIN_PORT");
+            server = "127.0.0.1," + (string.IsNullOrEmpty(port) ? "14330" : port);
+            string mdf = Path.Combine(Path.GetDirectoryName(typeof(SC_MPSManager).Assembly.Location), "XBDB3000Z.mdf");
+            SqlConnection.ClearAllPools();
+            Run("if exists (select * from master..sysdatabases where name='" + Name + "') drop database [" + Name + "]");
+            Run("exec sp_attach_db @dbname = N'" + Name + "', @filename1 = N'" + mdf + "'");
+            before = DALFactory.BusinessDatabase;
+            sidBefore = SysParameter.SID;
+            DALFactory.BusinessDatabase = string.Format("Data Source={0};Initial Catalog={1};User ID=sa;Password=", server, Name);
+            SysParameter.SID = "3000Z";
+            if (!new Sys_UserRightManager().SysUserInfo("admin")) throw new InvalidOperationException("admin not found in " + Name);
+            Exec("insert into Base_Goods (InGoodsID, GoodsID, GoodsName, InUnitID, Dr) values (9001, 'G9001', '钢板', 1, 0)");
+        }
+
+        void Run(string sql)
+        {
+            using (var c = new SqlConnection(string.Format("Data Source={0};Initial Catalog=master;User ID=sa;Password=", server)))
+            {
+                c.Open();
+                new SqlCommand(sql, c).ExecuteNonQuery();
+            }
+        }
+
+        public object Scalar(string sql) { return DALFactory.GetDataAccess().GetObject(sql); }
+        public void Exec(string sql) { DALFactory.GetDataAccess().ExecuteSql(sql); }
+
+        public void Dispose()
+        {
+            DALFactory.BusinessDatabase = before;
+            SysParameter.SID = sidBefore;
+            SqlConnection.ClearAllPools();
+            Run("if exists (select * from master..sysdatabases where name='" + Name + "') drop database [" + Name + "]");
+        }
+    }
+
+    /// <summary>
+    /// The jobs of the production screens (029) through the managers their controls call (028), on the db/028_PMS.sql schema.
+    /// </summary>
+    [Collection("SysParameter")]
+    public class SC_ProductionTests : IClassFixture<PMSAccount>
+    {
+        readonly PMSAccount db;
+
+        public SC_ProductionTests(PMSAccount db)
+        {
+            this.db = db;
+        }
+
+        static DataSet ListSet(string table)
+        {
+            var list = new DataSet();
+            list.Tables.Add(new DataTable(table));
+            return list;
+        }
+
+        [Fact]
+        public void WorkShopIsSavedListedChangedAndDeleted()
+        {
+            var manager = new SC_WorkShopManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            DataRow row = ds.Tables["SC_WorkShop"].Rows[0];
+            row["WorkShopName"] = "一车间";
+            row["Charger"] = 1;
+            Assert.True(manager.SaveBill());
+            int id = Convert.ToInt32(row["InWorkShopID"]);
+            Assert.False(string.IsNullOrEmpty(Convert.ToString(row["WorkShopID"])));
+
+            row["WorkShopName"] = "总装车间";
+            Assert.True(manager.SaveBill());
+            DataSet list = ListSet("SC_WorkShop");
+            SC_WorkShopManager.LoadData(" InWorkShopID = " + id, list);
+            Assert.Equal("总装车间", list.Tables[0].Rows[0]["WorkShopName"]);
+            Assert.Equal("系统管理员", list.Tables[0].Rows[0]["ChargerName"]);
+
+            Assert.True(SC_WorkShopManager.DeleteBill(new ArrayList { id }));
+            list = ListSet("SC_WorkShop");
+            SC_WorkShopManager.LoadData(" InWorkShopID = " + id, list);
+            Assert.Equal(0, list.Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void MasterPlanIsSavedReadBackAndDeleted()
+        {
+            var manager = new SC_MPSManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            DataRow row = ds.Tables["SC_MPS"].Rows[0];
+            row["InGoodsID"] = 9001;
+            row["Quantity"] = 50m;
+            row["FinishDate"] = DateTime.Today.AddDays(1);
+            Assert.True(manager.SaveBill());
+            int id = Convert.ToInt32(row[SC_MPS.INObjectID]);
+
+            var again = new SC_MPSManager();
+            var ds2 = new DataSet();
+            again.LoadBill(id, ds2);
+            Assert.Equal(50m, Convert.ToDecimal(ds2.Tables["SC_MPS"].Rows[0]["Quantity"]));
+
+            DataSet list = ListSet("SC_MPS");
+            SC_MPSManager.LoadData(" SC_MPS.InMPSID = " + id, list, 0);
+            Assert.Equal("钢板", list.Tables[0].Rows[0]["GoodsName"]);
+
+            Assert.True(SC_MPSManager.DeleteBill(new ArrayList { id }));
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("select Dr from SC_MPS where InMPSID = " + id)));
+        }
+
+        [Fact]
+        public void TakeMaterialsLinesAreSavedAndWhatIsLeftToIssueIsListed()
+        {
+            var manager = new SC_TakeMaterialsManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            DataRow row = ds.Tables["SC_TakeMaterials"].Rows[0];
+            row["InBillTypeID"] = (int)InBillTypeEnum.SC_TakeMaterials;
+            DataRow line = ds.Tables["SC_TakeMaterialsDtl"].NewRow();
+            line["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("SC_TakeMaterialsDtl");
+            line["InTakeMaterialsID"] = row["InTakeMaterialsID"];
+            line["InGoodsID"] = 9001;
+            line["InUnitID"] = 1;
+            line["Quantity"] = 10m;
+            line["FinishQuantity"] = 4m;
+            ds.Tables["SC_TakeMaterialsDtl"].Rows.Add(line);
+            Assert.True(manager.SaveBill());
+            int id = Convert.ToInt32(row["InTakeMaterialsID"]);
+
+            DataTable left = manager.GetNoFinishSC_TakeMaterialsDtl(id, true);
+            Assert.Equal(6m, Convert.ToDecimal(left.Rows[0]["NoFinishQuantity"]));
+            Assert.Equal("钢板", left.Rows[0]["GoodsName"]);
+
+            DataSet list = ListSet("SC_TakeMaterials");
+            SC_TakeMaterialsManager.LoadData(" SC_TakeMaterials.InTakeMaterialsID = " + id, list, 0);
+            Assert.Equal("生产领料单", list.Tables[0].Rows[0]["BillTypeName"]);
+
+            Assert.True(SC_TakeMaterialsManager.DeleteBill(new ArrayList { id }));
+            Assert.Equal(0, manager.GetNoFinishSC_TakeMaterialsDtl(id, false).Rows.Count);
+        }
+
+        [Fact]
+        public void FullyIssuedLinesAreLeftOutOnlyWhenAskedFor()
+        {
+            db.Exec("insert into SC_TakeMaterials (InTakeMaterialsID, TakeMaterialsID, InBillTypeID, Dr) values (9101, 'LL9101', 21, 0)");
+            db.Exec("insert into SC_TakeMaterialsDtl (SysNo, InTakeMaterialsID, InGoodsID, Quantity, FinishQuantity, Dr) values (9101, 9101, 9001, 5, 5, 0)");
+            var manager = new SC_TakeMaterialsManager();
+            Assert.Equal(0, manager.GetNoFinishSC_TakeMaterialsDtl(9101, true).Rows.Count);
+            Assert.Equal(1, manager.GetNoFinishSC_TakeMaterialsDtl(9101, false).Rows.Count);
+        }
+
+        [Fact]
+        public void ScrapBillIsSavedWithItsLinesAndListed()
+        {
+            var manager = new SC_ScrapManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            DataRow row = ds.Tables["SC_Scrap"].Rows[0];
+            row["ScrapUser"] = 1;
+            DataRow line = ds.Tables["SC_ScrapDtl"].NewRow();
+            line["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("SC_ScrapDtl");
+            line["InScrapID"] = row["InScrapID"];
+            line["InGoodsID"] = 9001;
+            line["Quantity"] = 2m;
+            line["Reason"] = "裂纹";
+            ds.Tables["SC_ScrapDtl"].Rows.Add(line);
+            Assert.True(manager.SaveBill());
+            int id = Convert.ToInt32(row["InScrapID"]);
+
+            var ds2 = new DataSet();
+            new SC_ScrapManager().LoadBill(id, ds2);
+            Assert.Equal("裂纹", ds2.Tables["SC_ScrapDtl"].Rows[0]["Reason"]);
+
+            DataSet list = ListSet("SC_Scrap");
+            SC_ScrapManager.LoadData(" SC_Scrap.InScrapID = " + id, list, 0);
+            Assert.Equal("系统管理员", list.Tables[0].Rows[0]["ScrapUserName"]);
+        }
+
+        [Fact]
+        public void ProcessingBillMakesOneFlowCardPerOperationOnce()
+        {
+            db.Exec("insert into SC_Processing (InProcessingID, ProcessingID, InGoodsID, Dr) values (9201, 'JG9201', 9001, 0)");
+            db.Exec("insert into SC_ProcessingDtl (SysNo, InProcessingID, InGoodsID, InWorkOperationID, Quantity, Dr) values (9201, 9201, 9001, 1, 8, 0)");
+            db.Exec("insert into SC_ProcessingDtl (SysNo, InProcessingID, InGoodsID, InWorkOperationID, Quantity, Dr) values (9202, 9201, 9001, 2, 8, 0)");
+            var manager = new SC_FlowCardManager();
+            int made;
+            manager.Create_SC_FlowCard(9201, out made);
+            Assert.Equal(2, made);
+            Assert.Equal("工序处理单已经生成，不能再次生成。", manager.Create_SC_FlowCard(9201, out made));
+            Assert.Equal(0, made);
+        }
+
+        [Fact]
+        public void NextOperationFollowsTheProcessLineOrder()
+        {
+            db.Exec("insert into SC_ProcessLineDtl (SysNo, InProcessLineID, InWorkOperationID, SeqNo, Dr) values (9301, 93, 31, 1, 0)");
+            db.Exec("insert into SC_ProcessLineDtl (SysNo, InProcessLineID, InWorkOperationID, SeqNo, Dr) values (9302, 93, 32, 2, 0)");
+            db.Exec("insert into SC_Processing (InProcessingID, ProcessingID, InProcessLineID, Dr) values (9302, 'JG9302', 93, 0)");
+            db.Exec("insert into SC_ProcessingDtl (SysNo, InProcessingID, InWorkOperationID, Dr) values (9303, 9302, 31, 0)");
+            db.Exec("insert into SC_ProcessingDtl (SysNo, InProcessingID, InWorkOperationID, Dr) values (9304, 9302, 32, 0)");
+            var manager = new SC_ProcessingManager();
+            Assert.Equal(32, manager.GetNextInWorkOperationID(9303));
+            Assert.Equal(0, manager.GetNextInWorkOperationID(9304));
+        }
+    }
+}
