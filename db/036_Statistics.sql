@@ -130,52 +130,70 @@ END;;
 
 -- 采购统计分析 (CG_*StatisticsView): p_Type = eumPurchaseStatisticsAnalyseType, p_ListName = the list whose bills
 -- are counted, p_Where = the screen's conditions on the aliases its GetFilter uses for that type, p_InUserID = the user.
--- Approved (RatifyState 3), not deleted bills. Purchase orders: 31 by supplier, 32 by goods (sums), 41 lines by
--- supplier, 42 lines by goods (A line, B goods, C order). Lines stopped (IsSStop/IsMStop) count their rest as 中止数量.
+-- Approved (RatifyState 3), not deleted bills; InCompanyID = the bill's company (InComID). Aliases as the screens write them:
+--   purchase bills  11 by supplier (A bill, C line, D goods), 12 by goods (D bill, A line, B goods), 13 by buyer (A bill,
+--                   B line, E goods, D the bill's company); lines 21/22/23 (A line, B goods, C bill; 23: G the bill's company)
+--   orders          31 by supplier (A order, C line, D goods), 32 by goods (D order, C line, B goods), lines 41/42 (A line,
+--                   B goods, C order)
+--   plans, applies  51/71 by goods (A line, B goods, D plan/apply), lines 61/81 (A line, B goods, C plan/apply)
+-- A line stopped (its IsSStop or the bill's IsMStop) counts its rest as 中止数量 instead of 未完成.
 CREATE OR REPLACE PROCEDURE usp_GetPurchaseStatisticsAnalyseData(p_Type INT, p_ListName VARCHAR(100), p_Where TEXT, p_InUserID INT)
 BEGIN
-  DECLARE q TEXT;
+  DECLARE q, hdr, lns, sums, dtl, goods, grpGoods TEXT;
   DECLARE w TEXT DEFAULT Sys_Where(p_Where);
-  DECLARE ord TEXT DEFAULT '(SELECT h.*, h.InComID AS InCompanyID FROM CG_PurchaseOrder h WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0)';
-  DECLARE sums TEXT DEFAULT 'SUM(IFNULL(L.Quantity, 0)) AS 订购数量, SUM(IFNULL(L.FinishQuantity, 0)) AS 完成数量,
+  DECLARE t, k VARCHAR(64);
+  SET t = CASE WHEN p_Type < 30 THEN 'CG_PurchaseBill' WHEN p_Type < 50 THEN 'CG_PurchaseOrder'
+               WHEN p_Type < 70 THEN 'CG_PurchasePlan' ELSE 'CG_PurchaseApply' END;
+  SET k = CONCAT('In', SUBSTRING(t, 4), 'ID');
+  SET hdr = CONCAT('(SELECT h.*, h.InComID AS InCompanyID FROM ', t, ' h WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0)');
+  SET lns = CONCAT('(SELECT d.*, ROUND(IF(IFNULL(d.Quantity, 0) = 0, 0, IFNULL(d.TotalMoney, 0) / d.Quantity * IFNULL(d.FinishQuantity, 0)), 4) AS FinishMoney, ',
+    IF(t = 'CG_PurchaseBill', '0', CONCAT('(IFNULL(d.IsSStop, 0) = 1 OR IFNULL((SELECT o.IsMStop FROM ', t, ' o WHERE o.', k, ' = d.', k, '), 0) = 1)')),
+    ' AS Stopped FROM ', t, 'Dtl d WHERE IFNULL(d.Dr, 0) = 0)');
+  SET sums = CASE
+    WHEN t = 'CG_PurchaseBill' THEN 'SUM(IFNULL(L.Quantity, 0)) AS 采购数量, SUM(IFNULL(L.AmountMoney, 0)) AS 采购金额, SUM(IFNULL(L.TaxMoney, 0)) AS 采购税额,
+      SUM(IFNULL(L.TotalMoney, 0)) AS 价税合计'
+    WHEN t = 'CG_PurchaseApply' THEN 'SUM(IFNULL(L.Quantity, 0)) AS 数量, SUM(IFNULL(L.FinishQuantity, 0)) AS 完成数量,
+      SUM(IF(L.Stopped, 0, GREATEST(IFNULL(L.Quantity, 0) - IFNULL(L.FinishQuantity, 0), 0))) AS 未完成数量'
+    ELSE CONCAT(REPLACE('SUM(IFNULL(L.Quantity, 0)) AS @数量, SUM(IFNULL(L.FinishQuantity, 0)) AS 完成数量,
       SUM(IF(L.Stopped, 0, GREATEST(IFNULL(L.Quantity, 0) - IFNULL(L.FinishQuantity, 0), 0))) AS 未完成数量,
-      SUM(IFNULL(L.TotalMoney, 0)) AS 订购金额, SUM(L.FinishMoney) AS 完成金额,
-      SUM(IF(L.Stopped, 0, IFNULL(L.TotalMoney, 0) - L.FinishMoney)) AS 未完成金额,
-      SUM(IF(L.Stopped, GREATEST(IFNULL(L.Quantity, 0) - IFNULL(L.FinishQuantity, 0), 0), 0)) AS 中止数量';
-  DECLARE lns TEXT DEFAULT '(SELECT d.*, ROUND(IF(IFNULL(d.Quantity, 0) = 0, 0, IFNULL(d.TotalMoney, 0) / d.Quantity * IFNULL(d.FinishQuantity, 0)), 4) AS FinishMoney,
-      (IFNULL(d.IsSStop, 0) = 1 OR IFNULL((SELECT o.IsMStop FROM CG_PurchaseOrder o WHERE o.InPurchaseOrderID = d.InPurchaseOrderID), 0) = 1) AS Stopped
-      FROM CG_PurchaseOrderDtl d WHERE IFNULL(d.Dr, 0) = 0)';
-  CASE p_Type
-    WHEN 31 THEN SET q = CONCAT('SELECT A.InSupplierID AS 供应商INID, S.SupplierID AS 供应商编号, S.SupplierName AS 供应商名称, ', REPLACE(sums, 'L.', 'C.'),
-      ' FROM ', ord, ' A JOIN ', lns, ' C ON C.InPurchaseOrderID = A.InPurchaseOrderID
-        LEFT JOIN V_Base_Goods_Info D ON D.InGoodsID = C.InGoodsID
+      SUM(IFNULL(L.TotalMoney, 0)) AS @金额, SUM(L.FinishMoney) AS 完成金额,
+      SUM(IF(L.Stopped, 0, IFNULL(L.TotalMoney, 0) - L.FinishMoney)) AS 未完成金额',
+      '@', IF(t = 'CG_PurchaseOrder', '订购', '计划')),
+      IF(t = 'CG_PurchaseOrder', ', SUM(IF(L.Stopped, GREATEST(IFNULL(L.Quantity, 0) - IFNULL(L.FinishQuantity, 0), 0), 0)) AS 中止数量', ''))
+  END;
+  SET goods = 'B.GoodsID AS 货品编号, B.GoodsName AS 货品名称, B.ShortName AS 货品简称, B.Spec AS 规格, B.Model AS 型号, B.UnitName AS 单位';
+  SET grpGoods = 'B.InGoodsID, B.GoodsID, B.GoodsName, B.ShortName, B.Spec, B.Model, B.UnitName';
+  SET dtl = CONCAT(goods, ', B.UserDef9, B.UserDef10, B.UserDef11, B.UserDef12, C.', SUBSTRING(k, 3), ' AS 单号, ',
+    CASE t WHEN 'CG_PurchaseBill' THEN 'C.PurchaseBillTime' WHEN 'CG_PurchaseOrder' THEN 'C.OrderTime' ELSE 'C.PlanTime' END, ' AS 单据日期, ',
+    IF(t IN ('CG_PurchaseBill', 'CG_PurchaseOrder'), '(SELECT s.SupplierName FROM Base_Supplier s WHERE s.InSupplierID = C.InSupplierID) AS 供应商名称, ', ''),
+    '(SELECT u.UserName FROM Base_User u WHERE u.InUserID = C.BuyerUser) AS 业务员, A.*',
+    IF(t = 'CG_PurchaseBill', '', ', A.FinishMoney AS 完成金额, IF(A.Stopped, 0, GREATEST(IFNULL(A.Quantity, 0) - IFNULL(A.FinishQuantity, 0), 0)) AS 未完成数量,
+      IF(A.Stopped, 0, IFNULL(A.TotalMoney, 0) - A.FinishMoney) AS 未完成金额'),
+    ' FROM ', hdr, ' C JOIN ', lns, ' A ON A.', k, ' = C.', k, ' LEFT JOIN V_Base_Goods_Info B ON B.InGoodsID = A.InGoodsID');
+  SET q = CASE
+    WHEN p_Type IN (11, 31) THEN CONCAT('SELECT A.InSupplierID AS 供应商INID, S.SupplierID AS 供应商编号, S.SupplierName AS 供应商名称, ', REPLACE(sums, 'L.', 'C.'),
+      ' FROM ', hdr, ' A JOIN ', lns, ' C ON C.', k, ' = A.', k, ' LEFT JOIN V_Base_Goods_Info D ON D.InGoodsID = C.InGoodsID
         LEFT JOIN (SELECT InSupplierID, SupplierID, SupplierName FROM Base_Supplier) S ON S.InSupplierID = A.InSupplierID
-        WHERE 1=1', w, ' GROUP BY A.InSupplierID, S.SupplierID, S.SupplierName ORDER BY S.SupplierID');
-    WHEN 32 THEN SET q = CONCAT('SELECT B.InGoodsID AS 货品INID, B.GoodsID AS 货品编号, B.GoodsName AS 货品名称, B.ShortName AS 货品简称,
-        B.Spec AS 规格, B.Model AS 型号, B.UnitName AS 单位, ', REPLACE(sums, 'L.', 'C.'),
-      ' FROM ', ord, ' D JOIN ', lns, ' C ON C.InPurchaseOrderID = D.InPurchaseOrderID
-        JOIN V_Base_Goods_Info B ON B.InGoodsID = C.InGoodsID
-        WHERE 1=1', w, ' GROUP BY B.InGoodsID, B.GoodsID, B.GoodsName, B.ShortName, B.Spec, B.Model, B.UnitName ORDER BY B.GoodsID');
-    WHEN 41 THEN SET q = CONCAT('SELECT C.InSupplierID AS 供应商INID, S.SupplierName AS 供应商名称, C.PurchaseOrderID AS 订单号, C.OrderTime AS 订购日期,
-        B.GoodsID AS 货品编号, B.GoodsName AS 货品名称, B.ShortName AS 货品简称, B.Spec AS 规格, B.Model AS 型号, B.UnitName AS 单位,
-        B.UserDef9, B.UserDef10, B.UserDef11, B.UserDef12, A.*, A.FinishMoney AS 完成金额,
-        IF(A.Stopped, 0, GREATEST(IFNULL(A.Quantity, 0) - IFNULL(A.FinishQuantity, 0), 0)) AS 未完成数量,
-        IF(A.Stopped, 0, IFNULL(A.TotalMoney, 0) - A.FinishMoney) AS 未完成金额
-      FROM ', ord, ' C JOIN ', lns, ' A ON A.InPurchaseOrderID = C.InPurchaseOrderID
-        LEFT JOIN V_Base_Goods_Info B ON B.InGoodsID = A.InGoodsID
-        LEFT JOIN (SELECT InSupplierID, SupplierName FROM Base_Supplier) S ON S.InSupplierID = C.InSupplierID
-        WHERE 1=1', w, ' ORDER BY S.SupplierName, C.OrderTime, C.PurchaseOrderID, A.SysNo');
-    WHEN 42 THEN SET q = CONCAT('SELECT A.InGoodsID AS 货品INID, B.GoodsID AS 货品编号, B.GoodsName AS 货品名称, B.ShortName AS 货品简称, B.Spec AS 规格,
-        B.Model AS 型号, B.UnitName AS 单位, B.UserDef9, B.UserDef10, B.UserDef11, B.UserDef12,
-        C.PurchaseOrderID AS 订单号, C.OrderTime AS 订购日期, S.SupplierName AS 供应商名称, A.*, A.FinishMoney AS 完成金额,
-        IF(A.Stopped, 0, GREATEST(IFNULL(A.Quantity, 0) - IFNULL(A.FinishQuantity, 0), 0)) AS 未完成数量,
-        IF(A.Stopped, 0, IFNULL(A.TotalMoney, 0) - A.FinishMoney) AS 未完成金额
-      FROM ', ord, ' C JOIN ', lns, ' A ON A.InPurchaseOrderID = C.InPurchaseOrderID
-        JOIN V_Base_Goods_Info B ON B.InGoodsID = A.InGoodsID
-        LEFT JOIN (SELECT InSupplierID, SupplierName FROM Base_Supplier) S ON S.InSupplierID = C.InSupplierID
-        WHERE 1=1', w, ' ORDER BY B.GoodsID, C.OrderTime, C.PurchaseOrderID, A.SysNo');
-    ELSE SET q = NULL;
-  END CASE;
+        WHERE 1=1', w, ' GROUP BY A.InSupplierID, S.SupplierID, S.SupplierName ORDER BY S.SupplierID')
+    WHEN p_Type = 12 THEN CONCAT('SELECT B.InGoodsID AS 货品INID, ', goods, ', ', REPLACE(sums, 'L.', 'A.'),
+      ' FROM ', hdr, ' D JOIN ', lns, ' A ON A.', k, ' = D.', k, ' JOIN V_Base_Goods_Info B ON B.InGoodsID = A.InGoodsID
+        WHERE 1=1', w, ' GROUP BY ', grpGoods, ' ORDER BY B.GoodsID')
+    WHEN p_Type = 32 THEN CONCAT('SELECT B.InGoodsID AS 货品INID, ', goods, ', ', REPLACE(sums, 'L.', 'C.'),
+      ' FROM ', hdr, ' D JOIN ', lns, ' C ON C.', k, ' = D.', k, ' JOIN V_Base_Goods_Info B ON B.InGoodsID = C.InGoodsID
+        WHERE 1=1', w, ' GROUP BY ', grpGoods, ' ORDER BY B.GoodsID')
+    WHEN p_Type IN (51, 71) THEN CONCAT('SELECT B.InGoodsID AS 货品INID, ', goods, ', ', REPLACE(sums, 'L.', 'A.'),
+      ' FROM ', hdr, ' D JOIN ', lns, ' A ON A.', k, ' = D.', k, ' JOIN V_Base_Goods_Info B ON B.InGoodsID = A.InGoodsID
+        WHERE 1=1', w, ' GROUP BY ', grpGoods, ' ORDER BY B.GoodsID')
+    WHEN p_Type = 13 THEN CONCAT('SELECT A.BuyerUser AS 业务员INID, U.UserID AS 业务员编号, U.UserName AS 业务员, ', REPLACE(sums, 'L.', 'B.'),
+      ' FROM ', hdr, ' A JOIN ', lns, ' B ON B.', k, ' = A.', k, ' LEFT JOIN V_Base_Goods_Info E ON E.InGoodsID = B.InGoodsID
+        JOIN (SELECT ', k, ', InComID AS InCompanyID FROM ', t, ') D ON D.', k, ' = A.', k, '
+        LEFT JOIN (SELECT InUserID, UserID, UserName FROM Base_User) U ON U.InUserID = A.BuyerUser
+        WHERE 1=1', w, ' GROUP BY A.BuyerUser, U.UserID, U.UserName ORDER BY U.UserID')
+    WHEN p_Type IN (21, 22, 41, 42, 61, 81) THEN CONCAT('SELECT ', dtl, ' WHERE 1=1', w,
+      IF(p_Type IN (21, 41), ' ORDER BY 供应商名称, 单据日期, 单号, A.SysNo', ' ORDER BY B.GoodsID, 单据日期, 单号, A.SysNo'))
+    WHEN p_Type = 23 THEN CONCAT('SELECT ', dtl, ' JOIN (SELECT ', k, ', InComID AS InCompanyID FROM ', t, ') G ON G.', k, ' = C.', k,
+      ' WHERE 1=1', w, ' ORDER BY 业务员, 单据日期, 单号, A.SysNo')
+    ELSE NULL END;
   IF q IS NULL THEN
     SET q = CONCAT('采购统计类型 ', p_Type, ' 尚无统计过程');
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = q;

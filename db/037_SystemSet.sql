@@ -1,6 +1,9 @@
 -- Account database, System settings (037 MELVIMEX.SystemSet.Logic, 038 MELVIMEX.SystemSet.View): what the screens of
 -- 038 read beyond system.sql (which holds the system tables, their procedures and 038's menu rows).
--- Loaded after system.sql; only routines are replaced here.
+-- Loaded after system.sql (and 018_CK.sql, whose proc_CK_AdujstGoodsStock is replaced here); routines and one view.
+
+-- Menu tree of the approval list (RatifyList) and the function pick list (Right_FT_FunctionCopyDialog): the menu rows.
+CREATE OR REPLACE VIEW v_Right_FT_Function AS SELECT * FROM Right_FT_Function;
 
 DELIMITER ;;
 
@@ -31,6 +34,19 @@ BEGIN
     INNER JOIN Base_Company ON Sys_Log.InComID = Base_Company.InCompanyID
     INNER JOIN Base_User ON Sys_Log.InUserID = Base_User.InUserID
     WHERE 1 = 1', p_Condition, '', 'ORDER BY Sys_Log.DoBillDate DESC, Sys_Log.InLogID DESC');
+END;;
+
+-- Stock adjustment of 数据库脚本维护 (038 FrmScriptService, this proc's only caller): the stock rows under the names the
+-- screen filters on (CK_GoodsStock.inCompanyID, GoodsID, GoodsName, BarCode, Spec, InGoodsTypeID, CK_GoodsStock.InWareHouseID)
+-- and reads (InGoodsID, inWareHouseID, FIFOSysno, PurchaseBatch, StockAmount, CostAmountMoney). Replaces 018's plain list.
+CREATE OR REPLACE PROCEDURE proc_CK_AdujstGoodsStock(p_Filter TEXT)
+BEGIN
+  CALL Sys_RunList('SELECT * FROM (SELECT s.SysNo, s.InComID AS InCompanyID, s.InGoodsID, g.GoodsID, g.GoodsName, g.BarCode, g.Spec,
+      g.Model, g.UnitName, g.InGoodsTypeID, g.GoodsTypeName, s.InWareHouseID, w.WareHouseName, s.PurchaseBatch, s.StockAmount,
+      s.CostPrice, s.CostAmountMoney, s.FIFOSysNo AS FIFOSysno, s.ManuDate, s.ValidityDate
+    FROM CK_GoodsStock s LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = s.InGoodsID
+    LEFT JOIN Base_WareHouse w ON w.InWareHouseID = s.InWareHouseID) AS CK_GoodsStock WHERE 1=1', CK_Cond(p_Filter), '',
+    'ORDER BY GoodsID, WareHouseName, PurchaseBatch');
 END;;
 
 DELIMITER ;

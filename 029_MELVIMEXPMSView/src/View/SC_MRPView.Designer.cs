@@ -799,8 +799,8 @@ namespace MELVIMEX.PMS.View.View
 
 
 
-                xfdgSC_MRPPurchase.Columns["SysNo"].Width = 0;
-                xfdgSC_MRPPurchase.Columns["InMRPID"].Width = 0;
+                xfdgSC_MRPPurchase.Columns["SysNo"].Width = 5;
+                xfdgSC_MRPPurchase.Columns["InMRPID"].Width = 5;
 
            
                 xfdgSC_MRPPurchase.Columns["SysNo"].Visible = false;
@@ -817,8 +817,8 @@ namespace MELVIMEX.PMS.View.View
                 xfdgSC_MRPManufacture.Columns["AdviseOrderTime"].HeaderText = "建议下单日期";
                 xfdgSC_MRPManufacture.Columns["NeedTime"].HeaderText = "需求日期";
                 xfdgSC_MRPManufacture.Columns["IsReleased"].HeaderText = "是否下达";
-                xfdgSC_MRPManufacture.Columns["SysNo"].Width = 0;
-                xfdgSC_MRPManufacture.Columns["InMRPID"].Width = 0;
+                xfdgSC_MRPManufacture.Columns["SysNo"].Width = 5;
+                xfdgSC_MRPManufacture.Columns["InMRPID"].Width = 5;
                 xfdgSC_MRPManufacture.Columns["SysNo"].Visible = false;
                 xfdgSC_MRPManufacture.Columns["InMRPID"].Visible = false;
                 xfdgSC_MRPManufacture.Columns["InGoodsID"].DisplayIndex = 0; 
@@ -831,8 +831,8 @@ namespace MELVIMEX.PMS.View.View
                 xfdgSC_MRPWarning.Columns["InMRPID"].HeaderText = "MRP运算系统编号";
                 xfdgSC_MRPWarning.Columns["InGoodsID"].HeaderText = "物品系统编号";
                 xfdgSC_MRPWarning.Columns["WarningInfo"].HeaderText = "警告信息";
-                xfdgSC_MRPWarning.Columns["SysNo"].Width = 0;
-                xfdgSC_MRPWarning.Columns["InMRPID"].Width = 0;
+                xfdgSC_MRPWarning.Columns["SysNo"].Width = 5;
+                xfdgSC_MRPWarning.Columns["InMRPID"].Width = 5;
                 xfdgSC_MRPWarning.Columns["SysNo"].Visible = false;
                 xfdgSC_MRPWarning.Columns["InMRPID"].Visible = false;
                 xfdgSC_MRPWarning.Columns["InGoodsID"].DisplayIndex = 0; 

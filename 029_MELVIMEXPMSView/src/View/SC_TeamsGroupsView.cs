@@ -593,7 +593,7 @@ namespace MELVIMEX.PMS.View.View
                 // hidden. Only the name and the work post are shown.
                 xfdgSC_TeamsGroupsDtl.Columns["SysNo"].Visible = false;
                 xfdgSC_TeamsGroupsDtl.Columns["InTeamsGroupsID"].Visible = false;
-                xfdgSC_TeamsGroupsDtl.Columns["SysNo"].Width = 0;
+                xfdgSC_TeamsGroupsDtl.Columns["SysNo"].Width = 5;
                 xfdgSC_TeamsGroupsDtl.Columns["InUserID"].Visible = false;
 
                 xfdgSC_TeamsGroupsDtl.Columns["UserName"].HeaderText = "员工";

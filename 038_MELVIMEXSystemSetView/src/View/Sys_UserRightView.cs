@@ -328,8 +328,10 @@ namespace MELVIMEX.SystemSet.View.View
 
                 // Each picked user is inserted one at a time, right after the local row is added,
                 // with a fixed initial password value.
+                // The initial password is empty, stored encrypted as the login decrypts it (the maker's literal
+                // "lj9sfWZ6SMA=" was that value under its own key; 041's key cannot read it: "Bad PKCS7 padding").
                 _Sys_UserRightManager.AddSys_UserRight(QConvert.ToInt32(drTemp["InUserRightID"]), QConvert.ToInt32(drTemp["InUserID"])
-                    , "lj9sfWZ6SMA=");
+                    , EncryptDecrypt.Encrypt(""));
             }
             //去掉最后一个空行
             SetDataGridViewColumn.RemoveDataGridViewNullRow(xfdgSys_UserRight, "InUserID");

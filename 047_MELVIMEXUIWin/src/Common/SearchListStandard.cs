@@ -84,7 +84,7 @@ namespace MELVIMEX.UI.Win.Common
             tsBtn_Export.Click += delegate { ExportToExcel(); };
             xfDataGridView.CellDoubleClick += delegate(object sender, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) OpenCurrent(); };
             xfDataGridView.CellFormatting += delegate(object sender, DataGridViewCellFormattingEventArgs e) { CellFormatting(e); };
-            xfDataGridView.SelectionChanged += delegate { UpdateSearchFormVarle(); };
+            xfDataGridView.SelectionChanged += delegate { if (xfDataGridView.CurrentRow != null) UpdateSearchFormVarle(); };
         }
 
         private static XFLable NewLabel(string text, int x)
