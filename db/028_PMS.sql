@@ -521,8 +521,9 @@ BEGIN
       (SELECT c.CompanyName FROM Base_Company c WHERE c.InCompanyID = t.InComID) AS CompanyName,
       (SELECT m.MPSID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MPSID,
       (SELECT m.InGoodsID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MSPInGoodsID,
+      (SELECT o.SalesOrderID FROM SC_MPS m JOIN XS_SalesOrder o ON o.InSalesOrderID = m.InSalesOrderID WHERE m.InMPSID = t.InMPSID) AS SalesOrderID,
       (SELECT f.FactoryCompanyName FROM Base_FactoryCompany f WHERE f.InFactoryCompanyID = t.InFactoryCompanyID) AS FactoryCompanyName,
-      g.GoodsID, g.BarCode, g.GoodsName, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, g.InUnitID, g.MemoryCode, g.PassDays, g.StockMostCount, g.StockLeastCount, g.CostMethod, g.IsStorageFIFO, g.InWareHouseID, g.WareHouseName
+      g.GoodsID, g.BarCode, g.GoodsName, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, g.InUnitID, g.MemoryCode, g.PassDays, g.StockMostCount, g.StockLeastCount, g.CostMethod, g.IsStorageFIFO, g.InWareHouseID, g.WareHouseName, g.WorkOperationName, g.ProcessLineName
     FROM SC_ExtendWork t LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = t.InGoodsID WHERE IFNULL(t.Dr, 0) <> 1', IF(x > 0, CONCAT(' AND t.InComID = ', x), ''), ') AS SC_ExtendWork
     LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) AS v_Base_Dept ON v_Base_Dept.InDeptID = SC_ExtendWork.InDeptID WHERE 1=1'),
     c, '', 'ORDER BY ExtendWorkDate DESC, ExtendWorkID DESC');
@@ -540,6 +541,7 @@ BEGIN
       (SELECT c.CompanyName FROM Base_Company c WHERE c.InCompanyID = t.InComID) AS CompanyName,
       (SELECT m.MPSID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MPSID,
       (SELECT m.InGoodsID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MSPInGoodsID,
+      (SELECT o.SalesOrderID FROM SC_MPS m JOIN XS_SalesOrder o ON o.InSalesOrderID = m.InSalesOrderID WHERE m.InMPSID = t.InMPSID) AS SalesOrderID,
       (SELECT p.ManArrangerID FROM SC_ManArrange p WHERE p.InManArrangerID = t.InManArrangerID) AS ManArrangerID,
       (SELECT p.WorkOperationName FROM SC_WorkOperation p WHERE p.InWorkOperationID = t.InWorkOperationID) AS WorkOperationName,
       (SELECT pd.WorkOperProcessingID FROM SC_ProcessingDtl pd WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS WorkOperProcessingID,
@@ -548,7 +550,7 @@ BEGIN
       (SELECT b.InBOMID FROM SC_ProcessingDtl pd JOIN Base_BOMDtl b ON b.SysNo = pd.BOMDtlSysNo WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS InBOMID,
       (SELECT pd.Quantity FROM SC_ProcessingDtl pd WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS Quantity,
       (SELECT g.GoodsName FROM SC_ManArrange a JOIN Base_Goods g ON g.InGoodsID = a.InGoodsID WHERE a.InManArrangerID = t.InManArrangerID) AS GoodsName,
-      g.GoodsID, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, g.InUnitID, g.MemoryCode, g.PassDays, g.StockMostCount, g.StockLeastCount, g.CostMethod, g.IsStorageFIFO, g.InWareHouseID, g.WareHouseName
+      g.GoodsID, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, g.InUnitID, g.MemoryCode, g.PassDays, g.StockMostCount, g.StockLeastCount, g.CostMethod, g.IsStorageFIFO, g.InWareHouseID, g.WareHouseName, g.ProcessLineName
     FROM SC_FlowCard t LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = t.InGoodsID WHERE IFNULL(t.Dr, 0) <> 1', IF(x > 0, CONCAT(' AND t.InComID = ', x), ''), ') AS SC_FlowCard
     LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) AS v_Base_Dept ON v_Base_Dept.InDeptID = SC_FlowCard.InDeptID WHERE 1=1'),
     c, '', 'ORDER BY DoBillDate DESC, FlowCardID DESC');
@@ -567,7 +569,7 @@ BEGIN
       (SELECT m.InGoodsID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MSPInGoodsID,
       (SELECT o.SalesOrderID FROM XS_SalesOrder o WHERE o.InSalesOrderID = t.InSalesOrderID) AS SalesOrderID,
       (SELECT p.ProcessLineName FROM SC_ProcessLine p WHERE p.InProcessLineID = t.InProcessLineID) AS ProcessLineName,
-      g.GoodsID, g.BarCode, g.GoodsName, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, g.InUnitID, g.MemoryCode, g.PassDays, g.StockMostCount, g.StockLeastCount, g.CostMethod, g.IsStorageFIFO, g.InWareHouseID, g.WareHouseName
+      g.GoodsID, g.BarCode, g.GoodsName, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, g.InUnitID, g.MemoryCode, g.PassDays, g.StockMostCount, g.StockLeastCount, g.CostMethod, g.IsStorageFIFO, g.InWareHouseID, g.WareHouseName, g.WorkOperationName
     FROM SC_MPS t LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = t.InGoodsID WHERE IFNULL(t.Dr, 0) <> 1', IF(x > 0, CONCAT(' AND t.InComID = ', x), ''), ') AS SC_MPS
     LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) AS v_Base_Dept ON v_Base_Dept.InDeptID = SC_MPS.InDeptID WHERE 1=1'),
     c, '', 'ORDER BY MPSDate DESC, MPSID DESC');
@@ -596,6 +598,7 @@ BEGIN
       (SELECT c.CompanyName FROM Base_Company c WHERE c.InCompanyID = t.InComID) AS CompanyName,
       (SELECT m.MPSID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MPSID,
       (SELECT m.InGoodsID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MSPInGoodsID,
+      (SELECT o.SalesOrderID FROM SC_MPS m JOIN XS_SalesOrder o ON o.InSalesOrderID = m.InSalesOrderID WHERE m.InMPSID = t.InMPSID) AS SalesOrderID,
       (SELECT w.WorkShopName FROM SC_WorkShop w WHERE w.InWorkShopID = t.InWorkShopID) AS WorkShopName,
       (SELECT p.ProductLineName FROM SC_ProductLine p WHERE p.InProductLineID = t.InProductLineID) AS ProductLineName,
       (SELECT p.TeamsTimesName FROM SC_TeamsTimes p WHERE p.InTeamsTimesID = t.InTeamsTimesID) AS TeamsTimesName,
@@ -606,7 +609,7 @@ BEGIN
       (SELECT b.InBOMID FROM SC_ProcessingDtl pd JOIN Base_BOMDtl b ON b.SysNo = pd.BOMDtlSysNo WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS InBOMID,
       (SELECT pd.Quantity FROM SC_ProcessingDtl pd WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS Quantity,
       (SELECT g.GoodsName FROM SC_ManArrange a JOIN Base_Goods g ON g.InGoodsID = a.InGoodsID WHERE a.InManArrangerID = t.InManArrangerID) AS GoodsName,
-      g.GoodsID, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, g.InUnitID, g.MemoryCode, g.PassDays, g.StockMostCount, g.StockLeastCount, g.CostMethod, g.IsStorageFIFO, g.InWareHouseID, g.WareHouseName
+      g.GoodsID, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, g.InUnitID, g.MemoryCode, g.PassDays, g.StockMostCount, g.StockLeastCount, g.CostMethod, g.IsStorageFIFO, g.InWareHouseID, g.WareHouseName, g.ProcessLineName
     FROM SC_ManArrange t LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = t.InGoodsID WHERE IFNULL(t.Dr, 0) <> 1', IF(x > 0, CONCAT(' AND t.InComID = ', x), ''), ') AS SC_ManArrange
     LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) AS v_Base_Dept ON v_Base_Dept.InDeptID = SC_ManArrange.InDeptID WHERE 1=1'),
     c, '', 'ORDER BY ManArrangeDate DESC, ManArrangerID DESC');
@@ -635,8 +638,9 @@ BEGIN
       (SELECT c.CompanyName FROM Base_Company c WHERE c.InCompanyID = t.InComID) AS CompanyName,
       (SELECT m.MPSID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MPSID,
       (SELECT m.InGoodsID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MSPInGoodsID,
+      (SELECT o.SalesOrderID FROM SC_MPS m JOIN XS_SalesOrder o ON o.InSalesOrderID = m.InSalesOrderID WHERE m.InMPSID = t.InMPSID) AS SalesOrderID,
       (SELECT p.ProcessLineName FROM SC_ProcessLine p WHERE p.InProcessLineID = t.InProcessLineID) AS ProcessLineName,
-      g.GoodsID, g.BarCode, g.GoodsName, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, g.InUnitID, g.MemoryCode, g.PassDays, g.StockMostCount, g.StockLeastCount, g.CostMethod, g.IsStorageFIFO, g.InWareHouseID, g.WareHouseName
+      g.GoodsID, g.BarCode, g.GoodsName, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, g.InUnitID, g.MemoryCode, g.PassDays, g.StockMostCount, g.StockLeastCount, g.CostMethod, g.IsStorageFIFO, g.InWareHouseID, g.WareHouseName, g.WorkOperationName
     FROM SC_Processing t LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = t.InGoodsID WHERE IFNULL(t.Dr, 0) <> 1', IF(x > 0, CONCAT(' AND t.InComID = ', x), ''), ') AS SC_Processing
     LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) AS v_Base_Dept ON v_Base_Dept.InDeptID = SC_Processing.InDeptID WHERE 1=1'),
     c, '', 'ORDER BY ProcessDate DESC, ProcessingID DESC');
@@ -668,6 +672,7 @@ BEGIN
       (SELECT c.CompanyName FROM Base_Company c WHERE c.InCompanyID = t.InComID) AS CompanyName,
       (SELECT m.MPSID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MPSID,
       (SELECT m.InGoodsID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MSPInGoodsID,
+      (SELECT o.SalesOrderID FROM SC_MPS m JOIN XS_SalesOrder o ON o.InSalesOrderID = m.InSalesOrderID WHERE m.InMPSID = t.InMPSID) AS SalesOrderID,
       (SELECT f.FlowCardID FROM SC_FlowCardSend s JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID WHERE s.SysNo = t.FlowCardSend_SysNo) AS FlowCardID
     FROM SC_QC t WHERE IFNULL(t.Dr, 0) <> 1', IF(x > 0, CONCAT(' AND t.InComID = ', x), ''), ') AS SC_QC
     LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) AS v_Base_Dept ON v_Base_Dept.InDeptID = SC_QC.InDeptID WHERE 1=1'),
@@ -686,6 +691,7 @@ BEGIN
       (SELECT c.CompanyName FROM Base_Company c WHERE c.InCompanyID = t.InComID) AS CompanyName,
       (SELECT m.MPSID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MPSID,
       (SELECT m.InGoodsID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MSPInGoodsID,
+      (SELECT o.SalesOrderID FROM SC_MPS m JOIN XS_SalesOrder o ON o.InSalesOrderID = m.InSalesOrderID WHERE m.InMPSID = t.InMPSID) AS SalesOrderID,
       (SELECT p.TeamsGroupName FROM SC_TeamsGroups p WHERE p.InTeamsGroupsID = t.InTeamsGroupsID) AS TeamsGroupName,
       (SELECT p.ManArrangerID FROM SC_ManArrange p WHERE p.InManArrangerID = t.InManArrangerID) AS ManArrangerID,
       (SELECT g.GoodsName FROM SC_ManArrange a JOIN Base_Goods g ON g.InGoodsID = a.InGoodsID WHERE a.InManArrangerID = t.InManArrangerID) AS GoodsName
@@ -706,6 +712,7 @@ BEGIN
       (SELECT c.CompanyName FROM Base_Company c WHERE c.InCompanyID = t.InComID) AS CompanyName,
       (SELECT m.MPSID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MPSID,
       (SELECT m.InGoodsID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MSPInGoodsID,
+      (SELECT o.SalesOrderID FROM SC_MPS m JOIN XS_SalesOrder o ON o.InSalesOrderID = m.InSalesOrderID WHERE m.InMPSID = t.InMPSID) AS SalesOrderID,
       (SELECT w.WorkShopName FROM SC_WorkShop w WHERE w.InWorkShopID = t.InWorkShopID) AS WorkShopName,
       (SELECT p.ProductLineName FROM SC_ProductLine p WHERE p.InProductLineID = t.InProductLineID) AS ProductLineName,
       (SELECT p.TeamsTimesName FROM SC_TeamsTimes p WHERE p.InTeamsTimesID = t.InTeamsTimesID) AS TeamsTimesName,

@@ -200,6 +200,64 @@ BEGIN
   END IF;
   EXECUTE IMMEDIATE q;
 END;;
+
+-- 销售统计分析 (XS_*StatisticsView): as the purchase analysis, p_Type = eumSalesStatisticsAnalyseType. Approved
+-- (RatifyState 3), not deleted bills; the company is the bill's InComID. Aliases as the screens write them:
+--   orders  31 by client (A order, B client, C line, D goods, E the order's company), 32 by goods (D order, F client,
+--           A line, B goods, E company), lines 41/42 (A line, B goods, C order, F client, G company)
+--   plans   51 by goods (A line, B goods, D plan, E company), lines 61 (A line, B goods, C plan, G company)
+-- A line stopped (IsSStop, or the bill's IsMStop) has no 未完成 rest.
+CREATE OR REPLACE PROCEDURE usp_GetSalesStatisticsAnalyseData(p_Type INT, p_ListName VARCHAR(100), p_Where TEXT, p_InUserID INT)
+BEGIN
+  DECLARE q, hdr, lns, sums, goods, grpGoods, cli, dtl TEXT;
+  DECLARE w TEXT DEFAULT Sys_Where(p_Where);
+  DECLARE t VARCHAR(64) DEFAULT IF(p_Type < 50, 'XS_SalesOrder', 'XS_SalesPlan');
+  DECLARE k VARCHAR(64) DEFAULT IF(p_Type < 50, 'InSalesOrderID', 'InSalesPlanID');
+  DECLARE word VARCHAR(10) DEFAULT IF(p_Type < 50, '订购', '计划');
+  SET hdr = CONCAT('(SELECT h.* FROM ', t, ' h WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0)');
+  SET lns = CONCAT('(SELECT d.*, ROUND(IF(IFNULL(d.Quantity, 0) = 0, 0, IFNULL(d.TotalMoney, 0) / d.Quantity * IFNULL(d.FinishQuantity, 0)), 4) AS FinishMoney,
+      (IFNULL(d.IsSStop, 0) = 1 OR IFNULL((SELECT o.IsMStop FROM ', t, ' o WHERE o.', k, ' = d.', k, '), 0) = 1) AS Stopped
+      FROM ', t, 'Dtl d WHERE IFNULL(d.Dr, 0) = 0)');
+  SET sums = CONCAT('SUM(IFNULL(L.Quantity, 0)) AS ', word, '数量, SUM(IFNULL(L.FinishQuantity, 0)) AS 完成数量,
+      SUM(IF(L.Stopped, 0, GREATEST(IFNULL(L.Quantity, 0) - IFNULL(L.FinishQuantity, 0), 0))) AS 未完成数量,
+      SUM(IFNULL(L.TotalMoney, 0)) AS ', word, '金额, SUM(L.FinishMoney) AS 完成金额,
+      SUM(IF(L.Stopped, 0, IFNULL(L.TotalMoney, 0) - L.FinishMoney)) AS 未完成金额');
+  SET goods = 'B.GoodsID AS 货品编号, B.GoodsName AS 货品名称, B.ShortName AS 货品简称, B.Spec AS 规格, B.Model AS 型号, B.UnitName AS 单位';
+  SET grpGoods = 'B.InGoodsID, B.GoodsID, B.GoodsName, B.ShortName, B.Spec, B.Model, B.UnitName';
+  SET cli = '(SELECT InClientID, ClientID, ClientName, InCliClassID FROM Base_Client)';
+  SET dtl = CONCAT('SELECT ', goods, ', B.UserDef9, B.UserDef10, B.UserDef11, B.UserDef12, C.', SUBSTRING(k, 3), ' AS 单号, ',
+    IF(p_Type < 50, 'C.OrderTime', 'C.PlanTime'), ' AS 单据日期, ', IF(p_Type < 50, 'F.ClientName AS 客户名称, ', ''),
+    '(SELECT u.UserName FROM Base_User u WHERE u.InUserID = C.SalesMan) AS 业务员, A.*, A.FinishMoney AS 完成金额,
+      IF(A.Stopped, 0, GREATEST(IFNULL(A.Quantity, 0) - IFNULL(A.FinishQuantity, 0), 0)) AS 未完成数量,
+      IF(A.Stopped, 0, IFNULL(A.TotalMoney, 0) - A.FinishMoney) AS 未完成金额
+    FROM ', hdr, ' C JOIN ', lns, ' A ON A.', k, ' = C.', k, ' LEFT JOIN V_Base_Goods_Info B ON B.InGoodsID = A.InGoodsID',
+    IF(p_Type < 50, CONCAT(' LEFT JOIN ', cli, ' F ON F.InClientID = C.InClientID'), ''),
+    ' JOIN (SELECT ', k, ', InComID AS InCompanyID FROM ', t, ') G ON G.', k, ' = C.', k);
+  SET q = CASE p_Type
+    WHEN 31 THEN CONCAT('SELECT A.InClientID AS 客户INID, B.ClientID AS 客户编号, B.ClientName AS 客户名称, ', REPLACE(sums, 'L.', 'C.'),
+      ' FROM ', hdr, ' A JOIN ', lns, ' C ON C.', k, ' = A.', k, ' LEFT JOIN V_Base_Goods_Info D ON D.InGoodsID = C.InGoodsID
+        LEFT JOIN ', cli, ' B ON B.InClientID = A.InClientID
+        JOIN (SELECT ', k, ', InComID AS InCompanyID FROM ', t, ') E ON E.', k, ' = A.', k,
+      ' WHERE 1=1', w, ' GROUP BY A.InClientID, B.ClientID, B.ClientName ORDER BY B.ClientID')
+    WHEN 32 THEN CONCAT('SELECT B.InGoodsID AS 货品INID, ', goods, ', ', REPLACE(sums, 'L.', 'A.'),
+      ' FROM ', hdr, ' D JOIN ', lns, ' A ON A.', k, ' = D.', k, ' JOIN V_Base_Goods_Info B ON B.InGoodsID = A.InGoodsID
+        LEFT JOIN ', cli, ' F ON F.InClientID = D.InClientID
+        JOIN (SELECT ', k, ', InComID AS InCompanyID FROM ', t, ') E ON E.', k, ' = D.', k,
+      ' WHERE 1=1', w, ' GROUP BY ', grpGoods, ' ORDER BY B.GoodsID')
+    WHEN 51 THEN CONCAT('SELECT B.InGoodsID AS 货品INID, ', goods, ', ', REPLACE(sums, 'L.', 'A.'),
+      ' FROM ', hdr, ' D JOIN ', lns, ' A ON A.', k, ' = D.', k, ' JOIN V_Base_Goods_Info B ON B.InGoodsID = A.InGoodsID
+        JOIN (SELECT ', k, ', InComID AS InCompanyID FROM ', t, ') E ON E.', k, ' = D.', k,
+      ' WHERE 1=1', w, ' GROUP BY ', grpGoods, ' ORDER BY B.GoodsID')
+    WHEN 41 THEN CONCAT(dtl, ' WHERE 1=1', w, ' ORDER BY 客户名称, 单据日期, 单号, A.SysNo')
+    WHEN 42 THEN CONCAT(dtl, ' WHERE 1=1', w, ' ORDER BY B.GoodsID, 单据日期, 单号, A.SysNo')
+    WHEN 61 THEN CONCAT(dtl, ' WHERE 1=1', w, ' ORDER BY B.GoodsID, 单据日期, 单号, A.SysNo')
+    ELSE NULL END;
+  IF q IS NULL THEN
+    SET q = CONCAT('销售统计类型 ', p_Type, ' 尚无统计过程');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = q;
+  END IF;
+  EXECUTE IMMEDIATE q;
+END;;
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------

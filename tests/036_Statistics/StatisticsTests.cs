@@ -134,6 +134,24 @@ namespace Tests.Statistics
             Assert.Equal(0m, Convert.ToDecimal(t.Rows[0]["未完成数量"]));
         }
 
+        /// <summary>销售订单按客户统计 (type 31, XS_OrderStatisticsView's filter on client class and company).</summary>
+        [Fact]
+        public void SalesOrderSummaryByClient()
+        {
+            db.Execute("delete from XS_SalesOrderDtl");
+            db.Execute("delete from XS_SalesOrder");
+            db.Execute("insert into Base_Client (ClientID, ClientName, InCliClassID, Dr) values ('C36', '华东商贸', 7, 0)");
+            int client = Convert.ToInt32(db.Scalar("select max(InClientID) from Base_Client"));
+            db.Execute(string.Format("insert into XS_SalesOrder (SalesOrderID, InClientID, RatifyState, OrderTime, InComID, IsMStop, Dr) values ('SO36', {0}, 3, getdate(), {1}, 0, 0)", client, UserInfo.InCompanyID));
+            int order = Convert.ToInt32(db.Scalar("select max(InSalesOrderID) from XS_SalesOrder"));
+            db.Execute(string.Format("insert into XS_SalesOrderDtl (InSalesOrderID, InGoodsID, Quantity, FinishQuantity, TotalMoney, IsSStop, Dr) values ({0}, {1}, 6, 1, 60, 0, 0)", order, db.Goods));
+            string filter = " and  A.InClientID= " + client + " and  B.InCliClassID= 7 and  E.InCompanyID=" + UserInfo.InCompanyID;
+            DataTable t = db.Report("[usp_GetSalesStatisticsAnalyseData]", 31, "XS_SalesOrderList", filter, UserInfo.InUserID);
+            Assert.Single(t.Rows);
+            Assert.Equal(5m, Convert.ToDecimal(t.Rows[0]["未完成数量"]));
+            Assert.Equal(10m, Convert.ToDecimal(t.Rows[0]["完成金额"]));
+        }
+
         /// <summary>可用量 = stock + what saved in-bills bring - what saved out-bills take, one column per bill type.</summary>
         [Fact]
         public void AvailableStockAddsPendingBills()

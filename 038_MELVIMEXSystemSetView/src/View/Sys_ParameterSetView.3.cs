@@ -156,6 +156,9 @@ namespace MELVIMEX.SystemSet.View.View
             xfCmbCodeApplyType.SelectedIndex = 0;
             dtSys_ParameterSet = _Sys_ParameterSetManager.GetSys_ParameterSetByInCompanyID();
             dtSys_ParameterSet.TableName = "Sys_ParameterSet";
+            // The designer's DataMember "Sys_ParameterSet" named the table inside dsSys_ParameterSet; the source is now
+            // the table itself (.NET drops the stale DataMember, Mono kept it and bound nothing: "Cannot bind to property 'TaxRate'").
+            bsSys_ParameterSet.DataMember = "";
             bsSys_ParameterSet.DataSource = dtSys_ParameterSet;
         }
 
