@@ -258,6 +258,332 @@ BEGIN
   END IF;
   EXECUTE IMMEDIATE q;
 END;;
+
+-- 仓库统计分析 (CK_*StatisticsView): p_Type = eumStorageStatisticsAnalyseType, p_ListName = CK_StorageInBillList (采购入库
+-- 11-24) or CK_StorageOutBillList (采购退货 31-43, 销售出库 51-54, 61-64, 110-113). Approved (RatifyState 3), not deleted
+-- bills. The screens' filters name the bill, line and goods under letters that change from type to type; each letter they
+-- use stands for one row of bill + line + goods (InCompanyID = the bill's supplier/client), save the letter of the bill's
+-- own company (InCompanyID = InComID): D in the by-user sums (13/33/53), E in the other sums, G in the details.
+-- FunctionID/IsSysBill (unqualified in the filters) are the bill type's.
+CREATE OR REPLACE PROCEDURE usp_GetStorageStatisticsAnalyseData(p_Type INT, p_ListName VARCHAR(100), p_Where TEXT, p_InUserID INT)
+BEGIN
+  DECLARE q, w0, frm, sums, grp TEXT;
+  DECLARE w TEXT DEFAULT Sys_Where(p_Where);
+  DECLARE t VARCHAR(64) DEFAULT IF(p_ListName = 'CK_StorageOutBillList', 'CK_StorageOutBill', 'CK_StorageInBill');
+  DECLARE k VARCHAR(64) DEFAULT CONCAT('In', SUBSTRING(t, 4), 'ID');
+  DECLARE comp CHAR(1) DEFAULT CASE WHEN p_Type IN (13, 33, 53) THEN 'D' WHEN p_Type IN (11, 12, 14, 31, 32, 51, 52, 54, 110, 111) THEN 'E' ELSE 'G' END;
+  DECLARE c CHAR(1);
+  DECLARE i INT DEFAULT 2;
+  IF p_Type NOT BETWEEN 11 AND 24 AND p_Type NOT BETWEEN 31 AND 43 AND p_Type NOT BETWEEN 51 AND 54
+     AND p_Type NOT BETWEEN 61 AND 64 AND p_Type NOT BETWEEN 110 AND 113 THEN
+    SET q = CONCAT('仓库统计类型 ', p_Type, ' 尚无统计过程');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = q;
+  END IF;
+  SET w0 = CONCAT('WITH W AS (SELECT d.*, h.', SUBSTRING(k, 3), ' AS BillID, h.InBillTypeID, h.InDeptID, h.SaleUser, h.StorageBillTime,
+      h.InCompanyID, h.InComID, g.GoodsID, g.GoodsName, g.ShortName, g.Spec, g.Model, g.UnitName, g.InGoodsTypeID
+    FROM ', t, ' h JOIN ', t, 'Dtl d ON d.', k, ' = h.', k, ' AND IFNULL(d.Dr, 0) = 0
+    LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0) ');
+  SET frm = ' FROM W A LEFT JOIN (SELECT InBillTypeID AS BT_ID, FunctionID, IsSysBill FROM Base_BillType) BT ON BT.BT_ID = A.InBillTypeID';
+  WHILE i <= 8 DO
+    SET c = CHAR(64 + i);
+    IF p_Where REGEXP CONCAT('(^|[^A-Za-z0-9_])', c, '\\.') THEN
+      SET frm = CONCAT(frm, ' JOIN ', IF(c = comp, '(SELECT SysNo, InComID AS InCompanyID FROM W)', 'W'), ' ', c, ' ON ', c, '.SysNo = A.SysNo');
+    END IF;
+    SET i = i + 1;
+  END WHILE;
+  SET sums = 'SUM(IFNULL(A.Quantity, 0)) AS 数量, SUM(IFNULL(A.AmountMoney, 0)) AS 金额, SUM(IFNULL(A.TaxMoney, 0)) AS 税额,
+    SUM(IFNULL(A.TotalMoney, 0)) AS 价税合计';
+  SET grp = CASE
+    WHEN p_Type IN (11, 31) THEN 'A.InCompanyID AS 供应商INID, MAX(S.SupplierID) AS 供应商编号, MAX(S.SupplierName) AS 供应商名称|
+      LEFT JOIN Base_Supplier S ON S.InSupplierID = A.InCompanyID|A.InCompanyID|供应商编号'
+    WHEN p_Type = 51 THEN 'A.InCompanyID AS 客户INID, MAX(S.ClientID) AS 客户编号, MAX(S.ClientName) AS 客户名称|
+      LEFT JOIN Base_Client S ON S.InClientID = A.InCompanyID|A.InCompanyID|客户编号'
+    WHEN p_Type IN (12, 32, 52) THEN 'A.InGoodsID AS 货品INID, MAX(A.GoodsID) AS 货品编号, MAX(A.GoodsName) AS 货品名称, MAX(A.ShortName) AS 货品简称,
+      MAX(A.Spec) AS 规格, MAX(A.Model) AS 型号, MAX(A.UnitName) AS 单位||A.InGoodsID|货品编号'
+    WHEN p_Type IN (13, 33, 53) THEN 'A.SaleUser AS 业务员INID, MAX(S.UserID) AS 业务员编号, MAX(S.UserName) AS 业务员|
+      LEFT JOIN Base_User S ON S.InUserID = A.SaleUser|A.SaleUser|业务员编号'
+    WHEN p_Type IN (14, 54) THEN 'A.InWareHouseID AS 仓库INID, MAX(S.WareHouseID) AS 仓库编号, MAX(S.WareHouseName) AS 仓库名称|
+      LEFT JOIN Base_WareHouse S ON S.InWareHouseID = A.InWareHouseID|A.InWareHouseID|仓库编号'
+    WHEN p_Type = 110 THEN 'A.InGoodsTypeID AS 货品类型INID, MAX(S.GoodsTypeID) AS 货品类型编号, MAX(S.GoodsTypeName) AS 货品类型|
+      LEFT JOIN Base_GoodsType S ON S.InGoodsTypeID = A.InGoodsTypeID|A.InGoodsTypeID|货品类型编号'
+    WHEN p_Type = 111 THEN 'A.InDeptID AS 部门INID, MAX(S.DeptID) AS 部门编号, MAX(S.DeptName) AS 部门|
+      LEFT JOIN Base_Dept S ON S.InDeptID = A.InDeptID|A.InDeptID|部门编号'
+    ELSE NULL END;
+  IF grp IS NULL THEN
+    SET q = CONCAT(w0, 'SELECT A.BillID AS 单号, A.StorageBillTime AS 单据日期, A.GoodsID AS 货品编号, A.GoodsName AS 货品名称,
+      A.ShortName AS 货品简称, A.Spec AS 规格, A.Model AS 型号, A.UnitName AS 单位, BT.BT_ID AS 单据类型INID,
+      ', IF(p_Type < 50, '(SELECT s.SupplierName FROM Base_Supplier s WHERE s.InSupplierID = A.InCompanyID) AS 供应商名称',
+        '(SELECT s.ClientName FROM Base_Client s WHERE s.InClientID = A.InCompanyID) AS 客户名称'), ',
+      (SELECT u.UserName FROM Base_User u WHERE u.InUserID = A.SaleUser) AS 业务员,
+      (SELECT x.WareHouseName FROM Base_WareHouse x WHERE x.InWareHouseID = A.InWareHouseID) AS 仓库名称, A.*', frm,
+      ' WHERE 1=1', w, ' ORDER BY A.StorageBillTime, A.BillID, A.SysNo');
+  ELSE
+    SET q = CONCAT(w0, 'SELECT ', SUBSTRING_INDEX(grp, '|', 1), ', ', sums, frm, ' ', SUBSTRING_INDEX(SUBSTRING_INDEX(grp, '|', 2), '|', -1),
+      ' WHERE 1=1', w, ' GROUP BY ', SUBSTRING_INDEX(SUBSTRING_INDEX(grp, '|', 3), '|', -1), ' ORDER BY ', SUBSTRING_INDEX(grp, '|', -1));
+  END IF;
+  EXECUTE IMMEDIATE q;
+END;;
+
+-- 资产统计 (FA_*StatisticsView). The screens' conditions name the tables themselves (FA_AssetInfo, FA_AssetBorrow,
+-- FA_AssetService, FA_AssetType ...) and the users as BorrowUser / ReturnUser / SenderUser; dbo.GetAssetTypeTree(n)
+-- (a type and all types below it) becomes a subquery here.
+CREATE OR REPLACE FUNCTION FA_Where(p_Condition TEXT) RETURNS TEXT DETERMINISTIC
+BEGIN
+  RETURN REGEXP_REPLACE(Sys_Where(p_Condition), '(?i)\\bGetAssetTypeTree\\s*\\(\\s*([0-9]+)\\s*\\)',
+    '(WITH RECURSIVE tr AS (SELECT InAssetTypeID FROM FA_AssetType WHERE InAssetTypeID = \\1 UNION ALL
+      SELECT c.InAssetTypeID FROM FA_AssetType c JOIN tr ON c.ParentAssetTypeID = tr.InAssetTypeID) SELECT InAssetTypeID FROM tr) AS tvf_AssetTypeTree');
+END;;
+
+-- The asset lines of approved borrow bills: the asset, the bill, who borrowed (the FROM of the three borrow reports).
+CREATE OR REPLACE FUNCTION FA_BorrowFrom() RETURNS TEXT DETERMINISTIC
+RETURN ' FROM FA_AssetBorrow JOIN FA_AssetBorrowDtl d ON d.InAssetBorrowID = FA_AssetBorrow.InAssetBorrowID AND IFNULL(d.Dr, 0) = 0
+  JOIN FA_AssetInfo ON FA_AssetInfo.AssetBarCode = d.AssetBarCode
+  LEFT JOIN FA_AssetType ON FA_AssetType.InAssetTypeID = FA_AssetInfo.InAssetTypeID
+  LEFT JOIN Base_Company BorrowCom ON BorrowCom.InCompanyID = FA_AssetBorrow.InComID
+  LEFT JOIN Base_Dept BorrowDept ON BorrowDept.InDeptID = FA_AssetBorrow.InDeptID
+  LEFT JOIN Base_User BorrowUser ON BorrowUser.InUserID = FA_AssetBorrow.InUserID
+  WHERE FA_AssetBorrow.RatifyState = 3 AND IFNULL(FA_AssetBorrow.Dr, 0) = 0';;
+
+-- 资产借用未归还明细: lines borrowed in the period and not returned.
+CREATE OR REPLACE PROCEDURE usp_FA_AssetBorrowNoReturnStatistics(p_StartDate DATETIME, p_EndDate DATETIME, p_Where TEXT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT('SELECT FA_AssetInfo.AssetBarCode, FA_AssetInfo.AssetInfoName, FA_AssetType.AssetTypeName, FA_AssetInfo.Quantity,
+      FA_AssetInfo.OriginalCost, FA_AssetBorrow.AssetBorrowID, FA_AssetBorrow.BorrowDate, BorrowCom.CompanyName AS BorrowCom,
+      BorrowDept.DeptName AS BorrowDept, BorrowUser.UserName AS BorrowUser, d.PlanReturnDate', FA_BorrowFrom(),
+    ' AND d.DoReturnDate IS NULL AND DATE(FA_AssetBorrow.BorrowDate) BETWEEN DATE(?) AND DATE(?)', FA_Where(p_Where),
+    ' ORDER BY FA_AssetBorrow.BorrowDate, FA_AssetBorrow.AssetBorrowID, FA_AssetInfo.AssetBarCode');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+END;;
+
+-- 资产借用已归还明细: lines returned (approved return bill) in the period, with the borrow and the return.
+CREATE OR REPLACE PROCEDURE usp_FA_AssetBorrowHasReturnStatistics(p_StartDate DATETIME, p_EndDate DATETIME, p_Where TEXT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT('SELECT FA_AssetInfo.AssetBarCode, FA_AssetInfo.AssetInfoName, FA_AssetType.AssetTypeName, FA_AssetInfo.Quantity,
+      FA_AssetInfo.OriginalCost, FA_AssetBorrow.AssetBorrowID, FA_AssetBorrow.BorrowDate, BorrowCom.CompanyName AS BorrowCom,
+      BorrowDept.DeptName AS BorrowDept, BorrowUser.UserName AS BorrowUser, FA_AssetReturn.AssetReturnID,
+      IFNULL(d.DoReturnDate, FA_AssetReturn.ReturnDate) AS DoReturnDate, ReturnCom.CompanyName AS ReturnCom,
+      ReturnDept.DeptName AS ReturnDept, ReturnUser.UserName AS ReturnUser', REPLACE(FA_BorrowFrom(), ' WHERE ',
+    ' JOIN FA_AssetReturnDtl r ON IFNULL(r.Dr, 0) = 0 AND (r.RelSysNo = d.SysNo OR (r.RelSysNo IS NULL AND r.InAssetBorrowID = d.InAssetBorrowID
+        AND r.AssetBarCode = d.AssetBarCode))
+      JOIN FA_AssetReturn ON FA_AssetReturn.InAssetReturnID = r.InAssetReturnID AND FA_AssetReturn.RatifyState = 3 AND IFNULL(FA_AssetReturn.Dr, 0) = 0
+      LEFT JOIN Base_Company ReturnCom ON ReturnCom.InCompanyID = FA_AssetReturn.InComID
+      LEFT JOIN Base_Dept ReturnDept ON ReturnDept.InDeptID = FA_AssetReturn.InDeptID
+      LEFT JOIN Base_User ReturnUser ON ReturnUser.InUserID = FA_AssetReturn.InUserID WHERE '),
+    ' AND DATE(FA_AssetReturn.ReturnDate) BETWEEN DATE(?) AND DATE(?)', FA_Where(p_Where),
+    ' ORDER BY FA_AssetReturn.ReturnDate, FA_AssetReturn.AssetReturnID, FA_AssetInfo.AssetBarCode');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+END;;
+
+-- 资产借用归还统计, by asset type: 期初 = borrowed before the period and not yet returned at its start, then borrowed and
+-- returned in the period, 期未 = still out at its end (数量 the assets' quantity, 金额 their original cost).
+CREATE OR REPLACE PROCEDURE usp_FA_AssetBorrowReturnStatistics(p_StartDate DATETIME, p_EndDate DATETIME, p_InCompanyID INT, p_InAssetTypeID INT)
+BEGIN
+  DECLARE f TEXT DEFAULT CONCAT('(SELECT FA_AssetInfo.InAssetTypeID, IFNULL(FA_AssetInfo.Quantity, 0) AS Q, IFNULL(FA_AssetInfo.OriginalCost, 0) AS M,
+      DATE(FA_AssetBorrow.BorrowDate) AS B, DATE(d.DoReturnDate) AS R', FA_BorrowFrom(),
+    IF(IFNULL(p_InCompanyID, 0) = 0, '', CONCAT(' AND FA_AssetBorrow.InComID = ', p_InCompanyID)),
+    IF(IFNULL(p_InAssetTypeID, 0) = 0, '', FA_Where(CONCAT('FA_AssetInfo.InAssetTypeID IN (SELECT InAssetTypeID FROM GetAssetTypeTree(', p_InAssetTypeID, '))'))), ') L');
+  DECLARE q TEXT;
+  SET q = CONCAT('SELECT T.AssetTypeID AS 资产类型编号, T.AssetTypeName AS 资产类型,
+      SUM(IF(L.B < s AND (L.R IS NULL OR L.R >= s), L.Q, 0)) AS 期初数量, SUM(IF(L.B < s AND (L.R IS NULL OR L.R >= s), L.M, 0)) AS 期初金额,
+      SUM(IF(L.B BETWEEN s AND e, L.Q, 0)) AS 借用数量, SUM(IF(L.B BETWEEN s AND e, L.M, 0)) AS 借用金额,
+      SUM(IF(L.R BETWEEN s AND e, L.Q, 0)) AS 归还数量, SUM(IF(L.R BETWEEN s AND e, L.M, 0)) AS 归还金额,
+      SUM(IF(L.B <= e AND (L.R IS NULL OR L.R > e), L.Q, 0)) AS 期未数量, SUM(IF(L.B <= e AND (L.R IS NULL OR L.R > e), L.M, 0)) AS 期未金额
+    FROM ', f, ' JOIN (SELECT DATE(?) AS s, DATE(?) AS e) P LEFT JOIN FA_AssetType T ON T.InAssetTypeID = L.InAssetTypeID
+    WHERE L.B <= e GROUP BY L.InAssetTypeID, T.AssetTypeID, T.AssetTypeName ORDER BY T.AssetTypeID');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+END;;
+
+-- Service bills (approved) with the asset, its type, who sent it and who checked it (ServiceState 1 未完成, 2 已完成).
+CREATE OR REPLACE FUNCTION FA_ServiceFrom() RETURNS TEXT DETERMINISTIC
+RETURN ' FROM FA_AssetService JOIN FA_AssetInfo ON FA_AssetInfo.AssetBarCode = FA_AssetService.AssetBarCode
+  LEFT JOIN FA_AssetType ON FA_AssetType.InAssetTypeID = FA_AssetInfo.InAssetTypeID
+  LEFT JOIN Base_Company SenderCom ON SenderCom.InCompanyID = FA_AssetService.SenderInComID
+  LEFT JOIN Base_Dept SenderDept ON SenderDept.InDeptID = FA_AssetService.SenderDeptID
+  LEFT JOIN Base_User SenderUser ON SenderUser.InUserID = FA_AssetService.SenderInUserID
+  WHERE FA_AssetService.RatifyState = 3 AND IFNULL(FA_AssetService.Dr, 0) = 0';;
+
+-- 资产维修未完成明细: sent for service in the period, not finished.
+CREATE OR REPLACE PROCEDURE usp_FA_AssetServiceNoFinishStatistics(p_StartDate DATETIME, p_EndDate DATETIME, p_Where TEXT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT('SELECT FA_AssetInfo.AssetBarCode, FA_AssetInfo.AssetInfoName, FA_AssetType.AssetTypeName,
+      FA_AssetService.AssetServiceID, FA_AssetService.CarryServiceDate, FA_AssetService.ServiceReason, SenderCom.CompanyName AS SenderCom,
+      SenderDept.DeptName AS SenderDept, SenderUser.UserName AS SenderUser, FA_AssetService.ServiceCost, FA_AssetService.Remark', FA_ServiceFrom(),
+    ' AND IFNULL(FA_AssetService.ServiceState, 1) <> 2 AND DATE(FA_AssetService.CarryServiceDate) BETWEEN DATE(?) AND DATE(?)', FA_Where(p_Where),
+    ' ORDER BY FA_AssetService.CarryServiceDate, FA_AssetService.AssetServiceID');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+END;;
+
+-- 资产维修完成明细: finished in the period.
+CREATE OR REPLACE PROCEDURE usp_FA_AssetServiceFinishStatistics(p_StartDate DATETIME, p_EndDate DATETIME, p_Where TEXT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT('SELECT FA_AssetInfo.AssetBarCode, FA_AssetInfo.AssetInfoName, FA_AssetType.AssetTypeName,
+      FA_AssetService.AssetServiceID, FA_AssetService.CarryServiceDate, FA_AssetService.ServiceReason, SenderCom.CompanyName AS SenderCom,
+      SenderDept.DeptName AS SenderDept, SenderUser.UserName AS SenderUser, FA_MoneySource.MoneySourceName, FA_AssetService.ServiceCost,
+      FA_AssetService.ServiceDate, FA_ServiceType.ServiceTypeName, ''已完成'' AS ServiceState, FA_AssetService.FinishDate,
+      FA_AssetService.LastFinishDate, FA_AssetService.ServiceSituation, CheckCom.CompanyName AS CheckCompanyName, CheckDept.DeptName AS CheckDeptName,
+      CheckUser.UserName AS CheckUserName, FA_AssetService.CheckResult, FA_AssetService.Remark', REPLACE(FA_ServiceFrom(), ' WHERE ',
+    ' LEFT JOIN FA_MoneySource ON FA_MoneySource.InMoneySourceID = FA_AssetService.InMoneySourceID
+      LEFT JOIN FA_ServiceType ON FA_ServiceType.InServiceTypeID = FA_AssetService.InServiceTypeID
+      LEFT JOIN Base_Company CheckCom ON CheckCom.InCompanyID = FA_AssetService.CheckInComID
+      LEFT JOIN Base_Dept CheckDept ON CheckDept.InDeptID = FA_AssetService.CheckInDeptID
+      LEFT JOIN Base_User CheckUser ON CheckUser.InUserID = FA_AssetService.CheckInUserID WHERE '),
+    ' AND FA_AssetService.ServiceState = 2 AND DATE(IFNULL(FA_AssetService.FinishDate, FA_AssetService.ServiceDate)) BETWEEN DATE(?) AND DATE(?)',
+    FA_Where(p_Where), ' ORDER BY FA_AssetService.FinishDate, FA_AssetService.AssetServiceID');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+END;;
+
+-- 资产维修统计, by asset type: open at the period's start, sent, finished (and their cost) in it, open at its end.
+CREATE OR REPLACE PROCEDURE usp_FA_AssetServiceStatistics(p_StartDate DATETIME, p_EndDate DATETIME, p_Where TEXT, p_InAssetTypeID INT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT('SELECT FA_AssetType.AssetTypeID AS 资产类型编号, FA_AssetType.AssetTypeName AS 资产类型,
+      SUM(IF(L.C < s AND (L.F IS NULL OR L.F >= s), 1, 0)) AS 期初未完成数量, SUM(IF(L.C BETWEEN s AND e, 1, 0)) AS 送修数量,
+      SUM(IF(L.F BETWEEN s AND e, 1, 0)) AS 完成维修数量, SUM(IF(L.F BETWEEN s AND e, L.ServiceCost, 0)) AS 维修费用,
+      SUM(IF(L.C <= e AND (L.F IS NULL OR L.F > e), 1, 0)) AS 期末未完成数量
+    FROM (SELECT FA_AssetService.InComID, FA_AssetInfo.InAssetTypeID, IFNULL(FA_AssetService.ServiceCost, 0) AS ServiceCost,
+        DATE(FA_AssetService.CarryServiceDate) AS C,
+        IF(FA_AssetService.ServiceState = 2, DATE(IFNULL(FA_AssetService.FinishDate, FA_AssetService.ServiceDate)), NULL) AS F',
+      FA_ServiceFrom(), ') L JOIN (SELECT DATE(?) AS s, DATE(?) AS e) P LEFT JOIN FA_AssetType ON FA_AssetType.InAssetTypeID = L.InAssetTypeID
+    WHERE L.C <= e', FA_Where(p_Where),
+    ' GROUP BY L.InAssetTypeID, FA_AssetType.AssetTypeID, FA_AssetType.AssetTypeName ORDER BY FA_AssetType.AssetTypeID');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+END;;
+
+-- The asset cards of the asset reports: FA_AssetInfo (in the books from its RegisterDate, else BuyDate), its approved quit
+-- bill FA_AssetQuit (out of the books from QuitDate), its type; P holds the period (s, e). The depreciation of a card up to
+-- a day: its lines on approved depreciation bills of the months before.
+CREATE OR REPLACE FUNCTION FA_AssetFrom() RETURNS TEXT DETERMINISTIC
+RETURN ' FROM (SELECT DATE(?) AS s, DATE(?) AS e) P JOIN FA_AssetInfo
+  LEFT JOIN FA_AssetQuitDtl qd ON qd.AssetBarCode = FA_AssetInfo.AssetBarCode AND IFNULL(qd.Dr, 0) = 0
+    AND qd.InAssetQuitID IN (SELECT InAssetQuitID FROM FA_AssetQuit WHERE RatifyState = 3 AND IFNULL(Dr, 0) = 0)
+  LEFT JOIN FA_AssetQuit ON FA_AssetQuit.InAssetQuitID = qd.InAssetQuitID
+  LEFT JOIN FA_AssetType ON FA_AssetType.InAssetTypeID = FA_AssetInfo.InAssetTypeID
+  WHERE IFNULL(FA_AssetInfo.Dr, 0) = 0 AND DATE(IFNULL(FA_AssetInfo.RegisterDate, FA_AssetInfo.BuyDate)) <= P.e
+    AND (FA_AssetQuit.QuitDate IS NULL OR DATE(FA_AssetQuit.QuitDate) >= P.s)';;
+
+CREATE OR REPLACE FUNCTION FA_AssetCols() RETURNS TEXT DETERMINISTIC
+RETURN 'FA_AssetInfo.InAssetTypeID, FA_AssetType.AssetTypeID, FA_AssetType.AssetTypeName, P.s, P.e,
+  DATE(IFNULL(FA_AssetInfo.RegisterDate, FA_AssetInfo.BuyDate)) AS I, DATE(FA_AssetQuit.QuitDate) AS O,
+  IFNULL(FA_AssetInfo.Quantity, 0) AS Q, IFNULL(FA_AssetInfo.OriginalCost, 0) AS M,
+  IFNULL((SELECT SUM(dd.MonthDepreciationValue) FROM FA_AssetDepreciationDtl dd JOIN FA_AssetDepreciation dp
+    ON dp.InAssetDepreciationID = dd.InAssetDepreciationID AND dp.RatifyState = 3 AND IFNULL(dp.Dr, 0) = 0
+    WHERE dd.AssetBarCode = FA_AssetInfo.AssetBarCode AND IFNULL(dd.Dr, 0) = 0 AND DATE(dp.DepreciationMonth) < P.s), 0) AS D0,
+  IFNULL((SELECT SUM(dd.MonthDepreciationValue) FROM FA_AssetDepreciationDtl dd JOIN FA_AssetDepreciation dp
+    ON dp.InAssetDepreciationID = dd.InAssetDepreciationID AND dp.RatifyState = 3 AND IFNULL(dp.Dr, 0) = 0
+    WHERE dd.AssetBarCode = FA_AssetInfo.AssetBarCode AND IFNULL(dd.Dr, 0) = 0 AND DATE(dp.DepreciationMonth) BETWEEN P.s AND P.e), 0) AS D1';;
+
+-- The company and asset-type arguments of the depreciation / in-out reports as a condition.
+CREATE OR REPLACE FUNCTION FA_CompanyType(p_InCompanyID INT, p_InAssetTypeID INT) RETURNS TEXT DETERMINISTIC
+RETURN FA_Where(CONCAT_WS(' AND ', IF(IFNULL(p_InCompanyID, 0) = 0, NULL, CONCAT('FA_AssetInfo.InCompanyID = ', p_InCompanyID)),
+  IF(IFNULL(p_InAssetTypeID, 0) = 0, NULL, CONCAT('FA_AssetInfo.InAssetTypeID IN (SELECT InAssetTypeID FROM GetAssetTypeTree(', p_InAssetTypeID, '))'))));;
+
+-- 资产分类汇总表, by asset type: at the period's start, added, taken out (quit), at its end; 期末净值 = end cost less depreciation.
+CREATE OR REPLACE PROCEDURE usp_FA_AssetInfoStatistics(p_StartDate DATETIME, p_EndDate DATETIME, p_Where TEXT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT('SELECT L.InAssetTypeID, MAX(L.AssetTypeID) AS 资产类型编号, MAX(L.AssetTypeName) AS 资产类型,
+      SUM(IF(L.I < L.s, L.Q, 0)) AS 期初数量, SUM(IF(L.I < L.s, L.M, 0)) AS 期初原值金额,
+      SUM(IF(L.I >= L.s, L.Q, 0)) AS 本期增加数量, SUM(IF(L.I >= L.s, L.M, 0)) AS 本期增加原值金额,
+      SUM(IF(L.O <= L.e, L.Q, 0)) AS 本期减少数量, SUM(IF(L.O <= L.e, L.M, 0)) AS 本期减少原值金额,
+      SUM(IF(L.O <= L.e, 0, L.Q)) AS 期末数量, SUM(IF(L.O <= L.e, 0, L.M)) AS 期末原值金额,
+      SUM(IF(L.O <= L.e, 0, L.M - L.D0 - L.D1)) AS 期末净值
+    FROM (SELECT ', FA_AssetCols(), FA_AssetFrom(), FA_Where(p_Where), ') L GROUP BY L.InAssetTypeID ORDER BY 资产类型编号');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+END;;
+
+-- 资产分类明细统计: the cards in the books in the period, their quit in it (减少) and net worth.
+CREATE OR REPLACE PROCEDURE usp_FA_AssetInfoDtl(p_StartDate DATETIME, p_EndDate DATETIME, p_Where TEXT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT('SELECT FA_AssetInfo.AssetBarCode AS 资产条码, FA_AssetInfo.AssetInfoID AS 资产编号, FA_AssetInfo.AssetInfoName AS 资产名称,
+      FA_AssetType.AssetTypeName AS 资产类型, FA_AssetInfo.Spec AS 规格, FA_AssetInfo.Model AS 型号,
+      IFNULL(FA_AssetInfo.RegisterDate, FA_AssetInfo.BuyDate) AS 登记日期, FA_AssetInfo.UseYear AS 使用期限,
+      IFNULL(FA_AssetInfo.Quantity, 0) AS 资产数量, IFNULL(FA_AssetInfo.OriginalCost, 0) AS 资产原值,
+      IF(DATE(FA_AssetQuit.QuitDate) <= P.e, IFNULL(FA_AssetInfo.Quantity, 0), 0) AS 减少数量,
+      IF(DATE(FA_AssetQuit.QuitDate) <= P.e, IFNULL(FA_AssetInfo.OriginalCost, 0), 0) AS 减少原值金额,
+      FA_AssetQuit.QuitDate AS 退出日期, (SELECT x.AssetExitName FROM FA_AssetExit x WHERE x.InAssetExitID = FA_AssetQuit.InAssetExitID) AS 退出方式,
+      IFNULL(FA_AssetInfo.OriginalCost, 0) - IFNULL((SELECT SUM(dd.MonthDepreciationValue) FROM FA_AssetDepreciationDtl dd
+        JOIN FA_AssetDepreciation dp ON dp.InAssetDepreciationID = dd.InAssetDepreciationID AND dp.RatifyState = 3 AND IFNULL(dp.Dr, 0) = 0
+        WHERE dd.AssetBarCode = FA_AssetInfo.AssetBarCode AND IFNULL(dd.Dr, 0) = 0 AND DATE(dp.DepreciationMonth) <= P.e), 0) AS 资产净值',
+    FA_AssetFrom(), FA_Where(p_Where), ' ORDER BY FA_AssetType.AssetTypeID, FA_AssetInfo.AssetBarCode');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+END;;
+
+-- 资产退出汇总表: cards quit in the period, by asset type and way of exit.
+CREATE OR REPLACE PROCEDURE usp_FA_AssetExitTypeStatistics(p_StartDate DATETIME, p_EndDate DATETIME, p_Where TEXT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT('SELECT FA_AssetInfo.InAssetTypeID, MAX(FA_AssetType.AssetTypeName) AS 资产类型, MAX(x.AssetExitName) AS 退出方式,
+      SUM(IFNULL(FA_AssetInfo.Quantity, 0)) AS 退出数量, SUM(IFNULL(FA_AssetInfo.OriginalCost, 0)) AS 原值金额,
+      SUM(IFNULL(FA_AssetQuit.ResidualsValue, 0)) AS 残值金额', REPLACE(FA_AssetFrom(), 'WHERE IFNULL(FA_AssetInfo.Dr',
+    ' LEFT JOIN FA_AssetExit x ON x.InAssetExitID = FA_AssetQuit.InAssetExitID WHERE IFNULL(FA_AssetInfo.Dr'), ' AND DATE(FA_AssetQuit.QuitDate) <= P.e',
+    FA_Where(p_Where), ' GROUP BY FA_AssetInfo.InAssetTypeID, FA_AssetQuit.InAssetExitID ORDER BY 资产类型, 退出方式');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+END;;
+
+-- 资产来源汇总表: cards registered in the period, by asset type and source.
+CREATE OR REPLACE PROCEDURE usp_FA_AssetSourceTypeStatistics(p_StartDate DATETIME, p_EndDate DATETIME, p_Where TEXT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT('SELECT FA_AssetInfo.InAssetTypeID, MAX(FA_AssetType.AssetTypeName) AS 资产类型, MAX(x.AssetSourceName) AS 资产来源,
+      SUM(IFNULL(FA_AssetInfo.Quantity, 0)) AS 数量, SUM(IFNULL(FA_AssetInfo.OriginalCost, 0)) AS 原值金额', REPLACE(FA_AssetFrom(), 'WHERE IFNULL(FA_AssetInfo.Dr',
+    ' LEFT JOIN FA_AssetSource x ON x.InAssetSourceID = FA_AssetInfo.InAssetSourceID WHERE IFNULL(FA_AssetInfo.Dr'),
+    ' AND DATE(IFNULL(FA_AssetInfo.RegisterDate, FA_AssetInfo.BuyDate)) >= P.s', FA_Where(p_Where),
+    ' GROUP BY FA_AssetInfo.InAssetTypeID, FA_AssetInfo.InAssetSourceID ORDER BY 资产类型, 资产来源');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+END;;
+
+-- 资产折旧统计, by asset type: 期末折旧 = 期初折旧 + 本期折旧 - 本期减少折旧 (the depreciation of cards quit in the period);
+-- 本期增加折旧 = the period's depreciation of the cards added in it.
+CREATE OR REPLACE PROCEDURE usp_FA_AssetDepreciationStatistics(p_StartDate DATETIME, p_EndDate DATETIME, p_InCompanyID INT, p_InAssetTypeID INT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT('SELECT L.InAssetTypeID, MAX(L.AssetTypeID) AS 资产类型编号, MAX(L.AssetTypeName) AS 资产类型,
+      SUM(IF(L.I < L.s, L.M, 0)) AS 期初原值, SUM(IF(L.I < L.s, L.D0, 0)) AS 期初折旧,
+      SUM(IF(L.I >= L.s, L.M, 0)) AS 本期增加原值, SUM(IF(L.I >= L.s, L.D1, 0)) AS 本期增加折旧,
+      SUM(IF(L.O <= L.e, L.M, 0)) AS 本期减少原值, SUM(IF(L.O <= L.e, L.D0 + L.D1, 0)) AS 本期减少折旧, SUM(L.D1) AS 本期折旧,
+      SUM(IF(L.O <= L.e, 0, L.M)) AS 期末原值, SUM(IF(L.O <= L.e, 0, L.D0 + L.D1)) AS 期末折旧,
+      SUM(IF(L.O <= L.e, 0, L.M - L.D0 - L.D1)) AS 期末净值
+    FROM (SELECT ', FA_AssetCols(), FA_AssetFrom(), FA_CompanyType(p_InCompanyID, p_InAssetTypeID),
+    ' AND FA_AssetInfo.IsDepreciation = 1) L GROUP BY L.InAssetTypeID ORDER BY 资产类型编号');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+END;;
+
+-- 资产折旧明细统计: the depreciated cards in the books in the period.
+CREATE OR REPLACE PROCEDURE usp_FA_AssetDepreciationDtlStatistics(p_StartDate DATETIME, p_EndDate DATETIME, p_InCompanyID INT, p_InAssetTypeID INT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT('SELECT L.AssetBarCode AS 资产条码, L.AssetInfoName AS 资产名称, L.AssetTypeName AS 资产类型, L.I AS 登记日期,
+      L.Q AS 资产数量, L.M AS 资产原值, L.D1 AS 本期折旧, L.D0 + L.D1 AS 累计折旧, L.M - L.D0 - L.D1 AS 资产净值
+    FROM (SELECT FA_AssetInfo.AssetBarCode, FA_AssetInfo.AssetInfoName, ', FA_AssetCols(), FA_AssetFrom(),
+    FA_CompanyType(p_InCompanyID, p_InAssetTypeID), ' AND FA_AssetInfo.IsDepreciation = 1) L ORDER BY L.AssetTypeID, L.AssetBarCode');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+END;;
+
+-- 资产入库出库综合统计, by asset type: in store = in the books and not out on an approved use (领用) line; 入库 = registered
+-- or given back from use in the period, 出库 = taken on use in it, 退出 = quit in it; 期末 = 期初 + 入库 - 出库 - 退出.
+CREATE OR REPLACE PROCEDURE usp_FA_AssetInOutStorageStatistics(p_StartDate DATETIME, p_EndDate DATETIME, p_InCompanyID INT, p_InAssetTypeID INT)
+BEGIN
+  DECLARE q TEXT;
+  DECLARE u TEXT DEFAULT 'SELECT COUNT(*) FROM FA_AssetUseDtl ud JOIN FA_AssetUse au ON au.InAssetUseID = ud.InAssetUseID AND au.RatifyState = 3
+    AND IFNULL(au.Dr, 0) = 0 WHERE ud.AssetBarCode = FA_AssetInfo.AssetBarCode AND IFNULL(ud.Dr, 0) = 0 AND ';
+  SET q = CONCAT('SELECT L.InAssetTypeID, MAX(L.AssetTypeID) AS 资产类型编号, MAX(L.AssetTypeName) AS 资产类型,
+      SUM(IF(L.I < L.s AND L.U0 = 0, L.Q, 0)) AS 期初数量, SUM(IF(L.I < L.s AND L.U0 = 0, L.M, 0)) AS 期初金额,
+      SUM((IF(L.I >= L.s, 1, 0) + L.UR) * L.Q) AS 入库数量, SUM((IF(L.I >= L.s, 1, 0) + L.UR) * L.M) AS 入库金额,
+      SUM(L.UO * L.Q) AS 出库数量, SUM(L.UO * L.M) AS 出库金额,
+      SUM(IF(L.O <= L.e, L.Q, 0)) AS 退出数量, SUM(IF(L.O <= L.e, L.M, 0)) AS 退出金额,
+      SUM((IF(L.I < L.s AND L.U0 = 0, 1, 0) + IF(L.I >= L.s, 1, 0) + L.UR - L.UO - IF(L.O <= L.e, 1, 0)) * L.Q) AS 期末数量,
+      SUM((IF(L.I < L.s AND L.U0 = 0, 1, 0) + IF(L.I >= L.s, 1, 0) + L.UR - L.UO - IF(L.O <= L.e, 1, 0)) * L.M) AS 期末金额
+    FROM (SELECT ', FA_AssetCols(), ',
+      (', u, 'DATE(au.UseDate) < P.s AND (ud.DoReturnDate IS NULL OR DATE(ud.DoReturnDate) >= P.s)) AS U0,
+      (', u, 'DATE(au.UseDate) BETWEEN P.s AND P.e) AS UO, (', u, 'DATE(ud.DoReturnDate) BETWEEN P.s AND P.e) AS UR',
+    FA_AssetFrom(), FA_CompanyType(p_InCompanyID, p_InAssetTypeID), ') L GROUP BY L.InAssetTypeID ORDER BY 资产类型编号');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+END;;
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------

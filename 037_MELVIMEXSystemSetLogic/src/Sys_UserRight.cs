@@ -128,8 +128,9 @@ namespace MELVIMEX.SystemSet.Logic
                 UserInfo.CompanyID = QConvert.ToString(dr["CompanyID"].ToString());
                 UserInfo.CompanyName = QConvert.ToString(dr["CompanyName"].ToString());
                 #region 获取用户登录时的下级部门及下级人员
-                DataRow[] drs = srcDept.Select("ParentDeptID ="+dr["InDeptID"].ToString());
-                String lowerLevelDept=dr["InDeptID"].ToString() + ",";//历史原因，保留最后一个……
+                // A user without a department (InDeptID NULL) counts as department 0 (the filter and the IN list need a number).
+                DataRow[] drs = srcDept.Select("ParentDeptID ="+QConvert.ToInt32(dr["InDeptID"]));
+                String lowerLevelDept=QConvert.ToInt32(dr["InDeptID"]) + ",";//历史原因，保留最后一个……
                 if (drs.Length > 0)
                 {
                     GetOwnerUser(drs,srcDept,ref lowerLevelDept);

@@ -116,6 +116,25 @@ namespace Tests.SystemSet
         }
 
         [Fact]
+        public void UserAddedOnTheRightsScreenWithoutDepartmentLogsIn()
+        {
+            // Sys_UserRightView gives a picked user the empty initial password, encrypted; Base_User.InDeptID may be empty.
+            db.Run(SystemAccountDatabase.Name, "insert into Base_User (InUserID, UserID, UserName, InCompanyID, Dr) values (3802, 'u3802', '无部门用户', 1, 0)");
+            var manager = new Sys_UserRightManager();
+            manager.AddSys_UserRight(3802, 3802, EncryptDecrypt.Encrypt(""));
+            try
+            {
+                Assert.True(manager.SysUserInfo("u3802"));
+                Assert.Equal("u3802", UserInfo.UserID);
+                Assert.Equal("", UserInfo.Password);
+            }
+            finally
+            {
+                manager.SysUserInfo("admin");
+            }
+        }
+
+        [Fact]
         public void LogEntryIsListedUnderTheListsColumnNames()
         {
             Sys_LogManager.InsertSys_Log("T038表单", "打开", "B-1", "成功");

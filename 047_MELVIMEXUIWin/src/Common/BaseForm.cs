@@ -142,7 +142,11 @@ namespace MELVIMEX.UI.Win.Common
         /// </summary>
         protected override void OnHandleCreated(EventArgs e)
         {
-            if (!_IsInit && !DesignMode) Init();
+            if (!_IsInit && !DesignMode)
+            {
+                Init();
+                _IsInit = true; // 不调用 base.Init() 的窗体在 OnLoad 里不再执行一次
+            }
             base.OnHandleCreated(e);
         }
 

@@ -105,6 +105,7 @@ namespace MELVIMEX.Report.View.Frm
             xfdgv.DataSource = dt;
             TabPage page = new TabPage(caption);
             page.Name = "tp" + dt.TableName;
+            page.Tag = dt;
             page.Controls.Add(xfdgv);
             this.xfTabReport.TabPages.Add(page);
         }
@@ -134,6 +135,18 @@ namespace MELVIMEX.Report.View.Frm
                 TraceManagementManager.TracBackRecallClient(barCodeValue, dsClient);
                 DALFactory.GetDataAccess().LoadDataTableByProc("proc_TracBackRecallReport", dsRecall,
                     new string[] { "TraceManagement", "Recall_Result" }, barCodeValue);
+                // 商品: 来源和去向查到的商品合在一起
+                DataTable dtGoods = dsSupplier.Tables["dtGoods"];
+                foreach (DataRow dr in dsClient.Tables["dtGoods"].Rows)
+                    if (dtGoods.Select(string.Format("GoodsID='{0}'", QConvert.ToString(dr["GoodsID"]).Replace("'", "''"))).Length == 0)
+                        dtGoods.ImportRow(dr);
+                // 表的列由查询填入, 表格重新绑定才生成列(Mono 不随表结构变化生成)
+                foreach (TabPage page in xfTabReport.TabPages)
+                {
+                    DataGridView xfdgv = (DataGridView)page.Controls[0];
+                    xfdgv.DataSource = null;
+                    xfdgv.DataSource = page.Tag;
+                }
             }
             finally
             {
