@@ -66,7 +66,7 @@ namespace Tests.Consumer
             DataSet ds = new DataSet();
             manager.LoadBill(0, ds);
             // the screen's DataSet holds the picture table from its designer (the header select loads only the header)
-            DataTable pics = Da.GetDataTableBySQL("select * from XFZ_ConsumerComplaintPic where 1=0");
+            DataTable pics = Da.GetDataTableBySQL("select * from XFZ_ConsumerComplaintPic where 1=0").Clone();
             pics.TableName = "XFZ_ConsumerComplaintPic";
             ds.Tables.Add(pics);
             Assert.True(manager.NewBill(ds));
