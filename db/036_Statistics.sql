@@ -584,6 +584,68 @@ BEGIN
     FA_AssetFrom(), FA_CompanyType(p_InCompanyID, p_InAssetTypeID), ') L GROUP BY L.InAssetTypeID ORDER BY 资产类型编号');
   EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
 END;;
+
+-- 账务统计分析 (CW_*StatisticsView): p_Type = eumCWStatisticsAnalyseType. Approved (RatifyState 3), not deleted bills, each
+-- with its account lines: 一般费用 11-16 (CW_GeneralCharge, paid from PaymentAccountID), 现金费用 17/18 (CW_CashCharge),
+-- 其它收入 19-24 (CW_OtherCharge, into GatheringAccountID), 收款 25-30 / 销售退款 69-74 (CW_Gathering, bill type 40 / 41) and
+-- 付款 31-36 / 采购退款 75-80 (CW_Payment, 42 / 43), whose lines' InSubjectID is the account. As in the warehouse analysis
+-- every letter the filter uses is one row of bill + line (InCompanyID = the client/supplier), save G, the bill's own company
+-- (InCompanyID = InComID); the cash charges name the company as plain InCompanyID.
+CREATE OR REPLACE PROCEDURE usp_GetCWStatisticsAnalyseData(p_Type INT, p_ListName VARCHAR(100), p_Where TEXT, p_InUserID INT)
+BEGIN
+  DECLARE q, w0, frm, grp, unitType TEXT;
+  DECLARE w TEXT DEFAULT Sys_Where(p_Where);
+  DECLARE t, k, acct, amt VARCHAR(64);
+  DECLARE c CHAR(1);
+  DECLARE i INT DEFAULT 2;
+  SET t = CASE WHEN p_Type BETWEEN 11 AND 16 THEN 'CW_GeneralCharge' WHEN p_Type IN (17, 18) THEN 'CW_CashCharge'
+    WHEN p_Type BETWEEN 19 AND 24 THEN 'CW_OtherCharge' WHEN p_Type BETWEEN 25 AND 30 OR p_Type BETWEEN 69 AND 74 THEN 'CW_Gathering'
+    WHEN p_Type BETWEEN 31 AND 36 OR p_Type BETWEEN 75 AND 80 THEN 'CW_Payment' END;
+  IF t IS NULL OR p_Type IN (27, 30, 33, 36, 71, 74, 77, 80) THEN
+    SET q = CONCAT('账务统计类型 ', p_Type, ' 尚无统计过程');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = q;
+  END IF;
+  SET k = CASE t WHEN 'CW_GeneralCharge' THEN 'InGChargeID' WHEN 'CW_Gathering' THEN 'InGatheringID' WHEN 'CW_Payment' THEN 'InPaymentID' ELSE 'InCashID' END;
+  SET acct = CASE t WHEN 'CW_GeneralCharge' THEN 'h.PaymentAccountID' WHEN 'CW_OtherCharge' THEN 'h.GatheringAccountID'
+    WHEN 'CW_CashCharge' THEN 'h.InSubjectID' ELSE 'd.InSubjectID' END;
+  SET unitType = CASE WHEN t = 'CW_Gathering' THEN '''客户''' WHEN t = 'CW_Payment' THEN '''供应商''' WHEN t = 'CW_CashCharge' THEN 'NULL' ELSE 'h.CompanyTypeID' END;
+  SET w0 = CONCAT('WITH W AS (SELECT d.*, h.', SUBSTRING(k, 3), ' AS BillID, h.BillTime, h.InUserID, h.InDeptID, h.InComID, h.Summary, ',
+      acct, ' AS AccountID, ', unitType, ' AS UnitType, ',
+      IF(t = 'CW_CashCharge', '', 'h.InCompanyID, '), IF(t IN ('CW_GeneralCharge', 'CW_OtherCharge'), 'h.CompanyTypeID, ', ''),
+      IF(t = 'CW_GeneralCharge', 'h.PaymentAccountID, ', IF(t = 'CW_OtherCharge', 'h.GatheringAccountID, ', '')),
+      IF(t IN ('CW_Gathering', 'CW_Payment'), 'h.InBillTypeID, IFNULL(d.FeeDtl, 0) AS Fee', '0 AS Fee'),
+    ' FROM ', t, ' h JOIN ', t, 'Dtl d ON d.', k, ' = h.', k, ' AND IFNULL(d.Dr, 0) = 0 WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0',
+    CASE WHEN p_Type BETWEEN 25 AND 30 THEN ' AND h.InBillTypeID = 40' WHEN p_Type BETWEEN 69 AND 74 THEN ' AND h.InBillTypeID = 41'
+      WHEN p_Type BETWEEN 31 AND 36 THEN ' AND h.InBillTypeID = 42' WHEN p_Type BETWEEN 75 AND 80 THEN ' AND h.InBillTypeID = 43' ELSE '' END, ') ');
+  SET frm = CONCAT(' FROM W A', IF(t = 'CW_CashCharge', ' JOIN (SELECT SysNo AS CO_No, InComID AS InCompanyID FROM W) CO ON CO.CO_No = A.SysNo', ''));
+  WHILE i <= 8 DO
+    SET c = CHAR(64 + i);
+    IF p_Where REGEXP CONCAT('(^|[^A-Za-z0-9_])', c, '\\.') THEN
+      SET frm = CONCAT(frm, ' JOIN ', IF(c = 'G', '(SELECT SysNo, InComID AS InCompanyID FROM W)', 'W'), ' ', c, ' ON ', c, '.SysNo = A.SysNo');
+    END IF;
+    SET i = i + 1;
+  END WHILE;
+  SET frm = CONCAT(frm, ' LEFT JOIN CW_AccountantSubject ACC ON ACC.InSubjectID = A.AccountID LEFT JOIN CW_AccountantSubject SUB ON SUB.InSubjectID = A.InSubjectID');
+  SET grp = CASE
+    WHEN p_Type IN (11, 19, 25, 31, 69, 75) THEN CONCAT('A.', IF(t = 'CW_CashCharge', 'InComID', 'InCompanyID'), ' AS 单位INID, A.UnitType AS 单位类型,
+      MAX(IF(A.UnitType = ''供应商'', (SELECT s.SupplierName FROM Base_Supplier s WHERE s.InSupplierID = A.InCompanyID),
+        (SELECT s.ClientName FROM Base_Client s WHERE s.InClientID = A.InCompanyID))) AS 单位名称|A.InCompanyID, A.UnitType|单位类型, 单位INID')
+    WHEN p_Type IN (12, 20, 26, 32, 70, 76) THEN 'A.AccountID AS 账户INID, MAX(ACC.SubjectID) AS 账户编号, MAX(ACC.SubjectName) AS 账户名称|A.AccountID|账户编号'
+    WHEN p_Type IN (13, 17, 21) THEN 'A.InSubjectID AS 科目INID, MAX(SUB.SubjectID) AS 科目编号, MAX(SUB.SubjectName) AS 科目名称|A.InSubjectID|科目编号'
+    ELSE NULL END;
+  IF grp IS NULL THEN
+    SET q = CONCAT(w0, 'SELECT A.BillID AS 单号, A.BillTime AS 单据日期, A.UnitType AS 单位类型,
+      IF(A.UnitType = ''供应商'', (SELECT s.SupplierName FROM Base_Supplier s WHERE s.InSupplierID = ', IF(t = 'CW_CashCharge', 'NULL', 'A.InCompanyID'), '),
+        (SELECT s.ClientName FROM Base_Client s WHERE s.InClientID = ', IF(t = 'CW_CashCharge', 'NULL', 'A.InCompanyID'), ')) AS 单位名称,
+      ACC.SubjectName AS 账户名称, SUB.SubjectName AS 科目名称, IFNULL(A.Money, 0) AS 金额, A.Fee AS 手续费, A.Summary AS 摘要,
+      (SELECT u.UserName FROM Base_User u WHERE u.InUserID = A.InUserID) AS 业务员, A.*', frm,
+      ' WHERE 1=1', w, ' ORDER BY A.BillTime, A.BillID, A.SysNo');
+  ELSE
+    SET q = CONCAT(w0, 'SELECT ', SUBSTRING_INDEX(grp, '|', 1), ', SUM(IFNULL(A.Money, 0)) AS 金额, SUM(A.Fee) AS 手续费', frm,
+      ' WHERE 1=1', w, ' GROUP BY ', SUBSTRING_INDEX(SUBSTRING_INDEX(grp, '|', 2), '|', -1), ' ORDER BY ', SUBSTRING_INDEX(grp, '|', -1));
+  END IF;
+  EXECUTE IMMEDIATE q;
+END;;
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------

@@ -60,15 +60,21 @@ namespace Tests.Consumer
 
         static IDataAccess Da { get { return DALFactory.GetDataAccess(); } }
 
-        static int NewComplaint(string remark)
+        /// <summary>As the complaint screen's DataSet: it holds the picture table from its designer (the header select loads only the header).</summary>
+        static DataSet ScreenDataSet()
         {
-            var manager = new XFZ_ConsumerComplaintManager();
             DataSet ds = new DataSet();
-            manager.LoadBill(0, ds);
-            // the screen's DataSet holds the picture table from its designer (the header select loads only the header)
             DataTable pics = Da.GetDataTableBySQL("select * from XFZ_ConsumerComplaintPic where 1=0").Clone();
             pics.TableName = "XFZ_ConsumerComplaintPic";
             ds.Tables.Add(pics);
+            return ds;
+        }
+
+        static int NewComplaint(string remark)
+        {
+            var manager = new XFZ_ConsumerComplaintManager();
+            DataSet ds = ScreenDataSet();
+            manager.LoadBill(0, ds);
             Assert.True(manager.NewBill(ds));
             DataRow head = ds.Tables["XFZ_ConsumerComplaint"].Rows[0];
             head["BarCodeValue"] = "BC-T020";
@@ -85,7 +91,7 @@ namespace Tests.Consumer
         {
             int id = NewComplaint("包装破损");
             var manager = new XFZ_ConsumerComplaintManager();
-            DataSet ds = new DataSet();
+            DataSet ds = ScreenDataSet();
             manager.LoadBill(id, ds);
             DataRow head = ds.Tables["XFZ_ConsumerComplaint"].Rows[0];
             Assert.Equal("包装破损", head["ConsumerRemark"]);

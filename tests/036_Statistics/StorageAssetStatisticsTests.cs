@@ -81,5 +81,27 @@ namespace Tests.Statistics
             Assert.Equal(1m, Convert.ToDecimal(row["期末数量"]));
             Assert.Equal(4900m, Convert.ToDecimal(row["期末净值"]));
         }
+        /// <summary>收款按账户统计 (type 26, CW_GatheringStatisticsView: B the receipt, A its account line, G the company):
+        /// only receipts (bill type 40) count, not refunds (41).</summary>
+        [Fact]
+        public void ReceiptSummaryByAccount()
+        {
+            db.Execute("delete from CW_GatheringDtl");
+            db.Execute("delete from CW_Gathering");
+            int account = Convert.ToInt32(db.Scalar("select min(InSubjectID) from CW_AccountantSubject"));
+            foreach (int billType in new[] { 40, 41 })
+            {
+                db.Execute(string.Format("insert into CW_Gathering (GatheringID, BillTime, InCompanyID, InUserID, InBillTypeID, RatifyState, InComID, Dr) " +
+                    "values ('SK36', getdate(), 1, {0}, {1}, 3, {2}, 0)", UserInfo.InUserID, billType, UserInfo.InCompanyID));
+                db.Execute(string.Format("insert into CW_GatheringDtl (InGatheringID, InSubjectID, Money, FeeDtl, Dr) " +
+                    "select max(InGatheringID), {0}, 300, 2, 0 from CW_Gathering", account));
+            }
+            DataTable t = db.Report("[usp_GetCWStatisticsAnalyseData]", 26, "CW_GatheringList",
+                " and  A.InSubjectID= " + account + " and  B.InUserID= " + UserInfo.InUserID + " and G.InCompanyID=" + UserInfo.InCompanyID, UserInfo.InUserID);
+            Assert.Single(t.Rows);
+            Assert.Equal(account, Convert.ToInt32(t.Rows[0]["账户INID"]));
+            Assert.Equal(300m, Convert.ToDecimal(t.Rows[0]["金额"]));
+            Assert.Equal(2m, Convert.ToDecimal(t.Rows[0]["手续费"]));
+        }
     }
 }
