@@ -590,14 +590,120 @@ END;;
 -- 其它收入 19-24 (CW_OtherCharge, into GatheringAccountID), 收款 25-30 / 销售退款 69-74 (CW_Gathering, bill type 40 / 41) and
 -- 付款 31-36 / 采购退款 75-80 (CW_Payment, 42 / 43), whose lines' InSubjectID is the account. As in the warehouse analysis
 -- every letter the filter uses is one row of bill + line (InCompanyID = the client/supplier), save G, the bill's own company
--- (InCompanyID = InComID); the cash charges name the company as plain InCompanyID.
+-- (InCompanyID = InComID); the cash charges name the company as plain InCompanyID. Advance payments and write-offs below.
 CREATE OR REPLACE PROCEDURE usp_GetCWStatisticsAnalyseData(p_Type INT, p_ListName VARCHAR(100), p_Where TEXT, p_InUserID INT)
-BEGIN
-  DECLARE q, w0, frm, grp, unitType TEXT;
+proc: BEGIN
+  DECLARE q, w0, frm, grp, unitType, party, sums TEXT;
   DECLARE w TEXT DEFAULT Sys_Where(p_Where);
   DECLARE t, k, acct, amt VARCHAR(64);
   DECLARE c CHAR(1);
   DECLARE i INT DEFAULT 2;
+  -- 预收款 43/44 (CW_AdvancePayment, client), 预付款 45/46 (CW_AdvanceSupPayment, supplier): A the bill, G its company.
+  IF p_Type BETWEEN 43 AND 46 THEN
+    SET t = IF(p_Type < 45, 'CW_AdvancePayment', 'CW_AdvanceSupPayment');
+    SET k = IF(p_Type < 45, 'InAdvancePaymentID', 'InAdvanceSupPaymentID');
+    SET party = IF(p_Type < 45, 'InClientID|客户|(SELECT ClientID AS PID, ClientName AS PName, InClientID FROM Base_Client)',
+      'InSupplierID|供应商|(SELECT SupplierID AS PID, SupplierName AS PName, InSupplierID FROM Base_Supplier)');
+    SET frm = CONCAT(' FROM ', t, ' A JOIN (SELECT ', k, ', InComID AS InCompanyID FROM ', t, ') G ON G.', k, ' = A.', k,
+      ' LEFT JOIN ', SUBSTRING_INDEX(party, '|', -1), ' S ON S.', SUBSTRING_INDEX(party, '|', 1), ' = A.', SUBSTRING_INDEX(party, '|', 1),
+      ' LEFT JOIN CW_AccountantSubject ACC ON ACC.InSubjectID = A.InSubjectID WHERE A.RatifyState = 3 AND IFNULL(A.Dr, 0) = 0', w);
+    SET q = IF(p_Type IN (43, 45),
+      CONCAT('SELECT A.', SUBSTRING_INDEX(party, '|', 1), ' AS ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 2), '|', -1), 'INID, MAX(S.PID) AS ',
+        SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 2), '|', -1), '编号, MAX(S.PName) AS ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 2), '|', -1),
+        '名称, SUM(IFNULL(A.PaymentMoney, 0)) AS 金额', frm, ' GROUP BY A.', SUBSTRING_INDEX(party, '|', 1), ' ORDER BY 2'),
+      CONCAT('SELECT A.', SUBSTRING(k, 3), ' AS 单号, A.AdvancePaymentDate AS 单据日期, S.PName AS ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 2), '|', -1),
+        '名称, ACC.SubjectName AS 账户名称, IFNULL(A.PaymentMoney, 0) AS 金额, (SELECT u.UserName FROM Base_User u WHERE u.InUserID = A.InUserID) AS 业务员, A.*',
+        frm, ' ORDER BY A.AdvancePaymentDate, A.', k));
+    EXECUTE IMMEDIATE q;
+    LEAVE proc;
+  END IF;
+  -- 应收款 37-39 (明细) / 47-49 (汇总): approved sales out-bills (14), A, less what receipts took (GetNeedSalesMoney);
+  -- 应付款 40-42 / 50-52: approved purchase in-bills (6) less payments (GetNeedCGMoney). The client / supplier as
+  -- V_Base_Client / V_Base_Supplier, the bill's maker (业务员, A.DoBillUser) as V_Base_User; only bills still open.
+  IF p_Type BETWEEN 37 AND 42 OR p_Type BETWEEN 47 AND 52 THEN
+    SET t = IF(p_Type BETWEEN 37 AND 39 OR p_Type BETWEEN 47 AND 49, 'CK_StorageOutBill', 'CK_StorageInBill');
+    SET party = IF(t = 'CK_StorageOutBill', 'V_Base_Client|InClientID|客户|ClientID|ClientName|应收|已收|未收|14|GetNeedSalesMoney',
+      'V_Base_Supplier|InSupplierID|供应商|SupplierID|SupplierName|应付|已付|未付|6|GetNeedCGMoney');
+    SET frm = CONCAT(' FROM (SELECT b.*, b.', SUBSTRING(t, 4), 'ID AS BillID, IFNULL(b.TotalMainMoney, 0) AS BillMoney, ',
+        SUBSTRING_INDEX(party, '|', -1), '(b.In', SUBSTRING(t, 4), 'ID, b.InBillTypeID) AS DoneMoney FROM ', t, ' b
+        WHERE b.InBillTypeID = ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', -2), '|', 1), ' AND b.RatifyState = 3 AND IFNULL(b.Dr, 0) <> 1) A
+      LEFT JOIN (SELECT ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 2), '|', -1), ', ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 4), '|', -1), ' AS PID, ',
+        SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 5), '|', -1), ' AS PName FROM ', SUBSTRING(SUBSTRING_INDEX(party, '|', 1), 3), ') ', SUBSTRING_INDEX(party, '|', 1),
+      ' ON ', SUBSTRING_INDEX(party, '|', 1), '.', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 2), '|', -1), ' = A.InCompanyID
+      LEFT JOIN (SELECT InUserID, UserID, UserName, InDeptID FROM Base_User) V_Base_User ON V_Base_User.InUserID = A.DoBillUser
+      WHERE A.BillMoney - A.DoneMoney <> 0', w);
+    SET amt = SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 3), '|', -1);
+    SET grp = CASE
+      WHEN p_Type IN (47, 50) THEN CONCAT('A.InCompanyID AS ', amt, 'INID, MAX(', SUBSTRING_INDEX(party, '|', 1), '.PID) AS ', amt, '编号, MAX(',
+        SUBSTRING_INDEX(party, '|', 1), '.PName) AS ', amt, '名称|A.InCompanyID')
+      WHEN p_Type IN (48, 51) THEN CONCAT(IF(t = 'CK_StorageOutBill', 'A', 'V_Base_User'), '.InDeptID AS 部门INID, MAX((SELECT d.DeptName FROM Base_Dept d WHERE d.InDeptID = ',
+        IF(t = 'CK_StorageOutBill', 'A', 'V_Base_User'), '.InDeptID)) AS 部门|', IF(t = 'CK_StorageOutBill', 'A', 'V_Base_User'), '.InDeptID')
+      WHEN p_Type IN (49, 52) THEN 'A.DoBillUser AS 业务员INID, MAX(V_Base_User.UserID) AS 业务员编号, MAX(V_Base_User.UserName) AS 业务员|A.DoBillUser'
+      ELSE NULL END;
+    SET q = IF(grp IS NULL,
+      CONCAT('SELECT (SELECT bt.BillTypeName FROM Base_BillType bt WHERE bt.InBillTypeID = A.InBillTypeID) AS 单据类型, A.BillID AS 单号,
+        A.StorageBillTime AS 单据日期, ', SUBSTRING_INDEX(party, '|', 1), '.PName AS ', amt, '名称, V_Base_User.UserName AS 业务员,
+        A.BillMoney AS ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 6), '|', -1), '金额, A.DoneMoney AS ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 7), '|', -1),
+        '金额, A.BillMoney - A.DoneMoney AS ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 8), '|', -1), '金额', frm, ' ORDER BY A.StorageBillTime, A.BillID'),
+      CONCAT('SELECT ', SUBSTRING_INDEX(grp, '|', 1), ', SUM(A.BillMoney) AS ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 6), '|', -1), '金额, SUM(A.DoneMoney) AS ',
+        SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 7), '|', -1), '金额, SUM(A.BillMoney - A.DoneMoney) AS ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 8), '|', -1), '金额',
+        frm, ' GROUP BY ', SUBSTRING_INDEX(grp, '|', -1), ' ORDER BY 2'));
+    EXECUTE IMMEDIATE q;
+    LEAVE proc;
+  END IF;
+  -- 销售对账单 57-62 (sales out-bills 14) / 采购对账单 63-68 (purchase in-bills 6): A the bill with BillPaySumMoney (what
+  -- receipts / payments took) and its ChargeOffMoney; V_Base_Client / V_Base_Supplier, V_Base_Dept the bill's department.
+  IF p_Type BETWEEN 57 AND 68 THEN
+    SET t = IF(p_Type < 63, 'CK_StorageOutBill', 'CK_StorageInBill');
+    SET party = IF(p_Type < 63, 'V_Base_Client|InClientID|客户|ClientID|ClientName|已收|14|GetNeedSalesMoney',
+      'V_Base_Supplier|InSupplierID|供应商|SupplierID|SupplierName|已付|6|GetNeedCGMoney');
+    SET frm = CONCAT(' FROM (SELECT b.*, b.', SUBSTRING(t, 4), 'ID AS BillID', IF(t = 'CK_StorageInBill', '', -- the in-bill keeps its BillPaySumMoney (023)
+        CONCAT(', ', SUBSTRING_INDEX(party, '|', -1), '(b.In', SUBSTRING(t, 4), 'ID, b.InBillTypeID) AS BillPaySumMoney')), ' FROM ', t, ' b WHERE b.InBillTypeID = ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', -2), '|', 1),
+        ' AND b.RatifyState = 3 AND IFNULL(b.Dr, 0) <> 1) A
+      LEFT JOIN (SELECT ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 2), '|', -1), ', ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 4), '|', -1), ' AS PID, ',
+        SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 5), '|', -1), ' AS PName FROM ', SUBSTRING(SUBSTRING_INDEX(party, '|', 1), 3), ') ', SUBSTRING_INDEX(party, '|', 1),
+      ' ON ', SUBSTRING_INDEX(party, '|', 1), '.', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 2), '|', -1), ' = A.InCompanyID
+      LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) V_Base_Dept ON V_Base_Dept.InDeptID = A.InDeptID
+      LEFT JOIN (SELECT InUserID, UserID, UserName FROM Base_User) U ON U.InUserID = A.SaleUser WHERE 1=1', w);
+    SET amt = SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 3), '|', -1);
+    SET sums = CONCAT('SUM(IFNULL(A.TotalMainMoney, 0)) AS 单据金额, SUM(IFNULL(A.BillPaySumMoney, 0)) AS ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 6), '|', -1),
+      '金额, SUM(IFNULL(A.ChargeOffMoney, 0)) AS 销账金额, SUM(IFNULL(A.TotalMainMoney, 0) - IFNULL(A.BillPaySumMoney, 0) - IFNULL(A.ChargeOffMoney, 0)) AS 余额');
+    SET grp = CASE
+      WHEN p_Type IN (57, 63) THEN CONCAT('A.InCompanyID AS ', amt, 'INID, MAX(', SUBSTRING_INDEX(party, '|', 1), '.PID) AS ', amt, '编号, MAX(',
+        SUBSTRING_INDEX(party, '|', 1), '.PName) AS ', amt, '名称|A.InCompanyID')
+      WHEN p_Type IN (58, 64) THEN 'A.InDeptID AS 部门INID, MAX(V_Base_Dept.DeptID) AS 部门编号, MAX(V_Base_Dept.DeptName) AS 部门|A.InDeptID'
+      WHEN p_Type IN (59, 65) THEN 'A.SaleUser AS 业务员INID, MAX(U.UserID) AS 业务员编号, MAX(U.UserName) AS 业务员|A.SaleUser'
+      ELSE NULL END;
+    SET q = IF(grp IS NULL,
+      CONCAT('SELECT (SELECT bt.BillTypeName FROM Base_BillType bt WHERE bt.InBillTypeID = A.InBillTypeID) AS 单据类型, A.BillID AS 单号,
+        A.StorageBillTime AS 单据日期, ', SUBSTRING_INDEX(party, '|', 1), '.PName AS ', amt, '名称, V_Base_Dept.DeptName AS 部门, U.UserName AS 业务员, ',
+        REPLACE(sums, 'SUM(', '('), frm, ' ORDER BY A.StorageBillTime, A.BillID'),
+      CONCAT('SELECT ', SUBSTRING_INDEX(grp, '|', 1), ', ', sums, frm, ' GROUP BY ', SUBSTRING_INDEX(grp, '|', -1), ' ORDER BY 2'));
+    EXECUTE IMMEDIATE q;
+    LEAVE proc;
+  END IF;
+  -- 销账 53/54 (CW_ChargeOffClient on sales out-bills), 55/56 (CW_ChargeOffSup on purchase in-bills): the screens name the
+  -- table itself and the company as Base_Company.
+  IF p_Type BETWEEN 53 AND 56 THEN
+    SET t = IF(p_Type < 55, 'CW_ChargeOffClient', 'CW_ChargeOffSup');
+    SET party = IF(p_Type < 55, 'InClientID|客户|Base_Client|ClientID|ClientName|CK_StorageOutBill|InSalesBillID',
+      'InSupplierID|供应商|Base_Supplier|SupplierID|SupplierName|CK_StorageInBill|InPurchaseBillID');
+    SET k = SUBSTRING_INDEX(party, '|', 1);
+    SET acct = SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 2), '|', -1);
+    SET frm = CONCAT(' FROM ', t, ' JOIN Base_Company ON Base_Company.InCompanyID = ', t, '.InComID LEFT JOIN ',
+      SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 3), '|', -1), ' S ON S.', k, ' = ', t, '.', k,
+      ' LEFT JOIN ', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 6), '|', -1), ' BL ON BL.In', SUBSTRING(SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 6), '|', -1), 4),
+      'ID = ', t, '.', SUBSTRING_INDEX(party, '|', -1), ' WHERE ', t, '.RatifyState = 3 AND IFNULL(', t, '.Dr, 0) = 0', w);
+    SET q = IF(p_Type IN (53, 55),
+      CONCAT('SELECT ', t, '.', k, ' AS ', acct, 'INID, MAX(S.', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 4), '|', -1), ') AS ', acct, '编号, MAX(S.',
+        SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 5), '|', -1), ') AS ', acct, '名称, SUM(IFNULL(', t, '.ChargeOffMoney, 0)) AS 销账金额', frm,
+        ' GROUP BY ', t, '.', k, ' ORDER BY 2'),
+      CONCAT('SELECT ', t, '.', SUBSTRING(t, 4), 'ID AS 单号, ', t, '.ChargeOffTime AS 单据日期, S.', SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 5), '|', -1),
+        ' AS ', acct, '名称, BL.', SUBSTRING(SUBSTRING_INDEX(SUBSTRING_INDEX(party, '|', 6), '|', -1), 4), 'ID AS 原单号, IFNULL(', t, '.ChargeOffMoney, 0) AS 销账金额,
+        (SELECT u.UserName FROM Base_User u WHERE u.InUserID = ', t, '.InUserID) AS 业务员, ', t, '.*', frm, ' ORDER BY ', t, '.ChargeOffTime'));
+    EXECUTE IMMEDIATE q;
+    LEAVE proc;
+  END IF;
   SET t = CASE WHEN p_Type BETWEEN 11 AND 16 THEN 'CW_GeneralCharge' WHEN p_Type IN (17, 18) THEN 'CW_CashCharge'
     WHEN p_Type BETWEEN 19 AND 24 THEN 'CW_OtherCharge' WHEN p_Type BETWEEN 25 AND 30 OR p_Type BETWEEN 69 AND 74 THEN 'CW_Gathering'
     WHEN p_Type BETWEEN 31 AND 36 OR p_Type BETWEEN 75 AND 80 THEN 'CW_Payment' END;

@@ -102,7 +102,9 @@ namespace Tests.Consumer
             Assert.True(manager.SaveBill());
             Assert.Equal("改过", Da.GetObject("select ConsumerRemark from XFZ_ConsumerComplaint where InConsumerID=" + id));
 
+            Assert.Single(XFZ_ConsumerComplaintManager.LoadData(" XFZ_ConsumerComplaint.InConsumerID = " + id).Rows);
             new XFZ_ConsumerComplaintManager().DeleteBill(id);
+            Assert.Empty(XFZ_ConsumerComplaintManager.LoadData(" XFZ_ConsumerComplaint.InConsumerID = " + id).Rows);
             Assert.True(QConvert.ToBoolean(Da.GetObject("select Dr from XFZ_ConsumerComplaint where InConsumerID=" + id)));
         }
 
@@ -155,6 +157,12 @@ namespace Tests.Consumer
             new XFZ_ConsumerActionManager().LoadBill(id, back);
             Assert.Equal("已换货", back.Tables["XFZ_ConsumerAction"].Rows[0]["ActionResult"]);
             Assert.Equal(check, QConvert.ToInt32(back.Tables["XFZ_ConsumerAction"].Rows[0]["InConsumerCheckID"]));
+
+            // approving the action (XFZ_ConsumerActionView) finishes the complaint; un-approving reopens it
+            new XFZ_ConsumerComplaintManager().UpdateXFZ_ConsumerComplaintState(check, true);
+            Assert.True(QConvert.ToBoolean(Da.GetObject("select IsFinish from XFZ_ConsumerComplaint where InConsumerID=" + complaint)));
+            new XFZ_ConsumerComplaintManager().UpdateXFZ_ConsumerComplaintState(check, false);
+            Assert.False(QConvert.ToBoolean(Da.GetObject("select IsFinish from XFZ_ConsumerComplaint where InConsumerID=" + complaint)));
 
             new XFZ_ConsumerActionManager().DeleteBill(id);
             Assert.True(QConvert.ToBoolean(Da.GetObject("select Dr from XFZ_ConsumerAction where InConsumerActionID=" + id)));

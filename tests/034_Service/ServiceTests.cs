@@ -87,5 +87,46 @@ namespace Tests.Service
             Assert.True(reader.DeleteCurrentBill());
             Assert.True(QConvert.ToBoolean(Da.GetObject("select Dr from Service_RepairApply where InRepairApplyID=" + id)));
         }
+        [Fact]
+        public void RepairResultIsSavedWithItsLineReadBackAndDeleted()
+        {
+            var applies = new Service_RepairApplyManager();
+            DataSet ads = new DataSet();
+            applies.LoadBill(0, ads);
+            Assert.True(applies.NewBill(ads));
+            ads.Tables["Service_RepairApply"].Rows[0]["BarCodeValue"] = "RB-T034R";
+            ads.Tables["Service_RepairApply"].Rows[0]["RepairReason"] = "花屏";
+            Assert.True(applies.SaveBill());
+            int apply = Convert.ToInt32(ads.Tables["Service_RepairApply"].Rows[0]["InRepairApplyID"]);
+
+            var manager = new Service_RepairResultManager();
+            DataSet ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            DataRow head = ds.Tables["Service_RepairResult"].Rows[0];
+            head["InRepairApplyID"] = apply;
+            head["BarCodeValue"] = "RB-T034R";
+            head["Solution"] = "换屏";
+            head["ResultInfo"] = "已修好";
+            int id = Convert.ToInt32(head["InRepairResultID"]);
+            DataRow line = ds.Tables["Service_RepairResultDtl"].NewRow();
+            line["SysNo"] = 0;
+            line["InRepairResultID"] = id;
+            line["InGoodsID"] = 1;
+            line["BarCodeValue"] = "RB-T034R";
+            ds.Tables["Service_RepairResultDtl"].Rows.Add(line);
+            Assert.True(manager.SaveBill());
+
+            DataSet back = new DataSet();
+            new Service_RepairResultManager().LoadBill(id, back);
+            Assert.StartsWith("WXJG", back.Tables["Service_RepairResult"].Rows[0]["RepairResultID"].ToString());
+            Assert.Equal("换屏", back.Tables["Service_RepairResult"].Rows[0]["Solution"]);
+            Assert.Equal(apply, QConvert.ToInt32(back.Tables["Service_RepairResult"].Rows[0]["InRepairApplyID"]));
+            Assert.Single(back.Tables["Service_RepairResultDtl"].Rows);
+
+            new Service_RepairResultManager().DeleteBill(id);
+            Assert.True(QConvert.ToBoolean(Da.GetObject("select Dr from Service_RepairResult where InRepairResultID=" + id)));
+            Assert.True(QConvert.ToBoolean(Da.GetObject("select Dr from Service_RepairResultDtl where InRepairResultID=" + id)));
+        }
     }
 }
