@@ -201,6 +201,65 @@ BEGIN
   EXECUTE IMMEDIATE q;
 END;;
 
+-- 销售开单 11-15, 20 (汇总) / 21-25 (明细): approved XS_SalesBill lines; 销售赠送 16-19 / 26-29: gift lines (IsGift) of
+-- approved CK_StorageOutBill. Each letter the screens' filters use is one row of bill + line + goods + client (InCliClassID),
+-- save the company's letter (InCompanyID = the bill's InComID): D in the by-user/maker/dept/goods-type sums, G in the
+-- details; the client and goods sums name it plain (InCompanyID).
+CREATE OR REPLACE PROCEDURE Stat_SalesBillData(p_Type INT, p_Where TEXT)
+BEGIN
+  DECLARE q, w0, frm, grp TEXT;
+  DECLARE w TEXT DEFAULT Sys_Where(p_Where);
+  DECLARE gift INT DEFAULT p_Type BETWEEN 16 AND 19 OR p_Type BETWEEN 26 AND 29;
+  DECLARE comp CHAR(1) DEFAULT IF(p_Type IN (13, 14, 15, 20), 'D', IF(p_Type > 20, 'G', '-'));
+  DECLARE c CHAR(1);
+  DECLARE i INT DEFAULT 1;
+  SET w0 = IF(gift,
+    'WITH W AS (SELECT d.*, h.StorageOutBillID AS BillID, h.StorageBillTime AS BillTime, h.StorageBillTime, h.InBillTypeID, h.InComID,
+        h.InDeptID, h.SaleUser, h.SaleUser AS SalesMan, h.DoBillUser, h.InCompanyID AS InClientID, cl.InCliClassID, g.GoodsID, g.GoodsName,
+        g.ShortName, g.Spec, g.Model, g.UnitName, g.InGoodsTypeID
+      FROM CK_StorageOutBill h JOIN CK_StorageOutBillDtl d ON d.InStorageOutBillID = h.InStorageOutBillID AND IFNULL(d.Dr, 0) = 0 AND d.IsGift = 1
+      LEFT JOIN Base_Client cl ON cl.InClientID = h.InCompanyID LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
+      WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0) ',
+    'WITH W AS (SELECT d.*, h.SalesBillID AS BillID, h.SalesBillTime AS BillTime, h.SalesBillTime, h.InBillTypeID, h.InComID, h.InDeptID,
+        h.SalesMan, h.DoBillUser, h.InClientID, cl.InCliClassID, g.GoodsID, g.GoodsName, g.ShortName, g.Spec, g.Model, g.UnitName, g.InGoodsTypeID
+      FROM XS_SalesBill h JOIN XS_SalesBillDtl d ON d.InSalesBillID = h.InSalesBillID AND IFNULL(d.Dr, 0) = 0
+      LEFT JOIN Base_Client cl ON cl.InClientID = h.InClientID LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
+      WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0) ');
+  SET frm = ' FROM W X JOIN (SELECT SysNo AS CO_No, InComID AS InCompanyID FROM W) CO ON CO.CO_No = X.SysNo';
+  WHILE i <= 9 DO
+    SET c = CHAR(64 + i);
+    IF p_Where REGEXP CONCAT('(^|[^A-Za-z0-9_])', c, '\\.') THEN
+      SET frm = CONCAT(frm, ' JOIN ', IF(c = comp, '(SELECT SysNo, InComID AS InCompanyID FROM W)', 'W'), ' ', c, ' ON ', c, '.SysNo = X.SysNo');
+    END IF;
+    SET i = i + 1;
+  END WHILE;
+  SET grp = CASE
+    WHEN p_Type IN (11, 16) THEN 'X.InClientID AS 客户INID, MAX(S.ClientID) AS 客户编号, MAX(S.ClientName) AS 客户名称|
+      LEFT JOIN Base_Client S ON S.InClientID = X.InClientID|X.InClientID'
+    WHEN p_Type IN (12, 17) THEN 'X.InGoodsID AS 货品INID, MAX(X.GoodsID) AS 货品编号, MAX(X.GoodsName) AS 货品名称, MAX(X.ShortName) AS 货品简称,
+      MAX(X.Spec) AS 规格, MAX(X.Model) AS 型号, MAX(X.UnitName) AS 单位||X.InGoodsID'
+    WHEN p_Type IN (13, 18) THEN 'X.SalesMan AS 业务员INID, MAX(S.UserID) AS 业务员编号, MAX(S.UserName) AS 业务员|
+      LEFT JOIN Base_User S ON S.InUserID = X.SalesMan|X.SalesMan'
+    WHEN p_Type = 20 THEN 'X.DoBillUser AS 制单人INID, MAX(S.UserID) AS 制单人编号, MAX(S.UserName) AS 制单人|
+      LEFT JOIN Base_User S ON S.InUserID = X.DoBillUser|X.DoBillUser'
+    WHEN p_Type IN (14, 19) THEN 'X.InDeptID AS 部门INID, MAX(S.DeptID) AS 部门编号, MAX(S.DeptName) AS 部门|
+      LEFT JOIN Base_Dept S ON S.InDeptID = X.InDeptID|X.InDeptID'
+    WHEN p_Type = 15 THEN 'X.InGoodsTypeID AS 货品类型INID, MAX(S.GoodsTypeID) AS 货品类型编号, MAX(S.GoodsTypeName) AS 货品类型|
+      LEFT JOIN Base_GoodsType S ON S.InGoodsTypeID = X.InGoodsTypeID|X.InGoodsTypeID'
+    ELSE NULL END;
+  IF grp IS NULL THEN
+    SET q = CONCAT(w0, 'SELECT X.BillID AS 单号, X.BillTime AS 单据日期, (SELECT s.ClientName FROM Base_Client s WHERE s.InClientID = X.InClientID) AS 客户名称,
+      (SELECT u.UserName FROM Base_User u WHERE u.InUserID = X.SalesMan) AS 业务员, X.GoodsID AS 货品编号, X.GoodsName AS 货品名称,
+      X.ShortName AS 货品简称, X.Spec AS 规格, X.Model AS 型号, X.UnitName AS 单位, IFNULL(X.Quantity, 0) AS 数量, IFNULL(X.AmountMoney, 0) AS 金额,
+      IFNULL(X.TaxMoney, 0) AS 税额, IFNULL(X.TotalMoney, 0) AS 价税合计, X.*', frm, ' WHERE 1=1', w, ' ORDER BY X.BillTime, X.BillID, X.SysNo');
+  ELSE
+    SET q = CONCAT(w0, 'SELECT ', SUBSTRING_INDEX(grp, '|', 1), ', SUM(IFNULL(X.Quantity, 0)) AS 数量, SUM(IFNULL(X.AmountMoney, 0)) AS 金额,
+      SUM(IFNULL(X.TaxMoney, 0)) AS 税额, SUM(IFNULL(X.TotalMoney, 0)) AS 价税合计', frm, ' ', SUBSTRING_INDEX(SUBSTRING_INDEX(grp, '|', 2), '|', -1),
+      ' WHERE 1=1', w, ' GROUP BY ', SUBSTRING_INDEX(grp, '|', -1), ' ORDER BY 2');
+  END IF;
+  EXECUTE IMMEDIATE q;
+END;;
+
 -- 销售统计分析 (XS_*StatisticsView): as the purchase analysis, p_Type = eumSalesStatisticsAnalyseType. Approved
 -- (RatifyState 3), not deleted bills; the company is the bill's InComID. Aliases as the screens write them:
 --   orders  31 by client (A order, B client, C line, D goods, E the order's company), 32 by goods (D order, F client,
@@ -214,6 +273,7 @@ BEGIN
   DECLARE t VARCHAR(64) DEFAULT IF(p_Type < 50, 'XS_SalesOrder', 'XS_SalesPlan');
   DECLARE k VARCHAR(64) DEFAULT IF(p_Type < 50, 'InSalesOrderID', 'InSalesPlanID');
   DECLARE word VARCHAR(10) DEFAULT IF(p_Type < 50, '订购', '计划');
+  IF p_Type BETWEEN 11 AND 29 THEN CALL Stat_SalesBillData(p_Type, p_Where); ELSE
   SET hdr = CONCAT('(SELECT h.* FROM ', t, ' h WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0)');
   SET lns = CONCAT('(SELECT d.*, ROUND(IF(IFNULL(d.Quantity, 0) = 0, 0, IFNULL(d.TotalMoney, 0) / d.Quantity * IFNULL(d.FinishQuantity, 0)), 4) AS FinishMoney,
       (IFNULL(d.IsSStop, 0) = 1 OR IFNULL((SELECT o.IsMStop FROM ', t, ' o WHERE o.', k, ' = d.', k, '), 0) = 1) AS Stopped
@@ -257,13 +317,14 @@ BEGIN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = q;
   END IF;
   EXECUTE IMMEDIATE q;
+  END IF;
 END;;
 
 -- 仓库统计分析 (CK_*StatisticsView): p_Type = eumStorageStatisticsAnalyseType, p_ListName = CK_StorageInBillList (采购入库
 -- 11-24) or CK_StorageOutBillList (采购退货 31-43, 销售出库 51-54, 61-64, 110-113). Approved (RatifyState 3), not deleted
--- bills. The screens' filters name the bill, line and goods under letters that change from type to type; each letter they
+-- bills; 销售退货 71-73 / 81-83 and 委外加工入库 90-95 are in-bills too. The screens' filters name the bill, line and goods under letters that change from type to type; each letter they
 -- use stands for one row of bill + line + goods (InCompanyID = the bill's supplier/client), save the letter of the bill's
--- own company (InCompanyID = InComID): D in the by-user sums (13/33/53), E in the other sums, G in the details.
+-- own company (InCompanyID = InComID): D in the by-user sums (13/33/53/92), F in 71-73, E in the other sums, G in the details.
 -- FunctionID/IsSysBill (unqualified in the filters) are the bill type's.
 CREATE OR REPLACE PROCEDURE usp_GetStorageStatisticsAnalyseData(p_Type INT, p_ListName VARCHAR(100), p_Where TEXT, p_InUserID INT)
 BEGIN
@@ -271,11 +332,13 @@ BEGIN
   DECLARE w TEXT DEFAULT Sys_Where(p_Where);
   DECLARE t VARCHAR(64) DEFAULT IF(p_ListName = 'CK_StorageOutBillList', 'CK_StorageOutBill', 'CK_StorageInBill');
   DECLARE k VARCHAR(64) DEFAULT CONCAT('In', SUBSTRING(t, 4), 'ID');
-  DECLARE comp CHAR(1) DEFAULT CASE WHEN p_Type IN (13, 33, 53) THEN 'D' WHEN p_Type IN (11, 12, 14, 31, 32, 51, 52, 54, 110, 111) THEN 'E' ELSE 'G' END;
+  DECLARE comp CHAR(1) DEFAULT CASE WHEN p_Type IN (13, 33, 53, 92) THEN 'D' WHEN p_Type IN (11, 12, 14, 31, 32, 51, 52, 54, 90, 91, 110, 111) THEN 'E'
+    WHEN p_Type IN (71, 72, 73) THEN 'F' ELSE 'G' END;
   DECLARE c CHAR(1);
   DECLARE i INT DEFAULT 2;
   IF p_Type NOT BETWEEN 11 AND 24 AND p_Type NOT BETWEEN 31 AND 43 AND p_Type NOT BETWEEN 51 AND 54
-     AND p_Type NOT BETWEEN 61 AND 64 AND p_Type NOT BETWEEN 110 AND 113 THEN
+     AND p_Type NOT BETWEEN 61 AND 64 AND p_Type NOT BETWEEN 110 AND 113 AND p_Type NOT BETWEEN 71 AND 73
+     AND p_Type NOT BETWEEN 81 AND 83 AND p_Type NOT BETWEEN 90 AND 95 THEN
     SET q = CONCAT('仓库统计类型 ', p_Type, ' 尚无统计过程');
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = q;
   END IF;
@@ -296,11 +359,12 @@ BEGIN
   SET grp = CASE
     WHEN p_Type IN (11, 31) THEN 'A.InCompanyID AS 供应商INID, MAX(S.SupplierID) AS 供应商编号, MAX(S.SupplierName) AS 供应商名称|
       LEFT JOIN Base_Supplier S ON S.InSupplierID = A.InCompanyID|A.InCompanyID|供应商编号'
-    WHEN p_Type = 51 THEN 'A.InCompanyID AS 客户INID, MAX(S.ClientID) AS 客户编号, MAX(S.ClientName) AS 客户名称|
+    WHEN p_Type = 90 THEN 'A.InCompanyID AS 委外企业INID||A.InCompanyID|委外企业INID'
+    WHEN p_Type IN (51, 71) THEN 'A.InCompanyID AS 客户INID, MAX(S.ClientID) AS 客户编号, MAX(S.ClientName) AS 客户名称|
       LEFT JOIN Base_Client S ON S.InClientID = A.InCompanyID|A.InCompanyID|客户编号'
-    WHEN p_Type IN (12, 32, 52) THEN 'A.InGoodsID AS 货品INID, MAX(A.GoodsID) AS 货品编号, MAX(A.GoodsName) AS 货品名称, MAX(A.ShortName) AS 货品简称,
+    WHEN p_Type IN (12, 32, 52, 72, 91) THEN 'A.InGoodsID AS 货品INID, MAX(A.GoodsID) AS 货品编号, MAX(A.GoodsName) AS 货品名称, MAX(A.ShortName) AS 货品简称,
       MAX(A.Spec) AS 规格, MAX(A.Model) AS 型号, MAX(A.UnitName) AS 单位||A.InGoodsID|货品编号'
-    WHEN p_Type IN (13, 33, 53) THEN 'A.SaleUser AS 业务员INID, MAX(S.UserID) AS 业务员编号, MAX(S.UserName) AS 业务员|
+    WHEN p_Type IN (13, 33, 53, 73, 92) THEN 'A.SaleUser AS 业务员INID, MAX(S.UserID) AS 业务员编号, MAX(S.UserName) AS 业务员|
       LEFT JOIN Base_User S ON S.InUserID = A.SaleUser|A.SaleUser|业务员编号'
     WHEN p_Type IN (14, 54) THEN 'A.InWareHouseID AS 仓库INID, MAX(S.WareHouseID) AS 仓库编号, MAX(S.WareHouseName) AS 仓库名称|
       LEFT JOIN Base_WareHouse S ON S.InWareHouseID = A.InWareHouseID|A.InWareHouseID|仓库编号'
@@ -312,7 +376,7 @@ BEGIN
   IF grp IS NULL THEN
     SET q = CONCAT(w0, 'SELECT A.BillID AS 单号, A.StorageBillTime AS 单据日期, A.GoodsID AS 货品编号, A.GoodsName AS 货品名称,
       A.ShortName AS 货品简称, A.Spec AS 规格, A.Model AS 型号, A.UnitName AS 单位, BT.BT_ID AS 单据类型INID,
-      ', IF(p_Type < 50, '(SELECT s.SupplierName FROM Base_Supplier s WHERE s.InSupplierID = A.InCompanyID) AS 供应商名称',
+      ', IF(p_Type < 50 OR p_Type >= 90, '(SELECT s.SupplierName FROM Base_Supplier s WHERE s.InSupplierID = A.InCompanyID) AS 供应商名称',
         '(SELECT s.ClientName FROM Base_Client s WHERE s.InClientID = A.InCompanyID) AS 客户名称'), ',
       (SELECT u.UserName FROM Base_User u WHERE u.InUserID = A.SaleUser) AS 业务员,
       (SELECT x.WareHouseName FROM Base_WareHouse x WHERE x.InWareHouseID = A.InWareHouseID) AS 仓库名称, A.*', frm,
@@ -585,6 +649,30 @@ BEGIN
   EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
 END;;
 
+-- Every approved move of money on an account (账务统计 81/82) and of the charge / income subjects (费用科目 83/84): 模块, the
+-- bill, its dates, AccountID (the bank/cash account), SubjectID (a charge line's subject), InMoney / OutMoney.
+CREATE OR REPLACE FUNCTION CW_Moves() RETURNS TEXT DETERMINISTIC
+RETURN CONCAT('(SELECT IF(h.InBillTypeID IN (40, 41), ''收款'', ''付款'') AS 模块, h.', 'GatheringID AS BillID, h.BillTime, h.DoBillDate, h.InComID,
+    d.InSubjectID AS AccountID, NULL AS SubjectID, IF(h.InBillTypeID = 40, d.Money, 0) AS InMoney, IF(h.InBillTypeID = 41, d.Money, 0) AS OutMoney
+    FROM CW_Gathering h JOIN CW_GatheringDtl d ON d.InGatheringID = h.InGatheringID AND IFNULL(d.Dr, 0) = 0 WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0
+  UNION ALL SELECT ''付款'', h.PaymentID, h.BillTime, h.DoBillDate, h.InComID, d.InSubjectID, NULL, IF(h.InBillTypeID = 43, d.Money, 0),
+    IF(h.InBillTypeID = 43, 0, d.Money)
+    FROM CW_Payment h JOIN CW_PaymentDtl d ON d.InPaymentID = h.InPaymentID AND IFNULL(d.Dr, 0) = 0 WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0
+  UNION ALL SELECT ''现金费用'', h.CashID, h.BillTime, h.DoBillDate, h.InComID, h.InSubjectID, d.InSubjectID, 0, d.Money
+    FROM CW_CashCharge h JOIN CW_CashChargeDtl d ON d.InCashID = h.InCashID AND IFNULL(d.Dr, 0) = 0 WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0
+  UNION ALL SELECT ''一般费用'', h.GChargeID, h.BillTime, h.DoBillDate, h.InComID, h.PaymentAccountID, d.InSubjectID, 0, d.Money
+    FROM CW_GeneralCharge h JOIN CW_GeneralChargeDtl d ON d.InGChargeID = h.InGChargeID AND IFNULL(d.Dr, 0) = 0 WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0
+  UNION ALL SELECT ''其它收入'', h.CashID, h.BillTime, h.DoBillDate, h.InComID, h.GatheringAccountID, d.InSubjectID, d.Money, 0
+    FROM CW_OtherCharge h JOIN CW_OtherChargeDtl d ON d.InCashID = h.InCashID AND IFNULL(d.Dr, 0) = 0 WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0
+  UNION ALL SELECT ''预收款'', AdvancePaymentID, AdvancePaymentDate, DoBillDate, InComID, InSubjectID, NULL, PaymentMoney, 0
+    FROM CW_AdvancePayment WHERE RatifyState = 3 AND IFNULL(Dr, 0) = 0
+  UNION ALL SELECT ''预付款'', AdvanceSupPaymentID, AdvancePaymentDate, DoBillDate, InComID, InSubjectID, NULL, 0, PaymentMoney
+    FROM CW_AdvanceSupPayment WHERE RatifyState = 3 AND IFNULL(Dr, 0) = 0
+  UNION ALL SELECT ''转账'', TransferID, TransferDate, DoBillDate, InComID, FromInSubjectID, NULL, 0, TransferMoney
+    FROM CW_Transfer WHERE RatifyState = 3 AND IFNULL(Dr, 0) = 0
+  UNION ALL SELECT ''转账'', TransferID, TransferDate, DoBillDate, InComID, ToInSubjectID, NULL, TransferMoney, 0
+    FROM CW_Transfer WHERE RatifyState = 3 AND IFNULL(Dr, 0) = 0)');;
+
 -- 账务统计分析 (CW_*StatisticsView): p_Type = eumCWStatisticsAnalyseType. Approved (RatifyState 3), not deleted bills, each
 -- with its account lines: 一般费用 11-16 (CW_GeneralCharge, paid from PaymentAccountID), 现金费用 17/18 (CW_CashCharge),
 -- 其它收入 19-24 (CW_OtherCharge, into GatheringAccountID), 收款 25-30 / 销售退款 69-74 (CW_Gathering, bill type 40 / 41) and
@@ -682,6 +770,21 @@ proc: BEGIN
     EXECUTE IMMEDIATE q;
     LEAVE proc;
   END IF;
+  -- 账务统计 81/82 by account (CW_AccountantSubject = the account; 累积金额 its balance), 费用科目 83/84 by the charge lines'
+  -- subject (InComID, BillTime plain); A the moves of CW_Moves().
+  IF p_Type BETWEEN 81 AND 84 THEN
+    SET k = IF(p_Type < 83, 'AccountID', 'SubjectID');
+    SET frm = CONCAT(' FROM ', CW_Moves(), ' A LEFT JOIN CW_AccountantSubject ON CW_AccountantSubject.InSubjectID = A.', k, ' WHERE A.', k, ' IS NOT NULL', w);
+    SET q = IF(p_Type IN (81, 83),
+      CONCAT('SELECT A.', k, ' AS 科目INID, MAX(CW_AccountantSubject.SubjectID) AS 科目编号, MAX(CW_AccountantSubject.SubjectName) AS 科目名称, ',
+        IF(p_Type = 81, 'SUM(A.InMoney) AS 本月发生收入额, SUM(A.OutMoney) AS 本月发生支出额, SUM(A.InMoney - A.OutMoney) AS 本月发生额,
+          MAX(IFNULL(CW_AccountantSubject.TotalMoney, 0)) AS 累积金额', 'SUM(A.InMoney) AS 收入, SUM(A.OutMoney) AS 支出'),
+        frm, ' GROUP BY A.', k, ' ORDER BY 2'),
+      CONCAT('SELECT A.模块, A.BillID AS 单号, A.BillTime AS 单据日期, CW_AccountantSubject.SubjectName AS 科目名称, A.InMoney AS 收入, A.OutMoney AS 支出',
+        frm, ' ORDER BY A.BillTime, A.BillID'));
+    EXECUTE IMMEDIATE q;
+    LEAVE proc;
+  END IF;
   -- 销账 53/54 (CW_ChargeOffClient on sales out-bills), 55/56 (CW_ChargeOffSup on purchase in-bills): the screens name the
   -- table itself and the company as Base_Company.
   IF p_Type BETWEEN 53 AND 56 THEN
@@ -751,6 +854,223 @@ proc: BEGIN
       ' WHERE 1=1', w, ' GROUP BY ', SUBSTRING_INDEX(SUBSTRING_INDEX(grp, '|', 2), '|', -1), ' ORDER BY ', SUBSTRING_INDEX(grp, '|', -1));
   END IF;
   EXECUTE IMMEDIATE q;
+END;;
+
+-- Quoted dates of a screen's condition in DateTime.ToString()'s en-US / invariant forms ('12/1/2026 12:00:00 AM',
+-- '12/1/2026 13:00:00') as MariaDB dates (the stand-in turns them only in SQL text, not in a parameter's value).
+CREATE OR REPLACE FUNCTION Stat_Dates(p_Condition TEXT) RETURNS TEXT DETERMINISTIC
+RETURN REGEXP_REPLACE(REGEXP_REPLACE(p_Condition,
+    '\'([0-9]{1,2}/[0-9]{1,2}/[0-9]{4} [0-9]{1,2}:[0-9]{2}:[0-9]{2} ?[AP]M)\'', 'STR_TO_DATE(\'\\1\', \'%c/%e/%Y %r\')'),
+    '\'([0-9]{1,2}/[0-9]{1,2}/[0-9]{4} [0-9]{1,2}:[0-9]{2}:[0-9]{2})\'', 'STR_TO_DATE(\'\\1\', \'%c/%e/%Y %T\')');;
+
+-- 出入库单据类型统计 (StorageBillTypeStatisticsView): per goods, the quantity of approved warehouse bills of each bill type in
+-- one column named by the type (in-bills first), and the list of those types with 入/出 for the merged headers.
+-- p_InWhere names CK_StorageInBill / CK_StorageInBillDtl, p_OutWhere the out-bill tables (StorageBillTime plain).
+CREATE OR REPLACE PROCEDURE usp_StorageBillTypeStatistics(p_InWhere TEXT, p_OutWhere TEXT)
+BEGIN
+  DECLARE q, cols TEXT;
+  SET q = CONCAT('CREATE OR REPLACE TEMPORARY TABLE tmp_StorageBillType AS
+    SELECT ''入'' AS `InOut`, CK_StorageInBill.InBillTypeID, CK_StorageInBillDtl.InGoodsID, IFNULL(CK_StorageInBillDtl.Quantity, 0) AS Quantity
+    FROM CK_StorageInBill JOIN CK_StorageInBillDtl ON CK_StorageInBillDtl.InStorageInBillID = CK_StorageInBill.InStorageInBillID AND IFNULL(CK_StorageInBillDtl.Dr, 0) = 0
+    WHERE CK_StorageInBill.RatifyState = 3 AND IFNULL(CK_StorageInBill.Dr, 0) = 0', Sys_Where(Stat_Dates(p_InWhere)), '
+    UNION ALL SELECT ''出'', CK_StorageOutBill.InBillTypeID, CK_StorageOutBillDtl.InGoodsID, IFNULL(CK_StorageOutBillDtl.Quantity, 0)
+    FROM CK_StorageOutBill JOIN CK_StorageOutBillDtl ON CK_StorageOutBillDtl.InStorageOutBillID = CK_StorageOutBill.InStorageOutBillID AND IFNULL(CK_StorageOutBillDtl.Dr, 0) = 0
+    WHERE CK_StorageOutBill.RatifyState = 3 AND IFNULL(CK_StorageOutBill.Dr, 0) = 0', Sys_Where(Stat_Dates(p_OutWhere)));
+  EXECUTE IMMEDIATE q;
+  CREATE OR REPLACE TEMPORARY TABLE tmp_StorageBillTypeList AS
+    SELECT t.`InOut`, t.InBillTypeID, IFNULL(bt.BillTypeName, CONCAT('类型', t.InBillTypeID)) AS BillTypeName
+    FROM (SELECT DISTINCT `InOut`, InBillTypeID FROM tmp_StorageBillType) t LEFT JOIN Base_BillType bt ON bt.InBillTypeID = t.InBillTypeID;
+  SELECT GROUP_CONCAT(CONCAT('SUM(IF(s.`InOut` = ''', `InOut`, ''' AND s.InBillTypeID = ', InBillTypeID, ', s.Quantity, 0)) AS `',
+      REPLACE(BillTypeName, '`', ''), '`') ORDER BY `InOut` = '出', InBillTypeID SEPARATOR ', ') INTO cols FROM tmp_StorageBillTypeList;
+  SET q = CONCAT('SELECT MAX(g.GoodsName) AS 货品名称, MAX(g.GoodsID) AS 货品编号, MAX(g.Spec) AS 规格, MAX(g.UnitName) AS 单位',
+    IFNULL(CONCAT(', ', cols), ''), ', s.InGoodsID FROM tmp_StorageBillType s LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = s.InGoodsID
+    GROUP BY s.InGoodsID ORDER BY 货品编号');
+  EXECUTE IMMEDIATE q;
+  SELECT BillTypeName, `InOut` FROM tmp_StorageBillTypeList ORDER BY `InOut` = '出', InBillTypeID;
+  DROP TEMPORARY TABLE tmp_StorageBillType;
+  DROP TEMPORARY TABLE tmp_StorageBillTypeList;
+END;;
+
+-- 年度出入库统计 (YearStorageStatisticsView): per goods the approved in- and out-quantities of each month of p_Year
+-- (入库_1, 出库_1 ... 入库_12, 出库_12) for company p_InCompanyID (0: all); p_GoodsFilter = the goods picker's filter
+-- (InGoodsID in (...)).
+CREATE OR REPLACE PROCEDURE usp_YearStorageStatistics(p_Year INT, p_InCompanyID INT, p_GoodsFilter TEXT)
+BEGIN
+  DECLARE q TEXT DEFAULT '';
+  DECLARE m INT DEFAULT 1;
+  WHILE m <= 12 DO
+    SET q = CONCAT(q, ', SUM(IF(s.M = ', m, ', s.InQ, 0)) AS 入库_', m, ', SUM(IF(s.M = ', m, ', s.OutQ, 0)) AS 出库_', m);
+    SET m = m + 1;
+  END WHILE;
+  SET q = CONCAT('SELECT MAX(g.GoodsID) AS 货品编号, MAX(g.GoodsName) AS 货品名称, MAX(g.GoodsTypeName) AS 商品类型, MAX(g.UnitName) AS 单位,
+      MAX(g.Spec) AS 规格, MAX(g.Model) AS 型号', q, ', s.InGoodsID
+    FROM (SELECT d.InGoodsID, MONTH(h.StorageBillTime) AS M, IFNULL(d.Quantity, 0) AS InQ, 0 AS OutQ, h.InComID, h.StorageBillTime
+        FROM CK_StorageInBill h JOIN CK_StorageInBillDtl d ON d.InStorageInBillID = h.InStorageInBillID AND IFNULL(d.Dr, 0) = 0
+        WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0
+      UNION ALL SELECT d.InGoodsID, MONTH(h.StorageBillTime), 0, IFNULL(d.Quantity, 0), h.InComID, h.StorageBillTime
+        FROM CK_StorageOutBill h JOIN CK_StorageOutBillDtl d ON d.InStorageOutBillID = h.InStorageOutBillID AND IFNULL(d.Dr, 0) = 0
+        WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0) s
+    LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = s.InGoodsID
+    WHERE YEAR(s.StorageBillTime) = ? AND (? = 0 OR s.InComID = ?)', REPLACE(Sys_Where(p_GoodsFilter), 'InGoodsID', 's.InGoodsID'),
+    ' GROUP BY s.InGoodsID ORDER BY 货品编号');
+  EXECUTE IMMEDIATE q USING p_Year, IFNULL(p_InCompanyID, 0), p_InCompanyID;
+END;;
+
+-- 年度科目统计 (YearSubjectStatisticsView): per account the approved money in and out of each month of p_Year (收入_1,
+-- 支出_1 ... 收入_12, 支出_12), company p_InCompanyID (0: all), account p_InSubjectID (0: all); the moves of CW_Moves().
+CREATE OR REPLACE PROCEDURE usp_YearSubjectStorageStatistics(p_Year INT, p_InCompanyID INT, p_InSubjectID INT)
+BEGIN
+  DECLARE q TEXT DEFAULT '';
+  DECLARE m INT DEFAULT 1;
+  WHILE m <= 12 DO
+    SET q = CONCAT(q, ', SUM(IF(MONTH(A.BillTime) = ', m, ', A.InMoney, 0)) AS 收入_', m, ', SUM(IF(MONTH(A.BillTime) = ', m, ', A.OutMoney, 0)) AS 支出_', m);
+    SET m = m + 1;
+  END WHILE;
+  SET q = CONCAT('SELECT MAX(s.SubjectID) AS 科目编号, MAX(s.SubjectName) AS 科目名称', q, ', A.AccountID AS InSubjectID
+    FROM ', CW_Moves(), ' A LEFT JOIN CW_AccountantSubject s ON s.InSubjectID = A.AccountID
+    WHERE A.AccountID IS NOT NULL AND YEAR(A.BillTime) = ? AND (? = 0 OR A.InComID = ?) AND (? = 0 OR A.AccountID = ?)
+    GROUP BY A.AccountID ORDER BY 科目编号');
+  EXECUTE IMMEDIATE q USING p_Year, IFNULL(p_InCompanyID, 0), p_InCompanyID, IFNULL(p_InSubjectID, 0), p_InSubjectID;
+END;;
+
+-- 投诉统计 (XFZ_ConsumerComplaint*View): p_Type 1/2 counts by goods / by the person complained about (Defendant), 3/4 the
+-- complaints, 5 投诉处理进度. Not deleted complaints; C the complaint (A in 5), E its company (InCompanyID = InComID).
+CREATE OR REPLACE PROCEDURE usp_GetXFZStatisticsAnalyseData(p_Type INT, p_ListName VARCHAR(100), p_Where TEXT, p_InUserID INT)
+BEGIN
+  DECLARE q TEXT;
+  DECLARE a CHAR(1) DEFAULT IF(p_Type = 5, 'A', 'C');
+  DECLARE frm TEXT DEFAULT CONCAT(' FROM XFZ_ConsumerComplaint ', a, ' JOIN (SELECT InConsumerID AS E_ID, InComID AS InCompanyID FROM XFZ_ConsumerComplaint) E
+    ON E.E_ID = ', a, '.InConsumerID LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = ', a, '.InGoodsID
+    LEFT JOIN Base_User u ON u.InUserID = ', a, '.Defendant WHERE IFNULL(', a, '.Dr, 0) = 0', Sys_Where(p_Where));
+  SET q = CASE
+    WHEN p_Type = 1 THEN CONCAT('SELECT C.InGoodsID AS 货品INID, MAX(g.GoodsID) AS 货品编号, MAX(IFNULL(g.GoodsName, C.GoodsName)) AS 货品名称,
+      MAX(g.Spec) AS 规格, COUNT(*) AS 投诉数量, SUM(IF(C.IsFinish = 1, 1, 0)) AS 已处理数量, SUM(IF(C.IsFinish = 1, 0, 1)) AS 未处理数量',
+      frm, ' GROUP BY C.InGoodsID ORDER BY 货品编号')
+    WHEN p_Type = 2 THEN CONCAT('SELECT C.Defendant AS 被投诉人INID, MAX(u.UserID) AS 被投诉人编号, MAX(u.UserName) AS 被投诉人, COUNT(*) AS 投诉数量,
+      SUM(IF(C.IsFinish = 1, 1, 0)) AS 已处理数量, SUM(IF(C.IsFinish = 1, 0, 1)) AS 未处理数量', frm, ' GROUP BY C.Defendant ORDER BY 被投诉人编号')
+    WHEN p_Type IN (3, 4, 5) THEN CONCAT('SELECT ', a, '.InConsumerID AS 单据内部号, ', a, '.ConsumerID AS 投诉单号, ', a, '.ConsumerDate AS 投诉日期,
+      ', a, '.Consumner AS 投诉人, ', a, '.ConsumerPhone AS 电话, ', a, '.BarCodeValue AS 条码, g.GoodsID AS 货品编号,
+      IFNULL(g.GoodsName, ', a, '.GoodsName) AS 货品名称, u.UserName AS 被投诉人, ', a, '.ConsumerRemark AS 投诉内容,
+      IF(', a, '.IsFinish = 1, ''已处理'', ''未处理'') AS 处理状态', frm,
+      IF(p_Type = 4, ' ORDER BY u.UserName, ', ' ORDER BY g.GoodsID, '), a, '.ConsumerDate')
+    ELSE NULL END;
+  IF q IS NULL THEN
+    SET q = CONCAT('投诉统计类型 ', p_Type, ' 尚无统计过程');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = q;
+  END IF;
+  EXECUTE IMMEDIATE q;
+END;;
+
+-- 维修统计 (Service_Repair*StatisticsView): p_Type 1-3 counts the repaired lines by goods / repairer / department, 4-6 lists
+-- them. Approved (RatifyState 3), not deleted repair results A with their lines B; D (or InCompanyID plain) the company.
+CREATE OR REPLACE PROCEDURE usp_GetFWStatisticsAnalyseData(p_Type INT, p_ListName VARCHAR(100), p_Where TEXT, p_InUserID INT)
+BEGIN
+  DECLARE q TEXT;
+  DECLARE frm TEXT DEFAULT CONCAT(' FROM Service_RepairResult A JOIN Service_RepairResultDtl B ON B.InRepairResultID = A.InRepairResultID AND IFNULL(B.Dr, 0) = 0
+    JOIN (SELECT InRepairResultID AS D_ID, InComID AS InCompanyID FROM Service_RepairResult) D ON D.D_ID = A.InRepairResultID
+    LEFT JOIN (SELECT InGoodsID, GoodsID, GoodsName, Spec FROM V_Base_Goods_Info) g ON g.InGoodsID = B.InGoodsID
+    LEFT JOIN (SELECT InUserID, UserID, UserName FROM Base_User) u ON u.InUserID = A.RepairUser
+    LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) dp ON dp.InDeptID = A.InDeptID WHERE A.RatifyState = 3 AND IFNULL(A.Dr, 0) = 0', Sys_Where(p_Where));
+  SET q = CASE p_Type
+    WHEN 1 THEN CONCAT('SELECT B.InGoodsID AS 货品INID, MAX(g.GoodsID) AS 货品编号, MAX(g.GoodsName) AS 货品名称, MAX(g.Spec) AS 规格,
+      COUNT(*) AS 维修数量', frm, ' GROUP BY B.InGoodsID ORDER BY 货品编号')
+    WHEN 2 THEN CONCAT('SELECT A.RepairUser AS 维修员INID, MAX(u.UserID) AS 维修员编号, MAX(u.UserName) AS 维修员, COUNT(*) AS 维修数量',
+      frm, ' GROUP BY A.RepairUser ORDER BY 维修员编号')
+    WHEN 3 THEN CONCAT('SELECT A.InDeptID AS 部门INID, MAX(dp.DeptID) AS 部门编号, MAX(dp.DeptName) AS 部门, COUNT(*) AS 维修数量',
+      frm, ' GROUP BY A.InDeptID ORDER BY 部门编号')
+    WHEN 4 THEN 'g.GoodsID, A.FinishTime' WHEN 5 THEN 'u.UserName, A.FinishTime' WHEN 6 THEN 'dp.DeptName, A.FinishTime'
+    ELSE NULL END;
+  IF q IS NULL THEN
+    SET q = CONCAT('维修统计类型 ', p_Type, ' 尚无统计过程');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = q;
+  END IF;
+  IF p_Type > 3 THEN
+    SET q = CONCAT('SELECT A.RepairResultID AS 维修单号, A.FinishTime AS 完成时间, B.BarCodeValue AS 条码, g.GoodsID AS 货品编号,
+      g.GoodsName AS 货品名称, g.Spec AS 规格, u.UserName AS 维修员, dp.DeptName AS 部门, A.Solution AS 处理方法, A.ResultInfo AS 维修结果',
+      frm, ' ORDER BY ', q);
+  END IF;
+  EXECUTE IMMEDIATE q;
+END;;
+
+-- 生产统计 (SC_*StatisticsView): p_Type = eumSCStatisticsAnalyseType. Written: 生产计划 11 (by goods) / 12 (the plans):
+-- approved SC_MPS A, its goods B, its sales order C; 生产质检 34 (by goods) / 35 (the lines): approved SC_QC A with its lines,
+-- the goods as C (34) or E (35).
+CREATE OR REPLACE PROCEDURE usp_GetSCStatisticsAnalyseData(p_Type INT, p_ListName VARCHAR(100), p_Where TEXT, p_InUserID INT)
+BEGIN
+  DECLARE q TEXT;
+  DECLARE w TEXT DEFAULT Sys_Where(p_Where);
+  DECLARE goods TEXT DEFAULT '(SELECT InGoodsID, GoodsID, GoodsName, ShortName, Spec, Model, UnitName, InGoodsTypeID FROM V_Base_Goods_Info)';
+  DECLARE mps TEXT DEFAULT CONCAT(' FROM SC_MPS A LEFT JOIN ', goods, ' B ON B.InGoodsID = A.InGoodsID
+    LEFT JOIN (SELECT InSalesOrderID, SalesOrderID, InClientID FROM XS_SalesOrder) C ON C.InSalesOrderID = A.InSalesOrderID
+    WHERE A.RatifyState = 3 AND IFNULL(A.Dr, 0) = 0', w);
+  DECLARE qc TEXT DEFAULT CONCAT(' FROM SC_QC A JOIN SC_QCDtl D ON D.InQCID = A.InQCID AND IFNULL(D.Dr, 0) = 0 LEFT JOIN ', goods, ' ',
+    IF(p_Type = 34, 'C', 'E'), ' ON ', IF(p_Type = 34, 'C', 'E'), '.InGoodsID = D.InGoodsID WHERE A.RatifyState = 3 AND IFNULL(A.Dr, 0) = 0', w);
+  DECLARE qcSums TEXT DEFAULT 'SUM(IFNULL(D.Quantity, 0)) AS 抽检数量, SUM(IFNULL(D.QualityAmount, 0)) AS 合格数量,
+    SUM(IFNULL(D.DisQualityAmount, 0)) AS 不合格数量,
+    ROUND(IF(SUM(IFNULL(D.Quantity, 0)) = 0, 0, SUM(IFNULL(D.QualityAmount, 0)) * 100 / SUM(D.Quantity)), 2) AS `合格比例%`,
+    ROUND(IF(SUM(IFNULL(D.Quantity, 0)) = 0, 0, SUM(IFNULL(D.DisQualityAmount, 0)) * 100 / SUM(D.Quantity)), 2) AS `不合格比例%`';
+  SET q = CASE p_Type
+    WHEN 11 THEN CONCAT('SELECT A.InGoodsID AS 货品INID, MAX(B.GoodsID) AS 货品编号, MAX(B.GoodsName) AS 货品名称, MAX(B.Spec) AS 规格,
+      MAX(B.UnitName) AS 单位, SUM(IFNULL(A.Quantity, 0)) AS 计划数量, SUM(IFNULL(A.ReleasedQuantity, 0)) AS 已下达数量,
+      SUM(IFNULL(A.Quantity, 0) - IFNULL(A.ReleasedQuantity, 0)) AS 未下达数量', mps, ' GROUP BY A.InGoodsID ORDER BY 货品编号')
+    WHEN 12 THEN CONCAT('SELECT A.MPSID AS 生产计划单号, A.MPSDate AS 单据日期, C.SalesOrderID AS 销售订单号, B.GoodsID AS 货品编号,
+      B.GoodsName AS 货品名称, B.Spec AS 规格, B.UnitName AS 单位, IFNULL(A.Quantity, 0) AS 计划数量, IFNULL(A.ReleasedQuantity, 0) AS 已下达数量,
+      A.StartDate AS 开始日期, A.FinishDate AS 完成日期', mps, ' ORDER BY A.MPSDate, A.MPSID')
+    WHEN 34 THEN CONCAT('SELECT D.InGoodsID AS 货品INID, MAX(C.GoodsID) AS 货品编号, MAX(C.GoodsName) AS 货品名称, MAX(C.Spec) AS 规格, ',
+      qcSums, qc, ' GROUP BY D.InGoodsID ORDER BY 货品编号')
+    WHEN 35 THEN CONCAT('SELECT A.QCID AS 质检单号, A.QCTime AS 质检时间, E.GoodsID AS 货品编号, E.GoodsName AS 货品名称, E.Spec AS 规格, ',
+      REPLACE(REPLACE(qcSums, 'SUM(', '('), 'SUM(D.Quantity)', 'D.Quantity'), qc, ' GROUP BY D.SysNo ORDER BY A.QCTime, A.QCID')
+    ELSE NULL END;
+  IF q IS NULL THEN
+    SET q = CONCAT('生产统计类型 ', p_Type, ' 尚无统计过程');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = q;
+  END IF;
+  EXECUTE IMMEDIATE q;
+END;;
+
+-- 出入库综合统计 (CK_StroageInAndOutStaticsView): per goods (and warehouse) the approved in- and out-bill lines before the
+-- period (期初) and in it, 成本价 = the average of 期初 and 入库 (amount / quantity), 成本金额 = 出库数量 x 成本价,
+-- 期末 = 期初 + 入库 - 出库; 计划 amounts at the goods' CostPrice. The filter names V_Base_Goods_Statistics (goods),
+-- V_Base_GoodsType, V_Base_WareHouse and V_Base_User.InCompanyID (the bill's company). Last row: 货品名称 '总计'.
+CREATE OR REPLACE PROCEDURE usp_CK_StroageInAndOutStatics(p_StartDate DATETIME, p_EndDate DATETIME, p_Where TEXT)
+BEGIN
+  DECLARE q TEXT;
+  SET q = CONCAT('CREATE OR REPLACE TEMPORARY TABLE tmp_StroageInAndOut AS
+    SELECT L.InGoodsID, L.InWareHouseID, MAX(V_Base_Goods_Statistics.GoodsID) AS GoodsID, MAX(V_Base_Goods_Statistics.GoodsName) AS GoodsName,
+      MAX(V_Base_Goods_Statistics.Spec) AS Spec, MAX(V_Base_Goods_Statistics.UnitName) AS UnitName, MAX(IFNULL(V_Base_Goods_Statistics.CostPrice, 0)) AS PlanPrice,
+      SUM(IF(L.D < P.s, L.Sgn * L.Q, 0)) AS Q0, SUM(IF(L.D < P.s, L.Sgn * L.M, 0)) AS M0,
+      SUM(IF(L.D >= P.s AND L.Sgn = 1, L.Q, 0)) AS QI, SUM(IF(L.D >= P.s AND L.Sgn = 1, L.M, 0)) AS MI,
+      SUM(IF(L.D >= P.s AND L.Sgn = -1, L.Q, 0)) AS QO, SUM(IF(L.D >= P.s AND L.Sgn = -1, L.M, 0)) AS MO
+    FROM (SELECT 1 AS Sgn, d.InGoodsID, d.InWareHouseID, IFNULL(d.Quantity, 0) AS Q, IFNULL(d.AmountMoney, 0) AS M, DATE(h.StorageBillTime) AS D, h.InComID
+        FROM CK_StorageInBill h JOIN CK_StorageInBillDtl d ON d.InStorageInBillID = h.InStorageInBillID AND IFNULL(d.Dr, 0) = 0
+        WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0
+      UNION ALL SELECT -1, d.InGoodsID, d.InWareHouseID, IFNULL(d.Quantity, 0), IFNULL(d.AmountMoney, 0), DATE(h.StorageBillTime), h.InComID
+        FROM CK_StorageOutBill h JOIN CK_StorageOutBillDtl d ON d.InStorageOutBillID = h.InStorageOutBillID AND IFNULL(d.Dr, 0) = 0
+        WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0) L
+    JOIN (SELECT DATE(?) AS s, DATE(?) AS e) P ON L.D <= P.e
+    JOIN V_Base_Goods_Info V_Base_Goods_Statistics ON V_Base_Goods_Statistics.InGoodsID = L.InGoodsID
+    LEFT JOIN (SELECT InGoodsTypeID FROM Base_GoodsType) V_Base_GoodsType ON V_Base_GoodsType.InGoodsTypeID = V_Base_Goods_Statistics.InGoodsTypeID
+    LEFT JOIN (SELECT InWareHouseID FROM Base_WareHouse) V_Base_WareHouse ON V_Base_WareHouse.InWareHouseID = L.InWareHouseID
+    LEFT JOIN (SELECT InCompanyID FROM Base_Company) V_Base_User ON V_Base_User.InCompanyID = L.InComID
+    WHERE 1=1', Sys_Where(p_Where), ' GROUP BY L.InGoodsID, L.InWareHouseID');
+  EXECUTE IMMEDIATE q USING p_StartDate, p_EndDate;
+  -- one row per goods and warehouse, then the total (its costs summed over the rows)
+  SELECT * FROM (
+    SELECT InGoodsID AS 货品INID, GoodsID AS 货品编号, GoodsName AS 货品名称, Spec AS 规格, UnitName AS 单位, InWareHouseID,
+      (SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = t.InWareHouseID) AS 仓库,
+      Q0 AS 期初数量, ROUND(IF(Q0 = 0, 0, M0 / Q0), 4) AS 期初价格, M0 AS 期初金额, Q0 * PlanPrice AS 期初计划金额,
+      QI AS 入库数量, ROUND(IF(QI = 0, 0, MI / QI), 4) AS 入库价格, MI AS 入库金额, QI * PlanPrice AS 入库计划金额,
+      QO AS 出库数量, ROUND(IF(QO = 0, 0, MO / QO), 4) AS 出库价格, MO AS 出库金额,
+      ROUND(IF(Q0 + QI = 0, 0, (M0 + MI) / (Q0 + QI)), 4) AS 成本价, ROUND(QO * IF(Q0 + QI = 0, 0, (M0 + MI) / (Q0 + QI)), 4) AS 成本金额,
+      Q0 + QI - QO AS 库存量, ROUND(M0 + MI - QO * IF(Q0 + QI = 0, 0, (M0 + MI) / (Q0 + QI)), 4) AS 期末金额,
+      (Q0 + QI - QO) * PlanPrice AS 期末计划金额, QO * PlanPrice AS 计划成本金额, CAST(NULL AS DECIMAL(18,4)) AS 重量
+    FROM tmp_StroageInAndOut t
+    UNION ALL SELECT NULL, NULL, '总计', NULL, NULL, NULL, NULL, SUM(Q0), NULL, SUM(M0), SUM(Q0 * PlanPrice), SUM(QI), NULL, SUM(MI), SUM(QI * PlanPrice),
+      SUM(QO), NULL, SUM(MO), NULL, SUM(ROUND(QO * IF(Q0 + QI = 0, 0, (M0 + MI) / (Q0 + QI)), 4)), SUM(Q0 + QI - QO),
+      SUM(ROUND(M0 + MI - QO * IF(Q0 + QI = 0, 0, (M0 + MI) / (Q0 + QI)), 4)),
+      SUM((Q0 + QI - QO) * PlanPrice), SUM(QO * PlanPrice), NULL FROM tmp_StroageInAndOut HAVING COUNT(*) > 0) R
+  ORDER BY R.货品名称 = '总计', R.货品编号, R.InWareHouseID;
+  DROP TEMPORARY TABLE tmp_StroageInAndOut;
 END;;
 DELIMITER ;
 

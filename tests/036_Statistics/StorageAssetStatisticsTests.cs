@@ -103,5 +103,67 @@ namespace Tests.Statistics
             Assert.Equal(300m, Convert.ToDecimal(t.Rows[0]["金额"]));
             Assert.Equal(2m, Convert.ToDecimal(t.Rows[0]["手续费"]));
         }
+        /// <summary>销售开单按业务员统计 (type 13, XS_BillStatisticsView: A the bill, B its line, D the company, G the goods):
+        /// gift lines are left out by the screen's B.IsGift filter.</summary>
+        [Fact]
+        public void SalesBillSummaryBySalesMan()
+        {
+            db.Execute("delete from XS_SalesBillDtl");
+            db.Execute("delete from XS_SalesBill");
+            db.Execute(string.Format("insert into XS_SalesBill (SalesBillID, SalesBillTime, InClientID, SalesMan, RatifyState, InComID, Dr) " +
+                "values ('XS36', getdate(), 0, {0}, 3, {1}, 0)", UserInfo.InUserID, UserInfo.InCompanyID));
+            db.Execute(string.Format("insert into XS_SalesBillDtl (InSalesBillID, InGoodsID, Quantity, AmountMoney, TotalMoney, IsGift, Dr) " +
+                "select max(InSalesBillID), {0}, 4, 40, 44, 0, 0 from XS_SalesBill union all select max(InSalesBillID), {0}, 1, 0, 0, 1, 0 from XS_SalesBill", db.Goods));
+            string filter = " and A.SalesMan= " + UserInfo.InUserID + " and B.IsGift=0 and G.GoodsName = '纸箱' and D.InCompanyID=" + UserInfo.InCompanyID;
+            DataTable t = db.Report("[usp_GetSalesStatisticsAnalyseData]", 13, "XS_SalesBillList", filter, UserInfo.InUserID);
+            Assert.Single(t.Rows);
+            Assert.Equal(UserInfo.InUserID, Convert.ToInt32(t.Rows[0]["业务员INID"]));
+            Assert.Equal(4m, Convert.ToDecimal(t.Rows[0]["数量"]));
+            Assert.Equal(44m, Convert.ToDecimal(t.Rows[0]["价税合计"]));
+        }
+
+        /// <summary>年度出入库统计: the in- and out-quantities land in their month's columns (入库_m / 出库_m).</summary>
+        [Fact]
+        public void YearStorageByMonth()
+        {
+            db.Execute("delete from CK_StorageOutBillDtl");
+            db.Execute("delete from CK_StorageOutBill");
+            db.Execute(string.Format("insert into CK_StorageInBill (StorageInBillID, InBillTypeID, RatifyState, StorageBillTime, InComID, Dr) values ('RK36', 23, 3, '2025-03-05', {0}, 0)", UserInfo.InCompanyID));
+            db.Execute(string.Format("insert into CK_StorageInBillDtl (InStorageInBillID, InGoodsID, Quantity, Dr) select max(InStorageInBillID), {0}, 9, 0 from CK_StorageInBill", db.Goods));
+            db.Execute(string.Format("insert into CK_StorageOutBill (StorageOutBillID, InBillTypeID, RatifyState, StorageBillTime, InComID, Dr) values ('CK36', 14, 3, '2025-07-01', {0}, 0)", UserInfo.InCompanyID));
+            db.Execute(string.Format("insert into CK_StorageOutBillDtl (InStorageOutBillID, InGoodsID, Quantity, Dr) select max(InStorageOutBillID), {0}, 2, 0 from CK_StorageOutBill", db.Goods));
+            DataSet ds = new DataSet();
+            ds.Tables.Add("YearStorage");
+            MELVIMEX.DataBaseAccess.DALFactory.GetDataAccess().LoadDataTableByProc("[usp_YearStorageStatistics]", ds, new string[] { "YearStorage" },
+                new object[] { 2025, UserInfo.InCompanyID, "InGoodsID in (" + db.Goods + ")" });
+            DataRow row = ds.Tables[0].Rows[0];
+            Assert.Equal(9m, Convert.ToDecimal(row["入库_3"]));
+            Assert.Equal(2m, Convert.ToDecimal(row["出库_7"]));
+            Assert.Equal(0m, Convert.ToDecimal(row["入库_7"]));
+        }
+        /// <summary>出入库综合统计: 成本价 is the average of the opening and the period's receipts; the last row is 总计.</summary>
+        [Fact]
+        public void InAndOutCostsAtAveragePrice()
+        {
+            db.Execute("delete from CK_StorageOutBillDtl");
+            db.Execute("delete from CK_StorageOutBill");
+            foreach (var bill in new[] { new { Date = "2025-01-05", Quantity = 10, Money = 100 }, new { Date = "2025-02-05", Quantity = 10, Money = 140 } })
+            {
+                db.Execute(string.Format("insert into CK_StorageInBill (StorageInBillID, InBillTypeID, RatifyState, StorageBillTime, InComID, Dr) values ('RK36', 6, 3, '{0}', {1}, 0)", bill.Date, UserInfo.InCompanyID));
+                db.Execute(string.Format("insert into CK_StorageInBillDtl (InStorageInBillID, InGoodsID, InWareHouseID, Quantity, AmountMoney, Dr) select max(InStorageInBillID), {0}, 1, {1}, {2}, 0 from CK_StorageInBill", db.Goods, bill.Quantity, bill.Money));
+            }
+            db.Execute(string.Format("insert into CK_StorageOutBill (StorageOutBillID, InBillTypeID, RatifyState, StorageBillTime, InComID, Dr) values ('CK36', 14, 3, '2025-02-10', {0}, 0)", UserInfo.InCompanyID));
+            db.Execute(string.Format("insert into CK_StorageOutBillDtl (InStorageOutBillID, InGoodsID, InWareHouseID, Quantity, AmountMoney, Dr) select max(InStorageOutBillID), {0}, 1, 5, 90, 0 from CK_StorageOutBill", db.Goods));
+            DataSet ds = new DataSet();
+            ds.Tables.Add("tempnew");
+            MELVIMEX.DataBaseAccess.DALFactory.GetDataAccess().LoadDataTableByProc("[usp_CK_StroageInAndOutStatics]", ds, "tempnew",
+                new object[] { new DateTime(2025, 2, 1), new DateTime(2025, 2, 28), " and V_Base_User.InCompanyID=" + UserInfo.InCompanyID + " and V_Base_Goods_Statistics.GoodsName = '纸箱'" });
+            DataRow row = ds.Tables[0].Rows[0];
+            Assert.Equal(10m, Convert.ToDecimal(row["期初数量"]));
+            Assert.Equal(12m, Convert.ToDecimal(row["成本价"]));
+            Assert.Equal(60m, Convert.ToDecimal(row["成本金额"]));
+            Assert.Equal(180m, Convert.ToDecimal(row["期末金额"]));
+            Assert.Equal("总计", ds.Tables[0].Rows[ds.Tables[0].Rows.Count - 1]["货品名称"]);
+        }
     }
 }

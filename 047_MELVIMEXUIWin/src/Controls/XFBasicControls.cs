@@ -51,7 +51,28 @@ namespace MELVIMEX.UI.Win.Controls
     {
         private readonly XFBindingDefer bindingDefer;
 
-        public XFComboBox() { bindingDefer = XFBindingDefer.Attach(this, delegate { OnBindingContextChanged(System.EventArgs.Empty); }); }
+        public XFComboBox() { bindingDefer = XFBindingDefer.Attach(this, delegate { OnBindingContextChanged(System.EventArgs.Empty); }); MatchSelectedValueType(); }
+
+        // A SelectedValue bound to an int column over items whose values are text (Base_RelType.RelTypeID '1'), or the
+        // other way round: .NET finds the item (the DataView converts the key), Mono compares with Equals and selects
+        // none. The bound value is given the items' value type before it is pushed.
+        private void MatchSelectedValueType()
+        {
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding binding = e.Element as Binding;
+                if (binding == null || e.Action != CollectionChangeAction.Add || binding.PropertyName != "SelectedValue") return;
+                binding.Format += delegate(object s, ConvertEventArgs c)
+                {
+                    if (c.Value == null || c.Value is System.DBNull || Items.Count == 0 || string.IsNullOrEmpty(ValueMember)) return;
+                    object first = FilterItemOnProperty(Items[0], ValueMember);
+                    if (first == null || first is System.DBNull || first.GetType() == c.Value.GetType()) return;
+                    try { c.Value = System.Convert.ChangeType(c.Value, first.GetType(), System.Globalization.CultureInfo.InvariantCulture); }
+                    catch (System.FormatException) { }
+                    catch (System.InvalidCastException) { }
+                };
+            };
+        }
 
         /// <summary>没有 BindingContext while a binding waits for its data source (see XFBindingDefer)</summary>
         public override BindingContext BindingContext
