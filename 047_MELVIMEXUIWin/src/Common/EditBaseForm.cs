@@ -416,6 +416,12 @@ namespace MELVIMEX.UI.Win.Common
         public override void Init()
         {
             base.Init();
+        }
+
+        /// <summary>显示时按当前单据设工具栏: 窗体自己的 Init 做完之后(027 FA_AssetTakeStockView 的重写要用它在 base.Init() 之后加的菜单项)</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
             ToolStripControlsEnabledVisible();
         }
 
