@@ -385,8 +385,7 @@ CREATE TABLE IF NOT EXISTS CW_ChargeOffSup (
   Dr TINYINT(1) DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
--- Invoices: purchase (lines = CK_StorageInBill) and sales (lines = CK_StorageOutBill); InInVoiceID = Base_Invoice. The
--- lines keep the bill's number/quantity/amount the data access writes when it updates a line (its insert leaves them out).
+-- Invoices: purchase (lines = CK_StorageInBill) and sales (lines = CK_StorageOutBill); InInVoiceID = Base_Invoice.
 CREATE TABLE IF NOT EXISTS CW_PurchaseVoice (
   InPurchaseVoiceID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   PurchaseVoiceID VARCHAR(50),
@@ -408,8 +407,6 @@ CREATE TABLE IF NOT EXISTS CW_PurchaseVoiceDtl (
   InPurchaseVoiceID INT,
   InStorageInBillID INT,
   StorageBillTime DATETIME,
-  TotalQuantity DECIMAL(18,4),
-  TotalMainMoney DECIMAL(18,4),
   VoiceMoney DECIMAL(18,4),
   Remark VARCHAR(500),
   Dr TINYINT(1) DEFAULT 0,
@@ -436,10 +433,7 @@ CREATE TABLE IF NOT EXISTS CW_SaleVoiceDtl (
   SysNo INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   InSaleVoiceID INT,
   InStorageOutBillID INT,
-  StorageOutBillID VARCHAR(50),
   StorageBillTime DATETIME,
-  TotalQuantity DECIMAL(18,4),
-  TotalMainMoney DECIMAL(18,4),
   VoiceMoney DECIMAL(18,4),
   Remark VARCHAR(500),
   Dr TINYINT(1) DEFAULT 0,
