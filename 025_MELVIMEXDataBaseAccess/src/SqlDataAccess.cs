@@ -671,14 +671,14 @@ namespace MELVIMEX.DataBaseAccess
                 {
                     continue;
                 }
-                else if (cols[0].Table.TableName.Equals("CW_SaleVoice")
+                else if (cols[0].Table.TableName.Equals("CW_SaleVoiceDtl")
                     && (dc.ColumnName.Equals("StorageOutBillID") 
                     || dc.ColumnName.Equals("TotalQuantity") 
                     || dc.ColumnName.Equals("TotalMainMoney")))
                 {
                     continue;
                 }
-                else if (cols[0].Table.TableName.Equals("CW_PurchaseVoice")
+                else if (cols[0].Table.TableName.Equals("CW_PurchaseVoiceDtl")
                       && (dc.ColumnName.Equals("StorageInBillID") 
                       || dc.ColumnName.Equals("TotalQuantity")
                       || dc.ColumnName.Equals("TotalMainMoney")))
