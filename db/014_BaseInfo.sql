@@ -1388,7 +1388,7 @@ CREATE OR REPLACE PROCEDURE GetBase_GoodsCompanyWareHouseStock(p_InGoodsID INT, 
 BEGIN
   IF Base_TableExists('CK_GoodsStock') THEN
     EXECUTE IMMEDIATE 'SELECT w.InWareHouseID, w.WareHouseID, w.WareHouseName, c.CompanyName,
-        IFNULL((SELECT SUM(s.StockAmount) FROM CK_GoodsStock s WHERE s.InWareHouseID = w.InWareHouseID AND s.InGoodsID = ?), 0) AS StockAmount
+        IFNULL((SELECT SUM(s.StockAmount) FROM CK_GoodsStock s WHERE s.InWareHouseID = w.InWareHouseID AND s.InGoodsID = ?), 0) AS StockAmount, NULL AS PurchaseBatch, NULL AS InSupplierID, NULL AS SupplierName, NULL AS ManuDate, NULL AS ValidityDate
       FROM Base_WareHouse w LEFT JOIN Base_Company c ON c.InCompanyID = w.InCompanyID
       WHERE w.InCompanyID = ? AND IFNULL(w.Dr, 0) <> 1 ORDER BY w.WareHouseID' USING p_InGoodsID, p_InCompanyID;
   ELSE
@@ -1434,13 +1434,15 @@ BEGIN
 END;;
 
 -- ---------------------------------------------------------------------------------------------
--- Bill types and bill disposal of an edition (SID: the draterex<SID> column)
+-- Bill types and bill disposal of an edition (SID: the draterex<SID> column); the bill-type pick lists bind
+-- their first three columns InObjectID / ObjectID / ObjectName
 -- ---------------------------------------------------------------------------------------------
 CREATE OR REPLACE PROCEDURE proc_Base_BillTypeFilter(p_FunctionID VARCHAR(100), p_Filter TEXT, p_SID VARCHAR(20))
 BEGIN
   DECLARE w TEXT DEFAULT Sys_Where(p_Filter);
   IF IFNULL(p_SID, '') NOT REGEXP '^3000[ZJFCGK]$' THEN SET p_SID = '3000Z'; END IF;
-  EXECUTE IMMEDIATE CONCAT('SELECT * FROM Base_BillType WHERE IFNULL(Dr, 0) <> 1 AND IFNULL(draterex', p_SID, ', 0) = 1',
+  EXECUTE IMMEDIATE CONCAT('SELECT InBillTypeID AS InObjectID, BillTypeID AS ObjectID, BillTypeName AS ObjectName, Base_BillType.*',
+      ' FROM Base_BillType WHERE IFNULL(Dr, 0) <> 1 AND IFNULL(draterex', p_SID, ', 0) = 1',
       ' AND FunctionID = ?', w, ' ORDER BY InBillTypeID') USING IFNULL(p_FunctionID, '');
 END;;
 

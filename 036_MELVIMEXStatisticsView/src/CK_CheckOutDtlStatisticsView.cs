@@ -1447,7 +1447,7 @@ namespace MELVIMEX.Statistics.View
         /// </summary>
         private void xfComBoxBillTypeID_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (xfComBoxBillTypeID.GetItemText(this.xfComBoxBillTypeID.Text) == "采购收货检验开单")
+            if (this.xfComBoxBillTypeID.Text == "采购收货检验开单")
             {
                 this.xfComboBoxStatisticsType.Items.Clear();
                 this.xfComboBoxStatisticsType.Items.Add("按供应商统计");
@@ -1457,7 +1457,7 @@ namespace MELVIMEX.Statistics.View
                 // of the known types.
                 xfComboBoxStatisticsType.ReadAble(false);
             }
-            if (xfComBoxBillTypeID.GetItemText(this.xfComBoxBillTypeID.Text) == "销售退货检验开单")
+            if (this.xfComBoxBillTypeID.Text == "销售退货检验开单")
             {
                 this.xfComboBoxStatisticsType.Items.Clear();
                 this.xfComboBoxStatisticsType.Items.Add("按供应商统计");
@@ -1468,7 +1468,7 @@ namespace MELVIMEX.Statistics.View
             }
             // This is a new if and not an else if. The else-if below is tested only when the bill
             // type is not outsourced processing.
-            if (xfComBoxBillTypeID.GetItemText(this.xfComBoxBillTypeID.Text) == "委外加工入库检验开单")
+            if (this.xfComBoxBillTypeID.Text == "委外加工入库检验开单")
             {
                 this.xfComboBoxStatisticsType.Items.Clear();
                 this.xfComboBoxStatisticsType.Items.Add("按业务员统计");
@@ -1476,7 +1476,7 @@ namespace MELVIMEX.Statistics.View
                 this.xfComboBoxStatisticsType.Items.Add("按委外企业统计");
                 xfComboBoxStatisticsType.ReadAble(false);
             }
-            else if (xfComBoxBillTypeID.GetItemText(this.xfComBoxBillTypeID.Text) == "其它检验开单")
+            else if (this.xfComBoxBillTypeID.Text == "其它检验开单")
             {
                 this.xfComboBoxStatisticsType.Items.Clear();
                 this.xfComboBoxStatisticsType.Items.Add("按货品统计");

@@ -929,7 +929,7 @@ namespace MELVIMEX.Statistics.View
 
         private void xfComBoxBillTypeID_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (xfComBoxBillTypeID.GetItemText(xfComBoxBillTypeID.Text) == "采购收货检验开单")
+            if (xfComBoxBillTypeID.Text == "采购收货检验开单")
             {
                 xfComboBoxStatisticsType.Items.Clear();
                 xfComboBoxStatisticsType.Items.Add("按供应商统计");
@@ -937,7 +937,7 @@ namespace MELVIMEX.Statistics.View
                 xfComboBoxStatisticsType.Items.Add("按业务员统计");
                 xfComboBoxStatisticsType.ReadAble(false);
             }
-            if (xfComBoxBillTypeID.GetItemText(xfComBoxBillTypeID.Text) == "销售退货检验开单")
+            if (xfComBoxBillTypeID.Text == "销售退货检验开单")
             {
                 xfComboBoxStatisticsType.Items.Clear();
                 xfComboBoxStatisticsType.Items.Add("按供应商统计");
@@ -946,7 +946,7 @@ namespace MELVIMEX.Statistics.View
                 xfComboBoxStatisticsType.Items.Add("按业务员统计");
                 xfComboBoxStatisticsType.ReadAble(false);
             }
-            if(xfComBoxBillTypeID.GetItemText(xfComBoxBillTypeID.Text)=="委外加工入库检验开单")
+            if(xfComBoxBillTypeID.Text=="委外加工入库检验开单")
             {
                 xfComboBoxStatisticsType.Items.Clear();
                 xfComboBoxStatisticsType.Items.Add("按业务员统计");
@@ -954,7 +954,7 @@ namespace MELVIMEX.Statistics.View
                 xfComboBoxStatisticsType.Items.Add("按委外企业统计");
                 xfComboBoxStatisticsType.ReadAble(false);
             }
-            else if (xfComBoxBillTypeID.GetItemText(xfComBoxBillTypeID.Text) == "其它检验开单")
+            else if (xfComBoxBillTypeID.Text == "其它检验开单")
             {
                 xfComboBoxStatisticsType.Items.Clear();
                 xfComboBoxStatisticsType.Items.Add("按货品统计");
