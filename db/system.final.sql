@@ -9,3 +9,6 @@ WHERE NOT EXISTS (SELECT 1 FROM Sys_RightGroupDtl d WHERE d.InRightGroupID = 1 A
 ORDER BY f.Sequence, f.FunctionID;
 
 CALL Sys_SyncBillInIDValue();
+
+-- Views of the PDA file over tables of module files that load after it.
+CALL PDA_SC_CreateViews();

@@ -43,5 +43,16 @@ namespace PDA
             iCnt += _DB.ExecuteNonQueryWith("Delete from CK_StorageOutBill Where PKID=@p0", pkid);
             return iCnt;
         }
+
+        /// <summary>
+        /// Keeps a bill made on the handheld (its id and number from the server when wireless; relBillID and
+        /// companyName: the bill it was made from and its partner), not yet asked to approve (RatifyState 1); its
+        /// codes go into CK_BillCode under the same PKID.
+        /// </summary>
+        public static int AddNewCK_StorageOutBill(int inStorageOutBillID, string storageOutBillID, int inBillTypeID, string pkid, string relBillID, string companyName)
+        {
+            return _DB.ExecuteNonQueryWith("Insert into CK_StorageOutBill(InStorageOutBillID,StorageOutBillID,StorageBillTime,InBillTypeID,PKID,RatifyState,RelBillID,CompanyName) Values(@p0,@p1,@p2,@p3,@p4,1,@p5,@p6)",
+                inStorageOutBillID, storageOutBillID, System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture), inBillTypeID, pkid, relBillID, companyName);
+        }
     }
 }

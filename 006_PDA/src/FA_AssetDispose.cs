@@ -66,6 +66,16 @@ namespace PDA
                 sysNo, inAssetDisposeID, assetBarCode, pkid);
         }
 
+        public static DataTable GetFA_AssetDisposeDtl(int inAssetDisposeID)
+        {
+            return _DB.GetDataWith("SELECT SysNo,AssetBarCode FROM FA_AssetDisposeDtl WHERE InAssetDisposeID=@p0", inAssetDisposeID);
+        }
+
+        public static int DeleteFA_AssetDisposeDtl(int inAssetDisposeID, string assetBarCode)
+        {
+            return _DB.ExecuteNonQueryWith("Delete from FA_AssetDisposeDtl Where InAssetDisposeID=@p0 and AssetBarCode=@p1", inAssetDisposeID, assetBarCode);
+        }
+
         /// <summary>
         /// Deletes the slip and its lines; the count covers both.
         /// </summary>

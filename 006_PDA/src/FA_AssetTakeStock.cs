@@ -52,6 +52,19 @@ namespace PDA
                 sysNo, inAssetTakeStockID, assetBarCode, doType);
         }
 
+        public static DataTable GetFA_AssetTakeStockDtl(int inAssetTakeStockID)
+        {
+            return _DB.GetDataWith("SELECT SysNo,AssetBarCode,DoType FROM FA_AssetTakeStockDtl WHERE InAssetTakeStockID=@p0", inAssetTakeStockID);
+        }
+
+        /// <summary>
+        /// 盘点: a line's DoType (未盘 / 已盘).
+        /// </summary>
+        public static int SetFA_AssetTakeStockDtlDoType(int inAssetTakeStockID, string assetBarCode, string doType)
+        {
+            return _DB.ExecuteNonQueryWith("Update FA_AssetTakeStockDtl Set DoType=@p0 Where InAssetTakeStockID=@p1 and AssetBarCode=@p2", doType, inAssetTakeStockID, assetBarCode);
+        }
+
         /// <summary>
         /// Deletes the sheet and its lines; the count covers both.
         /// </summary>

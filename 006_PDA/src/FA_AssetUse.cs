@@ -67,6 +67,19 @@ namespace PDA
         }
 
         /// <summary>
+        /// 表身: the lines of a slip.
+        /// </summary>
+        public static DataTable GetFA_AssetUseDtl(int inAssetUseID)
+        {
+            return _DB.GetDataWith("SELECT SysNo,AssetBarCode,NeedReturn,PlanReturnDate FROM FA_AssetUseDtl WHERE InAssetUseID=@p0", inAssetUseID);
+        }
+
+        public static int DeleteFA_AssetUseDtl(int inAssetUseID, string assetBarCode)
+        {
+            return _DB.ExecuteNonQueryWith("Delete from FA_AssetUseDtl Where InAssetUseID=@p0 and AssetBarCode=@p1", inAssetUseID, assetBarCode);
+        }
+
+        /// <summary>
         /// Deletes the slip and its lines; the count covers both.
         /// </summary>
         public static int DeleteFA_AssetUse(string pkid)

@@ -72,6 +72,14 @@ namespace PDA
 			return returnValue;
 		}
 
+		/// <summary>
+		/// 货品名称 of a goods downloaded to the handheld (Base_Goods.GoodsID); null when there is none.
+		/// </summary>
+		public static object GoodsName(string goodsID)
+		{
+			return _DB.GetScalarWith("Select GoodsName from Base_Goods Where GoodsID=@p0", goodsID);
+		}
+
 		public static int DeleteAllCode()
 		{		
 			int returnValue=0;

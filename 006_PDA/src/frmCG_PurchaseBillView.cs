@@ -6,13 +6,28 @@ namespace PDA
     /// <summary>
     /// 单据表头: a bill header screen: the bill list opens it before scanning; OK hands back InBillID, BillID, RelBillID and PKID.
     /// </summary>
-    public class frmCG_PurchaseBillView : frmBaseFormView
+    public class frmCG_PurchaseBillView : frmCK_SourceBillView
     {
         private System.ComponentModel.IContainer components = null;
 
         public frmCG_PurchaseBillView()
         {
             InitializeComponent();
+        }
+
+        protected override System.Data.DataTable ListSources(string billID)
+        {
+            return WebService._Service.GetCG_PurchaseBill(billID, SysParameter.DayStep, SysParameter.InCompanyID, 4);
+        }
+
+        protected override System.Data.DataSet MakeBill(int srcID)
+        {
+            return WebService._Service.GetCK_StorageInBillByPurchaseBillID(srcID, SysParameter.InUserID);
+        }
+
+        protected override void AddLocal(System.Data.DataRow bill)
+        {
+            AddLocalInBill(bill);
         }
 
         protected override void Dispose(bool disposing)

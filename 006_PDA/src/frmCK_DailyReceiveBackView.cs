@@ -6,13 +6,28 @@ namespace PDA
     /// <summary>
     /// 单据表头: a bill header screen: the bill list opens it before scanning; OK hands back InBillID, BillID, RelBillID and PKID.
     /// </summary>
-    public class frmCK_DailyReceiveBackView : frmBaseFormView
+    public class frmCK_DailyReceiveBackView : frmCK_SourceBillView
     {
         private System.ComponentModel.IContainer components = null;
 
         public frmCK_DailyReceiveBackView()
         {
             InitializeComponent();
+        }
+
+        protected override System.Data.DataTable ListSources(string billID)
+        {
+            return WebService._Service.GetCK_DailyReceive(billID, SysParameter.DayStep, SysParameter.InCompanyID, 47);
+        }
+
+        protected override System.Data.DataSet MakeBill(int srcID)
+        {
+            return WebService._Service.GetCK_StorageInBillByDailyReceiveID(srcID, SysParameter.InUserID);
+        }
+
+        protected override void AddLocal(System.Data.DataRow bill)
+        {
+            AddLocalInBill(bill);
         }
 
         protected override void Dispose(bool disposing)

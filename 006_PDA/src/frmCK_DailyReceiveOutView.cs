@@ -6,13 +6,28 @@ namespace PDA
     /// <summary>
     /// 单据表头: a bill header screen: the bill list opens it before scanning; OK hands back InBillID, BillID, RelBillID and PKID.
     /// </summary>
-    public class frmCK_DailyReceiveOutView : frmBaseFormView
+    public class frmCK_DailyReceiveOutView : frmCK_SourceBillView
     {
         private System.ComponentModel.IContainer components = null;
 
         public frmCK_DailyReceiveOutView()
         {
             InitializeComponent();
+        }
+
+        protected override System.Data.DataTable ListSources(string billID)
+        {
+            return WebService._Service.GetCK_DailyReceive(billID, SysParameter.DayStep, SysParameter.InCompanyID, 46);
+        }
+
+        protected override System.Data.DataSet MakeBill(int srcID)
+        {
+            return WebService._Service.GetCK_StorageOutBillByDailyReceiveID(srcID, SysParameter.InUserID);
+        }
+
+        protected override void AddLocal(System.Data.DataRow bill)
+        {
+            AddLocalOutBill(bill);
         }
 
         protected override void Dispose(bool disposing)

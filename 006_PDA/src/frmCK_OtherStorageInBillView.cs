@@ -6,13 +6,28 @@ namespace PDA
     /// <summary>
     /// 单据表头: a bill header screen: the bill list opens it before scanning; OK hands back InBillID, BillID, RelBillID and PKID.
     /// </summary>
-    public class frmCK_OtherStorageInBillView : frmBaseFormView
+    public class frmCK_OtherStorageInBillView : frmCK_DirectBillView
     {
         private System.ComponentModel.IContainer components = null;
 
         public frmCK_OtherStorageInBillView()
         {
             InitializeComponent();
+        }
+
+        protected override string TableName
+        {
+            get { return "CK_StorageInBill"; }
+        }
+
+        protected override int CreateOnServer(int inBillID, string billID, string remark)
+        {
+            return WebService._Service.Create_CK_StorageInBill(inBillID, billID, this.InBillTypeID, "", "", "", 0, 0, 0, remark, SysParameter.InUserID, "");
+        }
+
+        protected override int AddLocal(int inBillID, string billID)
+        {
+            return CK_StorageInBill.AddNewCK_StorageInBill(inBillID, billID, this.InBillTypeID, this.PKID, null, null);
         }
 
         protected override void Dispose(bool disposing)

@@ -6,13 +6,28 @@ namespace PDA
     /// <summary>
     /// 单据表头: a bill header screen: the bill list opens it before scanning; OK hands back InBillID, BillID, RelBillID and PKID.
     /// </summary>
-    public class frmCK_OtherStorageOutBillView : frmBaseFormView
+    public class frmCK_OtherStorageOutBillView : frmCK_DirectBillView
     {
         private System.ComponentModel.IContainer components = null;
 
         public frmCK_OtherStorageOutBillView()
         {
             InitializeComponent();
+        }
+
+        protected override string TableName
+        {
+            get { return "CK_StorageOutBill"; }
+        }
+
+        protected override int CreateOnServer(int inBillID, string billID, string remark)
+        {
+            return WebService._Service.Create_CK_StorageOutBill(inBillID, billID, this.InBillTypeID, "", "", "", 0, 0, 0, remark, SysParameter.InUserID, "");
+        }
+
+        protected override int AddLocal(int inBillID, string billID)
+        {
+            return CK_StorageOutBill.AddNewCK_StorageOutBill(inBillID, billID, this.InBillTypeID, this.PKID, null, null);
         }
 
         protected override void Dispose(bool disposing)

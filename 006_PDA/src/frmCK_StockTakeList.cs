@@ -13,6 +13,27 @@ namespace PDA
         public frmCK_StockTakeList()
         {
             InitializeComponent();
+            // the stock-taking is kept on the server: made over wireless only
+            this.menuItem_New.Enabled = SysParameter.CommunicationWay.Equals("无线");
+        }
+
+        /// <summary>
+        /// A new stock-taking: its header (number, warehouse), then its barcode screen. Wireless only: the bill is
+        /// kept on the server.
+        /// </summary>
+        public override void New()
+        {
+            base.New();
+            frmCK_StockTakeView view = new frmCK_StockTakeView();
+            view.Init();
+            if (view.ShowDialog() == DialogResult.OK)
+            {
+                frmCK_StockTakeBarCode scan = new frmCK_StockTakeBarCode();
+                scan.InStockTakeID = view.InBillID;
+                scan.PKID = view.PKID;
+                scan.Init(view.BillID);
+                scan.ShowDialog();
+            }
         }
 
         protected override void Dispose(bool disposing)

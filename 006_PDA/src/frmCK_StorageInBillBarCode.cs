@@ -6,7 +6,7 @@ namespace PDA
     /// <summary>
     /// 入库采集条码: the barcode screen of an in-bill: the bill it was opened for.
     /// </summary>
-    public class frmCK_StorageInBillBarCode : FormBase
+    public class frmCK_StorageInBillBarCode : frmCK_BillBarCode
     {
         private int _inStorageInBillID;
         private string _storageInBillID;
@@ -62,6 +62,19 @@ namespace PDA
         /// </summary>
         public void Init()
         {
+            InitScan(StorageInBillID, RatifyInfo);
+        }
+
+        protected override string BillPKID
+        {
+            get { return PKID; }
+        }
+
+        protected override System.Data.DataTable ScanOnServer(string code, bool add, int inWareHouseID)
+        {
+            if (add)
+                return WebService._Service.PDA_ScanOnlyCode_StorageIn(code, InStorageInBillID, InBillTypeID, inWareHouseID, 1, 1, SysParameter.InUserID, false, 0, false);
+            return WebService._Service.PDA_ScanOnlyCode_StorageInCancel(code, InStorageInBillID, InBillTypeID);
         }
 
         protected override void Dispose(bool disposing)

@@ -6,7 +6,7 @@ namespace PDA
     /// <summary>
     /// 出库采集条码: the barcode screen of an out-bill: the bill it was opened for.
     /// </summary>
-    public class frmCK_StorageOutBillBarCode : FormBase
+    public class frmCK_StorageOutBillBarCode : frmCK_BillBarCode
     {
         private int _inStorageOutBillID;
         private string _storageOutBillID;
@@ -62,6 +62,19 @@ namespace PDA
         /// </summary>
         public void Init()
         {
+            InitScan(StorageOutBillID, RatifyInfo);
+        }
+
+        protected override string BillPKID
+        {
+            get { return PKID; }
+        }
+
+        protected override System.Data.DataTable ScanOnServer(string code, bool add, int inWareHouseID)
+        {
+            if (add)
+                return WebService._Service.PDA_ScanOnlyCode_StorageOut(code, InStorageOutBillID, InBillTypeID, 1, 1, false, "", SysParameter.InCompanyID, false);
+            return WebService._Service.PDA_ScanOnlyCode_StorageOutCancel(code, InStorageOutBillID, InBillTypeID);
         }
 
         protected override void Dispose(bool disposing)

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace PDA
@@ -6,7 +7,7 @@ namespace PDA
     /// <summary>
     /// 资产处置采集条码: the barcode screen of an asset slip: the slip it was opened for.
     /// </summary>
-    public class frmFA_AssetDisposeBarCode : FormBase
+    public class frmFA_AssetDisposeBarCode : frmFA_AssetBarCodeBase
     {
         private int _inAssetDisposeID;
         private string _assetDisposeID;
@@ -48,6 +49,34 @@ namespace PDA
         /// </summary>
         public void Init()
         {
+            this.Text = this.Text + "(" + AssetDisposeID + " " + RatifyInfo + ")";
+            LoadDtl();
+            txtAssetBarCode.Focus();
+        }
+
+        protected override DataTable LoadLines()
+        {
+            return FA_AssetDispose.GetFA_AssetDisposeDtl(InAssetDisposeID);
+        }
+
+        protected override DataTable ServerScan(string assetBarCode, bool cancel)
+        {
+            return WebService._Service.PDA_ScanAssetBarCode_FA_AssetDispose(assetBarCode, InAssetDisposeID, cancel ? "Cancel" : "Add", SysParameter.InUserID);
+        }
+
+        protected override bool LocalExists(string assetBarCode)
+        {
+            return FA_AssetDispose.ExistsAssetDisposeAssetBarCode(InAssetDisposeID, assetBarCode);
+        }
+
+        protected override void LocalAdd(int sysNo, string assetBarCode, DataRow answer)
+        {
+            FA_AssetDispose.AddNewFA_AssetDisposeDtl(sysNo, InAssetDisposeID, assetBarCode, PKID);
+        }
+
+        protected override void LocalRemove(string assetBarCode)
+        {
+            FA_AssetDispose.DeleteFA_AssetDisposeDtl(InAssetDisposeID, assetBarCode);
         }
 
         protected override void Dispose(bool disposing)

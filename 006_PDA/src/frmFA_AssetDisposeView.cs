@@ -159,7 +159,7 @@ namespace PDA
                     pkid = Guid.NewGuid().ToString();
 
                     FA_AssetDispose.AddNewFA_AssetDispose(inBillIDLoad, QConvert.ToString(dr["AssetDisposeID"]), QConvert.ToDateTime(dr["DisposeDate"]),
-                            QConvert.ToInt32(dr["InAssetExitID"]), pkid, QConvert.ToInt32(dr["RatifyState"]));
+                            QConvert.ToInt32(dr["InDisposalWayID"]), pkid, QConvert.ToInt32(dr["RatifyState"]));
                     //表身
                     foreach (DataRow dr1 in ds.Tables[1].Select(string.Format("InAssetDisposeID={0}", inBillIDLoad)))
                     {

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace PDA
@@ -6,7 +7,7 @@ namespace PDA
     /// <summary>
     /// 资产退出采集条码: the barcode screen of an asset slip: the slip it was opened for.
     /// </summary>
-    public class frmFA_AssetQuitBarCode : FormBase
+    public class frmFA_AssetQuitBarCode : frmFA_AssetBarCodeBase
     {
         private int _inAssetQuitID;
         private string _assetQuitID;
@@ -48,6 +49,34 @@ namespace PDA
         /// </summary>
         public void Init()
         {
+            this.Text = this.Text + "(" + AssetQuitID + " " + RatifyInfo + ")";
+            LoadDtl();
+            txtAssetBarCode.Focus();
+        }
+
+        protected override DataTable LoadLines()
+        {
+            return FA_AssetQuit.GetFA_AssetQuitDtl(InAssetQuitID);
+        }
+
+        protected override DataTable ServerScan(string assetBarCode, bool cancel)
+        {
+            return WebService._Service.PDA_ScanAssetBarCode_FA_AssetQuit(assetBarCode, InAssetQuitID, cancel ? "Cancel" : "Add", SysParameter.InUserID);
+        }
+
+        protected override bool LocalExists(string assetBarCode)
+        {
+            return FA_AssetQuit.ExistsAssetQuitAssetBarCode(InAssetQuitID, assetBarCode);
+        }
+
+        protected override void LocalAdd(int sysNo, string assetBarCode, DataRow answer)
+        {
+            FA_AssetQuit.AddNewFA_AssetQuitDtl(sysNo, InAssetQuitID, assetBarCode, PKID);
+        }
+
+        protected override void LocalRemove(string assetBarCode)
+        {
+            FA_AssetQuit.DeleteFA_AssetQuitDtl(PKID, assetBarCode);
         }
 
         protected override void Dispose(bool disposing)

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace PDA
@@ -6,7 +7,7 @@ namespace PDA
     /// <summary>
     /// 资产退还采集条码: the barcode screen of an asset slip: the slip it was opened for.
     /// </summary>
-    public class frmFA_AssetUseReturnBarCode : FormBase
+    public class frmFA_AssetUseReturnBarCode : frmFA_AssetBarCodeBase
     {
         private int _inAssetUseReturnID;
         private string _assetUseReturnID;
@@ -48,6 +49,35 @@ namespace PDA
         /// </summary>
         public void Init()
         {
+            this.Text = this.Text + "(" + AssetUseReturnID + " " + RatifyInfo + ")";
+            LoadDtl();
+            txtAssetBarCode.Focus();
+        }
+
+        protected override DataTable LoadLines()
+        {
+            return FA_AssetUseReturn.GetFA_AssetUseReturnDtl(InAssetUseReturnID);
+        }
+
+        protected override DataTable ServerScan(string assetBarCode, bool cancel)
+        {
+            return WebService._Service.PDA_ScanAssetBarCode_FA_AssetUseReturn(assetBarCode, InAssetUseReturnID,
+                cancel ? "Cancel" : "Add", SysParameter.InUserID);
+        }
+
+        protected override bool LocalExists(string assetBarCode)
+        {
+            return FA_AssetUseReturn.ExistsAssetUseReturnAssetBarCode(InAssetUseReturnID, assetBarCode);
+        }
+
+        protected override void LocalAdd(int sysNo, string assetBarCode, DataRow answer)
+        {
+            FA_AssetUseReturn.AddNewFA_AssetUseReturnDtl(sysNo, InAssetUseReturnID, assetBarCode, PKID);
+        }
+
+        protected override void LocalRemove(string assetBarCode)
+        {
+            FA_AssetUseReturn.DeleteFA_AssetUseReturnDtl(PKID, assetBarCode);
         }
 
         protected override void Dispose(bool disposing)

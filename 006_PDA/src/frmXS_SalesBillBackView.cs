@@ -6,13 +6,28 @@ namespace PDA
     /// <summary>
     /// 单据表头: a bill header screen: the bill list opens it before scanning; OK hands back InBillID, BillID, RelBillID and PKID.
     /// </summary>
-    public class frmXS_SalesBillBackView : frmBaseFormView
+    public class frmXS_SalesBillBackView : frmCK_SourceBillView
     {
         private System.ComponentModel.IContainer components = null;
 
         public frmXS_SalesBillBackView()
         {
             InitializeComponent();
+        }
+
+        protected override System.Data.DataTable ListSources(string billID)
+        {
+            return WebService._Service.GetXS_SalesBill(billID, SysParameter.DayStep, SysParameter.InCompanyID, 13);
+        }
+
+        protected override System.Data.DataSet MakeBill(int srcID)
+        {
+            return WebService._Service.GetCK_StorageInBillBySalesBackBillID(srcID, SysParameter.InUserID);
+        }
+
+        protected override void AddLocal(System.Data.DataRow bill)
+        {
+            AddLocalInBill(bill);
         }
 
         protected override void Dispose(bool disposing)
