@@ -320,14 +320,159 @@ BEGIN
   END IF;
 END;;
 
+-- 销售成本 of an out-bill line: its CostMoney, else its quantity at its CostPrice, else at the stock's cost price of the goods
+-- in that warehouse (the line's batch first), else at the goods' CostPrice.
+CREATE OR REPLACE FUNCTION CK_OutLineCost(p_SysNo INT) RETURNS DECIMAL(18,4) READS SQL DATA
+BEGIN
+  RETURN (SELECT COALESCE(NULLIF(d.CostMoney, 0), IFNULL(d.Quantity, 0) * COALESCE(NULLIF(d.CostPrice, 0),
+      (SELECT s.CostPrice FROM CK_GoodsStock s WHERE s.InGoodsID = d.InGoodsID AND s.InWareHouseID = d.InWareHouseID
+         AND IFNULL(s.CostPrice, 0) <> 0 ORDER BY IFNULL(s.PurchaseBatch, '') = IFNULL(d.PurchaseBatch, '') DESC, s.SysNo LIMIT 1),
+      (SELECT NULLIF(g.CostPrice, 0) FROM Base_Goods g WHERE g.InGoodsID = d.InGoodsID), 0))
+    FROM CK_StorageOutBillDtl d WHERE d.SysNo = p_SysNo);
+END;;
+
+-- The further warehouse reports of usp_GetStorageStatisticsAnalyseData, each over the lines of approved (RatifyState 3),
+-- not deleted bills, one row of W per line with its bill's columns and its goods (V_Base_Goods_Info), InCompanyID = the
+-- bill's own company (InComID) save in 毛利, where it is the client as on the out-bill:
+--   销售毛利 55-58 (CK_StorageOutBill, sales bill types 14 / 32): 销售收入 = the lines' AmountMoney, 销售成本 = CK_OutLineCost,
+--     销售毛利 = 收入 - 成本;
+--   调拨 84-89 (CK_Transfer): 调出仓库 = InWareHouseID, 调入仓库 = InWareHouseID_1;
+--   日常领用 96-101 (CK_DailyReceive 46 领用 / 47 退还): BackQuantity = the lines of give-back bills made from the line;
+--   领料 102-109 (SC_TakeMaterials 21 领料 / 22 退料) by workshop, product line, team or goods;
+--   检验 122-143 (CK_StorageCheckOut; 检验数量 = Quantity, 合格 = QualityAmount, 不合格 = DisQualityAmount): the supplier,
+--     client or outsourcing company is that of the bill it checks (RelBillTableName / RelInBillID).
+-- Sums (汇总) by the type's key, details (详细) one row per line ordered by it. The screens' filters name the bill, its line
+-- and its goods under letters B-M that change from type to type; each letter used stands for the same row of W.
+CREATE OR REPLACE PROCEDURE CK_StorageStatisticsMore(p_Type INT, p_Where TEXT)
+BEGIN
+  DECLARE q, src, frm, sums, grp, dtl, ord TEXT;
+  DECLARE g TEXT DEFAULT ' LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID';
+  DECLARE gc TEXT DEFAULT 'g.GoodsID, g.GoodsName, g.ShortName, g.Spec, g.Model, g.UnitName, g.InGoodsTypeID';
+  DECLARE c CHAR(1);
+  DECLARE i INT DEFAULT 2;
+  SET src = CASE
+    WHEN p_Type <= 58 THEN CONCAT('SELECT d.*, h.StorageOutBillID AS BillID, h.InBillTypeID, h.InDeptID, h.SaleUser, h.StorageBillTime,
+        h.DoBillDate, h.InCompanyID, h.InCompanyID AS InClientID, h.InComID, ', gc, ', IFNULL(d.AmountMoney, 0) AS SaleMoney,
+        CK_OutLineCost(d.SysNo) AS SaleCost
+      FROM CK_StorageOutBill h JOIN CK_StorageOutBillDtl d ON d.InStorageOutBillID = h.InStorageOutBillID AND IFNULL(d.Dr, 0) = 0', g,
+      ' WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0 AND h.InBillTypeID IN (14, 32)')
+    WHEN p_Type <= 89 THEN CONCAT('SELECT d.*, h.TransferID AS BillID, h.InWareHouseID, h.InWareHouseID_1, h.TransferUser, h.TransferTime,
+        h.InDeptID, h.InTransferType, h.InComID, h.InComID AS InCompanyID, ', gc, '
+      FROM CK_Transfer h JOIN CK_TransferDtl d ON d.InTransferID = h.InTransferID AND IFNULL(d.Dr, 0) = 0', g,
+      ' WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0')
+    WHEN p_Type <= 101 THEN CONCAT('SELECT d.*, h.DailyReceiveID AS BillID, h.InBillTypeID, h.ReceiveDate, h.InWareHouseID, h.InDeptID,
+        h.ReceiveMan, h.InClientID, h.InComID, h.InComID AS InCompanyID, ', gc, ',
+        (SELECT SUM(b.Quantity) FROM CK_DailyReceiveDtl b JOIN CK_DailyReceive bh ON bh.InDailyReceiveID = b.InDailyReceiveID
+          WHERE bh.InBillTypeID = 47 AND IFNULL(bh.Dr, 0) = 0 AND IFNULL(b.Dr, 0) = 0 AND (b.RelSysNo = d.SysNo
+            OR (b.RelSysNo IS NULL AND b.RelBillID = h.DailyReceiveID AND b.InGoodsID = d.InGoodsID))) AS BackQuantity
+      FROM CK_DailyReceive h JOIN CK_DailyReceiveDtl d ON d.InDailyReceiveID = h.InDailyReceiveID AND IFNULL(d.Dr, 0) = 0', g,
+      ' WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0')
+    WHEN p_Type <= 109 THEN CONCAT('SELECT d.*, h.TakeMaterialsID AS BillID, h.InBillTypeID, h.TakeMaterialsDate, h.InWorkShopID,
+        h.InProductLineID, h.InTeamsGroupsID, h.TakeUser, h.InDeptID, h.InComID, h.InComID AS InCompanyID, ', gc, '
+      FROM SC_TakeMaterials h JOIN SC_TakeMaterialsDtl d ON d.InTakeMaterialsID = h.InTakeMaterialsID AND IFNULL(d.Dr, 0) = 0', g,
+      ' WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0')
+    ELSE CONCAT('SELECT d.*, h.StorageCheckOutID AS BillID, h.InBillTypeID, h.CheckTime, h.CheckUser, h.InDeptID, h.InComID,
+        h.InComID AS InCompanyID, ', gc, ',
+        CASE h.RelBillTableName WHEN ''CG_PurchaseBill'' THEN (SELECT x.InSupplierID FROM CG_PurchaseBill x WHERE x.InPurchaseBillID = h.RelInBillID)
+          WHEN ''CG_PurchaseOrder'' THEN (SELECT x.InSupplierID FROM CG_PurchaseOrder x WHERE x.InPurchaseOrderID = h.RelInBillID) END AS InSupplierID,
+        IF(h.RelBillTableName = ''XS_SalesBill'', (SELECT x.InClientID FROM XS_SalesBill x WHERE x.InSalesBillID = h.RelInBillID), NULL) AS InClientID,
+        (SELECT x.InFactoryCompanyID FROM SC_ExtendWork x WHERE (h.RelBillTableName = ''SC_ExtendWork'' AND x.InExtendWorkID = h.RelInBillID)
+          OR (IFNULL(h.RelBillTableName, '''') = '''' AND x.ExtendWorkID = h.RelBillID) LIMIT 1) AS InFactoryCompanyID
+      FROM CK_StorageCheckOut h JOIN CK_StorageCheckOutDtl d ON d.InStorageCheckOutID = h.InStorageCheckOutID AND IFNULL(d.Dr, 0) = 0', g,
+      ' WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0') END;
+  SET frm = ' FROM W A';
+  WHILE i <= 13 DO
+    SET c = CHAR(64 + i);
+    IF p_Where REGEXP CONCAT('(^|[^A-Za-z0-9_])', c, '\\.') THEN
+      SET frm = CONCAT(frm, ' JOIN W ', c, ' ON ', c, '.SysNo = A.SysNo');
+    END IF;
+    SET i = i + 1;
+  END WHILE;
+  SET sums = CASE
+    WHEN p_Type <= 58 THEN 'SUM(IFNULL(A.Quantity, 0)) AS 数量, SUM(A.SaleMoney) / NULLIF(SUM(IFNULL(A.Quantity, 0)), 0) AS 销售单价,
+      SUM(A.SaleMoney) AS 销售收入, SUM(A.SaleCost) / NULLIF(SUM(IFNULL(A.Quantity, 0)), 0) AS 成本单价, SUM(A.SaleCost) AS 销售成本,
+      SUM(A.SaleMoney - A.SaleCost) AS 销售毛利'
+    WHEN p_Type <= 109 THEN 'SUM(IFNULL(A.Quantity, 0)) AS 数量, SUM(IFNULL(A.TotalMoney, 0)) AS 金额'
+    ELSE 'SUM(IFNULL(A.Quantity, 0)) AS 检验数量, SUM(IFNULL(A.QualityAmount, 0)) AS 合格数量, SUM(IFNULL(A.DisQualityAmount, 0)) AS 不合格数量,
+      ROUND(100 * SUM(IFNULL(A.QualityAmount, 0)) / NULLIF(SUM(IFNULL(A.Quantity, 0)), 0), 2) AS `合格比例%`,
+      ROUND(100 * SUM(IFNULL(A.DisQualityAmount, 0)) / NULLIF(SUM(IFNULL(A.Quantity, 0)), 0), 2) AS `不合格比例%`' END;
+  -- 汇总: key columns | join for their names | GROUP BY | ORDER BY
+  SET grp = CASE
+    WHEN p_Type IN (55, 86, 98, 105, 123, 126, 129, 142) THEN 'A.InGoodsID AS 货品INID, MAX(A.GoodsID) AS 货品编号, MAX(A.GoodsName) AS 货品名称,
+      MAX(A.ShortName) AS 货品简称, MAX(A.Spec) AS 规格, MAX(A.Model) AS 型号, MAX(A.UnitName) AS 单位||A.InGoodsID|货品编号'
+    WHEN p_Type IN (56, 97) THEN 'A.InDeptID AS 部门INID, MAX(S.DeptID) AS 部门编号, MAX(S.DeptName) AS 部门|
+      LEFT JOIN Base_Dept S ON S.InDeptID = A.InDeptID|A.InDeptID|部门编号'
+    WHEN p_Type = 57 THEN 'A.SaleUser AS 业务员INID, MAX(S.UserID) AS 业务员编号, MAX(S.UserName) AS 业务员|
+      LEFT JOIN Base_User S ON S.InUserID = A.SaleUser|A.SaleUser|业务员编号'
+    WHEN p_Type IN (124, 128, 131) THEN 'A.CheckUser AS 业务员INID, MAX(S.UserID) AS 业务员编号, MAX(S.UserName) AS 检验人|
+      LEFT JOIN Base_User S ON S.InUserID = A.CheckUser|A.CheckUser|业务员编号'
+    WHEN p_Type IN (58, 96, 127) THEN 'A.InClientID AS 客户INID, MAX(S.ClientID) AS 客户编号, MAX(S.ClientName) AS 客户名称|
+      LEFT JOIN Base_Client S ON S.InClientID = A.InClientID|A.InClientID|客户编号'
+    WHEN p_Type = 84 THEN 'A.InWareHouseID_1 AS 调入仓库INID, MAX(S.WareHouseID) AS 调入仓库编号, MAX(S.WareHouseName) AS 调入仓库名称|
+      LEFT JOIN Base_WareHouse S ON S.InWareHouseID = A.InWareHouseID_1|A.InWareHouseID_1|调入仓库编号'
+    WHEN p_Type = 85 THEN 'A.InWareHouseID AS 调出仓库INID, MAX(S.WareHouseID) AS 调出仓库编号, MAX(S.WareHouseName) AS 调出仓库名称|
+      LEFT JOIN Base_WareHouse S ON S.InWareHouseID = A.InWareHouseID|A.InWareHouseID|调出仓库编号'
+    WHEN p_Type = 102 THEN 'A.InWorkShopID AS 车间INID, MAX(S.WorkShopID) AS 车间编号, MAX(S.WorkShopName) AS 车间|
+      LEFT JOIN SC_WorkShop S ON S.InWorkShopID = A.InWorkShopID|A.InWorkShopID|车间编号'
+    WHEN p_Type = 103 THEN 'A.InProductLineID AS 生产线INID, MAX(S.ProductLineID) AS 生产线编号, MAX(S.ProductLineName) AS 生产线|
+      LEFT JOIN SC_ProductLine S ON S.InProductLineID = A.InProductLineID|A.InProductLineID|生产线编号'
+    WHEN p_Type = 104 THEN 'A.InTeamsGroupsID AS 班组INID, MAX(S.TeamsGroupsID) AS 班组编号, MAX(S.TeamsGroupName) AS 班组|
+      LEFT JOIN SC_TeamsGroups S ON S.InTeamsGroupsID = A.InTeamsGroupsID|A.InTeamsGroupsID|班组编号'
+    WHEN p_Type IN (122, 125) THEN 'A.InSupplierID AS 供应商INID, MAX(S.SupplierID) AS 供应商编号, MAX(S.SupplierName) AS 供应商名称|
+      LEFT JOIN Base_Supplier S ON S.InSupplierID = A.InSupplierID|A.InSupplierID|供应商编号'
+    WHEN p_Type = 130 THEN 'A.InFactoryCompanyID AS 委外企业INID, MAX(S.FactoryCompanyID) AS 委外企业编号, MAX(S.FactoryCompanyName) AS 委外企业|
+      LEFT JOIN Base_FactoryCompany S ON S.InFactoryCompanyID = A.InFactoryCompanyID|A.InFactoryCompanyID|委外企业编号'
+    ELSE NULL END;
+  IF grp IS NOT NULL THEN
+    SET q = CONCAT('SELECT ', SUBSTRING_INDEX(grp, '|', 1), ', ', sums, frm, ' ', SUBSTRING_INDEX(SUBSTRING_INDEX(grp, '|', 2), '|', -1),
+      ' WHERE 1=1', Sys_Where(p_Where), ' GROUP BY ', SUBSTRING_INDEX(SUBSTRING_INDEX(grp, '|', 3), '|', -1), ' ORDER BY ', SUBSTRING_INDEX(grp, '|', -1));
+  ELSE
+    -- 详细: the names the screens group their subtotals by (GroupByColumn), the line's own columns after them
+    SET dtl = CASE
+      WHEN p_Type <= 89 THEN 'A.InTransferID AS 单据内部号, A.BillID AS 单号, A.TransferTime AS 调拨日期,
+        (SELECT x.WareHouseName FROM Base_WareHouse x WHERE x.InWareHouseID = A.InWareHouseID) AS 调出仓库名称,
+        (SELECT x.WareHouseName FROM Base_WareHouse x WHERE x.InWareHouseID = A.InWareHouseID_1) AS 调入仓库名称,
+        (SELECT u.UserName FROM Base_User u WHERE u.InUserID = A.TransferUser) AS 调拨人'
+      WHEN p_Type <= 101 THEN 'A.InDailyReceiveID AS 单据内部号, A.BillID AS 单号,
+        (SELECT t.BillTypeName FROM Base_BillType t WHERE t.InBillTypeID = A.InBillTypeID) AS 单据类型, A.ReceiveDate AS 领用日期,
+        (SELECT x.ClientName FROM Base_Client x WHERE x.InClientID = A.InClientID) AS 客户,
+        (SELECT x.DeptName FROM Base_Dept x WHERE x.InDeptID = A.InDeptID) AS 部门,
+        (SELECT u.UserName FROM Base_User u WHERE u.InUserID = A.ReceiveMan) AS 领用人,
+        (SELECT x.WareHouseName FROM Base_WareHouse x WHERE x.InWareHouseID = A.InWareHouseID) AS 仓库名称'
+      WHEN p_Type <= 109 THEN 'A.InTakeMaterialsID AS 单据内部号, A.BillID AS 单号,
+        (SELECT t.BillTypeName FROM Base_BillType t WHERE t.InBillTypeID = A.InBillTypeID) AS 单据类型, A.TakeMaterialsDate AS 领料日期,
+        (SELECT x.WorkShopName FROM SC_WorkShop x WHERE x.InWorkShopID = A.InWorkShopID) AS 车间,
+        (SELECT x.ProductLineName FROM SC_ProductLine x WHERE x.InProductLineID = A.InProductLineID) AS 生产线,
+        (SELECT x.TeamsGroupName FROM SC_TeamsGroups x WHERE x.InTeamsGroupsID = A.InTeamsGroupsID) AS 班组,
+        (SELECT u.UserName FROM Base_User u WHERE u.InUserID = A.TakeUser) AS 领料人,
+        (SELECT x.WareHouseName FROM Base_WareHouse x WHERE x.InWareHouseID = A.InWareHouseID) AS 仓库名称'
+      ELSE CONCAT('A.InStorageCheckOutID AS 单据内部号, A.BillID AS 单号,
+        (SELECT t.BillTypeName FROM Base_BillType t WHERE t.InBillTypeID = A.InBillTypeID) AS 单据类型, A.CheckTime AS 检验日期,
+        (SELECT x.SupplierName FROM Base_Supplier x WHERE x.InSupplierID = A.InSupplierID) AS 供应商名称,
+        (SELECT x.ClientName FROM Base_Client x WHERE x.InClientID = A.InClientID) AS 客户名称,
+        (SELECT x.FactoryCompanyName FROM Base_FactoryCompany x WHERE x.InFactoryCompanyID = A.InFactoryCompanyID) AS 委外企业,
+        (SELECT u.UserName FROM Base_User u WHERE u.InUserID = A.CheckUser) AS 检验人, A.GoodsID AS 货品编号, A.GoodsName AS 货品名称,
+        A.Spec AS 规格, A.UnitName AS 单位, ', REPLACE(sums, 'SUM(', '(')) END;
+    SET ord = CASE
+      WHEN p_Type = 87 THEN '调入仓库名称' WHEN p_Type = 88 THEN '调出仓库名称' WHEN p_Type = 99 THEN '客户' WHEN p_Type = 100 THEN '部门'
+      WHEN p_Type = 106 THEN '车间' WHEN p_Type = 107 THEN '生产线' WHEN p_Type = 108 THEN '班组'
+      WHEN p_Type IN (132, 135) THEN '供应商名称' WHEN p_Type = 137 THEN '客户名称' WHEN p_Type = 140 THEN '委外企业'
+      WHEN p_Type IN (134, 138, 141) THEN '检验人' ELSE 'A.GoodsID' END;
+    SET q = CONCAT('SELECT ', dtl, ', A.*', frm, ' WHERE 1=1', Sys_Where(p_Where), ' ORDER BY ', ord, ', A.BillID, A.SysNo');
+  END IF;
+  EXECUTE IMMEDIATE CONCAT('WITH W AS (', src, ') ', q);
+END;;
+
 -- 仓库统计分析 (CK_*StatisticsView): p_Type = eumStorageStatisticsAnalyseType, p_ListName = CK_StorageInBillList (采购入库
 -- 11-24) or CK_StorageOutBillList (采购退货 31-43, 销售出库 51-54, 61-64, 110-113). Approved (RatifyState 3), not deleted
 -- bills; 销售退货 71-73 / 81-83 and 委外加工入库 90-95 are in-bills too. The screens' filters name the bill, line and goods under letters that change from type to type; each letter they
 -- use stands for one row of bill + line + goods (InCompanyID = the bill's supplier/client), save the letter of the bill's
 -- own company (InCompanyID = InComID): D in the by-user sums (13/33/53/92), F in 71-73, E in the other sums, G in the details.
--- FunctionID/IsSysBill (unqualified in the filters) are the bill type's.
+-- FunctionID/IsSysBill (unqualified in the filters) are the bill type's. 毛利 55-58, 调拨 84-89, 日常领用 96-101, 领料 102-109
+-- and 检验 122-143: CK_StorageStatisticsMore above. The out-bill details (41-43, 61-64, 112/113) carry profit = AmountMoney - CK_OutLineCost
+-- (货品毛利明细统计).
 CREATE OR REPLACE PROCEDURE usp_GetStorageStatisticsAnalyseData(p_Type INT, p_ListName VARCHAR(100), p_Where TEXT, p_InUserID INT)
-BEGIN
+proc: BEGIN
   DECLARE q, w0, frm, sums, grp TEXT;
   DECLARE w TEXT DEFAULT Sys_Where(p_Where);
   DECLARE t VARCHAR(64) DEFAULT IF(p_ListName = 'CK_StorageOutBillList', 'CK_StorageOutBill', 'CK_StorageInBill');
@@ -336,6 +481,10 @@ BEGIN
     WHEN p_Type IN (71, 72, 73) THEN 'F' ELSE 'G' END;
   DECLARE c CHAR(1);
   DECLARE i INT DEFAULT 2;
+  IF p_Type BETWEEN 55 AND 58 OR p_Type BETWEEN 84 AND 89 OR p_Type BETWEEN 96 AND 109 OR p_Type BETWEEN 122 AND 143 THEN
+    CALL CK_StorageStatisticsMore(p_Type, p_Where);
+    LEAVE proc;
+  END IF;
   IF p_Type NOT BETWEEN 11 AND 24 AND p_Type NOT BETWEEN 31 AND 43 AND p_Type NOT BETWEEN 51 AND 54
      AND p_Type NOT BETWEEN 61 AND 64 AND p_Type NOT BETWEEN 110 AND 113 AND p_Type NOT BETWEEN 71 AND 73
      AND p_Type NOT BETWEEN 81 AND 83 AND p_Type NOT BETWEEN 90 AND 95 THEN
@@ -379,7 +528,8 @@ BEGIN
       ', IF(p_Type < 50 OR p_Type >= 90, '(SELECT s.SupplierName FROM Base_Supplier s WHERE s.InSupplierID = A.InCompanyID) AS 供应商名称',
         '(SELECT s.ClientName FROM Base_Client s WHERE s.InClientID = A.InCompanyID) AS 客户名称'), ',
       (SELECT u.UserName FROM Base_User u WHERE u.InUserID = A.SaleUser) AS 业务员,
-      (SELECT x.WareHouseName FROM Base_WareHouse x WHERE x.InWareHouseID = A.InWareHouseID) AS 仓库名称, A.*', frm,
+      (SELECT x.WareHouseName FROM Base_WareHouse x WHERE x.InWareHouseID = A.InWareHouseID) AS 仓库名称, ',
+      IF(t = 'CK_StorageOutBill', 'IFNULL(A.AmountMoney, 0) - CK_OutLineCost(A.SysNo) AS profit, ', ''), 'A.*', frm,
       ' WHERE 1=1', w, ' ORDER BY A.StorageBillTime, A.BillID, A.SysNo');
   ELSE
     SET q = CONCAT(w0, 'SELECT ', SUBSTRING_INDEX(grp, '|', 1), ', ', sums, frm, ' ', SUBSTRING_INDEX(SUBSTRING_INDEX(grp, '|', 2), '|', -1),
@@ -387,6 +537,7 @@ BEGIN
   END IF;
   EXECUTE IMMEDIATE q;
 END;;
+
 
 -- 资产统计 (FA_*StatisticsView). The screens' conditions name the tables themselves (FA_AssetInfo, FA_AssetBorrow,
 -- FA_AssetService, FA_AssetType ...) and the users as BorrowUser / ReturnUser / SenderUser; dbo.GetAssetTypeTree(n)
@@ -992,9 +1143,19 @@ BEGIN
   EXECUTE IMMEDIATE q;
 END;;
 
--- 生产统计 (SC_*StatisticsView): p_Type = eumSCStatisticsAnalyseType. Written: 生产计划 11 (by goods) / 12 (the plans):
--- approved SC_MPS A, its goods B, its sales order C; 生产质检 34 (by goods) / 35 (the lines): approved SC_QC A with its lines,
--- the goods as C (34) or E (35).
+-- 生产统计 (SC_*StatisticsView): p_Type = eumSCStatisticsAnalyseType; approved (RatifyState 3), not deleted bills, the
+-- aliases as the screens' filters write them:
+--   生产计划   11 (by goods) / 12 (the plans): SC_MPS A, its goods B, its sales order C; 已完工 = what the plan's approved
+--              processing and outsourced bills finished
+--   生产加工   13 by goods / 14 by plan / 15, 16 the bills: SC_Processing A, goods B, plan M; InCompanyID (unqualified) the bill's company
+--   委外加工   17 by goods / 18 by plan / 19 by factory / 20-22 the bills: SC_ExtendWork A, goods B, E.InCompanyID the bill's company
+--   派工       23 by product line / 24 by team / 25 by worker (次数 = arrangements) / 26-28 the workers' lines: SC_ManArrange A,
+--              its lines B, F.InCompanyID the bill's company
+--   工序处理卡 29 by flow-card number / 30 the cards (not deleted; no approval): SC_FlowCard A, 接收/报送 from its accept/send lines
+--   计划投产   31-33 (the same rows, ordered by goods / plan / sales order): each approved plan (SC_MPS) with its approved
+--              processing bills (SC_Processing), Base_Goods the plan's goods, v_Base_User.InCompanyID the plan's company;
+--              报送 = the processing's flow cards sent to stock (SendType 2)
+--   生产质检   34 (by goods) / 35 (the lines): approved SC_QC A with its lines D, the goods as C (34) or E (35).
 CREATE OR REPLACE PROCEDURE usp_GetSCStatisticsAnalyseData(p_Type INT, p_ListName VARCHAR(100), p_Where TEXT, p_InUserID INT)
 BEGIN
   DECLARE q TEXT;
@@ -1002,6 +1163,9 @@ BEGIN
   DECLARE goods TEXT DEFAULT '(SELECT InGoodsID, GoodsID, GoodsName, ShortName, Spec, Model, UnitName, InGoodsTypeID FROM V_Base_Goods_Info)';
   DECLARE mps TEXT DEFAULT CONCAT(' FROM SC_MPS A LEFT JOIN ', goods, ' B ON B.InGoodsID = A.InGoodsID
     LEFT JOIN (SELECT InSalesOrderID, SalesOrderID, InClientID FROM XS_SalesOrder) C ON C.InSalesOrderID = A.InSalesOrderID
+    LEFT JOIN (SELECT InMPSID, SUM(IFNULL(FinishQuantity, 0)) AS F FROM (SELECT InMPSID, FinishQuantity, RatifyState, Dr FROM SC_Processing
+      UNION ALL SELECT InMPSID, FinishQuantity, RatifyState, Dr FROM SC_ExtendWork) x WHERE RatifyState = 3 AND IFNULL(Dr, 0) = 0
+      GROUP BY InMPSID) P ON P.InMPSID = A.InMPSID
     WHERE A.RatifyState = 3 AND IFNULL(A.Dr, 0) = 0', w);
   DECLARE qc TEXT DEFAULT CONCAT(' FROM SC_QC A JOIN SC_QCDtl D ON D.InQCID = A.InQCID AND IFNULL(D.Dr, 0) = 0 LEFT JOIN ', goods, ' ',
     IF(p_Type = 34, 'C', 'E'), ' ON ', IF(p_Type = 34, 'C', 'E'), '.InGoodsID = D.InGoodsID WHERE A.RatifyState = 3 AND IFNULL(A.Dr, 0) = 0', w);
@@ -1009,16 +1173,97 @@ BEGIN
     SUM(IFNULL(D.DisQualityAmount, 0)) AS 不合格数量,
     ROUND(IF(SUM(IFNULL(D.Quantity, 0)) = 0, 0, SUM(IFNULL(D.QualityAmount, 0)) * 100 / SUM(D.Quantity)), 2) AS `合格比例%`,
     ROUND(IF(SUM(IFNULL(D.Quantity, 0)) = 0, 0, SUM(IFNULL(D.DisQualityAmount, 0)) * 100 / SUM(D.Quantity)), 2) AS `不合格比例%`';
-  SET q = CASE p_Type
-    WHEN 11 THEN CONCAT('SELECT A.InGoodsID AS 货品INID, MAX(B.GoodsID) AS 货品编号, MAX(B.GoodsName) AS 货品名称, MAX(B.Spec) AS 规格,
+  -- 生产加工 (SC_Processing) and 委外加工 (SC_ExtendWork): one goods and quantity per bill
+  DECLARE t VARCHAR(64) DEFAULT IF(p_Type BETWEEN 17 AND 22, 'SC_ExtendWork', 'SC_Processing');
+  DECLARE k VARCHAR(64) DEFAULT IF(p_Type BETWEEN 17 AND 22, 'InExtendWorkID', 'InProcessingID');
+  DECLARE prc TEXT DEFAULT CONCAT(' FROM ', t, ' A LEFT JOIN ', goods, ' B ON B.InGoodsID = A.InGoodsID
+    LEFT JOIN (SELECT InMPSID, MPSID FROM SC_MPS) M ON M.InMPSID = A.InMPSID',
+    IF(t = 'SC_ExtendWork', ' LEFT JOIN (SELECT InFactoryCompanyID, FactoryCompanyID, FactoryCompanyName FROM Base_FactoryCompany) FC
+      ON FC.InFactoryCompanyID = A.InFactoryCompanyID', ''),
+    ' JOIN (SELECT ', k, ', InComID AS InCompanyID FROM ', t, ') E ON E.', k, ' = A.', k,
+    ' WHERE A.RatifyState = 3 AND IFNULL(A.Dr, 0) = 0', w);
+  DECLARE prcSums TEXT DEFAULT 'SUM(IFNULL(A.ProcessQuantity, 0)) AS 加工数量, SUM(IFNULL(A.FinishQuantity, 0)) AS 完工数量,
+    SUM(GREATEST(IFNULL(A.ProcessQuantity, 0) - IFNULL(A.FinishQuantity, 0), 0)) AS 未完工数量';
+  DECLARE prcDtl TEXT DEFAULT CONCAT('SELECT A.', k, ' AS 单据内部号, A.', SUBSTRING(k, 3), ' AS 单号, ',
+    IF(t = 'SC_ExtendWork', 'A.ExtendWorkDate AS 单据日期, FC.FactoryCompanyName AS 委外企业名称, ', 'A.ProcessDate AS 单据日期, '),
+    'M.MPSID AS 生产计划单号, B.GoodsID AS 货品编号, B.GoodsName AS 货品名称, B.Spec AS 规格, B.UnitName AS 单位,
+    IFNULL(A.ProcessQuantity, 0) AS 加工数量, IFNULL(A.FinishQuantity, 0) AS 完工数量,
+    GREATEST(IFNULL(A.ProcessQuantity, 0) - IFNULL(A.FinishQuantity, 0), 0) AS 未完工数量, A.ProcessTime AS 加工时间,
+    A.FinishTime AS 完工时间, IF(IFNULL(A.IsFinish, 0) = 1, ''是'', ''否'') AS 是否完工', prc);
+  -- 派工 (SC_ManArrange with its workers' lines)
+  DECLARE man TEXT DEFAULT CONCAT(' FROM SC_ManArrange A ', IF(p_Type IN (23, 26), 'LEFT JOIN', 'JOIN'),
+    ' (SELECT * FROM SC_ManArrangeDtl WHERE IFNULL(Dr, 0) = 0) B ON B.InManArrangerID = A.InManArrangerID
+    JOIN (SELECT InManArrangerID, InComID AS InCompanyID FROM SC_ManArrange) F ON F.InManArrangerID = A.InManArrangerID
+    LEFT JOIN SC_ProductLine PL ON PL.InProductLineID = A.InProductLineID LEFT JOIN SC_TeamsGroups TG ON TG.InTeamsGroupsID = B.InTeamsGroupsID
+    LEFT JOIN Base_User U ON U.InUserID = B.WorkUser WHERE A.RatifyState = 3 AND IFNULL(A.Dr, 0) = 0', w);
+  -- 工序处理卡 (SC_FlowCard): what its accept and send lines received and sent on
+  DECLARE card TEXT DEFAULT CONCAT(' FROM SC_FlowCard A LEFT JOIN ', goods, ' B ON B.InGoodsID = A.InGoodsID
+    LEFT JOIN (SELECT InMPSID, MPSID FROM SC_MPS) M ON M.InMPSID = A.InMPSID
+    LEFT JOIN SC_WorkOperation O ON O.InWorkOperationID = A.InWorkOperationID
+    LEFT JOIN (SELECT InFlowCardID, SUM(IFNULL(Quantity_Y, 0)) AS Y, SUM(IFNULL(Quantity_N, 0)) AS N FROM SC_FlowCardAccept
+      WHERE IFNULL(Dr, 0) = 0 GROUP BY InFlowCardID) R ON R.InFlowCardID = A.InFlowCardID
+    LEFT JOIN (SELECT InFlowCardID, SUM(IFNULL(Quantity_Y, 0)) AS Y, SUM(IFNULL(Quantity_N, 0)) AS N FROM SC_FlowCardSend
+      WHERE IFNULL(Dr, 0) = 0 GROUP BY InFlowCardID) S ON S.InFlowCardID = A.InFlowCardID
+    WHERE IFNULL(A.Dr, 0) = 0', w);
+  DECLARE man2 TEXT;
+  SET man2 = CASE WHEN p_Type IN (23, 26) THEN 'A.InProductLineID|PL.ProductLineID|PL.ProductLineName|生产线'
+    WHEN p_Type IN (24, 27) THEN 'B.InTeamsGroupsID|TG.TeamsGroupsID|TG.TeamsGroupName|班组' ELSE 'B.WorkUser|U.UserID|U.UserName|员工' END;
+  SET q = CASE
+    WHEN p_Type = 11 THEN CONCAT('SELECT A.InGoodsID AS 货品INID, MAX(B.GoodsID) AS 货品编号, MAX(B.GoodsName) AS 货品名称, MAX(B.Spec) AS 规格,
       MAX(B.UnitName) AS 单位, SUM(IFNULL(A.Quantity, 0)) AS 计划数量, SUM(IFNULL(A.ReleasedQuantity, 0)) AS 已下达数量,
-      SUM(IFNULL(A.Quantity, 0) - IFNULL(A.ReleasedQuantity, 0)) AS 未下达数量', mps, ' GROUP BY A.InGoodsID ORDER BY 货品编号')
-    WHEN 12 THEN CONCAT('SELECT A.MPSID AS 生产计划单号, A.MPSDate AS 单据日期, C.SalesOrderID AS 销售订单号, B.GoodsID AS 货品编号,
+      SUM(IFNULL(A.Quantity, 0) - IFNULL(A.ReleasedQuantity, 0)) AS 未下达数量, SUM(IFNULL(P.F, 0)) AS 已完工数量,
+      SUM(GREATEST(IFNULL(A.Quantity, 0) - IFNULL(P.F, 0), 0)) AS 未完工数量', mps, ' GROUP BY A.InGoodsID ORDER BY 货品编号')
+    WHEN p_Type = 12 THEN CONCAT('SELECT A.InMPSID AS 单据内部号, A.MPSID AS 生产计划单号, A.MPSDate AS 单据日期, C.SalesOrderID AS 销售订单号, B.GoodsID AS 货品编号,
       B.GoodsName AS 货品名称, B.Spec AS 规格, B.UnitName AS 单位, IFNULL(A.Quantity, 0) AS 计划数量, IFNULL(A.ReleasedQuantity, 0) AS 已下达数量,
-      A.StartDate AS 开始日期, A.FinishDate AS 完成日期', mps, ' ORDER BY A.MPSDate, A.MPSID')
-    WHEN 34 THEN CONCAT('SELECT D.InGoodsID AS 货品INID, MAX(C.GoodsID) AS 货品编号, MAX(C.GoodsName) AS 货品名称, MAX(C.Spec) AS 规格, ',
+      IFNULL(A.Quantity, 0) - IFNULL(A.ReleasedQuantity, 0) AS 未下达数量, IFNULL(P.F, 0) AS 已完工数量,
+      GREATEST(IFNULL(A.Quantity, 0) - IFNULL(P.F, 0), 0) AS 未完工数量, A.StartDate AS 开始日期, A.FinishDate AS 完成日期', mps, ' ORDER BY A.MPSDate, A.MPSID')
+    WHEN p_Type IN (13, 17) THEN CONCAT('SELECT A.InGoodsID AS 货品INID, MAX(B.GoodsID) AS 货品编号, MAX(B.GoodsName) AS 货品名称, MAX(B.Spec) AS 规格,
+      MAX(B.UnitName) AS 单位, COUNT(*) AS 单据数, ', prcSums, prc, ' GROUP BY A.InGoodsID ORDER BY 货品编号')
+    WHEN p_Type IN (14, 18) THEN CONCAT('SELECT A.InMPSID AS 生产计划单INID, MAX(M.MPSID) AS 生产计划单号, COUNT(*) AS 单据数, ', prcSums, prc,
+      ' GROUP BY A.InMPSID ORDER BY 生产计划单号')
+    WHEN p_Type = 19 THEN CONCAT('SELECT A.InFactoryCompanyID AS 委外企业INID, MAX(FC.FactoryCompanyID) AS 委外企业编号,
+      MAX(FC.FactoryCompanyName) AS 委外企业名称, COUNT(*) AS 单据数, ', prcSums, prc, ' GROUP BY A.InFactoryCompanyID ORDER BY 委外企业编号')
+    WHEN p_Type IN (15, 20) THEN CONCAT(prcDtl, ' ORDER BY 货品编号, 单据日期, 单号')
+    WHEN p_Type IN (16, 21) THEN CONCAT(prcDtl, ' ORDER BY 生产计划单号, 单据日期, 单号')
+    WHEN p_Type = 22 THEN CONCAT(prcDtl, ' ORDER BY 委外企业名称, 单据日期, 单号')
+    WHEN p_Type BETWEEN 23 AND 25 THEN CONCAT('SELECT ', SUBSTRING_INDEX(man2, '|', 1), ' AS ', SUBSTRING_INDEX(man2, '|', -1), 'INID, MAX(',
+      SUBSTRING_INDEX(SUBSTRING_INDEX(man2, '|', 2), '|', -1), ') AS ', SUBSTRING_INDEX(man2, '|', -1), '编号, MAX(',
+      SUBSTRING_INDEX(SUBSTRING_INDEX(man2, '|', 3), '|', -1), ') AS ', SUBSTRING_INDEX(man2, '|', -1), IF(p_Type = 25, '姓名', '名称'),
+      ', COUNT(DISTINCT A.InManArrangerID) AS 次数', man, ' GROUP BY ', SUBSTRING_INDEX(man2, '|', 1), ' ORDER BY 2')
+    WHEN p_Type BETWEEN 26 AND 28 THEN CONCAT('SELECT A.InManArrangerID AS 单据内部号, A.ManArrangerID AS 派工单号, A.ManArrangeDate AS 派工日期,
+      A.FlowCardNo AS 流程卡号, (SELECT m.MPSID FROM SC_MPS m WHERE m.InMPSID = A.InMPSID) AS 生产计划单号,
+      (SELECT g.GoodsID FROM Base_Goods g WHERE g.InGoodsID = A.InGoodsID) AS 货品编号, (SELECT g.GoodsName FROM Base_Goods g WHERE g.InGoodsID = A.InGoodsID) AS 货品名称,
+      (SELECT s.WorkShopName FROM SC_WorkShop s WHERE s.InWorkShopID = A.InWorkShopID) AS 车间名称, PL.ProductLineName AS 生产线名称,
+      (SELECT o.WorkOperationName FROM SC_WorkOperation o WHERE o.InWorkOperationID = A.InWorkOperationID) AS 工序名称,
+      (SELECT s.TeamsTimesName FROM SC_TeamsTimes s WHERE s.InTeamsTimesID = A.InTeamsTimesID) AS 班次, TG.TeamsGroupName AS 班组名称,
+      (SELECT p.WorkPostName FROM SC_WorkPost p WHERE p.InWorkPostID = B.InWorkPostID) AS 工位名称, U.UserName AS 员工姓名,
+      A.ManArrangeStartDate AS 开始时间, A.ManArrangeEndDate AS 结束时间', man, ' ORDER BY ',
+      CASE p_Type WHEN 26 THEN '生产线名称' WHEN 27 THEN '班组名称' ELSE '员工姓名' END, ', 派工日期, 派工单号, B.SysNo')
+    WHEN p_Type = 29 THEN CONCAT('SELECT MIN(A.InFlowCardID) AS 单据内部号, A.FlowCardNo AS 流程卡号, MAX(M.MPSID) AS 生产计划单号,
+      COUNT(*) AS 工序数, SUM(IFNULL(A.ProcessingCount, 0)) AS 计划数量, SUM(IFNULL(R.Y, 0)) AS 接收正品数量, SUM(IFNULL(R.N, 0)) AS 接收次品数量,
+      SUM(IFNULL(S.Y, 0)) AS 报送正品数量, SUM(IFNULL(S.N, 0)) AS 报送次品数量, SUM(IF(IFNULL(A.IsFinish, 0) = 1, 1, 0)) AS 完成工序数', card,
+      ' GROUP BY A.FlowCardNo ORDER BY 流程卡号')
+    WHEN p_Type = 30 THEN CONCAT('SELECT A.InFlowCardID AS 单据内部号, A.FlowCardNo AS 流程卡号, A.FlowCardID AS 工序处理单号, A.DoBillDate AS 开单日期,
+      M.MPSID AS 生产计划单号, B.GoodsID AS 货品编号, B.GoodsName AS 货品名称, B.Spec AS 规格, B.UnitName AS 单位, O.WorkOperationName AS 工序名称,
+      IFNULL(A.ProcessingCount, 0) AS 计划数量, IFNULL(R.Y, 0) AS 接收正品数量, IFNULL(R.N, 0) AS 接收次品数量, IFNULL(S.Y, 0) AS 报送正品数量,
+      IFNULL(S.N, 0) AS 报送次品数量, IF(IFNULL(A.IsFinish, 0) = 1, ''是'', ''否'') AS 是否完成', card, ' ORDER BY 流程卡号, A.FlowCardID')
+    WHEN p_Type BETWEEN 31 AND 33 THEN CONCAT('SELECT SC_MPS.InMPSID AS 单据内部号, SC_MPS.MPSID AS 生产计划单号, SC_MPS.MPSDate AS 计划日期,
+      (SELECT o.SalesOrderID FROM XS_SalesOrder o WHERE o.InSalesOrderID = SC_MPS.InSalesOrderID) AS 销售订单号, Base_Goods.GoodsID AS 货品编号,
+      Base_Goods.GoodsName AS 货品名称, Base_Goods.Spec AS 规格, Base_Goods.UnitName AS 单位, IFNULL(SC_MPS.Quantity, 0) AS 计划加工数量,
+      IFNULL(SC_MPS.ReleasedQuantity, 0) AS 下达数量, SC_Processing.ProcessingID AS 加工单号, SC_Processing.ProcessDate AS 加工日期,
+      IFNULL(SC_Processing.ProcessQuantity, 0) AS 加工数量, IFNULL(SC_Processing.FinishQuantity, 0) AS 完工数量,
+      IFNULL(S.Y, 0) AS 报送正品数量, IFNULL(S.N, 0) AS 报送次品数量
+    FROM SC_MPS LEFT JOIN ', goods, ' Base_Goods ON Base_Goods.InGoodsID = SC_MPS.InGoodsID
+    JOIN (SELECT InMPSID, InComID AS InCompanyID FROM SC_MPS) v_Base_User ON v_Base_User.InMPSID = SC_MPS.InMPSID
+    LEFT JOIN SC_Processing ON SC_Processing.InMPSID = SC_MPS.InMPSID AND SC_Processing.RatifyState = 3 AND IFNULL(SC_Processing.Dr, 0) = 0
+    LEFT JOIN (SELECT d.InProcessingID, SUM(IFNULL(s.Quantity_Y, 0)) AS Y, SUM(IFNULL(s.Quantity_N, 0)) AS N FROM SC_FlowCardSend s
+        JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID AND IFNULL(f.Dr, 0) = 0 JOIN SC_ProcessingDtl d ON d.SysNo = f.SysNo_ProcessingDtl
+      WHERE IFNULL(s.Dr, 0) = 0 AND s.SendType = 2 GROUP BY d.InProcessingID) S ON S.InProcessingID = SC_Processing.InProcessingID
+    WHERE SC_MPS.RatifyState = 3 AND IFNULL(SC_MPS.Dr, 0) = 0', w, ' ORDER BY ',
+      CASE p_Type WHEN 31 THEN '货品编号' WHEN 32 THEN '生产计划单号' ELSE '销售订单号' END, ', 计划日期, 生产计划单号, 加工日期, 加工单号')
+    WHEN p_Type = 34 THEN CONCAT('SELECT D.InGoodsID AS 货品INID, MAX(C.GoodsID) AS 货品编号, MAX(C.GoodsName) AS 货品名称, MAX(C.Spec) AS 规格, ',
       qcSums, qc, ' GROUP BY D.InGoodsID ORDER BY 货品编号')
-    WHEN 35 THEN CONCAT('SELECT A.QCID AS 质检单号, A.QCTime AS 质检时间, E.GoodsID AS 货品编号, E.GoodsName AS 货品名称, E.Spec AS 规格, ',
+    WHEN p_Type = 35 THEN CONCAT('SELECT A.InQCID AS 单据内部号, A.QCID AS 质检单号, A.QCTime AS 质检时间, E.GoodsID AS 货品编号, E.GoodsName AS 货品名称, E.Spec AS 规格, ',
       REPLACE(REPLACE(qcSums, 'SUM(', '('), 'SUM(D.Quantity)', 'D.Quantity'), qc, ' GROUP BY D.SysNo ORDER BY A.QCTime, A.QCID')
     ELSE NULL END;
   IF q IS NULL THEN
@@ -1071,6 +1316,58 @@ BEGIN
       SUM((Q0 + QI - QO) * PlanPrice), SUM(QO * PlanPrice), NULL FROM tmp_StroageInAndOut HAVING COUNT(*) > 0) R
   ORDER BY R.货品名称 = '总计', R.货品编号, R.InWareHouseID;
   DROP TEMPORARY TABLE tmp_StroageInAndOut;
+END;;
+
+-- 出入库明细统计 (CK_StroageInAndOutDtlStaticsView): per goods a 期初结存 row (InBillTypeName 0: the balance of the approved
+-- in- and out-bill lines before the period, LastQuantity / LastMoney) and then each approved line of the period
+-- (InBillTypeName = the bill type, InStorageBillID the bill); the screen runs the balance down the lines and adds the
+-- 小计. The out lines cost at the goods' average price of the opening and the period's receipts (as usp_CK_StroageInAndOutStatics).
+-- p_Where names V_Base_Goods, V_Base_GoodsType, V_Base_WareHouse and V_Base_User.InCompanyID (the bill's company);
+-- p_GoodsWhere (the goods picked on the screen, V_Base_Goods) is applied as well.
+CREATE OR REPLACE PROCEDURE usp_CK_StroageInAndOutDtlStatics(p_StartDate DATETIME, p_EndDate DATETIME, p_Where TEXT, p_GoodsWhere TEXT)
+BEGIN
+  DECLARE qs TEXT;
+  SET qs = CONCAT('CREATE OR REPLACE TEMPORARY TABLE tmp_StroageInAndOutDtl AS
+    SELECT L.*, P.s AS S FROM (SELECT 1 AS Sgn, d.SysNo, d.InGoodsID, d.InWareHouseID, d.PurchaseBatch, IFNULL(d.Quantity, 0) AS Q,
+        IFNULL(d.AmountMoney, 0) AS M, h.StorageBillTime AS T, DATE(h.StorageBillTime) AS D, h.InComID, h.InBillTypeID,
+        h.InStorageInBillID AS BillInID, h.StorageInBillID AS BillNo
+        FROM CK_StorageInBill h JOIN CK_StorageInBillDtl d ON d.InStorageInBillID = h.InStorageInBillID AND IFNULL(d.Dr, 0) = 0
+        WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0
+      UNION ALL SELECT -1, d.SysNo, d.InGoodsID, d.InWareHouseID, d.PurchaseBatch, IFNULL(d.Quantity, 0), IFNULL(d.AmountMoney, 0),
+        h.StorageBillTime, DATE(h.StorageBillTime), h.InComID, h.InBillTypeID, h.InStorageOutBillID, h.StorageOutBillID
+        FROM CK_StorageOutBill h JOIN CK_StorageOutBillDtl d ON d.InStorageOutBillID = h.InStorageOutBillID AND IFNULL(d.Dr, 0) = 0
+        WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0) L
+    JOIN (SELECT DATE(?) AS s, DATE(?) AS e) P ON L.D <= P.e
+    JOIN V_Base_Goods_Info V_Base_Goods ON V_Base_Goods.InGoodsID = L.InGoodsID
+    LEFT JOIN (SELECT InGoodsTypeID FROM Base_GoodsType) V_Base_GoodsType ON V_Base_GoodsType.InGoodsTypeID = V_Base_Goods.InGoodsTypeID
+    LEFT JOIN (SELECT InWareHouseID FROM Base_WareHouse) V_Base_WareHouse ON V_Base_WareHouse.InWareHouseID = L.InWareHouseID
+    LEFT JOIN (SELECT InCompanyID FROM Base_Company) V_Base_User ON V_Base_User.InCompanyID = L.InComID
+    WHERE 1=1', Sys_Where(p_Where), Sys_Where(p_GoodsWhere));
+  EXECUTE IMMEDIATE qs USING p_StartDate, p_EndDate;
+  CREATE OR REPLACE TEMPORARY TABLE tmp_StroageInAndOutGoods AS
+    SELECT InGoodsID, MIN(S) AS S, SUM(IF(D < S, Sgn * Q, 0)) AS Q0, SUM(IF(D < S, Sgn * M, 0)) AS M0,
+      ROUND(IF(SUM(IF(D < S OR Sgn = 1, Sgn * Q, 0)) = 0, 0, SUM(IF(D < S OR Sgn = 1, Sgn * M, 0)) / SUM(IF(D < S OR Sgn = 1, Sgn * Q, 0))), 4) AS Cost
+    FROM tmp_StroageInAndOutDtl GROUP BY InGoodsID;
+  SELECT g.GoodsName, g.GoodsID, g.InGoodsID, g.Spec, g.UnitName, g.BarCode, g.ShortName, g.GoodsTypeName, R.WareHouseName, R.BillTypeName,
+    R.InBillTypeName, R.InStorageBillID, R.StorageBillID, R.StorageBillTime, R.PurchaseBatch, R.InStorageQuantity, R.inPrice, R.inAmountMoney,
+    R.OutStorageQuantity, R.outPrice, R.outAmountMoney, R.outCostPrice, R.outCostMoney, R.LastQuantity, R.LastMoney
+  FROM (SELECT c.InGoodsID, 0 AS K, 0 AS SysNo, CAST(NULL AS CHAR(200)) AS WareHouseName, '期初结存' AS BillTypeName, 0 AS InBillTypeName,
+      0 AS InStorageBillID, CAST(NULL AS CHAR(200)) AS StorageBillID, CAST(c.S AS DATETIME) AS StorageBillTime, CAST(NULL AS CHAR(200)) AS PurchaseBatch,
+      CAST(0 AS DECIMAL(18,4)) AS InStorageQuantity, CAST(0 AS DECIMAL(18,4)) AS inPrice, CAST(0 AS DECIMAL(18,4)) AS inAmountMoney,
+      CAST(0 AS DECIMAL(18,4)) AS OutStorageQuantity, CAST(0 AS DECIMAL(18,4)) AS outPrice, CAST(0 AS DECIMAL(18,4)) AS outAmountMoney,
+      CAST(0 AS DECIMAL(18,4)) AS outCostPrice, CAST(0 AS DECIMAL(18,4)) AS outCostMoney, CAST(c.Q0 AS DECIMAL(18,4)) AS LastQuantity,
+      CAST(c.M0 AS DECIMAL(18,4)) AS LastMoney
+    FROM tmp_StroageInAndOutGoods c
+    UNION ALL SELECT t.InGoodsID, 1, t.SysNo, (SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = t.InWareHouseID),
+      IFNULL((SELECT b.BillTypeName FROM Base_BillType b WHERE b.InBillTypeID = t.InBillTypeID), ''), IFNULL(t.InBillTypeID, 0), t.BillInID,
+      t.BillNo, t.T, t.PurchaseBatch, IF(t.Sgn = 1, t.Q, 0), IF(t.Sgn = 1 AND t.Q <> 0, ROUND(t.M / t.Q, 4), 0), IF(t.Sgn = 1, t.M, 0),
+      IF(t.Sgn = -1, t.Q, 0), IF(t.Sgn = -1 AND t.Q <> 0, ROUND(t.M / t.Q, 4), 0), IF(t.Sgn = -1, t.M, 0), IF(t.Sgn = -1, c.Cost, 0),
+      IF(t.Sgn = -1, ROUND(t.Q * c.Cost, 4), 0), NULL, NULL
+    FROM tmp_StroageInAndOutDtl t JOIN tmp_StroageInAndOutGoods c ON c.InGoodsID = t.InGoodsID WHERE t.D >= t.S) R
+  JOIN V_Base_Goods_Info g ON g.InGoodsID = R.InGoodsID
+  ORDER BY g.GoodsID, R.InGoodsID, R.K, R.StorageBillTime, R.InStorageBillID, R.SysNo;
+  DROP TEMPORARY TABLE tmp_StroageInAndOutDtl;
+  DROP TEMPORARY TABLE tmp_StroageInAndOutGoods;
 END;;
 DELIMITER ;
 
@@ -1153,6 +1450,7 @@ VALUES
  ('SC_ProcessTipView', '生产加工未完成预警', 'Statistics', 15148, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_ProcessTipView', NULL, NULL, 1, 0),
  ('SC_ProcessingAllDtlStatisticsView', '生产计划单进度明细统计', 'Statistics', 15150, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_ProcessingAllDtlStatisticsView', NULL, NULL, 1, 0),
  ('SC_ProcessingDtlStatisticsView', '生产加工单明细统计', 'Statistics', 15152, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_ProcessingDtlStatisticsView', NULL, NULL, 1, 0),
+ ('SC_ProcessingStatisticsView', '生产加工单总汇统计', 'Statistics', 15153, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_ProcessingStatisticsView', NULL, NULL, 1, 0),
  ('SC_QCDtltatisticsView', '生成质检明细统计', 'Statistics', 15154, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_QCDtltatisticsView', NULL, NULL, 1, 0),
  ('SC_QCtatisticsView', '生产质检统计', 'Statistics', 15156, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.SC_QCtatisticsView', NULL, NULL, 1, 0),
  ('CW_BankAllDtlStatisticsView', '账务明细统计', 'Statistics', 15158, 1, 'MELVIMEX.Statistics.View', 'MELVIMEX.Statistics.View.CW_BankAllDtlStatisticsView', NULL, NULL, 1, 0),
