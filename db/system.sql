@@ -193,7 +193,7 @@ CREATE TABLE IF NOT EXISTS Sys_ParameterSet (
   EnableSC_Quantity TINYINT(1) DEFAULT 0, IsUserPos TINYINT(1) DEFAULT 0, DispayComName VARCHAR(20),
   DispayBaudRate INT, LptName VARCHAR(20), InStorageMonitorRefreshTime DECIMAL(18,2),
   InStorageMonitorShowCodeCount INT, InStorageMonitorShowBillDate INT,
-  KisServerIP VARCHAR(50), KisServePort VARCHAR(20), KisAccountDB VARCHAR(100),
+  KisServerIP VARCHAR(50) DEFAULT '127.0.0.1', KisServePort VARCHAR(20) DEFAULT '10001', KisAccountDB VARCHAR(100),
   DoBillUser INT, DoBillDate DATETIME
 ) DEFAULT CHARSET=utf8mb4;
 

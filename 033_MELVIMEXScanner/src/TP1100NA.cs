@@ -67,11 +67,11 @@ namespace MELVIMEX.Scanner
 						//备份文件
 						string backPath = Application.StartupPath + "\\ScanFileBackup\\";
 						if (!Directory.Exists(backPath)) Directory.CreateDirectory(backPath);
-						// Colons are replaced because Windows does not allow them in file names.
+						// Colons (and the date's slashes) are replaced because Windows does not allow them in file names.
 						// File.Copy throws if a backup of the same name already exists, which
 						// happens when the same user downloads the same file twice within one
 						// second.
-						string fileBakName = Application.StartupPath + "\\ScanFileBackup\\" + fileName + "_" + UserInfo.UserName + "_" + DateTime.Now.ToString().Replace(":", "-") + ".txt";
+						string fileBakName = Application.StartupPath + "\\ScanFileBackup\\" + fileName + "_" + UserInfo.UserName + "_" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".txt";
 						File.Copy(filePath, fileBakName);
 
 						//是否删除掌机上的文件　默认不删除
@@ -137,7 +137,7 @@ namespace MELVIMEX.Scanner
 								 sr = new StreamReader(fileLocalPath, System.Text.Encoding.GetEncoding("gb2312"), false);
 								  // The backup is written in gb2312, the same encoding used to
 								  // read the file, so the Chinese text is copied unchanged.
-								  sw = new StreamWriter(backPath+ DateTime.Now.ToString().Replace(":", "-") + ".txt", false, 
+								  sw = new StreamWriter(backPath+ DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".txt", false, 
 													  System.Text.Encoding.GetEncoding("gb2312"));
 								  while (!sr.EndOfStream)
 								  {

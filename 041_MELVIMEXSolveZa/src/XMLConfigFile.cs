@@ -276,6 +276,17 @@ namespace MELVIMEX.SolveZa
             SysParameter.AssetsSmallLabelModelPath = userSystemSet.AssetsSmallLabelModelPath;
             SysParameter.Assets2DLabelPrinter = userSystemSet.Assets2DLabelPrinter;
             SysParameter.Assets2DLabelModelPath = userSystemSet.Assets2DLabelModelPath;
+            SysParameter.RFIDSupplier = userSystemSet.RFIDSupplier;
+            SysParameter.RFIDCommunicationMode = userSystemSet.RFIDCommunicationMode;
+            SysParameter.RFIDReaderIP = userSystemSet.RFIDReaderIP;
+            SysParameter.RFIDReaderPort = userSystemSet.RFIDReaderPort;
+            SysParameter.RFIDReaderCOM = userSystemSet.RFIDReaderCOM;
+            SysParameter.RFIDReaderBaudRate = userSystemSet.RFIDReaderBaudRate;
+            SysParameter.RFIDReaderAddr = userSystemSet.RFIDReaderAddr;
+            SysParameter.RFIDConnectCheckTime = userSystemSet.RFIDConnectCheckTime;
+            SysParameter.RFIDWriteReadTime = userSystemSet.RFIDWriteReadTime;
+            SysParameter.RFIDFrequency = userSystemSet.RFIDFrequency;
+            SysParameter.RFIDAttenuation = userSystemSet.RFIDAttenuation;
 
 
             UserID UserIDSet = ReadUserIDXml();

@@ -1,8 +1,10 @@
 // Stand-in for the Quatanix UHF reader's vendor library (sr_api, transfer and the records they take), which can't
-// be had here; called by 032 MELVIMEX.RFID (Quatanix RFIDTagInfoReader, QuatanixRFIDTagWriteView). Same calls, and
-// no reader is ever attached: transfer_open finds no reader on the serial port or address it is given and answers
-// NO_DEVICE, so the screens show their own "启动失败"; every reader call without an open link answers NO_DEVICE and
-// the tag query gives no tags.
+// be had here; called by 032 MELVIMEX.RFID (Quatanix RFIDTagInfoReader, QuatanixRFIDTagWriteView). Same calls, with
+// the reader's field fed from a text file (TagField.cs: RFID_STANDIN_TAGS, else rfid-tags.txt beside this library;
+// the CSR-1910 stand-in stubs/CSRRFIDComm shares it). transfer_open finds a reader while that file exists and
+// answers NO_DEVICE without it, so the screens show their own "启动失败"; every reader call without an open link
+// answers NO_DEVICE. The continuous query hands over the tags in the field about every 100 ms; read_data/write_data
+// read and write the banks of the first tag in the field that matches the filter, and a write is kept in the file.
 using System;
 
 /// <summary>Serial link settings: port name and baud rate.</summary>
@@ -76,14 +78,14 @@ public static class transfer
 
     public static int transfer_open(ref uart_open_t uart)
     {
-        opened = false;
-        return sr_api.NO_DEVICE;
+        opened = TagField.Load() != null;
+        return opened ? sr_api.OK : sr_api.NO_DEVICE;
     }
 
     public static int transfer_open(ref device_t device)
     {
-        opened = false;
-        return sr_api.NO_DEVICE;
+        opened = TagField.Load() != null;
+        return opened ? sr_api.OK : sr_api.NO_DEVICE;
     }
 
     public static void transfer_recv_set()
@@ -118,7 +120,26 @@ public static class sr_api
     {
         tags.packet_num = 0;
         tags.tags_epc = new tag_epc_t[0];
-        return transfer.opened ? OK : NO_DEVICE;
+        if (!transfer.opened) return NO_DEVICE;
+        System.Threading.Thread.Sleep(100); // one inventory round
+        System.Collections.Generic.List<TagField.Tag> field = TagField.Load();
+        if (field == null) return NO_DEVICE;
+        tags.packet_num = field.Count;
+        tags.tags_epc = new tag_epc_t[field.Count];
+        for (int i = 0; i < field.Count; i++)
+        {
+            ushort pc = (ushort)((field[i].Epc.Length / 2) << 11);
+            tags.tags_epc[i].ant_id = 1;
+            tags.tags_epc[i].epc.pc_msb = (byte)(pc >> 8);
+            tags.tags_epc[i].epc.pc_lsb = (byte)pc;
+            tags.tags_epc[i].epc.epc_len = (char)field[i].Epc.Length;
+            tags.tags_epc[i].epc.epc = field[i].Epc;
+            tags.tags_epc[i].rssi_msb = 0xFF;
+            tags.tags_epc[i].rssi_lsb = 0x9C;
+            tags.tags_epc[i].tid_len = (byte)field[i].Tid.Length;
+            tags.tags_epc[i].tid = field[i].Tid;
+        }
+        return OK;
     }
 
     public static int Stop_Multi_Query_Tags_Epc()
@@ -130,13 +151,27 @@ public static class sr_api
         byte[] data, ref byte dataLen)
     {
         dataLen = 0;
-        return NO_DEVICE;
+        if (!transfer.opened) return NO_DEVICE;
+        System.Collections.Generic.List<TagField.Tag> field = TagField.Load();
+        TagField.Tag tag = TagField.Find(field, type, specLen, specEpc);
+        if (tag == null) return NO_DEVICE;
+        byte[] bank = tag.Bank(mb);
+        if (bank == null || (addr + len) * 2 > bank.Length || len * 2 > data.Length) return NO_DEVICE;
+        Array.Copy(bank, addr * 2, data, 0, len * 2);
+        dataLen = (byte)(len * 2);
+        return OK;
     }
 
     public static int write_data(uint accessPassword, byte type, byte specLen, byte[] specEpc, byte mb, ushort addr, ushort len,
         byte[] data, ref byte wordCount)
     {
         wordCount = 0;
-        return NO_DEVICE;
+        if (!transfer.opened) return NO_DEVICE;
+        System.Collections.Generic.List<TagField.Tag> field = TagField.Load();
+        TagField.Tag tag = TagField.Find(field, type, specLen, specEpc);
+        if (tag == null || len == 0 || !tag.Write(mb, addr, len, data)) return NO_DEVICE;
+        TagField.Save(field);
+        wordCount = (byte)len;
+        return OK;
     }
 }
