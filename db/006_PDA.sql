@@ -1344,9 +1344,9 @@ BEGIN
   IF NOT EXISTS (SELECT 1 FROM SC_FlowCard WHERE InFlowCardID = p_InFlowCardID AND IFNULL(Dr, 0) <> 1) THEN
     SELECT 0 AS SysNo, '工序处理单不存在' AS Message;
   ELSE
-    INSERT INTO SC_FlowCardSend (SendID, InFlowCardID, DoDate, DealUser, UserName, Next_InWorkOperationID, WorkOperationName,
+    INSERT INTO SC_FlowCardSend (SendID, InFlowCardID, DoDate, DealUser, Next_InWorkOperationID, WorkOperationName,
       Quantity_Y, Quantity_N, SendType, Dr, IsStorage)
-    VALUES (p_SendID, p_InFlowCardID, NOW(), p_DealUser, (SELECT UserName FROM Base_User WHERE InUserID = p_DealUser),
+    VALUES (p_SendID, p_InFlowCardID, NOW(), p_DealUser,
       p_Next_InWorkOperationID,
       IF(p_SendType = 2, (SELECT WareHouseName FROM Base_WareHouse WHERE InWareHouseID = p_Next_InWorkOperationID),
         (SELECT WorkOperationName FROM SC_WorkOperation WHERE InWorkOperationID = p_Next_InWorkOperationID)),
@@ -1364,10 +1364,10 @@ BEGIN
   ELSEIF EXISTS (SELECT 1 FROM SC_FlowCardAccept WHERE ParentSysNo = p_ParentSysNo AND IFNULL(Dr, 0) <> 1) THEN
     SELECT 0 AS SysNo, '该报送已接收' AS Message;
   ELSE
-    INSERT INTO SC_FlowCardAccept (AcceptID, InFlowCardID, DoDate, DealUser, UserName, Pre_InGoodsID, GoodsName,
+    INSERT INTO SC_FlowCardAccept (AcceptID, InFlowCardID, DoDate, DealUser, Pre_InGoodsID,
       Pre_InWorkOperationID, WorkOperationName, Pre_InFlowCardID, FlowCardID, Quantity_Y, Quantity_N, ParentSysNo, Dr)
-    VALUES (p_AcceptID, p_InFlowCardID, NOW(), p_DealUser, (SELECT UserName FROM Base_User WHERE InUserID = p_DealUser),
-      p_Pre_InGoodsID, (SELECT GoodsName FROM Base_Goods WHERE InGoodsID = p_Pre_InGoodsID),
+    VALUES (p_AcceptID, p_InFlowCardID, NOW(), p_DealUser,
+      p_Pre_InGoodsID,
       p_Pre_InWorkOperationID, (SELECT WorkOperationName FROM SC_WorkOperation WHERE InWorkOperationID = p_Pre_InWorkOperationID),
       p_Pre_InFlowCardID, (SELECT FlowCardID FROM SC_FlowCard WHERE InFlowCardID = p_Pre_InFlowCardID), 0, 0, p_ParentSysNo, 0);
     SELECT LAST_INSERT_ID() AS SysNo, '' AS Message;
@@ -1475,7 +1475,7 @@ BEGIN
     EXECUTE IMMEDIATE 'CREATE OR REPLACE VIEW v_SC_FlowCardSend AS
 SELECT s.SysNo, s.SendID, s.InFlowCardID, f.FlowCardID, f.InWorkOperationID AS Pre_InWorkOperationID,
   o.WorkOperationName AS Pre_WorkOperationName, f.InGoodsID, g.GoodsName, s.WorkOperationName, s.Quantity_Y, s.Quantity_N,
-  s.DoDate, s.UserName, s.Next_InWorkOperationID, s.SendType
+  s.DoDate, (SELECT u.UserName FROM Base_User u WHERE u.InUserID = s.DealUser) AS UserName, s.Next_InWorkOperationID, s.SendType
 FROM SC_FlowCardSend s JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID
 LEFT JOIN SC_WorkOperation o ON o.InWorkOperationID = f.InWorkOperationID
 LEFT JOIN Base_Goods g ON g.InGoodsID = f.InGoodsID
@@ -1660,4 +1660,161 @@ BEGIN
   FROM V_Base_Goods_Info v WHERE v.InGoodsID = g;
 END;;
 
+DELIMITER ;
+
+-- == production scans (H-27c) ==
+-- 装配采集 (工序处理) of a flow card: a main (assembly) code with, when NeedScanSubCode, each sub (part) code put into
+-- it, at a work post; rows in SC_FlowCardProcessScan (Dr = 1: taken off). Verification says which parts an assembly
+-- needs: '参考工序产出品物料关系' the goods' process materials of the card's work operation (Base_GoodsProcessNeedMaterials),
+-- '参考货品BOM结构分析' the lines of the goods' BOM (the one in use first), '无' none (then a main code alone is one assembly).
+DELIMITER ;;
+
+-- The goods of a code: a unique code's (in or out of storage), else the goods with that barcode; NULL if none.
+CREATE OR REPLACE FUNCTION PDA_SC_CodeGoods(p_Code VARCHAR(200)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN COALESCE((SELECT InGoodsID FROM Code_OperationInStorage WHERE BarCodeValue = p_Code LIMIT 1),
+                  (SELECT InGoodsID FROM Code_OperationOutStorage WHERE BarCodeValue = p_Code LIMIT 1),
+                  (SELECT InGoodsID FROM Base_Goods WHERE BarCode = p_Code AND IFNULL(Dr, 0) <> 1 ORDER BY InGoodsID LIMIT 1));
+END;;
+
+-- tmp_SC_Need: the parts assembly p_Main of card p_InFlowCardID needs (InGoodsID, NeedQty) and has (ScanQty, all posts);
+-- p_Fin 1 when it is complete (a main code scanned alone, or every part it needs scanned).
+CREATE OR REPLACE PROCEDURE PDA_SC_AssemblyNeeds(p_InFlowCardID INT, p_Main VARCHAR(200), p_Verification VARCHAR(50), OUT p_Fin TINYINT)
+BEGIN
+  DECLARE m, op INT DEFAULT NULL;
+  SELECT COALESCE(PDA_SC_CodeGoods(p_Main), InGoodsID), InWorkOperationID INTO m, op FROM SC_FlowCard WHERE InFlowCardID = p_InFlowCardID;
+  CREATE OR REPLACE TEMPORARY TABLE tmp_SC_Need (InGoodsID INT, NeedQty DECIMAL(18,4), ScanQty DECIMAL(18,4) DEFAULT 0);
+  IF p_Verification = '参考工序产出品物料关系' THEN
+    INSERT INTO tmp_SC_Need (InGoodsID, NeedQty)
+      SELECT NeedInGoodsID, SUM(IFNULL(Quantity, 1)) FROM Base_GoodsProcessNeedMaterials
+      WHERE InGoodsID = m AND InWorkOperationID = op AND IFNULL(Dr, 0) <> 1 GROUP BY NeedInGoodsID;
+  ELSEIF p_Verification = '参考货品BOM结构分析' THEN
+    INSERT INTO tmp_SC_Need (InGoodsID, NeedQty)
+      SELECT d.InGoodsID, SUM(IFNULL(d.Quantity, 1)) FROM Base_BOMDtl d
+      WHERE IFNULL(d.Dr, 0) <> 1 AND d.InBOMID = (SELECT b.InBOMID FROM Base_BOM b WHERE b.InGoodsID = m AND IFNULL(b.Dr, 0) <> 1
+        ORDER BY IFNULL(b.UseState, 0) DESC, b.InBOMID DESC LIMIT 1)
+      GROUP BY d.InGoodsID;
+  END IF;
+  UPDATE tmp_SC_Need n SET ScanQty = (SELECT COUNT(*) FROM SC_FlowCardProcessScan s WHERE s.InFlowCardID = p_InFlowCardID
+    AND s.RelBarCodeValue = p_Main AND s.SubInGoodsID = n.InGoodsID AND IFNULL(s.Dr, 0) <> 1 AND IFNULL(s.BarCodeValue, '') <> '');
+  SET p_Fin = EXISTS (SELECT 1 FROM SC_FlowCardProcessScan WHERE InFlowCardID = p_InFlowCardID AND RelBarCodeValue = p_Main
+      AND IFNULL(BarCodeValue, '') = '' AND IFNULL(Dr, 0) <> 1)
+    OR (EXISTS (SELECT 1 FROM tmp_SC_Need) AND NOT EXISTS (SELECT 1 FROM tmp_SC_Need WHERE ScanQty < NeedQty));
+END;;
+
+-- One scan (p_AddORDelete '+') or its taking off ('-': the sub code of the main one, or without NeedScanSubCode all of the
+-- main code's rows at the post). Answers a message row (returnValue 0 taken off, -1 refused; returnInfo) or the row
+-- recorded with IsFinish (1: the assembly is complete; SC_FlowCard.ProcessingCount counts the complete ones).
+CREATE OR REPLACE PROCEDURE PDA_ScanOnlyCode_FlowCardProcessScan(p_Verification VARCHAR(50), p_AddORDelete VARCHAR(10),
+  p_InFlowCardID INT, p_InWorkPostID INT, p_MainBarCodeValue VARCHAR(200), p_SubBarCodeValue VARCHAR(200), p_NeedScanSubCode TINYINT,
+  p_ScanUserID INT)
+BEGIN
+  DECLARE msg VARCHAR(200) DEFAULT '';
+  DECLARE main VARCHAR(200) DEFAULT TRIM(IFNULL(p_MainBarCodeValue, ''));
+  DECLARE sub VARCHAR(200) DEFAULT IF(IFNULL(p_NeedScanSubCode, 0) = 1, TRIM(IFNULL(p_SubBarCodeValue, '')), '');
+  DECLARE subGoods, n, v_no INT DEFAULT NULL;
+  DECLARE finBefore, fin TINYINT DEFAULT 0;
+  IF NOT EXISTS (SELECT 1 FROM SC_FlowCard WHERE InFlowCardID = p_InFlowCardID AND IFNULL(Dr, 0) <> 1) THEN SET msg = '工序处理单不存在';
+  ELSEIF main = '' THEN SET msg = '主条码不能为空';
+  ELSEIF IFNULL(p_NeedScanSubCode, 0) = 1 AND sub = '' THEN SET msg = '次条码不能为空';
+  END IF;
+  IF msg = '' THEN CALL PDA_SC_AssemblyNeeds(p_InFlowCardID, main, p_Verification, finBefore); END IF;
+  IF msg = '' AND p_AddORDelete = '-' THEN
+    UPDATE SC_FlowCardProcessScan SET Dr = 1 WHERE InFlowCardID = p_InFlowCardID AND InWorkPostID = p_InWorkPostID
+      AND RelBarCodeValue = main AND (sub = '' OR BarCodeValue = sub) AND IFNULL(Dr, 0) <> 1;
+    SET n = ROW_COUNT();
+    IF n = 0 THEN SET msg = '没有该条码的采集记录';
+    ELSE
+      CALL PDA_SC_AssemblyNeeds(p_InFlowCardID, main, p_Verification, fin);
+      IF finBefore = 1 AND fin = 0 THEN
+        UPDATE SC_FlowCard SET ProcessingCount = GREATEST(IFNULL(ProcessingCount, 0) - 1, 0) WHERE InFlowCardID = p_InFlowCardID;
+      END IF;
+      SELECT 0 AS returnValue, CONCAT('已删除', n, '条采集记录') AS returnInfo;
+    END IF;
+  ELSEIF msg = '' THEN
+    SET subGoods = IF(sub = '', NULL, PDA_SC_CodeGoods(sub));
+    IF sub = '' AND EXISTS (SELECT 1 FROM SC_FlowCardProcessScan WHERE InFlowCardID = p_InFlowCardID AND InWorkPostID = p_InWorkPostID
+        AND RelBarCodeValue = main AND IFNULL(Dr, 0) <> 1) THEN SET msg = '主条码已采集';
+    ELSEIF finBefore = 1 THEN SET msg = '该装配件已完成';
+    ELSEIF sub = main THEN SET msg = '主条码与次条码相同';
+    ELSEIF sub <> '' AND EXISTS (SELECT 1 FROM SC_FlowCardProcessScan WHERE BarCodeValue = sub AND IFNULL(Dr, 0) <> 1) THEN
+      SET msg = '次条码已采集';
+    ELSEIF sub <> '' AND p_Verification IN ('参考工序产出品物料关系', '参考货品BOM结构分析') THEN
+      IF NOT EXISTS (SELECT 1 FROM tmp_SC_Need WHERE InGoodsID = subGoods) THEN
+        SET msg = IF(p_Verification = '参考货品BOM结构分析', '次条码的货品不在主件的BOM结构中', '次条码的货品不是该工序所需物料');
+      ELSEIF EXISTS (SELECT 1 FROM tmp_SC_Need WHERE InGoodsID = subGoods AND ScanQty >= NeedQty) THEN
+        SET msg = '该物料已采集足够数量';
+      END IF;
+    END IF;
+    IF msg = '' THEN
+      INSERT INTO SC_FlowCardProcessScan (InFlowCardID, InWorkPostID, ScanUserID, BarCodeValue, RelBarCodeValue, ScanDate,
+        MainInGoodsID, SubInGoodsID, Dr)
+      SELECT p_InFlowCardID, p_InWorkPostID, p_ScanUserID, sub, main, NOW(), COALESCE(PDA_SC_CodeGoods(main), f.InGoodsID), subGoods, 0
+      FROM SC_FlowCard f WHERE f.InFlowCardID = p_InFlowCardID;
+      SET v_no = LAST_INSERT_ID();
+      CALL PDA_SC_AssemblyNeeds(p_InFlowCardID, main, p_Verification, fin);
+      IF fin = 1 THEN
+        UPDATE SC_FlowCard SET ProcessingCount = IFNULL(ProcessingCount, 0) + 1 WHERE InFlowCardID = p_InFlowCardID;
+      END IF;
+      SELECT s.SysNo, s.InFlowCardID, s.InWorkPostID, s.ScanUserID, s.BarCodeValue, s.RelBarCodeValue, s.ScanDate, u.UserName,
+        w.WorkPostName, s.MainInGoodsID, s.SubInGoodsID, mg.GoodsName AS MainGoodsName, sg.GoodsName AS SubGoodsName, fin AS IsFinish
+      FROM SC_FlowCardProcessScan s LEFT JOIN Base_User u ON u.InUserID = s.ScanUserID
+      LEFT JOIN SC_WorkPost w ON w.InWorkPostID = s.InWorkPostID LEFT JOIN Base_Goods mg ON mg.InGoodsID = s.MainInGoodsID
+      LEFT JOIN Base_Goods sg ON sg.InGoodsID = s.SubInGoodsID WHERE s.SysNo = v_no;
+    END IF;
+  END IF;
+  IF msg <> '' THEN SELECT -1 AS returnValue, msg AS returnInfo; END IF;
+  DROP TEMPORARY TABLE IF EXISTS tmp_SC_Need;
+END;;
+
+-- 装配查询: the scans of flow card p_FlowCardID (its number or card number), newest first.
+CREATE OR REPLACE PROCEDURE PDA_QueryFlowCardProcessScan(p_FlowCardID VARCHAR(50))
+BEGIN
+  SELECT s.SysNo, f.FlowCardID, w.WorkPostName, s.RelBarCodeValue, mg.GoodsName AS MainGoodsName, s.BarCodeValue,
+    sg.GoodsName AS SubGoodsName, u.UserName, DATE_FORMAT(s.ScanDate, '%Y-%m-%d %H:%i:%s') AS ScanDate
+  FROM SC_FlowCardProcessScan s JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID
+  LEFT JOIN SC_WorkPost w ON w.InWorkPostID = s.InWorkPostID LEFT JOIN Base_User u ON u.InUserID = s.ScanUserID
+  LEFT JOIN Base_Goods mg ON mg.InGoodsID = s.MainInGoodsID LEFT JOIN Base_Goods sg ON sg.InGoodsID = s.SubInGoodsID
+  WHERE p_FlowCardID IN (f.FlowCardID, f.FlowCardNo) AND IFNULL(f.Dr, 0) <> 1 AND IFNULL(s.Dr, 0) <> 1
+  ORDER BY s.ScanDate DESC, s.SysNo DESC;
+END;;
+
+-- 装配用料校验: the parts assembly p_MainBarcode of flow card p_FlowCardID needs by p_Verification and how many are scanned
+-- (with '无': the parts scanned), IsFinish on each row (the whole assembly complete).
+CREATE OR REPLACE PROCEDURE PDA_ScanOnlyCode_FlowCardCheckFinishOneScan2(p_Verification VARCHAR(50), p_FlowCardID VARCHAR(50),
+  p_MainBarcode VARCHAR(200))
+BEGIN
+  DECLARE c INT DEFAULT NULL;
+  DECLARE fin TINYINT DEFAULT 0;
+  SELECT InFlowCardID INTO c FROM SC_FlowCard WHERE p_FlowCardID IN (FlowCardID, FlowCardNo) AND IFNULL(Dr, 0) <> 1
+    ORDER BY InFlowCardID DESC LIMIT 1;
+  CALL PDA_SC_AssemblyNeeds(c, p_MainBarcode, p_Verification, fin);
+  IF NOT EXISTS (SELECT 1 FROM tmp_SC_Need) THEN
+    INSERT INTO tmp_SC_Need (InGoodsID, NeedQty, ScanQty)
+      SELECT SubInGoodsID, COUNT(*), COUNT(*) FROM SC_FlowCardProcessScan WHERE InFlowCardID = c AND RelBarCodeValue = p_MainBarcode
+        AND IFNULL(BarCodeValue, '') <> '' AND IFNULL(Dr, 0) <> 1 GROUP BY SubInGoodsID;
+  END IF;
+  SELECT n.InGoodsID, g.GoodsID, g.GoodsName, n.NeedQty AS NeedQuantity, n.ScanQty AS ScanQuantity,
+    GREATEST(n.NeedQty - n.ScanQty, 0) AS LackQuantity, fin AS IsFinish
+  FROM tmp_SC_Need n LEFT JOIN Base_Goods g ON g.InGoodsID = n.InGoodsID ORDER BY g.GoodsID;
+  DROP TEMPORARY TABLE IF EXISTS tmp_SC_Need;
+END;;
+
+DELIMITER ;
+
+-- == transfers and packaging (H-27b) ==
+-- 包装查询 (006 FrmQueryPackaging, 007 PDA_QueryPackaging): the box of p_Code (p_Code itself when codes are packed in
+-- it, else the box it is packed in) and the codes packed in that box; nothing when p_Code has no packaging relation.
+-- p_CodeInOut 'Out': the codes that have left stock (Code_OperationOutStorage), else those in stock (Code_OperationInStorage).
+DELIMITER ;;
+CREATE OR REPLACE PROCEDURE PDA_QueryPackaging2(p_CodeInOut VARCHAR(10), p_Code VARCHAR(200))
+BEGIN
+  DECLARE t VARCHAR(64) DEFAULT IF(p_CodeInOut = 'Out', 'Code_OperationOutStorage', 'Code_OperationInStorage');
+  EXECUTE IMMEDIATE CONCAT('SELECT IF(EXISTS (SELECT 1 FROM ', t, ' WHERE RelBarCodeValue = ?), ?, ',
+    '(SELECT NULLIF(RelBarCodeValue, '''') FROM ', t, ' WHERE BarCodeValue = ? LIMIT 1)) INTO @pda_box') USING p_Code, p_Code, p_Code;
+  EXECUTE IMMEDIATE CONCAT('SELECT c.BarCodeValue, c.RelBarCodeValue, c.Layer, c.InGoodsID, g.GoodsName, c.Quantity FROM ', t,
+    ' c LEFT JOIN Base_Goods g ON g.InGoodsID = c.InGoodsID WHERE c.BarCodeValue = ? OR c.RelBarCodeValue = ?',
+    ' ORDER BY c.BarCodeValue <> ?, c.BarCodeValue') USING @pda_box, @pda_box, @pda_box;
+END;;
 DELIMITER ;

@@ -125,10 +125,11 @@ CREATE TABLE IF NOT EXISTS SC_MPS (
   MPSDate DATETIME,
   BOMVersions VARCHAR(200),
   InComID INT,
-  InProcessLineID INT,
   BillStop TINYINT(1) DEFAULT 0,
   Dr TINYINT(1) DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
+-- a plan's process line is its goods' (SC_MPSManager.GetNoFinishSC_MPS reads InProcessLineID unqualified from SC_MPS + Base_Goods)
+ALTER TABLE SC_MPS DROP COLUMN IF EXISTS InProcessLineID;
 
 CREATE TABLE IF NOT EXISTS SC_MRP (
   InMRPID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -276,9 +277,7 @@ CREATE TABLE IF NOT EXISTS SC_FlowCardAccept (
   InFlowCardID INT,
   DoDate DATETIME,
   DealUser INT,
-  UserName VARCHAR(200),
   Pre_InGoodsID INT,
-  GoodsName VARCHAR(200),
   Pre_InWorkOperationID INT,
   WorkOperationName VARCHAR(200),
   Pre_InFlowCardID INT,
@@ -303,7 +302,6 @@ CREATE TABLE IF NOT EXISTS SC_FlowCardSend (
   InFlowCardID INT,
   DoDate DATETIME,
   DealUser INT,
-  UserName VARCHAR(200),
   Next_InWorkOperationID INT,
   WorkOperationName VARCHAR(200),
   Quantity_Y DECIMAL(18,4),
@@ -330,14 +328,14 @@ CREATE TABLE IF NOT EXISTS SC_FlowCardProcessScan (
   BarCodeValue VARCHAR(200),
   RelBarCodeValue VARCHAR(200),
   ScanDate DATETIME,
-  UserName VARCHAR(200),
-  WorkPostName VARCHAR(200),
   MainInGoodsID INT,
   SubInGoodsID INT,
-  MainGoodsName VARCHAR(200),
-  SubGoodsName VARCHAR(200),
   Dr TINYINT(1) DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
+-- SC_FlowCard.cs's load selects the user, goods and post names unqualified from its joins: the tables don't hold them.
+ALTER TABLE SC_FlowCardAccept DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS GoodsName;
+ALTER TABLE SC_FlowCardSend DROP COLUMN IF EXISTS UserName;
+ALTER TABLE SC_FlowCardProcessScan DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS WorkPostName, DROP COLUMN IF EXISTS MainGoodsName, DROP COLUMN IF EXISTS SubGoodsName;
 
 CREATE TABLE IF NOT EXISTS SC_TakeMaterials (
   InTakeMaterialsID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -496,6 +494,17 @@ LEFT JOIN Base_GoodsCustomA a ON a.InGoodsCustomAID = g.InGoodsCustomAID
 LEFT JOIN Base_GoodsCustomB b ON b.InGoodsCustomBID = g.InGoodsCustomBID
 LEFT JOIN SC_WorkOperation o ON o.InWorkOperationID = g.InWorkOperationID
 LEFT JOIN SC_ProcessLine l ON l.InProcessLineID = g.InProcessLineID;
+-- the processing bill's lines (SC_Processing.cs, SC_ProcessingDtl.cs) read them from v_Base_Goods: 014's view with them added
+CREATE OR REPLACE VIEW v_Base_Goods AS
+SELECT g.*, t.GoodsTypeName, u.UnitName, w.WareHouseName, a.GoodsCustomAName, b.GoodsCustomBName, o.WorkOperationName, l.ProcessLineName
+FROM Base_Goods g
+LEFT JOIN Base_GoodsType t ON t.InGoodsTypeID = g.InGoodsTypeID
+LEFT JOIN Base_Unit u ON u.InUnitID = g.InUnitID
+LEFT JOIN Base_WareHouse w ON w.InWareHouseID = g.InWareHouseID
+LEFT JOIN Base_GoodsCustomA a ON a.InGoodsCustomAID = g.InGoodsCustomAID
+LEFT JOIN Base_GoodsCustomB b ON b.InGoodsCustomBID = g.InGoodsCustomBID
+LEFT JOIN SC_WorkOperation o ON o.InWorkOperationID = g.InWorkOperationID
+LEFT JOIN SC_ProcessLine l ON l.InProcessLineID = g.InProcessLineID;
 
 -- Flow-card send lines not yet put in stock (CK 生产入库 copies them)
 CREATE OR REPLACE VIEW v_SC_FlowCardSendStorage AS
@@ -568,7 +577,7 @@ BEGIN
       (SELECT c.CompanyName FROM Base_Company c WHERE c.InCompanyID = t.InComID) AS CompanyName,
       (SELECT m.InGoodsID FROM SC_MPS m WHERE m.InMPSID = t.InMPSID) AS MSPInGoodsID,
       (SELECT o.SalesOrderID FROM XS_SalesOrder o WHERE o.InSalesOrderID = t.InSalesOrderID) AS SalesOrderID,
-      (SELECT p.ProcessLineName FROM SC_ProcessLine p WHERE p.InProcessLineID = t.InProcessLineID) AS ProcessLineName,
+      g.InProcessLineID, g.ProcessLineName,
       g.GoodsID, g.BarCode, g.GoodsName, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, g.InUnitID, g.MemoryCode, g.PassDays, g.StockMostCount, g.StockLeastCount, g.CostMethod, g.IsStorageFIFO, g.InWareHouseID, g.WareHouseName, g.WorkOperationName
     FROM SC_MPS t LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = t.InGoodsID WHERE IFNULL(t.Dr, 0) <> 1', IF(x > 0, CONCAT(' AND t.InComID = ', x), ''), ') AS SC_MPS
     LEFT JOIN (SELECT InDeptID, DeptID, DeptName FROM Base_Dept) AS v_Base_Dept ON v_Base_Dept.InDeptID = SC_MPS.InDeptID WHERE 1=1'),
@@ -808,7 +817,7 @@ BEGIN
   JOIN SC_TakeMaterials h ON h.InTakeMaterialsID = d.InTakeMaterialsID
   LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
   LEFT JOIN Base_Unit u ON u.InUnitID = d.InUnitID
-  WHERE d.InTakeMaterialsID = p_InTakeMaterialsID AND IFNULL(d.Dr, 0) <> 1
+  WHERE (d.InTakeMaterialsID = p_InTakeMaterialsID OR p_InTakeMaterialsID = 0) AND IFNULL(d.Dr, 0) <> 1
     AND (IFNULL(p_UseNoFinish, 0) = 0 OR IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0) > 0)
   ORDER BY d.SysNo;
 END;;
@@ -879,25 +888,90 @@ BEGIN
 END;;
 
 -- Tips of the main window: plans / processing bills due within p_BeforeSCDay days and not finished, open outsourcing
+-- The production alerts (036 SC_MPSTipView / SC_ProcessTipView / SC_ExtendWorkTipView, 044 MainForm's tip count): rows under
+-- the Chinese captions the screens read; p_Filter (the screens' T-SQL condition) names the bill table (SC_MPS.OperationUser,
+-- SC_Processing.ProcessDate, SC_ExtendWork.ExtendWorkDate ...), A (the plan's user), GoodsName, GoodsID, BarCode.
 CREATE OR REPLACE PROCEDURE proc_GetSC_MPSNOFinish(p_Filter TEXT, p_BeforeSCDay INT)
 BEGIN
-  CALL Sys_RunList(CONCAT('SELECT * FROM (SELECT m.*, g.GoodsName FROM SC_MPS m LEFT JOIN Base_Goods g ON g.InGoodsID = m.InGoodsID
+  CALL Sys_RunList(CONCAT('SELECT SC_MPS.InMPSID AS `单据内部号`, SC_MPS.MPSID AS `计划单号`, SC_MPS.GoodsID AS `货品编号`,
+      SC_MPS.GoodsName AS `货品名称`, SC_MPS.Spec AS `规格`, SC_MPS.Quantity AS `计划数量`, SC_MPS.ReleasedQuantity AS `已下达数量`,
+      SC_MPS.Quantity - SC_MPS.ReleasedQuantity AS `未下达数量`, SC_MPS.DoneQuantity AS `已完工数量`,
+      SC_MPS.Quantity - SC_MPS.DoneQuantity AS `未完工数量`, SC_MPS.FinishDate AS `计划完工日期`, SC_MPS.UserName AS `计划人`
+    FROM (SELECT m.InMPSID, m.MPSID, m.InGoodsID, IFNULL(m.Quantity, 0) AS Quantity, IFNULL(m.ReleasedQuantity, 0) AS ReleasedQuantity,
+      m.FinishDate, m.MPSDate, m.InUserID, m.InUserID AS OperationUser, m.InDeptID, m.InComID, g.GoodsID, g.GoodsName, g.BarCode, g.Spec, u.UserName,
+      IFNULL((SELECT SUM(p.FinishQuantity) FROM SC_Processing p WHERE p.InMPSID = m.InMPSID AND p.RatifyState = 3 AND IFNULL(p.Dr, 0) <> 1), 0)
+      + IFNULL((SELECT SUM(e.FinishQuantity) FROM SC_ExtendWork e WHERE e.InMPSID = m.InMPSID AND e.RatifyState = 3 AND IFNULL(e.Dr, 0) <> 1), 0) AS DoneQuantity
+    FROM SC_MPS m LEFT JOIN Base_Goods g ON g.InGoodsID = m.InGoodsID LEFT JOIN Base_User u ON u.InUserID = m.InUserID
     WHERE IFNULL(m.Dr, 0) <> 1 AND IFNULL(m.Quantity, 0) > IFNULL(m.ReleasedQuantity, 0)
-      AND m.FinishDate <= DATE_ADD(NOW(), INTERVAL ', IFNULL(p_BeforeSCDay, 0), ' DAY)) AS SC_MPS WHERE 1=1'), p_Filter, '', 'ORDER BY FinishDate');
+      AND m.FinishDate <= DATE_ADD(NOW(), INTERVAL ', IFNULL(p_BeforeSCDay, 0), ' DAY)) AS SC_MPS
+    LEFT JOIN (SELECT InUserID FROM Base_User) AS A ON A.InUserID = SC_MPS.InUserID WHERE 1=1'), p_Filter, '', 'ORDER BY `计划完工日期`');
 END;;
 
 CREATE OR REPLACE PROCEDURE proc_GetSC_ProcessingNOFinish(p_Filter TEXT, p_BeforeSCDay INT)
 BEGIN
-  CALL Sys_RunList(CONCAT('SELECT * FROM (SELECT p.*, g.GoodsName FROM SC_Processing p LEFT JOIN Base_Goods g ON g.InGoodsID = p.InGoodsID
+  CALL Sys_RunList(CONCAT('SELECT SC_Processing.InProcessingID AS `生产加工单内部号`, SC_Processing.ProcessingID AS `生产加工单号`,
+      SC_Processing.GoodsID AS `货品编号`, SC_Processing.GoodsName AS `货品名称`, SC_Processing.Spec AS `规格`,
+      SC_Processing.ProcessQuantity AS `加工数量`, SC_Processing.FinishQuantity AS `已完工数量`,
+      SC_Processing.ProcessQuantity - SC_Processing.FinishQuantity AS `未完工数量`, SC_Processing.FinishTime AS `计划完工日期`,
+      SC_Processing.UserName AS `业务员`
+    FROM (SELECT p.InProcessingID, p.ProcessingID, p.InGoodsID, IFNULL(p.ProcessQuantity, 0) AS ProcessQuantity,
+      IFNULL(p.FinishQuantity, 0) AS FinishQuantity, p.FinishTime, p.ProcessDate, p.InUserID, p.InDeptID, p.InComID,
+      g.GoodsID, g.GoodsName, g.BarCode, g.Spec, u.UserName
+    FROM SC_Processing p LEFT JOIN Base_Goods g ON g.InGoodsID = p.InGoodsID LEFT JOIN Base_User u ON u.InUserID = p.InUserID
     WHERE IFNULL(p.Dr, 0) <> 1 AND IFNULL(p.IsFinish, 0) = 0
-      AND p.FinishTime <= DATE_ADD(NOW(), INTERVAL ', IFNULL(p_BeforeSCDay, 0), ' DAY)) AS SC_Processing WHERE 1=1'), p_Filter, '', 'ORDER BY FinishTime');
+      AND p.FinishTime <= DATE_ADD(NOW(), INTERVAL ', IFNULL(p_BeforeSCDay, 0), ' DAY)) AS SC_Processing WHERE 1=1'), p_Filter, '', 'ORDER BY `计划完工日期`');
 END;;
 
 CREATE OR REPLACE PROCEDURE proc_GetSC_ExtendWorkNOFinish(p_Filter TEXT)
 BEGIN
-  CALL Sys_RunList('SELECT * FROM (SELECT e.*, f.FactoryCompanyName FROM SC_ExtendWork e
-      LEFT JOIN Base_FactoryCompany f ON f.InFactoryCompanyID = e.InFactoryCompanyID
-    WHERE IFNULL(e.Dr, 0) <> 1 AND IFNULL(e.IsFinish, 0) = 0) AS SC_ExtendWork WHERE 1=1', p_Filter, '', 'ORDER BY FinishTime');
+  CALL Sys_RunList('SELECT SC_ExtendWork.InExtendWorkID AS `委外加工单内部号`, SC_ExtendWork.ExtendWorkID AS `委外加工单号`,
+      SC_ExtendWork.FactoryCompanyName AS `加工单位`, SC_ExtendWork.GoodsID AS `货品编号`, SC_ExtendWork.GoodsName AS `货品名称`,
+      SC_ExtendWork.Spec AS `规格`, SC_ExtendWork.ProcessQuantity AS `加工数量`, SC_ExtendWork.FinishQuantity AS `已完工数量`,
+      SC_ExtendWork.ProcessQuantity - SC_ExtendWork.FinishQuantity AS `未完工数量`, SC_ExtendWork.FinishTime AS `计划完工日期`
+    FROM (SELECT e.InExtendWorkID, e.ExtendWorkID, e.InGoodsID, IFNULL(e.ProcessQuantity, 0) AS ProcessQuantity,
+      IFNULL(e.FinishQuantity, 0) AS FinishQuantity, e.FinishTime, e.ExtendWorkDate, e.OperationUser, e.InDeptID, e.InComID,
+      f.FactoryCompanyName, g.GoodsID, g.GoodsName, g.BarCode, g.Spec
+    FROM SC_ExtendWork e LEFT JOIN Base_FactoryCompany f ON f.InFactoryCompanyID = e.InFactoryCompanyID
+      LEFT JOIN Base_Goods g ON g.InGoodsID = e.InGoodsID
+    WHERE IFNULL(e.Dr, 0) <> 1 AND IFNULL(e.IsFinish, 0) = 0) AS SC_ExtendWork WHERE 1=1', p_Filter, '', 'ORDER BY `计划完工日期`');
+END;;
+
+-- 领料/退料单行的已完成数量 (FinishQuantity, read by the copy dialogs and proc_SC_TakeMaterialsDtl_NoFinish): what the
+-- approved 生产领料出库 (52) / 生产退料入库 (53) lines made from it moved.
+CREATE OR REPLACE PROCEDURE SC_RefreshTakeFinish(p_SysNo INT)
+BEGIN
+  UPDATE SC_TakeMaterialsDtl SET FinishQuantity =
+      IFNULL((SELECT SUM(d.Quantity) FROM CK_StorageOutBillDtl d JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID
+              WHERE d.RelBillTableName IN ('SC_TakeMaterials', 'CK_TakeMaterials') AND d.RelSysNo = p_SysNo AND h.RatifyState = 3
+                AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0)
+    + IFNULL((SELECT SUM(d.Quantity) FROM CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID
+              WHERE d.RelBillTableName IN ('SC_TakeMaterials', 'CK_TakeMaterials') AND d.RelSysNo = p_SysNo AND h.RatifyState = 3
+                AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0)
+  WHERE SysNo = p_SysNo;
+END;;
+CREATE OR REPLACE TRIGGER SC_TakeMaterials_OutFinish AFTER UPDATE ON CK_StorageOutBill FOR EACH ROW
+BEGIN
+  DECLARE done INT DEFAULT 0; DECLARE n INT;
+  DECLARE cur CURSOR FOR SELECT DISTINCT RelSysNo FROM CK_StorageOutBillDtl WHERE InStorageOutBillID = NEW.InStorageOutBillID
+    AND RelSysNo IS NOT NULL AND RelBillTableName IN ('SC_TakeMaterials', 'CK_TakeMaterials');
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
+  IF NOT (IFNULL(NEW.RatifyState, 0) <=> IFNULL(OLD.RatifyState, 0)) OR NOT (IFNULL(NEW.Dr, 0) <=> IFNULL(OLD.Dr, 0)) THEN
+    OPEN cur;
+    l: LOOP FETCH cur INTO n; IF done THEN LEAVE l; END IF; CALL SC_RefreshTakeFinish(n); END LOOP;
+    CLOSE cur;
+  END IF;
+END;;
+CREATE OR REPLACE TRIGGER SC_TakeMaterials_InFinish AFTER UPDATE ON CK_StorageInBill FOR EACH ROW
+BEGIN
+  DECLARE done INT DEFAULT 0; DECLARE n INT;
+  DECLARE cur CURSOR FOR SELECT DISTINCT RelSysNo FROM CK_StorageInBillDtl WHERE InStorageInBillID = NEW.InStorageInBillID
+    AND RelSysNo IS NOT NULL AND RelBillTableName IN ('SC_TakeMaterials', 'CK_TakeMaterials');
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
+  IF NOT (IFNULL(NEW.RatifyState, 0) <=> IFNULL(OLD.RatifyState, 0)) OR NOT (IFNULL(NEW.Dr, 0) <=> IFNULL(OLD.Dr, 0)) THEN
+    OPEN cur;
+    l: LOOP FETCH cur INTO n; IF done THEN LEAVE l; END IF; CALL SC_RefreshTakeFinish(n); END LOOP;
+    CLOSE cur;
+  END IF;
 END;;
 
 DELIMITER ;
@@ -910,6 +984,18 @@ INSERT IGNORE INTO Base_BillType (InBillTypeID, BillTypeID, BillTypeName, Parent
   draterex3000Z, draterex3000J, draterex3000F, draterex3000C, draterex3000G, draterex3000K, DoBillUser, DoBillDate, Dr) VALUES
  (21, 'SC021', '生产领料单', 0, 'SC_TakeMaterialsView', 1, 0, 1, 1, 1, 1, 1, 1, 1, NOW(), 0),
  (22, 'SC022', '生产退料单', 0, 'SC_TakeMaterialsBackView', 1, 0, 1, 1, 1, 1, 1, 1, 1, NOW(), 0);
+
+-- 单据处理 menus of the edit screens (Tag = InBillTypeID of their tsmItem_Click cases, Name = UseInBillTypeID).
+INSERT INTO Base_BillDispose (BillDisposeID, FunctionID, InBillTypeID, UseInBillTypeID, BillName, DoBillUser, DoBillDate,
+  draterex3000J, draterex3000F, draterex3000Z, Dr)
+SELECT s.BillDisposeID, s.FunctionID, s.InBillTypeID, s.UseInBillTypeID, s.BillName, 1, NOW(), 1, 1, 1, 0
+FROM (SELECT 'SCTM52' AS BillDisposeID, 'SC_TakeMaterialsView' AS FunctionID, 52 AS InBillTypeID, 21 AS UseInBillTypeID, '生成生产领料出库单' AS BillName
+      UNION ALL SELECT 'SCTB21', 'SC_TakeMaterialsBackView', 21, 22, '引用生产领料单'
+      UNION ALL SELECT 'SCTB53', 'SC_TakeMaterialsBackView', 53, 22, '生成生产退料入库单'
+      UNION ALL SELECT 'SCMP09', 'SC_MPSView', 9, 0, '引用销售订单'
+      UNION ALL SELECT 'SCMP61', 'SC_MPSView', 61, 0, '生成生产加工单'
+      UNION ALL SELECT 'SCPR74', 'SC_ProcessingView', 74, 0, '分解工序处理单') s
+WHERE NOT EXISTS (SELECT 1 FROM Base_BillDispose d WHERE d.FunctionID = s.FunctionID AND d.InBillTypeID = s.InBillTypeID);
 
 -- Bill-number rules (key "<table>View", as Sys_BillIDRuleManager.GetBillIDValue reads them).
 INSERT IGNORE INTO Sys_BillIDRule (FunctionID, Description, ShortCode, DataFomat, IsUseDept, IsUseUserID, SerialNumberLenght, DoBillUser, DoBillDate) VALUES

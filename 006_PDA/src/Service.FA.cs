@@ -3,7 +3,7 @@ namespace PDA {
 
     /// <summary>
     /// Client of the PDA web service (007, Service.asmx), the asset scans of the fixed-asset screens
-    /// (资产领用 / 退还 / 退出 / 处置 / 盘点采集条码, frmFA_Asset*BarCode), one SOAP call each.
+    /// (资产领用 / 退还 / 借用 / 转移 / 调拨 / 退出 / 处置 / 盘点采集条码, frmFA_Asset*BarCode; 资产取消), one SOAP call each.
     /// </summary>
     public partial class Service {
 
@@ -62,6 +62,34 @@ namespace PDA {
                         AddCancel,
                         inUserID,
                         isMore});
+            return ((System.Data.DataTable)(results[0]));
+        }
+
+        /// <remarks/>
+        [SoapDocumentMethodAttribute("http://tempuri.org/PDA_ScanAssetBarCode_FA_AssetBorrow", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable PDA_ScanAssetBarCode_FA_AssetBorrow(string AssetBarCode, int InAssetBorrowID, System.DateTime planReturnDate, string AddCancel, int inUserID) {
+            object[] results = this.Invoke("PDA_ScanAssetBarCode_FA_AssetBorrow", new object[] { AssetBarCode, InAssetBorrowID, planReturnDate, AddCancel, inUserID });
+            return ((System.Data.DataTable)(results[0]));
+        }
+
+        /// <remarks/>
+        [SoapDocumentMethodAttribute("http://tempuri.org/PDA_ScanAssetBarCode_FA_AssetMove", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable PDA_ScanAssetBarCode_FA_AssetMove(string AssetBarCode, int InAssetMoveID, string AddCancel, int inUserID) {
+            object[] results = this.Invoke("PDA_ScanAssetBarCode_FA_AssetMove", new object[] { AssetBarCode, InAssetMoveID, AddCancel, inUserID });
+            return ((System.Data.DataTable)(results[0]));
+        }
+
+        /// <remarks/>
+        [SoapDocumentMethodAttribute("http://tempuri.org/PDA_ScanAssetBarCode_FA_AssetTransfer", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable PDA_ScanAssetBarCode_FA_AssetTransfer(string AssetBarCode, int InAssetTransferID, string AddCancel, int inUserID) {
+            object[] results = this.Invoke("PDA_ScanAssetBarCode_FA_AssetTransfer", new object[] { AssetBarCode, InAssetTransferID, AddCancel, inUserID });
+            return ((System.Data.DataTable)(results[0]));
+        }
+
+        /// <remarks/>
+        [SoapDocumentMethodAttribute("http://tempuri.org/PDA_ScanAssetBarCode_FA_AssetCancel", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable PDA_ScanAssetBarCode_FA_AssetCancel(string cancelType, string assetBarCode, int inCompanyID) {
+            object[] results = this.Invoke("PDA_ScanAssetBarCode_FA_AssetCancel", new object[] { cancelType, assetBarCode, inCompanyID });
             return ((System.Data.DataTable)(results[0]));
         }
     }

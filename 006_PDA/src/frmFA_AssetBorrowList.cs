@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace PDA
 {
     /// <summary>
-    /// 资产借用: the borrow slips on the handheld (FA_AssetBorrow), newest first; Delete and DeleteAll
-    /// remove slips with their lines.
+    /// 资产借用: the borrow slips on the handheld (FA_AssetBorrow), newest first; New and View open a slip's barcode
+    /// screen; Delete and DeleteAll remove slips with their lines.
     /// </summary>
     public class frmFA_AssetBorrowList : frmBaseFormList
     {
@@ -93,13 +93,60 @@ namespace PDA
                 frmFA_AssetBorrowView frm = new frmFA_AssetBorrowView();
                 frm.Text = this.Text;
                 frm.Init();
-                frm.ShowDialog();
+                // a slip chosen or made (OK) opens its barcode screen
+                if (frm.ShowDialog() == DialogResult.OK)
+                    OpenBarCode(frm.InBillID, frm.BillID, FA_AssetBorrowPKID(frm.InBillID), "未申请审核");
                 LoadDataSource();
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
             }
+        }
+
+        /// <summary>
+        /// 浏览: the barcode screen of the slip chosen; the list reloads when it closes.
+        /// </summary>
+        public override void View()
+        {
+            base.View();
+            if (dtFA_AssetBorrow.Rows.Count <= 0)
+                return;
+            int row = dataGrid1.CurrentCell.RowNumber;
+            OpenBarCode(QConvert.ToInt32(dataGrid1[row, 0]), QConvert.ToString(dataGrid1[row, 2]), QConvert.ToString(dataGrid1[row, 1]),
+                QConvert.ToString(dataGrid1[row, 4]));
+        }
+
+        /// <summary>
+        /// Opens the barcode screen of slip inAssetBorrowID unless (wireless) the server has deleted it.
+        /// </summary>
+        private void OpenBarCode(int inAssetBorrowID, string assetBorrowID, string pkID, string ratifyInfo)
+        {
+            if (SysParameter.CommunicationWay.Equals("无线") && PDAUpDown.PDA_GetBillRatifyState("FA_AssetBorrow", inAssetBorrowID).Equals(0))
+            {
+                MessageBox.Show("单据已被删除不能打开!", "提示");
+                return;
+            }
+            frmFA_AssetBorrowBarCode f = new frmFA_AssetBorrowBarCode();
+            f.InAssetBorrowID = inAssetBorrowID;
+            f.AssetBorrowID = assetBorrowID;
+            f.PKID = pkID;
+            f.Text = this.Text;
+            f.RatifyInfo = ratifyInfo;
+            f.Init();
+            f.Closing += new System.ComponentModel.CancelEventHandler(_frmFA_AssetBorrowBarCode_Closing);
+            f.ShowDialog();
+        }
+
+        /// <summary>The PKID the slip is kept under on the handheld.</summary>
+        private static string FA_AssetBorrowPKID(int inAssetBorrowID)
+        {
+            return QConvert.ToString(new DB().GetScalarWith("Select PKID from FA_AssetBorrow Where InAssetBorrowID=@p0", inAssetBorrowID));
+        }
+
+        void _frmFA_AssetBorrowBarCode_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            LoadDataSource();
         }
 
         public override void Delete()

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace PDA
 {
     /// <summary>
-    /// 资产移动: the move slips on the handheld (FA_AssetMove), newest first; Delete and DeleteAll
+    /// 资产移动: the move slips on the handheld (FA_AssetMove), newest first; View opens a slip's barcode screen; Delete and DeleteAll
     /// remove slips with their lines.
     /// </summary>
     public class frmFA_AssetMoveList : frmBaseFormList
@@ -98,6 +98,45 @@ namespace PDA
             ts.GridColumnStyles.Add(RatifyState);
 
             dataGrid1.TableStyles.Add(ts);
+        }
+
+        /// <summary>
+        /// 浏览: the barcode screen of the slip chosen; the list reloads when it closes.
+        /// </summary>
+        public override void View()
+        {
+            base.View();
+            if (dtFA_AssetMove.Rows.Count <= 0)
+                return;
+            int row = dataGrid1.CurrentCell.RowNumber;
+            OpenBarCode(QConvert.ToInt32(dataGrid1[row, 0]), QConvert.ToString(dataGrid1[row, 2]), QConvert.ToString(dataGrid1[row, 1]),
+                QConvert.ToString(dataGrid1[row, 7]));
+        }
+
+        /// <summary>
+        /// Opens the barcode screen of slip inAssetMoveID unless (wireless) the server has deleted it.
+        /// </summary>
+        private void OpenBarCode(int inAssetMoveID, string assetMoveID, string pkID, string ratifyInfo)
+        {
+            if (SysParameter.CommunicationWay.Equals("无线") && PDAUpDown.PDA_GetBillRatifyState("FA_AssetMove", inAssetMoveID).Equals(0))
+            {
+                MessageBox.Show("单据已被删除不能打开!", "提示");
+                return;
+            }
+            frmFA_AssetMoveBarCode f = new frmFA_AssetMoveBarCode();
+            f.InAssetMoveID = inAssetMoveID;
+            f.AssetMoveID = assetMoveID;
+            f.PKID = pkID;
+            f.Text = this.Text;
+            f.RatifyInfo = ratifyInfo;
+            f.Init();
+            f.Closing += new System.ComponentModel.CancelEventHandler(_frmFA_AssetMoveBarCode_Closing);
+            f.ShowDialog();
+        }
+
+        void _frmFA_AssetMoveBarCode_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            LoadDataSource();
         }
 
         public override void Delete()

@@ -215,6 +215,75 @@ namespace Tests.PMS
             Assert.Equal(0, made);
         }
 
+        int SaveTakeBill(decimal quantity)
+        {
+            var manager = new SC_TakeMaterialsManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            ds.Tables["SC_TakeMaterials"].Rows[0]["InBillTypeID"] = (int)InBillTypeEnum.SC_TakeMaterials;
+            DataRow line = ds.Tables["SC_TakeMaterialsDtl"].NewRow();
+            line["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("SC_TakeMaterialsDtl");
+            line["InGoodsID"] = 9001;
+            line["InUnitID"] = 1;
+            line["Quantity"] = quantity;
+            ds.Tables["SC_TakeMaterialsDtl"].Rows.Add(line);
+            Assert.True(manager.SaveBill());
+            return Convert.ToInt32(ds.Tables["SC_TakeMaterials"].Rows[0]["InTakeMaterialsID"]);
+        }
+
+        [Fact]
+        public void ChangeOfOnlyALineIsSavedAsTheEditScreenSavesIt()
+        {
+            int id = SaveTakeBill(10m);
+            var manager = new SC_TakeMaterialsManager();
+            using (var screen = new MELVIMEX.UI.Win.Common.EditBaseForm { ObjectDataSet = new DataSet(), MainObjectName = "SC_TakeMaterials" })
+            {
+                manager.LoadBill(id, screen.ObjectDataSet);
+                screen.ObjectDataSet.Tables["SC_TakeMaterialsDtl"].Rows[0]["Quantity"] = 8m;
+                screen.EndEdit();
+                Assert.True(manager.SaveBill());
+            }
+            Assert.Equal(8m, Convert.ToDecimal(db.Scalar("select Quantity from SC_TakeMaterialsDtl where InTakeMaterialsID = " + id)));
+        }
+
+        [Fact]
+        public void ApprovedPickingOutBillTakesTheStockAndIssuesTheTakeLines()
+        {
+            int id = SaveTakeBill(10m);
+            var take = new SC_TakeMaterialsManager();
+            var manager = new MELVIMEX.CK.Logic.CK_StorageOutBillManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            DataRow head = ds.Tables["CK_StorageOutBill"].Rows[0];
+            head["InBillTypeID"] = 52;
+            DataRow line = ds.Tables["CK_StorageOutBillDtl"].NewRow();
+            line["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StorageOutBillDtl");
+            line["InStorageOutBillID"] = head["InStorageOutBillID"];
+            line["InGoodsID"] = 9001;
+            line["InUnitID"] = 1;
+            line["InWareHouseID"] = 1;
+            line["Quantity"] = 10m;
+            line["BaseQuantity"] = 10m;
+            line["RelBillTableName"] = "SC_TakeMaterials";
+            line["RelInBillID"] = id;
+            line["RelSysNo"] = take.GetNoFinishSC_TakeMaterialsDtl(id, true).Rows[0]["SysNo"];
+            ds.Tables["CK_StorageOutBillDtl"].Rows.Add(line);
+            Assert.True(manager.SaveBill());
+            string approve = "update CK_StorageOutBill set RatifyState = {0} where InStorageOutBillID = " + head["InStorageOutBillID"];
+            string stock = "select sum(StockAmount) from CK_GoodsStock where InGoodsID = 9001";
+            decimal before = QConvert.ToDecimal(db.Scalar(stock));
+
+            db.Exec(string.Format(approve, 3));
+            Assert.Equal(before - 10m, QConvert.ToDecimal(db.Scalar(stock)));
+            Assert.Equal(0, take.GetNoFinishSC_TakeMaterialsDtl(id, true).Rows.Count);
+
+            db.Exec(string.Format(approve, 1));
+            Assert.Equal(before, QConvert.ToDecimal(db.Scalar(stock)));
+            Assert.Equal(10m, Convert.ToDecimal(take.GetNoFinishSC_TakeMaterialsDtl(id, true).Rows[0]["NoFinishQuantity"]));
+        }
+
         [Fact]
         public void NextOperationFollowsTheProcessLineOrder()
         {
