@@ -123,6 +123,16 @@ namespace PDA
             return Service.Create_FA_AssetBorrow(inAssetBorrowID, assetBorrowID, SysParameter.InCompanyID, inDeptID, inUserID, SysParameter.InUserID);
         }
 
+        public static DataSet Get_FA_AssetReturn(string billID)
+        {
+            return Service.Get_FA_AssetReturn(billID, SysParameter.DayStep, SysParameter.InCompanyID);
+        }
+
+        public static int Create_FA_AssetReturn(int inAssetReturnID, string assetReturnID, int inDeptID, int inUserID)
+        {
+            return Service.Create_FA_AssetReturn(inAssetReturnID, assetReturnID, SysParameter.InCompanyID, inDeptID, inUserID, SysParameter.InUserID);
+        }
+
         public static DataSet Get_FA_AssetQuit(string billID)
         {
             return Service.Get_FA_AssetQuit(billID, SysParameter.DayStep, SysParameter.InCompanyID);
