@@ -34,6 +34,7 @@ namespace MELVIMEX.SystemSet.View.View
         public Sys_ParameterSetView()
         {
             InitializeComponent();
+            bsSys_ParameterSet.DataMember = "Sys_ParameterSet"; // Mono dropped it: set before dsSys_ParameterSet.EndInit added the table
         }
 
         /// <summary>
