@@ -865,6 +865,28 @@ BEGIN
 END;;
 CALL CK_EnsureGoodsInfoColumns();;
 
+-- A warehouse bill's lines with their bill number, goods, unit and warehouse (019 CK_StorageOutBillSubCopyDialog /
+-- CK_StorageInBillSubCopyDialog, the invoices' pick dialogs, list a bill's lines from them). Made after the call above
+-- (the goods view then has WorkOperationName / ProcessLineName).
+CREATE OR REPLACE VIEW V_CK_StorageOutBillDtl AS
+SELECT d.*, b.StorageOutBillID, g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName,
+       u.UnitName, g.UnitName AS BaseUnitName, w.WareHouseName, g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount,
+       g.WorkOperationName, g.ProcessLineName, g.PurchasePrice, g.SalePrice, g.CostMethod, g.IsStorageFIFO
+FROM CK_StorageOutBillDtl d JOIN CK_StorageOutBill b ON b.InStorageOutBillID = d.InStorageOutBillID
+LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
+LEFT JOIN Base_Unit u ON u.InUnitID = d.InUnitID
+LEFT JOIN Base_WareHouse w ON w.InWareHouseID = d.InWareHouseID
+WHERE IFNULL(d.Dr, 0) <> 1;;
+CREATE OR REPLACE VIEW V_CK_StorageInBillDtl AS
+SELECT d.*, b.StorageInBillID, g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName,
+       u.UnitName, g.UnitName AS BaseUnitName, w.WareHouseName, g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount,
+       g.WorkOperationName, g.ProcessLineName, g.PurchasePrice, g.SalePrice
+FROM CK_StorageInBillDtl d JOIN CK_StorageInBill b ON b.InStorageInBillID = d.InStorageInBillID
+LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
+LEFT JOIN Base_Unit u ON u.InUnitID = d.InUnitID
+LEFT JOIN Base_WareHouse w ON w.InWareHouseID = d.InWareHouseID
+WHERE IFNULL(d.Dr, 0) <> 1;;
+
 -- Stock of one goods, company, warehouse and batch ('' = all batches)
 CREATE OR REPLACE FUNCTION GetStockQtyByGoodsCompanyWareHousePurchaseBatch(p_InGoodsID INT, p_InCompanyID INT,
   p_InWareHouseID INT, p_PurchaseBatch VARCHAR(200)) RETURNS DECIMAL(18,4) READS SQL DATA
@@ -1118,32 +1140,85 @@ BEGIN
 END;;
 
 -- Stock lists
+-- 货品库存统计 (036 CK_GoodsStockStatisticView, CK_GoodsStockManager.GetGoodsStockFilter): one row per company, warehouse
+-- and goods (the screen opens a row's batches / codes by InGoodsID + InWareHouseID) under the report's captions; 平均价格 =
+-- 库存金额 / 库存量, 条码数量 = the codes in that warehouse (StoreState 1), 采购未收货 / 销售未发货 = open lines of approved,
+-- not stopped purchase / sales orders of the company. The condition ("where 1=1 and ...") names the inner columns:
+-- StockAmount, GoodsID, GoodsName, BarCode, Spec, Model, ShortName, InGoodsTypeID, UserDef1-12, InGoodsCustomAID/BID,
+-- CK_GoodsStock.InWareHouseID, CK_GoodsStock.InCompanyID.
 CREATE OR REPLACE PROCEDURE proc_SelectGoodsStock(p_Filter TEXT)
 BEGIN
-  CALL Sys_RunList('SELECT * FROM (SELECT s.SysNo, s.InComID, s.InGoodsID, g.GoodsID, g.GoodsName, g.Spec, g.Model, g.UnitName,
-      g.GoodsTypeName, s.InWareHouseID, w.WareHouseName, s.PurchaseBatch, s.StockAmount, s.CostPrice, s.CostAmountMoney,
-      s.ManuDate, s.ValidityDate
-    FROM CK_GoodsStock s LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = s.InGoodsID
-    LEFT JOIN Base_WareHouse w ON w.InWareHouseID = s.InWareHouseID) AS CK_GoodsStock WHERE 1=1', CK_Cond(p_Filter), '',
-    'ORDER BY GoodsID, WareHouseName, PurchaseBatch');
+  CALL Sys_RunList('SELECT InGoodsID, InWareHouseID, GoodsID AS `货品编号`, GoodsName AS `货品名称`, BarCode AS `商品条码`,
+      ShortName AS `货品简称`, Spec AS `规格`, Model AS `型号`, GoodsTypeName AS `货品类型`, UnitName AS `单位`,
+      CompanyName AS `所属公司`, WareHouseName AS `仓库`, StockAmount AS `库存量`,
+      CAST(IF(StockAmount = 0, 0, CostAmountMoney / StockAmount) AS DECIMAL(18,4)) AS `平均价格`,
+      CostAmountMoney AS `库存金额`, SalePrice AS `销售价`, StockMostCount AS `库存上限`, StockLeastCount AS `库存下限`,
+      PurchaseQty AS `采购未收货`, SaleQty AS `销售未发货`, BarCodeCount AS `条码数量`
+    FROM (SELECT s.InCompanyID, m.CompanyName, s.InGoodsID, s.InWareHouseID, w.WareHouseName, s.StockAmount, s.CostAmountMoney, g.*,
+        CAST(IFNULL(po.Qty, 0) AS DECIMAL(18,4)) AS PurchaseQty, CAST(IFNULL(so.Qty, 0) AS DECIMAL(18,4)) AS SaleQty,
+        CAST((SELECT COUNT(*) FROM Code_OperationInStorage c WHERE c.InGoodsID = s.InGoodsID AND c.InWareHouseID = s.InWareHouseID
+          AND IFNULL(c.StoreState, 0) = 1) AS DECIMAL(18,4)) AS BarCodeCount
+      FROM (SELECT InComID AS InCompanyID, InGoodsID, InWareHouseID, SUM(StockAmount) AS StockAmount,
+          SUM(CostAmountMoney) AS CostAmountMoney FROM CK_GoodsStock GROUP BY InComID, InGoodsID, InWareHouseID) s
+      JOIN (SELECT InGoodsID AS GoodsKey, GoodsID, GoodsName, BarCode, ShortName, Spec, Model, InGoodsTypeID, GoodsTypeName, UnitName,
+          SalePrice, StockMostCount, StockLeastCount, InGoodsCustomAID, InGoodsCustomBID, UserDef1, UserDef2, UserDef3, UserDef4,
+          UserDef5, UserDef6, UserDef7, UserDef8, UserDef9, UserDef10, UserDef11, UserDef12 FROM v_Base_Goods) g ON g.GoodsKey = s.InGoodsID
+      LEFT JOIN Base_Company m ON m.InCompanyID = s.InCompanyID
+      LEFT JOIN Base_WareHouse w ON w.InWareHouseID = s.InWareHouseID
+      LEFT JOIN (SELECT h.InComID, d.InGoodsID, SUM(IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0)) AS Qty
+          FROM CG_PurchaseOrderDtl d JOIN CG_PurchaseOrder h ON h.InPurchaseOrderID = d.InPurchaseOrderID
+          WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) <> 1 AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.IsMStop, 0) = 0
+            AND IFNULL(d.IsSStop, 0) = 0 AND IFNULL(d.Quantity, 0) > IFNULL(d.FinishQuantity, 0)
+          GROUP BY h.InComID, d.InGoodsID) po ON po.InComID = s.InCompanyID AND po.InGoodsID = s.InGoodsID
+      LEFT JOIN (SELECT h.InComID, d.InGoodsID, SUM(IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0)) AS Qty
+          FROM XS_SalesOrderDtl d JOIN XS_SalesOrder h ON h.InSalesOrderID = d.InSalesOrderID
+          WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) <> 1 AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.IsMStop, 0) = 0
+            AND IFNULL(d.IsSStop, 0) = 0 AND IFNULL(d.Quantity, 0) > IFNULL(d.FinishQuantity, 0)
+          GROUP BY h.InComID, d.InGoodsID) so ON so.InComID = s.InCompanyID AND so.InGoodsID = s.InGoodsID) AS CK_GoodsStock
+    WHERE 1=1', CK_Cond(p_Filter), '', 'ORDER BY `货品编号`, `仓库`');
 END;;
+-- 货品仓库库存报警 (036 CK_GoodsStockShowView; 044 MainForm's 超储短缺库存 tip counts its rows): per company, warehouse and
+-- goods the stock under the goods' minimum (StockLeastCount) or over its maximum (StockMostCount); a goods with a minimum
+-- and no stock in a company comes with 0 in its default warehouse. 建议最低采购量 = 库存下限 + 销售未发货 - 采购未收货 -
+-- 库存量 (the screen's hint; its rows go to a purchase order). The condition is a HAVING one (the screen's filters name
+-- sum(CK_GoodsStock.StockAmount), v_Base_Goods.StockLeastCount/StockMostCount, CK_GoodsStock.InCompanyID/InWareHouseID,
+-- GoodsID, GoodsName, BarCode, ShortName, Model, Spec, InGoodsTypeID).
 CREATE OR REPLACE PROCEDURE Proc_GetGoodsStock(p_Filter TEXT)
 BEGIN
-  CALL proc_SelectGoodsStock(p_Filter);
+  CALL Sys_RunList('SELECT CK_GoodsStock.InCompanyID, CK_GoodsStock.InWareHouseID, w.WareHouseName, v_Base_Goods.InGoodsID,
+      v_Base_Goods.GoodsID, v_Base_Goods.GoodsName, v_Base_Goods.BarCode, v_Base_Goods.ShortName, v_Base_Goods.InGoodsTypeID,
+      v_Base_Goods.GoodsTypeName, v_Base_Goods.InUnitID, v_Base_Goods.UnitName AS BaseUnitName, v_Base_Goods.UnitName,
+      v_Base_Goods.Spec, v_Base_Goods.Model, v_Base_Goods.weight, v_Base_Goods.height, v_Base_Goods.Width, v_Base_Goods.Length,
+      v_Base_Goods.MemoryCode, v_Base_Goods.StockMostCount, v_Base_Goods.StockLeastCount, v_Base_Goods.PassDays,
+      SUM(CK_GoodsStock.StockAmount) AS `库存量`, CAST(IFNULL(po.Qty, 0) AS DECIMAL(18,4)) AS `采购未收货`,
+      CAST(IFNULL(so.Qty, 0) AS DECIMAL(18,4)) AS `销售未发货`,
+      CAST(IFNULL(v_Base_Goods.StockLeastCount, 0) + IFNULL(so.Qty, 0) - IFNULL(po.Qty, 0) - SUM(CK_GoodsStock.StockAmount)
+        AS DECIMAL(18,4)) AS `建议最低采购量`
+    FROM (SELECT InComID AS InCompanyID, InGoodsID, InWareHouseID, StockAmount FROM CK_GoodsStock
+        UNION ALL SELECT c.InCompanyID, g.InGoodsID, g.InWareHouseID, 0 FROM Base_Goods g JOIN Base_Company c ON IFNULL(c.Dr, 0) <> 1
+        WHERE IFNULL(g.StockLeastCount, 0) > 0
+          AND NOT EXISTS (SELECT 1 FROM CK_GoodsStock k WHERE k.InGoodsID = g.InGoodsID AND k.InComID = c.InCompanyID)) AS CK_GoodsStock
+    JOIN v_Base_Goods ON v_Base_Goods.InGoodsID = CK_GoodsStock.InGoodsID
+    LEFT JOIN Base_WareHouse w ON w.InWareHouseID = CK_GoodsStock.InWareHouseID
+    LEFT JOIN (SELECT h.InComID, d.InGoodsID, SUM(IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0)) AS Qty
+        FROM CG_PurchaseOrderDtl d JOIN CG_PurchaseOrder h ON h.InPurchaseOrderID = d.InPurchaseOrderID
+        WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) <> 1 AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.IsMStop, 0) = 0
+          AND IFNULL(d.IsSStop, 0) = 0 AND IFNULL(d.Quantity, 0) > IFNULL(d.FinishQuantity, 0)
+        GROUP BY h.InComID, d.InGoodsID) po ON po.InComID = CK_GoodsStock.InCompanyID AND po.InGoodsID = CK_GoodsStock.InGoodsID
+    LEFT JOIN (SELECT h.InComID, d.InGoodsID, SUM(IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0)) AS Qty
+        FROM XS_SalesOrderDtl d JOIN XS_SalesOrder h ON h.InSalesOrderID = d.InSalesOrderID
+        WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) <> 1 AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.IsMStop, 0) = 0
+          AND IFNULL(d.IsSStop, 0) = 0 AND IFNULL(d.Quantity, 0) > IFNULL(d.FinishQuantity, 0)
+        GROUP BY h.InComID, d.InGoodsID) so ON so.InComID = CK_GoodsStock.InCompanyID AND so.InGoodsID = CK_GoodsStock.InGoodsID
+    WHERE IFNULL(v_Base_Goods.Dr, 0) <> 1
+    GROUP BY CK_GoodsStock.InCompanyID, CK_GoodsStock.InWareHouseID, v_Base_Goods.InGoodsID
+    HAVING ((IFNULL(v_Base_Goods.StockLeastCount, 0) > 0 AND SUM(CK_GoodsStock.StockAmount) < v_Base_Goods.StockLeastCount)
+        OR (IFNULL(v_Base_Goods.StockMostCount, 0) > 0 AND SUM(CK_GoodsStock.StockAmount) > v_Base_Goods.StockMostCount))',
+    p_Filter, '', 'ORDER BY GoodsID, WareHouseName');
 END;;
 CREATE OR REPLACE PROCEDURE proc_CK_AdujstGoodsStock(p_Filter TEXT)
 BEGIN
   CALL proc_SelectGoodsStock(p_Filter);
-END;;
--- Stock by batch (a purchase batch's codes come from the in-bill lines of that batch)
-CREATE OR REPLACE PROCEDURE proc_SelectGoodsStockPurchase(p_Filter TEXT)
-BEGIN
-  CALL Sys_RunList('SELECT * FROM (SELECT s.InComID, s.InGoodsID, g.GoodsID, g.GoodsName, g.Spec, g.UnitName, s.InWareHouseID,
-      w.WareHouseName, s.PurchaseBatch, SUM(s.StockAmount) AS StockAmount
-    FROM CK_GoodsStock s LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = s.InGoodsID
-    LEFT JOIN Base_WareHouse w ON w.InWareHouseID = s.InWareHouseID
-    GROUP BY s.InComID, s.InGoodsID, g.GoodsID, g.GoodsName, g.Spec, g.UnitName, s.InWareHouseID, w.WareHouseName, s.PurchaseBatch)
-    AS CK_GoodsStock WHERE StockAmount <> 0', CK_Cond(p_Filter), '', 'ORDER BY GoodsID, PurchaseBatch');
 END;;
 CREATE OR REPLACE PROCEDURE proc_GetPurchaseBatchBarcode(p_PurchaseBatch VARCHAR(200))
 BEGIN
@@ -1706,34 +1781,6 @@ BEGIN
   END IF;
 END;;
 
--- 加工条码追溯 (production module, T-SQL table-valued function): the production file replaces it; until then the
--- trace of a code is empty with the columns the code-flow screen shows.
-CREATE PROCEDURE IF NOT EXISTS GetSCProcessingBarcodeTracing(p_BarCode VARCHAR(200))
-BEGIN
-  SELECT '' AS FlowCardNo, '' AS BarCodeValue, '' AS RelBarCodeValue, '' AS MainGoodsName, '' AS SubGoodsName,
-         '' AS WorkOperationName, '' AS WorkPostName, '' AS UserName, NOW() AS ScanDate FROM DUAL WHERE 1 = 0;
-END;;
-
--- Planned receipts not yet received (approved, quantity left)
-CREATE OR REPLACE PROCEDURE proc_GetCKPlanNoIn(p_Filter TEXT)
-BEGIN
-  CALL Sys_RunList('SELECT * FROM (SELECT h.InPlanInID, h.PlanInID, h.PlanBillTime, h.PlanFinishTime, d.SysNo, d.InGoodsID,
-      g.GoodsID, g.GoodsName, g.Spec, g.UnitName, d.Quantity, d.FinishQuantity, IFNULL(d.Quantity,0)-IFNULL(d.FinishQuantity,0) AS NoFinishQuantity
-    FROM CK_PlanInDtl d JOIN CK_PlanIn h ON h.InPlanInID = d.InPlanInID JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
-    WHERE h.RatifyState = 3 AND IFNULL(h.Dr,0) <> 1 AND IFNULL(d.Dr,0) <> 1 AND IFNULL(d.Quantity,0) > IFNULL(d.FinishQuantity,0)) AS CK_PlanIn
-    WHERE 1=1', CK_Cond(p_Filter), '', 'ORDER BY PlanBillTime, PlanInID');
-END;;
--- Requisitions not given back after p_BeforeDays days
-CREATE OR REPLACE PROCEDURE proc_GetDailyReceiveNoBack(p_Filter TEXT, p_BeforeDays INT)
-BEGIN
-  CALL Sys_RunList(CONCAT('SELECT * FROM (SELECT h.*, (SELECT u.UserName FROM Base_User u WHERE u.InUserID = h.ReceiveMan) AS ReceiveManName,
-      IFNULL(h.TotalQuantity,0) - CK_BackQuantity(h.DailyReceiveID) AS NoBackQuantity
-    FROM CK_DailyReceive h WHERE h.InBillTypeID = 46 AND h.RatifyState = 3 AND IFNULL(h.Dr,0) <> 1
-      AND IFNULL(h.TotalQuantity,0) > CK_BackQuantity(h.DailyReceiveID)
-      AND h.ReceiveDate <= DATE_SUB(NOW(), INTERVAL ', IFNULL(p_BeforeDays, 0), ' DAY)) AS CK_DailyReceive WHERE 1=1'),
-    CK_Cond(p_Filter), '', 'ORDER BY ReceiveDate');
-END;;
-
 -- In and out statistics (by goods)
 CREATE OR REPLACE PROCEDURE pro_CK_StorageInBillStatistics(p_Filter TEXT)
 BEGIN
@@ -2166,3 +2213,15 @@ VALUES
 ON DUPLICATE KEY UPDATE Description = VALUES(Description), ParentFunctionID = VALUES(ParentFunctionID),
   Sequence = VALUES(Sequence), Visible = VALUES(Visible), Library = VALUES(Library), ClassName = VALUES(ClassName),
   ShortcutKey = VALUES(ShortcutKey), MainTableName = VALUES(MainTableName);
+
+-- 单据处理 of the out-bill screens that take lines from other bills (Base_BillDispose, read by the screen's Name; Tag =
+-- the bill type picked from or made, UseInBillTypeID = the screen's own): 生产领料出库 picks from an approved take-materials
+-- bill (21) and makes the return in-bill (53); 销售发货出库 picks from a sales bill (12) or a sales order (9).
+INSERT INTO Base_BillDispose (BillDisposeID, FunctionID, InBillTypeID, UseInBillTypeID, BillName, DoBillUser, DoBillDate,
+  draterex3000J, draterex3000F, draterex3000Z, Dr)
+SELECT s.BillDisposeID, s.FunctionID, s.InBillTypeID, s.UseInBillTypeID, s.BillName, 1, NOW(), 1, 1, 1, 0
+FROM (SELECT 'CKMP21' AS BillDisposeID, 'CK_MaterialPickingOutBillView' AS FunctionID, 21 AS InBillTypeID, 52 AS UseInBillTypeID, '引用生产领料单' AS BillName
+      UNION ALL SELECT 'CKMP53', 'CK_MaterialPickingOutBillView', 53, 52, '生成生产退料入库单'
+      UNION ALL SELECT 'CKSO12', 'CK_StorageOutBillView', 12, 14, '引用销售发货通知单'
+      UNION ALL SELECT 'CKSO09', 'CK_StorageOutBillView', 9, 14, '引用销售订单') s
+WHERE NOT EXISTS (SELECT 1 FROM Base_BillDispose d WHERE d.FunctionID = s.FunctionID AND d.InBillTypeID = s.InBillTypeID);

@@ -827,15 +827,6 @@ BEGIN
     p_InCompanyID, p_InUserID, p_Condition, p_InCrossCompanyID, 'CarryServiceDate DESC, InAssetServiceID DESC');
 END;;
 
--- Check plans: also the check type and the asset's code and name.
-CREATE OR REPLACE PROCEDURE pro_FA_AssetCheckPlan(p_InCompanyID TEXT, p_InUserID TEXT, p_Condition TEXT, p_InCrossCompanyID TEXT)
-BEGIN
-  CALL FA_BillList('FA_AssetCheckPlan', ', CheckKind.CheckTypeName, Asset.AssetInfoID, Asset.AssetInfoName',
-    'LEFT JOIN (SELECT InCheckTypeID AS CheckTypeKey, CheckTypeName FROM FA_CheckType) AS CheckKind ON CheckKind.CheckTypeKey = FA_AssetCheckPlan.InCheckTypeID
-     LEFT JOIN (SELECT AssetBarCode AS AssetKey, AssetInfoID, AssetInfoName FROM FA_AssetInfo WHERE IFNULL(Dr, 0) <> 1) AS Asset ON Asset.AssetKey = FA_AssetCheckPlan.AssetBarCode',
-    p_InCompanyID, p_InUserID, p_Condition, p_InCrossCompanyID, 'CheckDate DESC, InAssetCheckPlanID DESC');
-END;;
-
 CREATE OR REPLACE PROCEDURE pro_FA_AssetCheckRepair(p_InCompanyID TEXT, p_InUserID TEXT, p_Condition TEXT, p_InCrossCompanyID TEXT)
 BEGIN
   CALL FA_BillList('FA_AssetCheckRepair', ', CheckPlan.AssetCheckPlanName',

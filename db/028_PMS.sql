@@ -878,6 +878,21 @@ BEGIN
   WHERE a.FlowCardNo = p_FlowCardNo AND IFNULL(a.Dr, 0) <> 1;
 END;;
 
+-- 加工条码追溯 (T-SQL table-valued function GetSCProcessingBarcodeTracing(code), read by 019 CK_CodeInfoView and 040
+-- Trace_SCView): the process scans a code is in, as the assembly's main code (RelBarCodeValue) or as a part (BarCodeValue).
+CREATE OR REPLACE PROCEDURE GetSCProcessingBarcodeTracing(p_BarCode VARCHAR(200))
+BEGIN
+  SELECT f.FlowCardNo, s.BarCodeValue, s.RelBarCodeValue, mg.GoodsName AS MainGoodsName, sg.GoodsName AS SubGoodsName,
+         o.WorkOperationName, w.WorkPostName, u.UserName, s.ScanDate
+  FROM SC_FlowCardProcessScan s JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID
+  LEFT JOIN SC_WorkPost w ON w.InWorkPostID = s.InWorkPostID
+  LEFT JOIN SC_WorkOperation o ON o.InWorkOperationID = w.InWorkOperationID
+  LEFT JOIN Base_User u ON u.InUserID = s.ScanUserID
+  LEFT JOIN Base_Goods mg ON mg.InGoodsID = s.MainInGoodsID LEFT JOIN Base_Goods sg ON sg.InGoodsID = s.SubInGoodsID
+  WHERE p_BarCode IN (s.BarCodeValue, s.RelBarCodeValue) AND IFNULL(s.Dr, 0) <> 1
+  ORDER BY s.ScanDate, s.SysNo;
+END;;
+
 -- Flow-card send lines (send type 入库) not yet in stock; p_Filter: T-SQL condition
 CREATE OR REPLACE PROCEDURE proc_GetNeedStorageFlowCard(p_Filter TEXT)
 BEGIN
@@ -885,55 +900,6 @@ BEGIN
     FROM v_SC_FlowCardSendStorage v LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = v.InGoodsID
     WHERE IFNULL(v.IsStorage, 0) = 0 AND IFNULL(v.Quantity_Y, 0) - IFNULL(v.FinishQuantity, 0) > 0) AS SC_FlowCardSend WHERE 1=1',
     p_Filter, '', 'ORDER BY DoDate DESC');
-END;;
-
--- Tips of the main window: plans / processing bills due within p_BeforeSCDay days and not finished, open outsourcing
--- The production alerts (036 SC_MPSTipView / SC_ProcessTipView / SC_ExtendWorkTipView, 044 MainForm's tip count): rows under
--- the Chinese captions the screens read; p_Filter (the screens' T-SQL condition) names the bill table (SC_MPS.OperationUser,
--- SC_Processing.ProcessDate, SC_ExtendWork.ExtendWorkDate ...), A (the plan's user), GoodsName, GoodsID, BarCode.
-CREATE OR REPLACE PROCEDURE proc_GetSC_MPSNOFinish(p_Filter TEXT, p_BeforeSCDay INT)
-BEGIN
-  CALL Sys_RunList(CONCAT('SELECT SC_MPS.InMPSID AS `单据内部号`, SC_MPS.MPSID AS `计划单号`, SC_MPS.GoodsID AS `货品编号`,
-      SC_MPS.GoodsName AS `货品名称`, SC_MPS.Spec AS `规格`, SC_MPS.Quantity AS `计划数量`, SC_MPS.ReleasedQuantity AS `已下达数量`,
-      SC_MPS.Quantity - SC_MPS.ReleasedQuantity AS `未下达数量`, SC_MPS.DoneQuantity AS `已完工数量`,
-      SC_MPS.Quantity - SC_MPS.DoneQuantity AS `未完工数量`, SC_MPS.FinishDate AS `计划完工日期`, SC_MPS.UserName AS `计划人`
-    FROM (SELECT m.InMPSID, m.MPSID, m.InGoodsID, IFNULL(m.Quantity, 0) AS Quantity, IFNULL(m.ReleasedQuantity, 0) AS ReleasedQuantity,
-      m.FinishDate, m.MPSDate, m.InUserID, m.InUserID AS OperationUser, m.InDeptID, m.InComID, g.GoodsID, g.GoodsName, g.BarCode, g.Spec, u.UserName,
-      IFNULL((SELECT SUM(p.FinishQuantity) FROM SC_Processing p WHERE p.InMPSID = m.InMPSID AND p.RatifyState = 3 AND IFNULL(p.Dr, 0) <> 1), 0)
-      + IFNULL((SELECT SUM(e.FinishQuantity) FROM SC_ExtendWork e WHERE e.InMPSID = m.InMPSID AND e.RatifyState = 3 AND IFNULL(e.Dr, 0) <> 1), 0) AS DoneQuantity
-    FROM SC_MPS m LEFT JOIN Base_Goods g ON g.InGoodsID = m.InGoodsID LEFT JOIN Base_User u ON u.InUserID = m.InUserID
-    WHERE IFNULL(m.Dr, 0) <> 1 AND IFNULL(m.Quantity, 0) > IFNULL(m.ReleasedQuantity, 0)
-      AND m.FinishDate <= DATE_ADD(NOW(), INTERVAL ', IFNULL(p_BeforeSCDay, 0), ' DAY)) AS SC_MPS
-    LEFT JOIN (SELECT InUserID FROM Base_User) AS A ON A.InUserID = SC_MPS.InUserID WHERE 1=1'), p_Filter, '', 'ORDER BY `计划完工日期`');
-END;;
-
-CREATE OR REPLACE PROCEDURE proc_GetSC_ProcessingNOFinish(p_Filter TEXT, p_BeforeSCDay INT)
-BEGIN
-  CALL Sys_RunList(CONCAT('SELECT SC_Processing.InProcessingID AS `生产加工单内部号`, SC_Processing.ProcessingID AS `生产加工单号`,
-      SC_Processing.GoodsID AS `货品编号`, SC_Processing.GoodsName AS `货品名称`, SC_Processing.Spec AS `规格`,
-      SC_Processing.ProcessQuantity AS `加工数量`, SC_Processing.FinishQuantity AS `已完工数量`,
-      SC_Processing.ProcessQuantity - SC_Processing.FinishQuantity AS `未完工数量`, SC_Processing.FinishTime AS `计划完工日期`,
-      SC_Processing.UserName AS `业务员`
-    FROM (SELECT p.InProcessingID, p.ProcessingID, p.InGoodsID, IFNULL(p.ProcessQuantity, 0) AS ProcessQuantity,
-      IFNULL(p.FinishQuantity, 0) AS FinishQuantity, p.FinishTime, p.ProcessDate, p.InUserID, p.InDeptID, p.InComID,
-      g.GoodsID, g.GoodsName, g.BarCode, g.Spec, u.UserName
-    FROM SC_Processing p LEFT JOIN Base_Goods g ON g.InGoodsID = p.InGoodsID LEFT JOIN Base_User u ON u.InUserID = p.InUserID
-    WHERE IFNULL(p.Dr, 0) <> 1 AND IFNULL(p.IsFinish, 0) = 0
-      AND p.FinishTime <= DATE_ADD(NOW(), INTERVAL ', IFNULL(p_BeforeSCDay, 0), ' DAY)) AS SC_Processing WHERE 1=1'), p_Filter, '', 'ORDER BY `计划完工日期`');
-END;;
-
-CREATE OR REPLACE PROCEDURE proc_GetSC_ExtendWorkNOFinish(p_Filter TEXT)
-BEGIN
-  CALL Sys_RunList('SELECT SC_ExtendWork.InExtendWorkID AS `委外加工单内部号`, SC_ExtendWork.ExtendWorkID AS `委外加工单号`,
-      SC_ExtendWork.FactoryCompanyName AS `加工单位`, SC_ExtendWork.GoodsID AS `货品编号`, SC_ExtendWork.GoodsName AS `货品名称`,
-      SC_ExtendWork.Spec AS `规格`, SC_ExtendWork.ProcessQuantity AS `加工数量`, SC_ExtendWork.FinishQuantity AS `已完工数量`,
-      SC_ExtendWork.ProcessQuantity - SC_ExtendWork.FinishQuantity AS `未完工数量`, SC_ExtendWork.FinishTime AS `计划完工日期`
-    FROM (SELECT e.InExtendWorkID, e.ExtendWorkID, e.InGoodsID, IFNULL(e.ProcessQuantity, 0) AS ProcessQuantity,
-      IFNULL(e.FinishQuantity, 0) AS FinishQuantity, e.FinishTime, e.ExtendWorkDate, e.OperationUser, e.InDeptID, e.InComID,
-      f.FactoryCompanyName, g.GoodsID, g.GoodsName, g.BarCode, g.Spec
-    FROM SC_ExtendWork e LEFT JOIN Base_FactoryCompany f ON f.InFactoryCompanyID = e.InFactoryCompanyID
-      LEFT JOIN Base_Goods g ON g.InGoodsID = e.InGoodsID
-    WHERE IFNULL(e.Dr, 0) <> 1 AND IFNULL(e.IsFinish, 0) = 0) AS SC_ExtendWork WHERE 1=1', p_Filter, '', 'ORDER BY `计划完工日期`');
 END;;
 
 -- 领料/退料单行的已完成数量 (FinishQuantity, read by the copy dialogs and proc_SC_TakeMaterialsDtl_NoFinish): what the

@@ -1509,3 +1509,155 @@ VALUES
 ON DUPLICATE KEY UPDATE Description = VALUES(Description), ParentFunctionID = VALUES(ParentFunctionID),
   Sequence = VALUES(Sequence), Visible = VALUES(Visible), Library = VALUES(Library), ClassName = VALUES(ClassName),
   ShortcutKey = VALUES(ShortcutKey), MainTableName = VALUES(MainTableName);
+
+
+-- ---------------------------------------------------------------------------------------------
+-- == alerts (H-22c) ==
+-- The alert screens (预警) of 036 and 044 MainForm's start-up tips: each lists the rows its screen's names read
+-- (Chinese result columns) and takes the conditions its screen builds (table names of the bills, GoodsName/GoodsID/
+-- BarCode unqualified). A row is listed when it is approved, still open and due (its date within the given days, or
+-- past; without a day count: due today or past). These replace the definitions of 018_CK.sql, 026_FA.sql, 028_PMS.sql.
+-- ---------------------------------------------------------------------------------------------
+DELIMITER ;;
+-- T-SQL date arithmetic of the alert conditions in MariaDB form (Sys_Where does getdate/isnull/dbo.): datediff(dd|day, a, b)
+-- and a date plus a day count (ManuDate+passdays).
+CREATE OR REPLACE FUNCTION Stat_TipCondition(p_Condition TEXT) RETURNS TEXT DETERMINISTIC
+BEGIN
+  RETURN REGEXP_REPLACE(REGEXP_REPLACE(IFNULL(p_Condition, ''), '(?i)\\bdatediff\\s*\\(\\s*(dd|day)\\s*,', 'FA_DateDiffDay('),
+    '(?i)\\bManuDate\\s*\\+\\s*passdays\\b', 'DATE_ADD(ManuDate, INTERVAL passdays DAY)');
+END;;
+
+-- 货品过期预警 (CK_GoodsOverDayTipView, 044 MainForm), also 批次库存 (CK_GoodsStockBatchStatisticsView) and 019's stock
+-- taking by batch: stock per company, goods, warehouse and batch; a batch's production/validity dates are those of its
+-- approved in-bill lines. The conditions name V_Base_Goods_Info.*, ManuDate, ValidityDate, passdays, and the batch as
+-- CK_StorageInBillDtl./CK_StorageInBill./CK_GoodsStockBatch. (warehouse, batch, InComID) and V_base_user.inCompanyID.
+CREATE OR REPLACE PROCEDURE proc_SelectGoodsStockPurchase(p_Filter TEXT)
+BEGIN
+  DECLARE f TEXT DEFAULT REGEXP_REPLACE(Stat_TipCondition(p_Filter), '(?i)\\b(CK_StorageInBillDtl|CK_StorageInBill)\\.', 'CK_GoodsStockBatch.');
+  SET f = REGEXP_REPLACE(f, '(?i)\\bV_base_user\\.inCompanyID\\b', 'CK_GoodsStockBatch.InComID');
+  CALL Sys_RunList('SELECT V_Base_Goods_Info.GoodsID AS `货品编号`, V_Base_Goods_Info.GoodsName AS `货品名称`,
+      V_Base_Goods_Info.Spec AS `规格`, V_Base_Goods_Info.UnitName AS `单位`, W.WareHouseName AS `仓库`,
+      CK_GoodsStockBatch.PurchaseBatch AS `批次`, CK_GoodsStockBatch.ManuDate AS `生产日期`,
+      CK_GoodsStockBatch.ValidityDate AS `有效期至`, CK_GoodsStockBatch.StockAmount AS `库存量`
+    FROM (SELECT s.InComID, s.InGoodsID, s.InWareHouseID, s.PurchaseBatch, s.StockAmount,
+        IFNULL(s.M, (SELECT MIN(d.ManuDate) FROM CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID
+          WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) <> 1 AND IFNULL(d.Dr, 0) <> 1 AND d.InGoodsID = s.InGoodsID
+            AND d.InWareHouseID = s.InWareHouseID AND IFNULL(d.PurchaseBatch, '''') = s.PurchaseBatch)) AS ManuDate,
+        IFNULL(s.V, (SELECT MIN(d.ValidityDate) FROM CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID
+          WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) <> 1 AND IFNULL(d.Dr, 0) <> 1 AND d.InGoodsID = s.InGoodsID
+            AND d.InWareHouseID = s.InWareHouseID AND IFNULL(d.PurchaseBatch, '''') = s.PurchaseBatch)) AS ValidityDate
+      FROM (SELECT InComID, InGoodsID, InWareHouseID, IFNULL(PurchaseBatch, '''') AS PurchaseBatch, MIN(ManuDate) AS M,
+          MIN(ValidityDate) AS V, SUM(StockAmount) AS StockAmount
+        FROM CK_GoodsStock GROUP BY InComID, InGoodsID, InWareHouseID, IFNULL(PurchaseBatch, '''')) s
+      WHERE s.StockAmount <> 0) AS CK_GoodsStockBatch
+    JOIN V_Base_Goods_Info ON V_Base_Goods_Info.InGoodsID = CK_GoodsStockBatch.InGoodsID
+    LEFT JOIN (SELECT InWareHouseID AS WareHouseKey, WareHouseName FROM Base_WareHouse) AS W ON W.WareHouseKey = CK_GoodsStockBatch.InWareHouseID
+    WHERE 1=1', f, '', 'ORDER BY V_Base_Goods_Info.GoodsID, CK_GoodsStockBatch.PurchaseBatch');
+END;;
+
+-- 入库计划单预警 (CK_PlanInTipView): lines of approved plans not all received whose finish date has come. Conditions:
+-- CK_PlanIn.*, GoodsName/GoodsID/BarCode.
+CREATE OR REPLACE PROCEDURE proc_GetCKPlanNoIn(p_Filter TEXT)
+BEGIN
+  CALL Sys_RunList('SELECT CK_PlanIn.InPlanInID AS `入库计划内部号`, CK_PlanIn.PlanInID AS `入库计划单号`,
+      CK_PlanIn.PlanBillTime AS `开单日期`, CK_PlanIn.PlanFinishTime AS `计划完成日期`, G.GoodsID AS `货品编号`,
+      G.GoodsName AS `货品名称`, G.Spec AS `规格`, CK_PlanInDtl.Quantity AS `计划数量`,
+      IFNULL(CK_PlanInDtl.FinishQuantity, 0) AS `已入库数量`,
+      IFNULL(CK_PlanInDtl.Quantity, 0) - IFNULL(CK_PlanInDtl.FinishQuantity, 0) AS `未入库数量`
+    FROM CK_PlanInDtl JOIN CK_PlanIn ON CK_PlanIn.InPlanInID = CK_PlanInDtl.InPlanInID
+    LEFT JOIN (SELECT InGoodsID AS GoodsKey, GoodsID, GoodsName, BarCode, Spec FROM Base_Goods) AS G ON G.GoodsKey = CK_PlanInDtl.InGoodsID
+    WHERE CK_PlanIn.RatifyState = 3 AND IFNULL(CK_PlanIn.Dr, 0) <> 1 AND IFNULL(CK_PlanInDtl.Dr, 0) <> 1
+      AND IFNULL(CK_PlanInDtl.Quantity, 0) > IFNULL(CK_PlanInDtl.FinishQuantity, 0)
+      AND DATEDIFF(IFNULL(CK_PlanIn.PlanFinishTime, NOW()), NOW()) <= 0', p_Filter, '', 'ORDER BY CK_PlanIn.PlanFinishTime, CK_PlanIn.PlanInID');
+END;;
+
+-- 日常领用归还预警 (CK_DailyReceiveBackTipView, 044 MainForm): lines of approved requisitions (46) not all given back
+-- by approved give-back bills (47, lines linked by RelSysNo) whose return date (BackBillTime) is within p_BeforeDays
+-- days or past. Conditions: CK_DailyReceive.*, V_Base_Goods_Info.*.
+CREATE OR REPLACE PROCEDURE proc_GetDailyReceiveNoBack(p_Filter TEXT, p_BeforeDays INT)
+BEGIN
+  CALL Sys_RunList(CONCAT('SELECT CK_DailyReceive.InDailyReceiveID AS `日常申请内部号`, CK_DailyReceive.DailyReceiveID AS `单号`,
+      CK_DailyReceive.ReceiveDate AS `领用日期`, CK_DailyReceive.BackBillTime AS `归还日期`, U.UserName AS `领用人`,
+      V_Base_Goods_Info.GoodsID AS `货品编号`, V_Base_Goods_Info.GoodsName AS `货品名称`, V_Base_Goods_Info.Spec AS `规格`,
+      CK_DailyReceiveDtl.Quantity AS `借用数量`, B.Qty AS `已归还数量`, IFNULL(CK_DailyReceiveDtl.Quantity, 0) - B.Qty AS `未归还数量`
+    FROM CK_DailyReceiveDtl JOIN CK_DailyReceive ON CK_DailyReceive.InDailyReceiveID = CK_DailyReceiveDtl.InDailyReceiveID
+    JOIN (SELECT d.SysNo AS LineKey, IFNULL((SELECT SUM(r.Quantity) FROM CK_DailyReceiveDtl r
+        JOIN CK_DailyReceive rh ON rh.InDailyReceiveID = r.InDailyReceiveID
+        WHERE rh.InBillTypeID = 47 AND rh.RatifyState = 3 AND IFNULL(rh.Dr, 0) <> 1 AND IFNULL(r.Dr, 0) <> 1 AND r.RelSysNo = d.SysNo), 0) AS Qty
+      FROM CK_DailyReceiveDtl d) AS B ON B.LineKey = CK_DailyReceiveDtl.SysNo
+    LEFT JOIN V_Base_Goods_Info ON V_Base_Goods_Info.InGoodsID = CK_DailyReceiveDtl.InGoodsID
+    LEFT JOIN (SELECT InUserID AS UserKey, UserName FROM Base_User) AS U ON U.UserKey = CK_DailyReceive.ReceiveMan
+    WHERE CK_DailyReceive.InBillTypeID = 46 AND CK_DailyReceive.RatifyState = 3 AND IFNULL(CK_DailyReceive.Dr, 0) <> 1
+      AND IFNULL(CK_DailyReceiveDtl.Dr, 0) <> 1 AND IFNULL(CK_DailyReceiveDtl.Quantity, 0) > B.Qty
+      AND DATEDIFF(IFNULL(CK_DailyReceive.BackBillTime, NOW()), NOW()) <= ', IFNULL(p_BeforeDays, 0)),
+    p_Filter, '', 'ORDER BY CK_DailyReceive.BackBillTime, CK_DailyReceive.DailyReceiveID');
+END;;
+
+-- 生产计划单预警 (SC_MPSTipView): approved, not stopped plans not all finished (approved processing + outsourcing bills
+-- of the plan) due within p_BeforeSCDay days or past. Conditions: A.InUserID, SC_MPS.OperationUser (the plan's
+-- InUserID), SC_MPS.MPSDate, GoodsName/GoodsID/BarCode.
+CREATE OR REPLACE PROCEDURE proc_GetSC_MPSNOFinish(p_Filter TEXT, p_BeforeSCDay INT)
+BEGIN
+  CALL Sys_RunList(CONCAT('SELECT SC_MPS.InMPSID AS `单据内部号`, SC_MPS.MPSID AS `单据号`, SC_MPS.MPSDate AS `计划日期`,
+      SC_MPS.FinishDate AS `完工日期`, G.GoodsID AS `货品编号`, G.GoodsName AS `货品名称`, G.Spec AS `规格`,
+      SC_MPS.Quantity AS `计划数量`, IFNULL(SC_MPS.ReleasedQuantity, 0) AS `已下达数量`,
+      IFNULL(SC_MPS.Quantity, 0) - IFNULL(SC_MPS.ReleasedQuantity, 0) AS `未下达数量`, SC_MPS.Done AS `已完工数量`,
+      IFNULL(SC_MPS.Quantity, 0) - SC_MPS.Done AS `未完工数量`
+    FROM (SELECT m.*, m.InUserID AS OperationUser,
+        IFNULL((SELECT SUM(p.FinishQuantity) FROM SC_Processing p WHERE p.InMPSID = m.InMPSID AND p.RatifyState = 3 AND IFNULL(p.Dr, 0) <> 1), 0)
+        + IFNULL((SELECT SUM(e.FinishQuantity) FROM SC_ExtendWork e WHERE e.InMPSID = m.InMPSID AND e.RatifyState = 3 AND IFNULL(e.Dr, 0) <> 1), 0) AS Done
+      FROM SC_MPS m) AS SC_MPS
+    JOIN SC_MPS AS A ON A.InMPSID = SC_MPS.InMPSID
+    LEFT JOIN (SELECT InGoodsID AS GoodsKey, GoodsID, GoodsName, BarCode, Spec FROM Base_Goods) AS G ON G.GoodsKey = SC_MPS.InGoodsID
+    WHERE SC_MPS.RatifyState = 3 AND IFNULL(SC_MPS.Dr, 0) <> 1 AND IFNULL(SC_MPS.BillStop, 0) = 0
+      AND IFNULL(SC_MPS.Quantity, 0) > SC_MPS.Done
+      AND DATEDIFF(IFNULL(SC_MPS.FinishDate, NOW()), NOW()) <= ', IFNULL(p_BeforeSCDay, 0)),
+    p_Filter, '', 'ORDER BY SC_MPS.FinishDate, SC_MPS.InMPSID');
+END;;
+
+-- 生产加工未完成预警 (SC_ProcessTipView, 044 MainForm): approved processing bills not finished, due (FinishTime)
+-- within p_BeforeSCDay days or past. Conditions: SC_Processing.*, GoodsName/GoodsID/BarCode.
+CREATE OR REPLACE PROCEDURE proc_GetSC_ProcessingNOFinish(p_Filter TEXT, p_BeforeSCDay INT)
+BEGIN
+  CALL Sys_RunList(CONCAT('SELECT SC_Processing.InProcessingID AS `生产加工单内部号`, SC_Processing.ProcessingID AS `生产加工单号`,
+      SC_Processing.ProcessDate AS `开单日期`, SC_Processing.FinishTime AS `完工日期`, G.GoodsID AS `货品编号`,
+      G.GoodsName AS `货品名称`, G.Spec AS `规格`, SC_Processing.ProcessQuantity AS `加工数量`,
+      IFNULL(SC_Processing.FinishQuantity, 0) AS `已完工数量`,
+      IFNULL(SC_Processing.ProcessQuantity, 0) - IFNULL(SC_Processing.FinishQuantity, 0) AS `未完工数量`
+    FROM SC_Processing
+    LEFT JOIN (SELECT InGoodsID AS GoodsKey, GoodsID, GoodsName, BarCode, Spec FROM Base_Goods) AS G ON G.GoodsKey = SC_Processing.InGoodsID
+    WHERE SC_Processing.RatifyState = 3 AND IFNULL(SC_Processing.Dr, 0) <> 1 AND IFNULL(SC_Processing.IsFinish, 0) = 0
+      AND IFNULL(SC_Processing.ProcessQuantity, 0) > IFNULL(SC_Processing.FinishQuantity, 0)
+      AND DATEDIFF(IFNULL(SC_Processing.FinishTime, NOW()), NOW()) <= ', IFNULL(p_BeforeSCDay, 0)),
+    p_Filter, '', 'ORDER BY SC_Processing.FinishTime, SC_Processing.InProcessingID');
+END;;
+
+-- 委外加工单完工预警 (SC_ExtendWorkTipView): approved outsourcing bills not finished whose finish date has come.
+-- Conditions: SC_ExtendWork.*, GoodsName/GoodsID/BarCode.
+CREATE OR REPLACE PROCEDURE proc_GetSC_ExtendWorkNOFinish(p_Filter TEXT)
+BEGIN
+  CALL Sys_RunList('SELECT SC_ExtendWork.InExtendWorkID AS `委外加工单内部号`, SC_ExtendWork.ExtendWorkID AS `委外加工单号`,
+      F.FactoryCompanyName AS `委外加工企业`, SC_ExtendWork.ExtendWorkDate AS `开单日期`, SC_ExtendWork.FinishTime AS `完工日期`,
+      G.GoodsID AS `货品编号`, G.GoodsName AS `货品名称`, G.Spec AS `规格`, SC_ExtendWork.ProcessQuantity AS `加工数量`,
+      IFNULL(SC_ExtendWork.FinishQuantity, 0) AS `已完工数量`,
+      IFNULL(SC_ExtendWork.ProcessQuantity, 0) - IFNULL(SC_ExtendWork.FinishQuantity, 0) AS `未完工数量`
+    FROM SC_ExtendWork
+    LEFT JOIN (SELECT InFactoryCompanyID AS FactoryKey, FactoryCompanyName FROM Base_FactoryCompany) AS F ON F.FactoryKey = SC_ExtendWork.InFactoryCompanyID
+    LEFT JOIN (SELECT InGoodsID AS GoodsKey, GoodsID, GoodsName, BarCode, Spec FROM Base_Goods) AS G ON G.GoodsKey = SC_ExtendWork.InGoodsID
+    WHERE SC_ExtendWork.RatifyState = 3 AND IFNULL(SC_ExtendWork.Dr, 0) <> 1 AND IFNULL(SC_ExtendWork.IsFinish, 0) = 0
+      AND IFNULL(SC_ExtendWork.ProcessQuantity, 0) > IFNULL(SC_ExtendWork.FinishQuantity, 0)
+      AND DATEDIFF(IFNULL(SC_ExtendWork.FinishTime, NOW()), NOW()) <= 0', p_Filter, '', 'ORDER BY SC_ExtendWork.FinishTime, SC_ExtendWork.InExtendWorkID');
+END;;
+DELIMITER ;
+DELIMITER ;;
+-- Check plans (FA_AssetCheckPlanList, 到期定检资产预警 FA_AssetCheckPlanTipView, 044 MainForm): also the check type and the
+-- asset's code and name; the tip's asset filters name them V_FA_AssetInfo.AssetInfoName/AssetInfoID/AssetBarCode.
+CREATE OR REPLACE PROCEDURE pro_FA_AssetCheckPlan(p_InCompanyID TEXT, p_InUserID TEXT, p_Condition TEXT, p_InCrossCompanyID TEXT)
+BEGIN
+  CALL FA_BillList('FA_AssetCheckPlan', ', CheckKind.CheckTypeName, Asset.AssetInfoID, Asset.AssetInfoName',
+    'LEFT JOIN (SELECT InCheckTypeID AS CheckTypeKey, CheckTypeName FROM FA_CheckType) AS CheckKind ON CheckKind.CheckTypeKey = FA_AssetCheckPlan.InCheckTypeID
+     LEFT JOIN (SELECT AssetBarCode AS AssetKey, AssetInfoID, AssetInfoName FROM FA_AssetInfo WHERE IFNULL(Dr, 0) <> 1) AS Asset ON Asset.AssetKey = FA_AssetCheckPlan.AssetBarCode',
+    p_InCompanyID, REGEXP_REPLACE(p_InUserID, '(?i)\\bV_FA_AssetInfo\\.', 'FA_AssetCheckPlan.'),
+    REGEXP_REPLACE(p_Condition, '(?i)\\bV_FA_AssetInfo\\.', 'FA_AssetCheckPlan.'), p_InCrossCompanyID, 'CheckDate DESC, InAssetCheckPlanID DESC');
+END;;
+DELIMITER ;
