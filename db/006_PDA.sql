@@ -280,6 +280,8 @@ BEGIN
   DECLARE g, w, st, n INT DEFAULT NULL;
   DECLARE q DECIMAL(18,4);
   DECLARE rs INT DEFAULT (SELECT IFNULL(RatifyState, 1) FROM CK_StorageInBill WHERE InStorageInBillID = p_InStorageInBillID AND IFNULL(Dr, 0) <> 1);
+  -- 007's packaging call hands the box code over quoted ('code').
+  IF p_BarCodeValue LIKE '''%''' THEN SET p_BarCodeValue = SUBSTRING(p_BarCodeValue, 2, CHAR_LENGTH(p_BarCodeValue) - 2); END IF;
   CALL PDA_CodeGoods(p_BarCodeValue, g, q, w, st);
   IF g = 0 AND p_IsOldBarCode AND IFNULL(p_InGoodsID_Dtl, 0) > 0 THEN
     SET g = p_InGoodsID_Dtl;
@@ -928,21 +930,6 @@ BEGIN
     EXECUTE IMMEDIATE CONCAT('SELECT d.*, g.GoodsID, g.GoodsName FROM ', p_Table, 'Dtl d LEFT JOIN Base_Goods g ON g.InGoodsID = d.InGoodsID
       WHERE d.', k, ' = ? AND IFNULL(d.Dr, 0) <> 1 ORDER BY d.SysNo') USING p_InBillID;
   END IF;
-END;;
-
--- 查询货品信息: the goods of a scanned code: a unique code (barcodeType 'OnlyCode' / '唯一码', or any code known as one)
--- through Code_OperationInStorage, else a goods code (Base_Goods.BarCode or GoodsID); with its stock in the company.
-CREATE OR REPLACE PROCEDURE PDA_Check_GoodsInfo(p_BarCode VARCHAR(200), p_BarCodeType VARCHAR(50), p_InCompanyID INT)
-BEGIN
-  DECLARE g INT DEFAULT (SELECT InGoodsID FROM Code_OperationInStorage WHERE BarCodeValue = p_BarCode LIMIT 1);
-  IF g IS NULL THEN
-    SET g = (SELECT InGoodsID FROM Base_Goods WHERE (BarCode = p_BarCode OR GoodsID = p_BarCode) AND IFNULL(Dr, 0) <> 1
-      ORDER BY BarCode = p_BarCode DESC LIMIT 1);
-  END IF;
-  SELECT g.InGoodsID, g.GoodsID, g.GoodsName, g.Spec, g.Model, u.UnitName, g.BarCode,
-    (SELECT IFNULL(SUM(s.StockAmount), 0) FROM CK_GoodsStock s WHERE s.InGoodsID = g.InGoodsID
-       AND (IFNULL(p_InCompanyID, 0) = 0 OR IFNULL(s.InComID, p_InCompanyID) = p_InCompanyID)) AS StockAmount
-  FROM Base_Goods g LEFT JOIN Base_Unit u ON u.InUnitID = g.InUnitID WHERE g.InGoodsID = g;
 END;;
 
 DELIMITER ;

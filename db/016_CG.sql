@@ -612,46 +612,6 @@ BEGIN
     p_Filter, '', 'ORDER BY CG_PurchaseOrder.AOGTime, CG_PurchaseOrder.InPurchaseOrderID');
 END;;
 
--- ---------------------------------------------------------------------------------------------
--- Follow-up bills saved but not approved (047 ShowViewNoRatifyShowDialog, before a bill is made from another):
--- bills of p_NextTableName (or of every bill table with RelBillID and RatifyState when it is empty) whose RelBillID is
--- p_BillID, not deleted and not approved. InBillID is the bill's key, opened on a double click.
--- ---------------------------------------------------------------------------------------------
-CREATE OR REPLACE PROCEDURE proc_GetSaveButNoRatifyBill(p_TableName VARCHAR(100), p_NextTableName VARCHAR(100), p_BillID VARCHAR(100))
-BEGIN
-  DECLARE done INT DEFAULT 0;
-  DECLARE t, k VARCHAR(128);
-  DECLARE q TEXT DEFAULT '';
-  DECLARE cur CURSOR FOR
-    SELECT c.TABLE_NAME, MIN(k2.COLUMN_NAME)
-    FROM information_schema.COLUMNS c
-    JOIN information_schema.KEY_COLUMN_USAGE k2
-      ON k2.TABLE_SCHEMA = c.TABLE_SCHEMA AND k2.TABLE_NAME = c.TABLE_NAME AND k2.CONSTRAINT_NAME = 'PRIMARY'
-    WHERE c.TABLE_SCHEMA = DATABASE() AND c.COLUMN_NAME IN ('RelBillID', 'RatifyState')
-      AND (IFNULL(p_NextTableName, '') = '' OR c.TABLE_NAME = p_NextTableName)
-      AND c.TABLE_NAME <> IFNULL(p_TableName, '')
-    GROUP BY c.TABLE_NAME
-    HAVING COUNT(DISTINCT c.COLUMN_NAME) = 2 AND COUNT(DISTINCT k2.COLUMN_NAME) = 1;
-  DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
-  OPEN cur;
-  next_table: LOOP
-    FETCH cur INTO t, k;
-    IF done THEN LEAVE next_table; END IF;
-    IF k LIKE 'In%' AND EXISTS (SELECT 1 FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE()
-        AND TABLE_NAME = t AND COLUMN_NAME = SUBSTRING(k, 3)) THEN
-      SET q = CONCAT(q, IF(q = '', '', ' UNION ALL '), 'SELECT `', k, '` AS InBillID, `', SUBSTRING(k, 3), '` AS `单据号`, ',
-        QUOTE(t), ' AS `单据表`, DoBillDate AS `制单日期`, RatifyState AS `状态` FROM `', t,
-        '` WHERE RelBillID = ', QUOTE(IFNULL(p_BillID, '')), ' AND IFNULL(Dr, 0) <> 1 AND IFNULL(RatifyState, 1) <> 3');
-    END IF;
-  END LOOP;
-  CLOSE cur;
-  IF q = '' THEN
-    SELECT CAST(NULL AS SIGNED) AS InBillID, CAST(NULL AS CHAR(50)) AS `单据号` FROM DUAL WHERE 1 = 0;
-  ELSE
-    EXECUTE IMMEDIATE CONCAT(q, ' ORDER BY 1');
-  END IF;
-END;;
-
 DELIMITER ;
 
 -- Purchase bill lines with their bill number and goods columns (CG_AllPurchaseBillCopyDialog: SubObjectName).

@@ -810,10 +810,6 @@ ALTER TABLE Code_OperationOutStorage
 -- Views and functions
 -- ---------------------------------------------------------------------------------------------
 -- Views of base tables the warehouse queries name (created here when no other file made them).
-CREATE VIEW IF NOT EXISTS v_Base_Dept AS
-SELECT d.InDeptID, d.DeptID, d.DeptName, d.ParentDeptID, p.DeptName AS ParentDeptName, d.Charger, d.TelPhone, d.Remark, d.Dr
-FROM Base_Dept d LEFT JOIN Base_Dept p ON p.InDeptID = d.ParentDeptID;
-
 CREATE VIEW IF NOT EXISTS v_Base_WareHouse AS
 SELECT w.*, p.WareHouseName AS ParentWareHouseName
 FROM Base_WareHouse w LEFT JOIN Base_WareHouse p ON p.InWareHouseID = w.ParentWareHouseID;
@@ -1216,10 +1212,6 @@ BEGIN
         OR (IFNULL(v_Base_Goods.StockMostCount, 0) > 0 AND SUM(CK_GoodsStock.StockAmount) > v_Base_Goods.StockMostCount))',
     p_Filter, '', 'ORDER BY GoodsID, WareHouseName');
 END;;
-CREATE OR REPLACE PROCEDURE proc_CK_AdujstGoodsStock(p_Filter TEXT)
-BEGIN
-  CALL proc_SelectGoodsStock(p_Filter);
-END;;
 CREATE OR REPLACE PROCEDURE proc_GetPurchaseBatchBarcode(p_PurchaseBatch VARCHAR(200))
 BEGIN
   SELECT bc.BarCodeValue, d.InGoodsID, d.InWareHouseID, d.PurchaseBatch
@@ -1559,12 +1551,6 @@ BEGIN
   END IF;
   SELECT 1 AS Result;
 END;;
--- Split codes: a new code made from an applied batch gets the pack relation of its goods' first code
-CREATE OR REPLACE PROCEDURE proc_CreatePackRelation(p_InApplyBarCodeID INT, p_InGoodsID INT, p_ApplyBatch VARCHAR(200), p_InUserID INT)
-BEGIN
-  UPDATE Code_OperationInStorage SET InGoodsID = p_InGoodsID WHERE InApplyBarCodeID = p_InApplyBarCodeID AND InGoodsID IS NULL;
-  SELECT COUNT(*) AS Codes FROM Code_OperationInStorage WHERE InApplyBarCodeID = p_InApplyBarCodeID;
-END;;
 -- 分拆记录
 CREATE OR REPLACE PROCEDURE proc_GetCK_SplitData(p_Filter TEXT)
 BEGIN
@@ -1757,28 +1743,6 @@ BEGIN
   DECLARE c TEXT DEFAULT TRIM(IFNULL(p_Filter, ''));
   IF c REGEXP '^(?i)where([^a-z0-9_]|$)' THEN SET c = SUBSTRING(c, 6); END IF;
   RETURN c;
-END;;
-
--- 出库计划: the sales bills' lines still to go out (sales module's tables, when they exist). p_Filter: " and ..." on
--- GoodsName, InGoodsTypeID, Base_Client.InClientID, Base_Company.CompanyName.
-CREATE OR REPLACE PROCEDURE proc_CK_PlanOut(p_Filter TEXT)
-BEGIN
-  IF Base_TableExists('XS_SalesBill') AND Base_TableExists('XS_SalesBillDtl') THEN
-    CALL Sys_RunList('SELECT * FROM (SELECT h.InSalesBillID, h.SalesBillID, d.SysNo, d.InGoodsID, g.GoodsID, g.GoodsName, g.ShortName,
-        g.BarCode, g.Spec, g.Model, g.InGoodsTypeID, g.GoodsTypeName, d.Remark, g.UnitName, c.InClientID, c.ClientName,
-        m.InCompanyID, m.CompanyName, IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0) AS `待出货数量`
-      FROM XS_SalesBillDtl d JOIN XS_SalesBill h ON h.InSalesBillID = d.InSalesBillID
-      JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
-      LEFT JOIN Base_Client c ON c.InClientID = h.InClientID LEFT JOIN Base_Company m ON m.InCompanyID = h.InComID
-      WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) <> 1 AND IFNULL(d.Dr, 0) <> 1
-        AND IFNULL(d.Quantity, 0) > IFNULL(d.FinishQuantity, 0)) AS Base_Client
-      JOIN (SELECT 1) AS Base_Company WHERE 1=1', REPLACE(REPLACE(p_Filter, 'Base_Client.', ''), 'Base_Company.', ''), '',
-      'ORDER BY SalesBillID');
-  ELSE
-    SELECT '' AS SalesBillID, '' AS GoodsID, '' AS GoodsName, '' AS ShortName, '' AS BarCode, '' AS Spec, '' AS Model,
-           '' AS GoodsTypeName, '' AS Remark, '' AS UnitName, '' AS ClientName, '' AS CompanyName, 0.0 AS `待出货数量`
-    FROM DUAL WHERE 1 = 0;
-  END IF;
 END;;
 
 -- In and out statistics (by goods)

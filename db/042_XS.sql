@@ -320,10 +320,6 @@ LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
 LEFT JOIN v_Base_Unit u ON u.InUnitID = d.InUnitID
 WHERE IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1;
 
--- Clients as the sales managers' SQL joins them (v_Base_Client.ClientName, .InRegionID); finance may define it first.
-CREATE VIEW IF NOT EXISTS v_Base_Client AS
-SELECT c.* FROM Base_Client c;
-
 DELIMITER ;;
 
 -- ---------------------------------------------------------------------------------------------

@@ -483,19 +483,6 @@ BEGIN
     p_Condition, p_AddedCon, 'ORDER BY v_Base_User.UserID');
 END;;
 
-CREATE OR REPLACE PROCEDURE pro_Base_User(p_InCompanyID INT, p_InUserID INT, p_Condition TEXT, p_InCrossCompanyID INT)
-BEGIN
-  CALL Sys_RunList('SELECT Base_User.InUserID, Base_User.UserID, Base_User.UserName, Base_User.InDeptID, Base_Dept.DeptName,
-      Base_User.InJobID, Base_Job.JobName, Base_User.UserLevel, Base_User.InCompanyID, Base_Company.CompanyName,
-      Base_User.Sex, Base_User.Phone, Base_User.Mobile, Base_User.Email, Base_User.InDate, Base_User.OutDate,
-      Base_User.Remark, Base_User.DoBillUser, Base_User.DoBillDate
-    FROM Base_User
-    LEFT JOIN Base_Dept ON Base_Dept.InDeptID = Base_User.InDeptID
-    LEFT JOIN Base_Job ON Base_Job.InJobID = Base_User.InJobID
-    LEFT JOIN Base_Company ON Base_Company.InCompanyID = Base_User.InCompanyID
-    WHERE IFNULL(Base_User.Dr, 0) <> 1', p_Condition, '', 'ORDER BY Base_User.UserID');
-END;;
-
 CREATE OR REPLACE PROCEDURE pro_Right_FT_Function(p_InUserID INT, p_Condition TEXT, p_AddedCon TEXT)
 BEGIN
   CALL Sys_RunList('SELECT Right_FT_Function.FunctionID, Right_FT_Function.Description, Right_FT_Function.ParentFunctionID,
@@ -554,16 +541,6 @@ BEGIN
   SELECT s.InCompanyID, s.InBillTypeID, b.BillTypeName, s.Flag
   FROM Sys_GoodsAvailableStock s LEFT JOIN Base_BillType b ON b.InBillTypeID = s.InBillTypeID
   WHERE s.InCompanyID = p_InCompanyID AND s.Flag = 1 ORDER BY s.InBillTypeID;
-END;;
-
-CREATE OR REPLACE PROCEDURE pro_Sys_Log(p_InCompanyID INT, p_InUserID INT, p_Condition TEXT, p_InCrossCompanyID INT)
-BEGIN
-  CALL Sys_RunList('SELECT Sys_Log.InLogID, Sys_Log.SoftID, Base_Company.CompanyName, Base_User.UserName, Sys_Log.Form,
-      Sys_Log.Operation, Sys_Log.BillID, Sys_Log.DoBillDate, Sys_Log.ServerName, Sys_Log.IP, Sys_Log.Sate
-    FROM Sys_Log
-    INNER JOIN Base_Company ON Sys_Log.InComID = Base_Company.InCompanyID
-    INNER JOIN Base_User ON Sys_Log.InUserID = Base_User.InUserID
-    WHERE 1 = 1', p_Condition, '', 'ORDER BY Sys_Log.DoBillDate DESC, Sys_Log.InLogID DESC');
 END;;
 
 CREATE OR REPLACE PROCEDURE pro_Sys_Exception(p_InUserID INT, p_Condition TEXT, p_AddedCon TEXT)
@@ -657,17 +634,6 @@ BEGIN
   WHERE r.FunctionID = p_FunctionID AND NOT EXISTS (SELECT 1 FROM Sys_FunctionRptDtl d
     WHERE d.FunctionID = r.FunctionID AND d.ReportName = r.ReportName AND d.InUserID = p_InUserID)
   ORDER BY r.ReportName;
-END;;
-
--- Import screens: the columns of a table (目标列名 target column, 字段描述 its description, the column's
--- comment where it has one, 数据类型, 字段长度, 源列名 the source column the user picks).
-CREATE OR REPLACE PROCEDURE proc_TableStructure(p_TableName VARCHAR(128))
-BEGIN
-  SELECT COLUMN_NAME AS `目标列名`, IF(IFNULL(COLUMN_COMMENT, '') = '', COLUMN_NAME, COLUMN_COMMENT) AS `字段描述`,
-         DATA_TYPE AS `数据类型`, IFNULL(CHARACTER_MAXIMUM_LENGTH, NUMERIC_PRECISION) AS `字段长度`, '' AS `源列名`
-  FROM information_schema.COLUMNS
-  WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = p_TableName
-  ORDER BY ORDINAL_POSITION;
 END;;
 
 -- Data initialisation (SysDataInitialView): empties the tables of the functions under the given modules

@@ -690,11 +690,12 @@ namespace MELVIMEX.Statistics.View
         private void LoadData()
         {
             dtInfo = _CK_GoodsStockManager.GetGoodsStockInfo(filter);
+            // the select column goes into the table before it is bound (Mono's grid makes no column for one added later)
+            if (!dtInfo.Columns.Contains("SelectDataColumn")) dtInfo.Columns.Add(QConvert.AddSelectDataColumn());
             this.xfdgvGoodsStock.DataSource = dtInfo;
             
-            if (!dtInfo.Columns.Contains("SelectDataColumn"))
+            if (xfdgvGoodsStock.Columns.Contains("SelectDataColumn"))
             {
-                dtInfo.Columns.Add(QConvert.AddSelectDataColumn());
                 xfdgvGoodsStock.Columns["SelectDataColumn"].HeaderText = "选择";
                 xfdgvGoodsStock.Columns["SelectDataColumn"].DisplayIndex = 0;
                 xfdgvGoodsStock.Columns["SelectDataColumn"].ReadOnly = false;
