@@ -80,7 +80,9 @@ CREATE TABLE IF NOT EXISTS Code_ApplyBarCodeLevel (
 ALTER TABLE Code_ApplyBarCodeLevel
   ADD COLUMN IF NOT EXISTS InApplyBarCodeID INT, ADD COLUMN IF NOT EXISTS InDefRuleID INT, ADD COLUMN IF NOT EXISTS InUnitID INT,
   ADD COLUMN IF NOT EXISTS Packlevel INT, ADD COLUMN IF NOT EXISTS Count INT, ADD COLUMN IF NOT EXISTS Rate INT,
-  ADD COLUMN IF NOT EXISTS IsCreate VARCHAR(20), ADD COLUMN IF NOT EXISTS Dr TINYINT(1) DEFAULT 0;
+  ADD COLUMN IF NOT EXISTS IsCreate TINYINT(1), ADD COLUMN IF NOT EXISTS Dr TINYINT(1) DEFAULT 0;
+-- IsCreate is a bit (the screens' data sets type it bool); an older load made it text
+ALTER TABLE Code_ApplyBarCodeLevel MODIFY COLUMN IsCreate TINYINT(1);
 
 -- The rule elements of one level (ParentSysNo = Code_ApplyBarCodeLevel.SysNo) with this bill's parameter values
 CREATE TABLE IF NOT EXISTS Code_ApplyBarCodeDtl (

@@ -804,6 +804,11 @@ ALTER TABLE Base_Consumer CHANGE COLUMN IF EXISTS TelePhone Telephone VARCHAR(20
 CREATE OR REPLACE VIEW v_Base_Unit AS
 SELECT InUnitID, UnitID, UnitName, ParentUnitID, Remark, Dr FROM Base_Unit;
 
+-- Goods types (012's code export joins it for GoodsTypeName)
+CREATE OR REPLACE VIEW v_Base_GoodsType AS
+SELECT t.InGoodsTypeID, t.GoodsTypeID, t.GoodsTypeName, t.ParentGoodsTypeID, p.GoodsTypeName AS ParentGoodsTypeName, t.Remark, t.Dr
+FROM Base_GoodsType t LEFT JOIN Base_GoodsType p ON p.InGoodsTypeID = t.ParentGoodsTypeID;
+
 CREATE OR REPLACE VIEW v_Base_Region AS
 SELECT r.InRegionID, r.RegionID, r.RegionName, r.ParentRegionID, p.RegionName AS ParentRegionName, r.Charger, r.TelPhone,
        r.Remark, r.Dr
@@ -1387,10 +1392,13 @@ END;;
 CREATE OR REPLACE PROCEDURE GetBase_GoodsCompanyWareHouseStock(p_InGoodsID INT, p_InCompanyID INT)
 BEGIN
   IF Base_TableExists('CK_GoodsStock') THEN
-    EXECUTE IMMEDIATE 'SELECT w.InWareHouseID, w.WareHouseID, w.WareHouseName, c.CompanyName,
-        IFNULL((SELECT SUM(s.StockAmount) FROM CK_GoodsStock s WHERE s.InWareHouseID = w.InWareHouseID AND s.InGoodsID = ?), 0) AS StockAmount, NULL AS PurchaseBatch, NULL AS InSupplierID, NULL AS SupplierName, NULL AS ManuDate, NULL AS ValidityDate
-      FROM Base_WareHouse w LEFT JOIN Base_Company c ON c.InCompanyID = w.InCompanyID
-      WHERE w.InCompanyID = ? AND IFNULL(w.Dr, 0) <> 1 ORDER BY w.WareHouseID' USING p_InGoodsID, p_InCompanyID;
+    -- one row per warehouse and batch holding stock (the out bills take them in this order: warehouse, then oldest row)
+    EXECUTE IMMEDIATE 'SELECT w.InWareHouseID, w.WareHouseID, w.WareHouseName, c.CompanyName, s.StockAmount, s.PurchaseBatch,
+        s.InSupplierID, p.SupplierName, s.ManuDate, s.ValidityDate
+      FROM CK_GoodsStock s JOIN Base_WareHouse w ON w.InWareHouseID = s.InWareHouseID
+      LEFT JOIN Base_Company c ON c.InCompanyID = w.InCompanyID LEFT JOIN Base_Supplier p ON p.InSupplierID = s.InSupplierID
+      WHERE s.InGoodsID = ? AND w.InCompanyID = ? AND IFNULL(w.Dr, 0) <> 1 AND s.StockAmount > 0
+      ORDER BY w.WareHouseID, s.SysNo' USING p_InGoodsID, p_InCompanyID;
   ELSE
     SELECT w.InWareHouseID, w.WareHouseID, w.WareHouseName, c.CompanyName, CAST(0 AS DECIMAL(18,4)) AS StockAmount
     FROM Base_WareHouse w LEFT JOIN Base_Company c ON c.InCompanyID = w.InCompanyID

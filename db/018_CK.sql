@@ -784,7 +784,7 @@ CREATE TABLE IF NOT EXISTS Code_ApplyBarCodeLevel (
 ALTER TABLE Code_ApplyBarCodeLevel
   ADD COLUMN IF NOT EXISTS InApplyBarCodeID INT, ADD COLUMN IF NOT EXISTS InDefRuleID INT, ADD COLUMN IF NOT EXISTS InUnitID INT,
   ADD COLUMN IF NOT EXISTS Packlevel INT, ADD COLUMN IF NOT EXISTS Count INT, ADD COLUMN IF NOT EXISTS Rate INT,
-  ADD COLUMN IF NOT EXISTS IsCreate VARCHAR(20);
+  ADD COLUMN IF NOT EXISTS IsCreate TINYINT(1);
 
 -- 条码库存位置: one row a code (its goods, pack level and the warehouse it is in; InPackagingID: the packaging task)
 CREATE TABLE IF NOT EXISTS Code_OperationInStorage (
@@ -990,6 +990,12 @@ BEGIN
     JOIN CK_StorageInBillDtl d ON d.SysNo = bc.ParentSysNo
   SET c.InWareHouseID = IF(p_IsRatify, d.InWareHouseID, NULL), c.StoreState = IF(p_IsRatify, 1, 0), c.OperDate = NOW()
   WHERE d.InStorageInBillID = p_InStorageInBillID;
+  -- and the codes packed in them (RelBarcodeValue = the box's code, every layer down) follow their box
+  UPDATE Code_OperationInStorage c JOIN (WITH RECURSIVE k AS (SELECT bc.BarCodeValue, d.InWareHouseID FROM CK_StorageInBillBarCode bc
+      JOIN CK_StorageInBillDtl d ON d.SysNo = bc.ParentSysNo WHERE d.InStorageInBillID = p_InStorageInBillID
+    UNION SELECT p.BarCodeValue, k.InWareHouseID FROM Code_OperationInStorage p JOIN k ON p.RelBarcodeValue = k.BarCodeValue) SELECT * FROM k) k
+    ON c.RelBarcodeValue = k.BarCodeValue
+  SET c.InWareHouseID = IF(p_IsRatify, k.InWareHouseID, NULL), c.StoreState = IF(p_IsRatify, 1, 0), c.OperDate = NOW();
 END;;
 CREATE OR REPLACE PROCEDURE proc_CKStorageInBillStock(p_InStorageInBillID INT, p_IsRatify TINYINT)
 BEGIN

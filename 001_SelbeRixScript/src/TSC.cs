@@ -43,6 +43,10 @@ namespace SelbeRix.Script
 			    // captures the header lines the installed driver emits for this printer, which are
 			    // reused below.
 			    string str = Application.StartupPath + @"\tsc.txt";
+			    // 打印到文件取驱动头只在Windows的打印驱动下有;其它系统下没有这个驱动,脚本只用下面的SIZE/DIRECTION
+			    bool driverHeader = Environment.OSVersion.Platform == PlatformID.Win32NT;
+			    if (driverHeader)
+			    {
 			    PrintDocument printDocument1 = new PrintDocument();
 			    printDocument1.PrintPage += new PrintPageEventHandler((object e, PrintPageEventArgs f) => { });
 			    printDocument1.DefaultPageSettings.PrinterSettings.PrinterName = base.PrintName;
@@ -51,6 +55,7 @@ namespace SelbeRix.Script
 			    printDocument1.PrinterSettings.PrintToFile = true;
 			    printDocument1.PrinterSettings.PrintFileName = str;
 			    printDocument1.Print();
+			    }
 			    base.StartPrint();
 			    StringBuilder stringBuilders = new StringBuilder();
 			    // Label paper width and height come from the PW and PH settings in millimetres.
@@ -71,6 +76,8 @@ namespace SelbeRix.Script
 			    // Copies the driver header but skips its first line and its DIRECTION lines,
 			    // because SIZE and DIRECTION were already written above. Copying stops after the
 			    // first line that is exactly "CLS", and that CLS is included.
+			    if (driverHeader)
+			    {
 			    FileStream fileStream = File.Open(str, FileMode.Open);
 			    StreamReader streamReader = new StreamReader(fileStream);
 			    int num = 0;
@@ -91,6 +98,7 @@ namespace SelbeRix.Script
 			    fileStream.Close();
 			    streamReader.Dispose();
 			    fileStream.Dispose();
+			    }
 			    // Numbering starts at StartNum, but it is compared with LabelCount to stop. A
 			    // StartNum above zero therefore ends the job after LabelCount minus StartNum
 			    // labels, although labelCount counts up from zero.

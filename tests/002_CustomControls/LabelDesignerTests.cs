@@ -1,13 +1,17 @@
 // Label designer (002 CustomControls) tests. Compiled once CustomControls is referenced by
 // Tests.csproj together with DefineConstants CUSTOMCONTROLS (it needs MELVIMEX.BaseInfo.Logic to build).
 #if CUSTOMCONTROLS
+using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using CustomControls;
 using CustomControls.BarCode;
 using CustomControls.DrawItem;
 using CustomControls.IO;
+using CustomControls.ToolBox;
 using Xunit;
 
 namespace Tests.CustomControlsTests
@@ -145,6 +149,46 @@ namespace Tests.CustomControlsTests
             Utility.UpdateItemStatus(outside, 100, 50);
             Assert.False(inside.OutOfRange);
             Assert.True(outside.OutOfRange);
+        }
+
+        /// <summary>
+        /// The job: a label drawn with the designer's tools, saved, loaded and printed by script (001's TSC script through
+        /// PrintAPI) reaches the printer stand-in (stubs/printer, 127.0.0.1:9100, started by .ci/run), which keeps the script.
+        /// </summary>
+        [Fact]
+        public void LabelDesignedSavedLoadedAndPrintedReachesThePrinterAsATscScript()
+        {
+            string jobs = Environment.GetEnvironmentVariable("PRINTER_STANDIN_JOBS") ?? "/var/tmp/printer-standin/jobs";
+            string value = "JOB" + DateTime.Now.Ticks % 100000000;
+            Designer designer = new Designer();
+            new ToolText(null, "Goods").OnMouseDown(designer, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+            new ToolBarcode().OnMouseDown(designer, new MouseEventArgs(MouseButtons.Left, 1, 10, 60, 0));
+            ((DrawBarcodes)designer.Items[1]).TextValue.TextValue = value;
+            new ToolQrCode().OnMouseDown(designer, new MouseEventArgs(MouseButtons.Left, 1, 200, 10, 0));
+            ((QRCode)designer.Items[2]).TextValue.TextValue = value;
+            string file = Path.Combine(Path.GetTempPath(), "label-" + Guid.NewGuid() + ".lab");
+            InOutPut.SaveFile(designer, file);
+
+            Designer loaded = new Designer();
+            Assert.True(InOutPut.OpenFile(loaded, file));
+            File.Delete(file);
+            bool before = LabelConfig.PrintByScript;
+            LabelConfig.PrintByScript = true;
+            try { loaded.PrintPage(2); }
+            finally { LabelConfig.PrintByScript = before; }
+
+            string job = null;
+            for (int i = 0; i < 50 && job == null; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                job = Directory.Exists(jobs) ? Directory.GetFiles(jobs, "job-*.prn").FirstOrDefault(f => File.ReadAllText(f).Contains(value)) : null;
+            }
+            Assert.NotNull(job);
+            string[] script = File.ReadAllText(job).Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            File.Delete(job);
+            Assert.Equal(new[] { "SIZE 100 mm,60 mm", "DIRECTION 0", "REFERENCE 0,0" }, script.Take(3));
+            Assert.Contains(script, l => l.StartsWith("BARCODE ") && l.EndsWith(",\"128\",85,0,0,3,6,\"" + value + "\""));
+            Assert.Equal(new[] { "PRINT 1,2", "CLS" }, script.Skip(script.Length - 2));
         }
     }
 }
