@@ -12,7 +12,7 @@ namespace PDA
 	/// </summary>
 	public partial class DB
 	{
-		private string sqlCeCon = @"data source=" + SysParameter.AppPath + @"\DB.sdf";
+		private string sqlCeCon { get { return @"data source=" + SysParameter.AppPath + @"\DB.sdf"; } }
 
 		/// <summary>
 		/// 创建/修复SqlCe数据库文件

@@ -9,6 +9,8 @@ namespace PDA
     public class frmCK_StorageInType : Form
     {
         private string _storageType = "Default";
+        private Button buttonDefault;
+        private Button buttonPackaging;
         private System.ComponentModel.IContainer components = null;
 
         public frmCK_StorageInType()
@@ -22,6 +24,15 @@ namespace PDA
             set { _storageType = value; }
         }
 
+        /// <summary>
+        /// 单品入库 keeps "Default" (plain barcode screen); 包装入库 answers "Packaging" (the packaging barcode screen).
+        /// </summary>
+        private void button_Click(object sender, EventArgs e)
+        {
+            StorageType = sender == buttonPackaging ? "Packaging" : "Default";
+            this.DialogResult = DialogResult.OK;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -33,7 +44,19 @@ namespace PDA
 
         private void InitializeComponent()
         {
+            this.buttonDefault = new Button();
+            this.buttonPackaging = new Button();
             this.SuspendLayout();
+            this.buttonDefault.Name = "buttonDefault";
+            this.buttonDefault.Text = "单品入库";
+            this.buttonDefault.SetBounds(219, 120, 200, 60);
+            this.buttonDefault.Click += new EventHandler(this.button_Click);
+            this.buttonPackaging.Name = "buttonPackaging";
+            this.buttonPackaging.Text = "包装入库";
+            this.buttonPackaging.SetBounds(219, 220, 200, 60);
+            this.buttonPackaging.Click += new EventHandler(this.button_Click);
+            this.Controls.Add(this.buttonDefault);
+            this.Controls.Add(this.buttonPackaging);
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.ClientSize = new System.Drawing.Size(638, 455);
