@@ -24,7 +24,7 @@ namespace MELVIMEX.SolveZa
             set { _ObjectIDValue = value; }
         }
 
-        private string _ObjectTableName = "";
+        private string _ObjectTableName = null;
         /// <summary>源单据表名</summary>
         public string ObjectTableName
         {
