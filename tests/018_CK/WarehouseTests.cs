@@ -2,7 +2,9 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Windows.Forms;
 using MELVIMEX.CK.Logic;
+using MELVIMEX.CK.View.View;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
@@ -326,6 +328,86 @@ namespace Tests.CK
             Assert.True(menu.Rows.Count > 90);
             foreach (DataRow row in menu.Rows)
                 Assert.NotNull(Function.GetInstance.GetType("MELVIMEX.CK.View", row["ClassName"].ToString()));
+        }
+
+        /// <summary>A goods of its own (count-exact stock), with 箱 = 12 of its unit, and stock moved by the module's procedure.</summary>
+        int StockedGoods(string id, params object[] batchesAndAmounts)
+        {
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('" + id + "', '焊条', " + db.Unit + ", 0)");
+            int goods = Convert.ToInt32(db.Scalar("select max(InGoodsID) from Base_Goods"));
+            da.ExecuteSql("insert into Base_GoodsUnit (InGoodsID, InUnitID, ExchangeRate, Dr) values (" + goods + ", " + db.Unit + ", 1, 0), (" + goods + ", " + BoxUnit() + ", 12, 0)");
+            for (int i = 0; i < batchesAndAmounts.Length; i += 2)
+                da.ExecuteProc("CK_StockChange", new object[] { 1, goods, db.WareHouse, batchesAndAmounts[i], batchesAndAmounts[i + 1], 2m });
+            return goods;
+        }
+
+        int BoxUnit()
+        {
+            if (Convert.ToInt32(db.Scalar("select count(*) from Base_Unit where UnitID = 'BOX18'")) == 0)
+                DALFactory.GetDataAccess().ExecuteSql("insert into Base_Unit (UnitID, UnitName, Dr) values ('BOX18', '箱', 0)");
+            return Convert.ToInt32(db.Scalar("select max(InUnitID) from Base_Unit where UnitID = 'BOX18'"));
+        }
+
+        /// <summary>生产领料出库 (52) made from an approved take-materials bill the way 029's 单据处理 opens it.</summary>
+        CK_MaterialPickingOutBillView PickingOutBill(int goods, int unit, decimal quantity)
+        {
+            IDataAccess da = DALFactory.GetDataAccess();
+            int id = Convert.ToInt32(db.Scalar("select isnull(max(InTakeMaterialsID), 0) + 1 from SC_TakeMaterials"));
+            int sysNo = Convert.ToInt32(db.Scalar("select isnull(max(SysNo), 0) + 1 from SC_TakeMaterialsDtl"));
+            da.ExecuteSql(string.Format("insert into SC_TakeMaterials (InTakeMaterialsID, TakeMaterialsID, InBillTypeID, TakeUser, DoBillUser, RatifyState, DoBillDate, TakeMaterialsDate, InDeptID, InComID, Dr) values ({0}, 'LL18-{0}', 21, 1, 1, 3, getdate(), getdate(), 1, 1, 0)", id));
+            da.ExecuteSql(string.Format("insert into SC_TakeMaterialsDtl (SysNo, InTakeMaterialsID, InGoodsID, InUnitID, Quantity, FinishQuantity, Dr) values ({0}, {1}, {2}, {3}, {4}, 0, 0)", sysNo, id, goods, unit, quantity));
+            var view = new CK_MaterialPickingOutBillView();
+            view.BRO_StorMaterielBill = new BillRelObject { InObjectIDValue = id, ObjectIDValue = "LL18-" + id, InBillTypeIDValue = 52, ObjectTableName = "SC_TakeMaterials" };
+            view.FunctionID = "CK_MaterialPickingOutBillView";
+            view.Init();
+            view.NewOpenBill();
+            view.EndEdit();
+            view.Show();
+            Application.DoEvents();
+            return view;
+        }
+
+        [Fact]
+        public void OutLinesMadeFromATakeMaterialsBillTakeTheStockBatchByBatch()
+        {
+            int goods = StockedGoods("G18B", "P1", 4m, "P2", 8m);
+            var view = PickingOutBill(goods, db.Unit, 10m);
+            try
+            {
+                DataRow[] lines = view.ObjectDataSet.Tables["CK_StorageOutBillDtl"].Select("InGoodsID = " + goods, "PurchaseBatch");
+
+                Assert.Equal(2, lines.Length);
+                Assert.Equal(new object[] { "P1", 4m, db.WareHouse }, new[] { lines[0]["PurchaseBatch"], lines[0]["virtualQuantity"], lines[0]["InWareHouseID"] });
+                Assert.Equal(new object[] { "P2", 6m, db.WareHouse }, new[] { lines[1]["PurchaseBatch"], lines[1]["virtualQuantity"], lines[1]["InWareHouseID"] });
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Close();
+            }
+        }
+
+        [Fact]
+        public void QuantityTypedInBoxesGivesTheLineItsBaseQuantity()
+        {
+            int goods = StockedGoods("G18C", "", 50m);
+            var view = PickingOutBill(goods, BoxUnit(), 2m);
+            try
+            {
+                DataGridViewRow row = null;
+                foreach (DataGridViewRow r in view.xfdgCK_StorageOutBillDtl.Rows)
+                    if (!r.IsNewRow && Convert.ToString(r.Cells["InGoodsID"].Value) == goods.ToString()) row = r;
+
+                row.Cells["Quantity"].Value = 2m;
+
+                Assert.Equal(24m, Convert.ToDecimal(row.Cells["BaseQuantity"].Value));
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Close();
+            }
         }
     }
 }
