@@ -393,7 +393,12 @@ END;;
 CREATE OR REPLACE PROCEDURE CG_RunDtl(p_Table VARCHAR(64), p_InID INT, p_Where TEXT)
 BEGIN
   DECLARE k VARCHAR(64) DEFAULT CONCAT('In', SUBSTRING(p_Table, 4), 'ID');
-  DECLARE q TEXT DEFAULT CONCAT('SELECT d.*, h.', SUBSTRING(p_Table, 4), 'ID, ',
+  -- a purchase bill's lines name the bill itself in Rel* (CK in/out bills copy them as their source line), not their order
+  DECLARE c TEXT DEFAULT IF(p_Table <> 'CG_PurchaseBill', 'd.*', CONCAT((SELECT GROUP_CONCAT('d.', COLUMN_NAME ORDER BY ORDINAL_POSITION)
+    FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'CG_PurchaseBillDtl'
+      AND COLUMN_NAME NOT IN ('RelSysNo', 'RelInBillID', 'RelBillID', 'RelBillTableName')),
+    ', d.SysNo AS RelSysNo, d.InPurchaseBillID AS RelInBillID, h.PurchaseBillID AS RelBillID, ''CG_PurchaseBill'' AS RelBillTableName'));
+  DECLARE q TEXT DEFAULT CONCAT('SELECT ', c, ', h.', SUBSTRING(p_Table, 4), 'ID, ',
       IF(p_Table IN ('CG_PurchaseOrder', 'CG_PurchaseBill'), 'h.InSupplierID, ', ''), CG_GoodsColumns(),
       ', IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0) AS NoFinishQuantity
     FROM ', p_Table, 'Dtl d
@@ -631,7 +636,7 @@ WHERE IFNULL(d.Dr, 0) <> 1;
 -- ---------------------------------------------------------------------------------------------
 -- Finished quantities (完成数量): a line copied from another bill names its source line (RelBillTableName, RelSysNo).
 -- When a purchase order or purchase bill is approved, un-approved or deleted, each source line's FinishQuantity
--- becomes the quantity of the purchase order and purchase bill lines made from it whose bills are approved
+-- becomes the quantity of the purchase order, purchase bill and warehouse in/out-bill (018) lines made from it whose bills are approved
 -- (RatifyState 3, as 046 GetUpdateFinishQuantitySQL counts while approving), and its head's TotalFinishQuantity
 -- the sum of its lines. The copy dialogs and the open-line procedures above list what is not yet finished.
 -- ---------------------------------------------------------------------------------------------
@@ -644,6 +649,12 @@ BEGIN
               WHERE d.RelBillTableName = p_RelTable AND d.RelSysNo = p_RelSysNo AND h.RatifyState = 3
                 AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0)
     + IFNULL((SELECT SUM(d.Quantity) FROM CG_PurchaseBillDtl d JOIN CG_PurchaseBill h ON h.InPurchaseBillID = d.InPurchaseBillID
+              WHERE d.RelBillTableName = p_RelTable AND d.RelSysNo = p_RelSysNo AND h.RatifyState = 3
+                AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0)
+    + IFNULL((SELECT SUM(d.Quantity) FROM CK_StorageOutBillDtl d JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID
+              WHERE d.RelBillTableName = p_RelTable AND d.RelSysNo = p_RelSysNo AND h.RatifyState = 3
+                AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0)
+    + IFNULL((SELECT SUM(d.Quantity) FROM CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID
               WHERE d.RelBillTableName = p_RelTable AND d.RelSysNo = p_RelSysNo AND h.RatifyState = 3
                 AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0);
   DECLARE h INT;

@@ -358,7 +358,12 @@ END;;
 CREATE OR REPLACE PROCEDURE XS_RunDtl(p_Table VARCHAR(64), p_InID INT, p_Where TEXT)
 BEGIN
   DECLARE k VARCHAR(64) DEFAULT CONCAT('In', SUBSTRING(p_Table, 4), 'ID');
-  DECLARE q TEXT DEFAULT CONCAT('SELECT d.*, h.', SUBSTRING(p_Table, 4), 'ID, ', IF(p_Table = 'XS_SalesPlan', '', 'h.InClientID, '),
+  -- a sales bill's lines name the bill itself in Rel* (CK out/in bills copy them as their source line), not their order
+  DECLARE c TEXT DEFAULT IF(p_Table <> 'XS_SalesBill', 'd.*', CONCAT((SELECT GROUP_CONCAT('d.', COLUMN_NAME ORDER BY ORDINAL_POSITION)
+    FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'XS_SalesBillDtl'
+      AND COLUMN_NAME NOT IN ('RelSysNo', 'RelInBillID', 'RelBillID', 'RelBillTableName')),
+    ', d.SysNo AS RelSysNo, d.InSalesBillID AS RelInBillID, h.SalesBillID AS RelBillID, ''XS_SalesBill'' AS RelBillTableName'));
+  DECLARE q TEXT DEFAULT CONCAT('SELECT ', c, ', h.', SUBSTRING(p_Table, 4), 'ID, ', IF(p_Table = 'XS_SalesPlan', '', 'h.InClientID, '),
       XS_GoodsColumns(),
       ', IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0) AS NoFinishQuantity
     FROM ', p_Table, 'Dtl d
@@ -647,7 +652,7 @@ END;;
 -- ---------------------------------------------------------------------------------------------
 -- Finished quantities (完成数量): a line copied from another sales bill names its source line (RelBillTableName,
 -- RelSysNo). When a sales order or sales bill is approved, un-approved or deleted, each source line's FinishQuantity
--- becomes the quantity of the sales order and sales bill lines made from it whose bills are approved (RatifyState 3,
+-- becomes the quantity of the sales order, sales bill and warehouse out/in-bill (018) lines made from it whose bills are approved (RatifyState 3,
 -- as 046 GetUpdateFinishQuantitySQL counts while approving), and its head's TotalFinishQuantity the sum of its lines.
 -- The copy dialogs and the open-line procedures above list what is not yet finished.
 -- ---------------------------------------------------------------------------------------------
@@ -658,6 +663,12 @@ BEGIN
               WHERE d.RelBillTableName = p_RelTable AND d.RelSysNo = p_RelSysNo AND h.RatifyState = 3
                 AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0)
     + IFNULL((SELECT SUM(d.Quantity) FROM XS_SalesBillDtl d JOIN XS_SalesBill h ON h.InSalesBillID = d.InSalesBillID
+              WHERE d.RelBillTableName = p_RelTable AND d.RelSysNo = p_RelSysNo AND h.RatifyState = 3
+                AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0)
+    + IFNULL((SELECT SUM(d.Quantity) FROM CK_StorageOutBillDtl d JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID
+              WHERE d.RelBillTableName = p_RelTable AND d.RelSysNo = p_RelSysNo AND h.RatifyState = 3
+                AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0)
+    + IFNULL((SELECT SUM(d.Quantity) FROM CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID
               WHERE d.RelBillTableName = p_RelTable AND d.RelSysNo = p_RelSysNo AND h.RatifyState = 3
                 AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0);
   DECLARE h INT;
@@ -713,6 +724,41 @@ BEGIN
       CALL XS_RefreshFinish(t, n);
     END LOOP;
     CLOSE cur;
+  END IF;
+END;;
+
+-- Warehouse out- and in-bills (018) made from sales and purchase lines (销售发货出库 from a sales bill, 采购收货入库 from a
+-- purchase bill...) book them the same way when approved, un-approved or deleted (016 loads before 018: its side is here too).
+CREATE OR REPLACE PROCEDURE XS_RefreshCKSourceFinish(p_InStorageOutBillID INT, p_InStorageInBillID INT)
+BEGIN
+  DECLARE done INT DEFAULT 0;
+  DECLARE t VARCHAR(100);
+  DECLARE n INT;
+  DECLARE cur CURSOR FOR SELECT RelBillTableName, RelSysNo FROM CK_StorageOutBillDtl
+      WHERE InStorageOutBillID = p_InStorageOutBillID AND RelSysNo IS NOT NULL AND LEFT(RelBillTableName, 3) IN ('XS_', 'CG_')
+    UNION SELECT RelBillTableName, RelSysNo FROM CK_StorageInBillDtl
+      WHERE InStorageInBillID = p_InStorageInBillID AND RelSysNo IS NOT NULL AND LEFT(RelBillTableName, 3) IN ('XS_', 'CG_');
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
+  OPEN cur;
+  next_line: LOOP
+    FETCH cur INTO t, n;
+    IF done THEN LEAVE next_line; END IF;
+    IF LEFT(t, 3) = 'XS_' THEN CALL XS_RefreshFinish(t, n); ELSE CALL CG_RefreshFinish(t, n); END IF;
+  END LOOP;
+  CLOSE cur;
+END;;
+
+CREATE OR REPLACE TRIGGER XS_CK_StorageOutBill_Finish AFTER UPDATE ON CK_StorageOutBill FOR EACH ROW
+BEGIN
+  IF NOT (IFNULL(NEW.RatifyState, 0) <=> IFNULL(OLD.RatifyState, 0)) OR NOT (IFNULL(NEW.Dr, 0) <=> IFNULL(OLD.Dr, 0)) THEN
+    CALL XS_RefreshCKSourceFinish(NEW.InStorageOutBillID, NULL);
+  END IF;
+END;;
+
+CREATE OR REPLACE TRIGGER XS_CK_StorageInBill_Finish AFTER UPDATE ON CK_StorageInBill FOR EACH ROW
+BEGIN
+  IF NOT (IFNULL(NEW.RatifyState, 0) <=> IFNULL(OLD.RatifyState, 0)) OR NOT (IFNULL(NEW.Dr, 0) <=> IFNULL(OLD.Dr, 0)) THEN
+    CALL XS_RefreshCKSourceFinish(NULL, NEW.InStorageInBillID);
   END IF;
 END;;
 

@@ -87,6 +87,8 @@ namespace Tests.BarCodeManager
             int id = Convert.ToInt32(da.GetObject("select InApplyBarCodeID from Code_ApplyBarCode where ApplyBarCodeID = '" + tag + "'"));
             for (int seq = 1; seq <= 3; seq++)
                 da.ExecuteSql(string.Format("insert into Code_OperationInStorage (BarCodeValue, InApplyBarCodeID, Layer, Seq) values ('{0}{1}', {2}, 1, {1})", tag, seq, id));
+            LabelConfig.PaperRows = 1; // one label a sheet (the statics are what an earlier label left)
+            LabelConfig.PaperColumns = 1;
             Designer designer = new Designer();
             new ToolBarcode().OnMouseDown(designer, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
             ((DrawBarcodes)designer.Items[0]).TextValue.TextType = ValueTextType.DataSource;

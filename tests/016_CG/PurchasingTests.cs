@@ -285,5 +285,39 @@ namespace Tests.CG
             Assert.Empty(new CG_PurchaseOrderManager().GetNoFinishCG_PurchaseOrderDtl(order, db.Supplier + 1000).Rows);
             Assert.Empty(new CG_PurchaseOrderManager().GetNoFinishCG_PurchaseOrderDtl(-1, 0).Rows);
         }
+
+        [Fact]
+        public void ApprovedInBillFinishesThePurchaseBillLineItIsMadeFrom()
+        {
+            int order = SaveOrder(5m, null);
+            db.Ratify("CG_PurchaseOrder", "InPurchaseOrderID", order, 3);
+            int bill = SaveBillFromOrder(order, 5m);
+            var manager = new CG_PurchaseBillManager();
+            db.Ratify("CG_PurchaseBill", "InPurchaseBillID", bill, 3);
+
+            DataRow source = manager.GetNoFinishCG_PurchaseBillDtl(bill, "4", true).Rows[0];
+            Assert.Equal("CG_PurchaseBill", Convert.ToString(source["RelBillTableName"]));
+            Assert.Equal(source["PurchaseBillID"], source["RelBillID"]);
+            Assert.Equal(bill, Convert.ToInt32(source["RelInBillID"]));
+            Assert.Equal(source["SysNo"], source["RelSysNo"]);
+
+            // the in-bill line as 019 CK_InBillView copies it (Rel* from the source row)
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql("insert into CK_StorageInBill (StorageInBillID, InBillTypeID, RatifyState, InComID, InCompanyID, RelBillID, Dr) values ('CKIN16F', 6, 1, "
+                + UserInfo.InCompanyID + ", " + db.Supplier + ", '" + source["PurchaseBillID"] + "', 0)");
+            int inBill = Convert.ToInt32(da.GetObject("select max(InStorageInBillID) from CK_StorageInBill"));
+            da.ExecuteSql(string.Format("insert into CK_StorageInBillDtl (InStorageInBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Quantity, BaseQuantity, Price, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Dr) values ({0}, {1}, {2}, 1, 'P16F', 5, 5, 2, {3}, {4}, '{5}', '{6}', 0)",
+                inBill, db.Goods, db.Unit, source["RelSysNo"], source["RelInBillID"], source["RelBillID"], source["RelBillTableName"]));
+
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 3);
+            Assert.Equal(5m, Convert.ToDecimal(da.GetObject("select FinishQuantity from CG_PurchaseBillDtl where InPurchaseBillID=" + bill)));
+            Assert.Equal(5m, Convert.ToDecimal(da.GetObject("select sum(StockAmount) from CK_GoodsStock where PurchaseBatch='P16F'")));
+            Assert.Equal(0, manager.GetNoFinishCG_PurchaseBillDtl(bill, "4", true).Rows.Count);
+
+            // approval taken back: the notice's line is open again
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 1);
+            Assert.Equal(0m, Convert.ToDecimal(da.GetObject("select FinishQuantity from CG_PurchaseBillDtl where InPurchaseBillID=" + bill)));
+            Assert.Equal(5m, Convert.ToDecimal(manager.GetNoFinishCG_PurchaseBillDtl(bill, "4", true).Rows[0]["NoFinishQuantity"]));
+        }
     }
 }

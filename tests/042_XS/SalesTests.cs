@@ -361,5 +361,44 @@ namespace Tests.XS
             Assert.False(mine.IsMulitUserUpdated());
             Assert.Equal("别人改的", db.Scalar("select Remark from XS_SalesOrder where InSalesOrderID=" + order));
         }
+
+        [Fact]
+        public void ApprovedOutBillFinishesTheSalesBillLineItIsMadeFrom()
+        {
+            int order = SaveOrder(4m, null);
+            db.Ratify("XS_SalesOrder", "InSalesOrderID", order, 3);
+            int bill = SaveBill(4m, new XS_SalesOrderManager().GetNoFinish_XS_SalesOrderDtl(order, 0).Rows[0]);
+            var manager = new XS_SalesBillManager();
+            db.Ratify("XS_SalesBill", "InSalesBillID", bill, 3);
+
+            DataRow source = manager.GetNoFinishXS_SalesBillDtl(bill, 12, true).Rows[0];
+            Assert.Equal("XS_SalesBill", Convert.ToString(source["RelBillTableName"]));
+            Assert.Equal(source["SalesBillID"], source["RelBillID"]);
+            Assert.Equal(bill, Convert.ToInt32(source["RelInBillID"]));
+            Assert.Equal(source["SysNo"], source["RelSysNo"]);
+
+            // the out-bill line as 019 CK_OutBillView copies it (Rel* from the source row), stock 10 in its warehouse
+            db.Execute("insert into CK_GoodsStock (InComID, InGoodsID, InWareHouseID, PurchaseBatch, StockAmount) values ("
+                + UserInfo.InCompanyID + ", " + db.Goods + ", " + db.WareHouse + ", '', 10)");
+            db.Execute("insert into CK_StorageOutBill (StorageOutBillID, InBillTypeID, RatifyState, InComID, InCompanyID, RelBillID, Dr) values ('CKOUT42F', 14, 1, "
+                + UserInfo.InCompanyID + ", " + db.Client + ", '" + source["SalesBillID"] + "', 0)");
+            int outBill = Convert.ToInt32(db.Scalar("select max(InStorageOutBillID) from CK_StorageOutBill"));
+            db.Execute(string.Format("insert into CK_StorageOutBillDtl (InStorageOutBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Quantity, BaseQuantity, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Dr) values ({0}, {1}, {2}, {3}, '', 4, 4, {4}, {5}, '{6}', '{7}', 0)",
+                outBill, db.Goods, db.Unit, db.WareHouse, source["RelSysNo"], source["RelInBillID"], source["RelBillID"], source["RelBillTableName"]));
+            IDataAccess da = DALFactory.GetDataAccess();
+            string stock = "select sum(StockAmount) from CK_GoodsStock where InGoodsID=" + db.Goods;
+            decimal before = Convert.ToDecimal(db.Scalar(stock));
+
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", outBill, 3);
+            Assert.Equal(4m, Convert.ToDecimal(db.Scalar("select FinishQuantity from XS_SalesBillDtl where InSalesBillID=" + bill)));
+            Assert.Equal(before - 4m, Convert.ToDecimal(db.Scalar(stock)));
+            Assert.Equal(0, manager.GetNoFinishXS_SalesBillDtl(bill, 12, true).Rows.Count);
+            Assert.Empty(da.GetDataTableByProc("proc_CK_PlanOut", "").Select("InSalesBillID=" + bill));
+
+            // approval taken back: the notice is open again and listed in 出库计划
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", outBill, 1);
+            Assert.Equal(0m, Convert.ToDecimal(db.Scalar("select FinishQuantity from XS_SalesBillDtl where InSalesBillID=" + bill)));
+            Assert.Single(da.GetDataTableByProc("proc_CK_PlanOut", "").Select("InSalesBillID=" + bill));
+        }
     }
 }
