@@ -230,6 +230,73 @@ namespace MELVIMEX.UI.Win.Common
                 col.Name = col.DataPropertyName;
         }
 
+        private static readonly bool OnMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// Mono: 代码向绑定表加行时绑定位置先变，表格还没有这一行，当前单元格就落到新行(AllowUserToAddRows)上，Mono 当作用户开始输入新行
+        /// (AddNew)：加的行不显示、多出空行。列表在该位置已有行(不是新输入的行)时不移当前单元格，行随后照常加到新行前。
+        /// 用户进入新行时 Mono 的 AddNew 行提交时又报一次 ItemAdded(表格又多一行)：改为先向绑定表加一行，当前单元格移到这一行。
+        /// </summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            CurrencyManager cm = OnMono && rowIndex >= 0 && rowIndex == this.NewRowIndex && this.DataSource != null && this.BindingContext != null ? this.BindingContext[this.DataSource, this.DataMember] as CurrencyManager : null;
+            if (cm != null && cm.Count > rowIndex && !(cm.List[rowIndex] is DataRowView && ((DataRowView)cm.List[rowIndex]).IsNew)) return false;
+            DataView view = cm == null || cm.Count != rowIndex ? null : (cm.List is BindingSource ? ((BindingSource)cm.List).List : cm.List) as DataView;
+            if (view != null && this.ReadOnly) return false;
+            if (view != null) view.Table.Rows.Add(view.Table.NewRow());
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+
+        /// <summary>
+        /// Mono 在表格句柄创建、BindingContext 变化时重新绑定，自动生成的列删掉重建，Init 里设的标题、显示、格式、宽度、顺序都丢了
+        /// (.NET 不重建)。重建的列取旧列(同一绑定字段)的设置。
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            List<DataGridViewColumn> before = ColumnsByDisplayIndex();
+            base.OnHandleCreated(e);
+            KeepColumnSettings(before);
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            List<DataGridViewColumn> before = ColumnsByDisplayIndex();
+            base.OnBindingContextChanged(e);
+            KeepColumnSettings(before);
+        }
+
+        private List<DataGridViewColumn> ColumnsByDisplayIndex()
+        {
+            if (!OnMono || this.DataSource == null) return null;
+            List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn column in base.Columns) columns.Add(column);
+            columns.Sort(delegate(DataGridViewColumn a, DataGridViewColumn b) { return a.DisplayIndex.CompareTo(b.DisplayIndex); });
+            return columns;
+        }
+
+        private void KeepColumnSettings(List<DataGridViewColumn> before)
+        {
+            if (before == null) return;
+            bool rebuilt = false;
+            foreach (DataGridViewColumn c in base.Columns) rebuilt |= !before.Contains(c);
+            if (!rebuilt) return;
+            foreach (DataGridViewColumn old in before)
+            {
+                DataGridViewColumn column = null;
+                foreach (DataGridViewColumn c in base.Columns)
+                    if (c == old || (!before.Contains(c) && !string.IsNullOrEmpty(old.DataPropertyName) && c.DataPropertyName == old.DataPropertyName)) { column = c; break; }
+                if (column == null) continue;
+                column.DisplayIndex = base.Columns.Count; // Mono 的 DisplayIndex 只记值再排序：按旧顺序逐个排到最后
+                if (column == old) continue;
+                column.HeaderText = old.HeaderText;
+                column.Visible = old.Visible;
+                column.Width = old.Width;
+                column.DefaultCellStyle = old.DefaultCellStyle;
+                column.ReadOnly = old.ReadOnly;
+                column.Frozen = old.Frozen;
+            }
+        }
+
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);

@@ -1,0 +1,98 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using MELVIMEX.UI.Win.Common;
+using Xunit;
+
+namespace Tests.UIWin
+{
+    /// <summary>
+    /// A bill's line grid with its new-entry row on (AllowUserToAddRows, the designers' default), bound through a BindingSource:
+    /// lines the screens add to the table from code (copy dialogs, bills made from other bills) and a click into the new-entry row
+    /// show as grid rows one for one, and the grid rows the screens' save checks walk are the table's lines followed by the one
+    /// new-entry row.
+    /// </summary>
+    public class GridNewRowTests
+    {
+        [Fact]
+        public void LinesAddedFromCodeAreTheGridRowsTheSaveCheckWalks()
+        {
+            DataTable lines = new DataTable("CG_PurchaseOrderDtl");
+            lines.Columns.Add("SysNo", typeof(int));
+            lines.Columns.Add("InGoodsID", typeof(int));
+            lines.Columns.Add("Quantity", typeof(decimal)).DefaultValue = 1m;
+            var bs = new BindingSource { DataSource = lines };
+            var grid = new XFDataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = true, DataSource = bs };
+            var form = new Form();
+            form.Controls.Add(grid);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                lines.Rows.Add(1, 701, 7m);
+                Application.DoEvents();
+                lines.Rows.Add(2, 702, 3m);
+                Application.DoEvents();
+                // a click into the new-entry row starts one line (left without goods here)
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["InGoodsID"];
+                Application.DoEvents();
+                // the save's start in the bill screens: end the line edit, drop lines without goods, then walk the grid rows
+                bs.EndEdit();
+                grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                SetDataGridViewColumn.RemoveDataGridViewNullRow(grid, "InGoodsID");
+                Application.DoEvents();
+
+                Assert.Equal(new[] { 701, 702 }, lines.Rows.Cast<DataRow>().Select(r => (int)r["InGoodsID"]));
+                Assert.Equal(3, grid.Rows.Count);
+                Assert.True(grid.Rows[2].IsNewRow);
+                Assert.Equal(new[] { 7m, 3m }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToDecimal(r.Cells["Quantity"].Value)));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ColumnSettingsMadeBeforeTheGridIsShownStay()
+        {
+            // the screens' Init: bind the result, then caption, hide, format and order its generated columns, all before the
+            // grid's window exists
+            DataTable result = new DataTable();
+            result.Columns.Add("InGoodsID", typeof(int));
+            result.Columns.Add("GoodsName", typeof(string));
+            result.Columns.Add("Quantity", typeof(decimal));
+            result.Rows.Add(701, "螺丝", 2.5m);
+            var grid = new XFDataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false };
+            var form = new Form();
+            form.Controls.Add(grid);
+            grid.DataSource = result;
+            grid.Columns["InGoodsID"].Visible = false;
+            grid.Columns["GoodsName"].HeaderText = "货品名称";
+            grid.Columns["Quantity"].HeaderText = "数量";
+            grid.Columns["Quantity"].DefaultCellStyle.Format = "N2";
+            grid.Columns["Quantity"].DisplayIndex = 0;
+            string order = DisplayOrder(grid);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+
+                Assert.False(grid.Columns["InGoodsID"].Visible);
+                Assert.Equal("货品名称", grid.Columns["GoodsName"].HeaderText);
+                Assert.Equal(order, DisplayOrder(grid));
+                Assert.Equal("2.50", grid.Rows[0].Cells["Quantity"].FormattedValue);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        static string DisplayOrder(DataGridView grid)
+        {
+            return string.Join(",", grid.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => c.Name));
+        }
+    }
+}
