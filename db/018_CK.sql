@@ -2195,3 +2195,32 @@ FROM (SELECT 'CKMP21' AS BillDisposeID, 'CK_MaterialPickingOutBillView' AS Funct
       UNION ALL SELECT 'CKSO12', 'CK_StorageOutBillView', 12, 14, '引用销售发货通知单'
       UNION ALL SELECT 'CKSO09', 'CK_StorageOutBillView', 9, 14, '引用销售订单') s
 WHERE NOT EXISTS (SELECT 1 FROM Base_BillDispose d WHERE d.FunctionID = s.FunctionID AND d.InBillTypeID = s.InBillTypeID);
+
+-- 单据处理 of the other CK screens in V_BillDisposeFunction, one row per case their click handler takes (Tag = bill type,
+-- Name = UseInBillTypeID = the screen's own type): 组装单 60 makes the assembly out-bill (56), 组装出库 56 picks a 组装单 (60),
+-- 拆卸单 62 makes the disassembly out-bill (58) / in-bill (57), 拆卸出库 58 picks a 拆卸单 (62), 日常领用单 46 makes the
+-- 退还单 (47) / 领用出库单 (44), 日常退还单 47 picks a 领用单 (46) / makes the 退还入库单 (45), 生产入库 23 picks a flow card (18) /
+-- a production order (73), 生产退料入库 53 picks a 生产退料单 (22), 收货检验 (7/16/24: the items its type enables) picks 1, 4, 13,
+-- 17 and makes 6, 15. CK_InBillView / CK_OutBillView handle none themselves (their subclasses' BillDispose does).
+INSERT INTO Base_BillDispose (BillDisposeID, FunctionID, InBillTypeID, UseInBillTypeID, BillName, DoBillUser, DoBillDate,
+  draterex3000J, draterex3000F, draterex3000Z, Dr)
+SELECT s.BillDisposeID, s.FunctionID, s.InBillTypeID, s.UseInBillTypeID, s.BillName, 1, NOW(), 1, 1, 1, 0
+FROM (SELECT 'CKAD56' AS BillDisposeID, 'CK_AssDisemblyView' AS FunctionID, 56 AS InBillTypeID, 60 AS UseInBillTypeID, '生成组装出库单' AS BillName
+      UNION ALL SELECT 'CKAO60', 'CK_AssemblyOutBillView', 60, 56, '引用组装单'
+      UNION ALL SELECT 'CKDS58', 'CK_DisemblyView', 58, 62, '生成拆卸出库单'
+      UNION ALL SELECT 'CKDS57', 'CK_DisemblyView', 57, 62, '生成拆卸入库单'
+      UNION ALL SELECT 'CKDO62', 'CK_DisAssemblyOutBillView', 62, 58, '引用拆卸单'
+      UNION ALL SELECT 'CKDR47', 'CK_DailyReceiveView', 47, 46, '生成日常退还单'
+      UNION ALL SELECT 'CKDR44', 'CK_DailyReceiveView', 44, 46, '生成日常领用出库单'
+      UNION ALL SELECT 'CKDB46', 'CK_DailyReceiveBackView', 46, 47, '引用日常领用单'
+      UNION ALL SELECT 'CKDB45', 'CK_DailyReceiveBackView', 45, 47, '生成日常退还入库单'
+      UNION ALL SELECT 'CKMI18', 'CK_ManufactureInBillView', 18, 23, '引用加工流程卡'
+      UNION ALL SELECT 'CKMI73', 'CK_ManufactureInBillView', 73, 23, '引用生产订单'
+      UNION ALL SELECT 'CKMR22', 'CK_MaterialReturnInBillView', 22, 53, '引用生产退料单'
+      UNION ALL SELECT 'CKSC01', 'CK_StorageCheckOutView', 1, 7, '引用采购订单'
+      UNION ALL SELECT 'CKSC04', 'CK_StorageCheckOutView', 4, 7, '引用采购收货通知单'
+      UNION ALL SELECT 'CKSC06', 'CK_StorageCheckOutView', 6, 7, '生成采购收货入库单'
+      UNION ALL SELECT 'CKSC13', 'CK_StorageCheckOutView', 13, 16, '引用销售退货通知单'
+      UNION ALL SELECT 'CKSC15', 'CK_StorageCheckOutView', 15, 16, '生成销售退货入库单'
+      UNION ALL SELECT 'CKSC17', 'CK_StorageCheckOutView', 17, 24, '引用委外加工单') s
+WHERE NOT EXISTS (SELECT 1 FROM Base_BillDispose d WHERE d.FunctionID = s.FunctionID AND d.InBillTypeID = s.InBillTypeID);

@@ -409,5 +409,27 @@ namespace Tests.CK
                 view.Close();
             }
         }
+
+        [Fact]
+        public void CheckBillScreenMenuOffersTheSeededBillDisposals()
+        {
+            // 收货检验单 (019 CK_StorageCheckOutView) builds 单据处理 from proc_Base_BillDispose(SID, its Name) in Init:
+            // Tag = the bill type its click handler switches on, Name = the check bill type the item applies to.
+            EditBaseForm view = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.CK.View", "MELVIMEX.CK.View.View.CK_StorageCheckOutView");
+            try
+            {
+                view.Init();
+                var items = new System.Collections.Generic.List<string>();
+                foreach (ToolStripItem item in view.tsBtn_Execute.DropDownItems)
+                    items.Add(item.Tag + "/" + item.Name + "/" + item.Text);
+
+                Assert.Equal(new[] { "1/7/引用采购订单", "4/7/引用采购收货通知单", "6/7/生成采购收货入库单", "13/16/引用销售退货通知单",
+                    "15/16/生成销售退货入库单", "17/24/引用委外加工单" }, items);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
     }
 }

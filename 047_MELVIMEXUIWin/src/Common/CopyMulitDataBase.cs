@@ -474,9 +474,10 @@ namespace MELVIMEX.UI.Win.Common
             }
             if (dt == null) return;
             DataView view = new DataView(dt);
+            bsDtl.DataSource = view;
+            // 绑定之后再过滤: Mono's BindingSource clears a DataView's RowFilter when it takes the view as DataSource
             if (_DtSubTable != null && dt.Columns.Contains(InObjectIDName))
                 view.RowFilter = string.Format("{0}={1}", InObjectIDName, id);
-            bsDtl.DataSource = view;
             if (xfDataGridViewDtl.DataSource != bsDtl) xfDataGridViewDtl.DataSource = bsDtl;
         }
 
