@@ -505,6 +505,8 @@ CREATE TABLE IF NOT EXISTS CK_AssDisemblyDtl (
   SUserDefNumeric1 DECIMAL(18,4),
   Dr TINYINT(1) DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
+-- 组装/拆卸单行的已完成数量 (the copy procedures of the follow-up out/in bills read it)
+ALTER TABLE CK_AssDisemblyDtl ADD COLUMN IF NOT EXISTS FinishQuantity DECIMAL(18,4);
 
 CREATE TABLE IF NOT EXISTS CK_AssDisemblyBarCode (
   SysNo INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -1718,10 +1720,15 @@ BEGIN
   CALL CK_NoFinishLines('CK_DailyReceive', 'CK_DailyReceiveDtl', ' AND h.InBillTypeID = 46',
     '(SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = h.InWareHouseID) AS WareHouseName, h.InWareHouseID,');
 END;;
+-- 引用日常领用单 (the give-back bill's copy dialog): requisition (46) lines not all given back yet; BackQuantity = the lines of
+-- give-back bills (47) made from the line.
 CREATE OR REPLACE PROCEDURE proc_CK_DailyReceiveBackDtl_NoFinish(p_InDailyReceiveID INT)
 BEGIN
-  CALL CK_NoFinishLines('CK_DailyReceive', 'CK_DailyReceiveDtl', ' AND h.InBillTypeID = 47',
-    '(SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = h.InWareHouseID) AS WareHouseName, h.InWareHouseID,');
+  DECLARE back TEXT DEFAULT '(SELECT IFNULL(SUM(x.Quantity), 0) FROM CK_DailyReceiveDtl x JOIN CK_DailyReceive b ON b.InDailyReceiveID = x.InDailyReceiveID
+      WHERE b.InBillTypeID = 47 AND IFNULL(b.Dr, 0) <> 1 AND IFNULL(x.Dr, 0) <> 1 AND x.RelSysNo = d.SysNo)';
+  CALL CK_NoFinishLines('CK_DailyReceive', 'CK_DailyReceiveDtl', CONCAT(' AND h.InBillTypeID = 46 AND IFNULL(d.Quantity, 0) > ', back),
+    CONCAT('(SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = h.InWareHouseID) AS WareHouseName, h.InWareHouseID, ',
+      back, ' AS BackQuantity,'));
 END;;
 CREATE OR REPLACE PROCEDURE proc_CK_PlanInDtl_NoFinish(p_InPlanInID INT)
 BEGIN

@@ -898,7 +898,7 @@ CREATE OR REPLACE PROCEDURE proc_GetNeedStorageFlowCard(p_Filter TEXT)
 BEGIN
   CALL Sys_RunList('SELECT * FROM (SELECT v.*, g.GoodsID, g.GoodsName, g.Spec, g.Model, g.UnitName, g.InUnitID
     FROM v_SC_FlowCardSendStorage v LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = v.InGoodsID
-    WHERE IFNULL(v.IsStorage, 0) = 0 AND IFNULL(v.Quantity_Y, 0) - IFNULL(v.FinishQuantity, 0) > 0) AS SC_FlowCardSend WHERE 1=1',
+    WHERE IFNULL(v.IsStorage, 0) = 0 AND IFNULL(v.Quantity_Y, 0) - IFNULL(v.FinishQuantity, 0) > 0) AS SC_FlowCard WHERE 1=1',
     p_Filter, '', 'ORDER BY DoDate DESC');
 END;;
 

@@ -57,6 +57,7 @@ namespace MELVIMEX.CK.View.View
             // set here before any lines are added.
             _CK_AddStorageOutDtl.BsCK_StorageOutBill = this.bsCK_StorageOutBill;
             _CK_AddStorageOutDtl.DtCK_StorageOutBillDtl = this.dtCK_StorageOutBillDtl;
+            SetBillMeun();
 
         
         }

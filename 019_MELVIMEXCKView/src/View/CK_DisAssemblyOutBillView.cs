@@ -121,6 +121,7 @@ namespace MELVIMEX.CK.View.View
             // adds show in this form's grid.
             _CK_AddStorageOutDtl.BsCK_StorageOutBill = this.bsCK_StorageOutBill;
             _CK_AddStorageOutDtl.DtCK_StorageOutBillDtl = this.dtCK_StorageOutBillDtl;
+            SetBillMeun();
         }
 
         /// <summary>

@@ -100,6 +100,7 @@ namespace MELVIMEX.CK.View.View
             //添加数据集,供增加入库单明细使用
             _CK_AddStorageInDtl.BsCK_StorageInBill = this.bsCK_StorageInBill;
             _CK_AddStorageInDtl.DtCK_StorageInBillDtl = this.dtCK_StorageInBillDtl;
+            SetBillMeun();
             //设置入库单类型ID:InBillTypeID=53
             //赋值到OutBillType,InBillType全局变量
             InBillTypeID = 53;
