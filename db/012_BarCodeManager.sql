@@ -577,3 +577,148 @@ VALUES
 ON DUPLICATE KEY UPDATE Description = VALUES(Description), ParentFunctionID = VALUES(ParentFunctionID),
   Sequence = VALUES(Sequence), Visible = VALUES(Visible), Library = VALUES(Library), ClassName = VALUES(ClassName),
   ShortcutKey = VALUES(ShortcutKey), MainTableName = VALUES(MainTableName);
+
+DELIMITER ;;
+
+-- 导出销售出库条码 / 导入条码 '导出到文件' (Code_OperationOutStorage.GetBarCodeValueActive): the codes of the out-bill lines
+-- p_SysNo (comma list of CK_StorageOutBillDtl.SysNo: scanned into the line, or gone out on it), each with the company
+-- number p_CompanyNo the screen chose; written without header for the upload.
+CREATE OR REPLACE PROCEDURE proc_ExportBarCodeValue(p_SysNo TEXT, p_CompanyNo VARCHAR(100))
+BEGIN
+  SET p_SysNo = REPLACE(IFNULL(p_SysNo, ''), ' ', '');
+  SELECT BarCodeValue, p_CompanyNo AS CompanyNo FROM (
+    SELECT bc.BarCodeValue FROM CK_StorageOutBillBarCode bc
+    WHERE FIND_IN_SET(bc.ParentSysNo, p_SysNo) AND IFNULL(bc.Dr, 0) <> 1
+    UNION
+    SELECT o.BarCodeValue FROM Code_OperationOutStorage o WHERE FIND_IN_SET(o.InSaleOutStoID, p_SysNo)) c
+  WHERE IFNULL(BarCodeValue, '') <> ''
+  ORDER BY BarCodeValue;
+END;;
+
+-- 非条码商品转为条码商品 (Code_OperationInStorageManager.InsertOldBarCodeToOperationInStorage): the same as the handheld's
+-- old-code intake; answers returnValue 1 when added, 0 when the code was known.
+CREATE OR REPLACE PROCEDURE proc_Code_InsertOldBarCodeToOperationInStorage(p_BarCodeValue VARCHAR(200), p_RelBarCodeValue VARCHAR(200),
+  p_InGoodsID INT)
+BEGIN
+  CALL proc_Code_InsertOldBarCodeToOperationInStorage_PDA(p_BarCodeValue, p_RelBarCodeValue, p_InGoodsID);
+END;;
+
+-- 扫描唯一码时给条码定货品 (Code_OperationInStorageManager.SetBarCodeInGoodsID): the code (and the codes packed in it)
+-- belong to goods p_InGoodsID.
+CREATE OR REPLACE PROCEDURE PDA_ScanOnlyCode_SetBarCodeInGoodsID(p_BarCodeValue VARCHAR(200), p_InGoodsID INT)
+BEGIN
+  UPDATE Code_OperationInStorage SET InGoodsID = p_InGoodsID, OperDate = NOW()
+  WHERE BarCodeValue = p_BarCodeValue OR RelBarCodeValue = p_BarCodeValue;
+END;;
+
+-- 条码商品信息 (GetCode_BarCodeBussiness of the in/out managers, CK_ScanBarCode / CK_ImportBarCode): one row a code with
+-- its goods, level and store (InGoodsID, BarCodeValue, Layer, InWareHouseID: the screens count level-1 codes); a box/pallet
+-- code answers itself and the codes packed in it (two levels). p_InBillTypeID is the caller's (rows don't depend on it).
+CREATE OR REPLACE PROCEDURE proc_Code_BarCodeBussiness(p_BarCodeValue VARCHAR(200), p_InBillTypeID INT)
+BEGIN
+  SELECT c.BarCodeValue, c.RelBarCodeValue, c.InGoodsID, c.Layer, c.Quantity, c.InWareHouseID, w.WareHouseName, c.StoreState
+  FROM Code_OperationInStorage c LEFT JOIN Base_WareHouse w ON w.InWareHouseID = c.InWareHouseID
+  WHERE c.BarCodeValue = p_BarCodeValue OR c.RelBarCodeValue = p_BarCodeValue
+     OR c.RelBarCodeValue IN (SELECT BarCodeValue FROM Code_OperationInStorage WHERE RelBarCodeValue = p_BarCodeValue)
+  ORDER BY c.Layer DESC, c.Seq, c.BarCodeValue;
+END;;
+
+
+-- 单据条码明细 of an approved bill (Code_OperationInStorageManager.GetInBarCodeDtl, CK_StorageBillBarCodeView): the codes
+-- scanned into bill lines; p_Condition (' and InSaleOutStoID=<line>' ...) names the line by the column of its bill kind:
+-- in-bill lines InManEntStoID/InPurEntStoID/inTransferInID/inStockTakeInID/inDailyReceiveInID/InSaleBackStoID/
+-- InTakeMaterialsInID, out-bill lines InSaleOutStoID/InPurOutStoID/inTransferOutID/inStockTakeOutID/inDailyReceiveOutID/
+-- InTakeMaterialsOutID, stock-take lines InStockTakeID (each = the line's SysNo, as ParentSysNo).
+CREATE OR REPLACE PROCEDURE proc_GetInBarCodeDtl(p_Condition TEXT)
+BEGIN
+  CALL Sys_RunList(CONCAT('SELECT * FROM (',
+    'SELECT bc.SysNo, bc.ParentSysNo, bc.InGoodsID, bc.BarCodeValue, c.RelBarCodeValue, ',
+    'bc.ParentSysNo AS InManEntStoID, bc.ParentSysNo AS InPurEntStoID, bc.ParentSysNo AS inTransferInID, ',
+    'bc.ParentSysNo AS inStockTakeInID, bc.ParentSysNo AS inDailyReceiveInID, bc.ParentSysNo AS InSaleBackStoID, ',
+    'bc.ParentSysNo AS InTakeMaterialsInID, NULL AS InSaleOutStoID, NULL AS InPurOutStoID, NULL AS inTransferOutID, ',
+    'NULL AS inStockTakeOutID, NULL AS inDailyReceiveOutID, NULL AS InTakeMaterialsOutID, NULL AS InStockTakeID ',
+    'FROM CK_StorageInBillBarCode bc LEFT JOIN Code_OperationInStorage c ON c.BarCodeValue = bc.BarCodeValue ',
+    'WHERE IFNULL(bc.Dr, 0) <> 1 UNION ALL ',
+    'SELECT bc.SysNo, bc.ParentSysNo, bc.InGoodsID, bc.BarCodeValue, COALESCE(o.RelBarCodeValue, c.RelBarCodeValue), ',
+    'NULL, NULL, NULL, NULL, NULL, NULL, NULL, bc.ParentSysNo, bc.ParentSysNo, bc.ParentSysNo, bc.ParentSysNo, ',
+    'bc.ParentSysNo, bc.ParentSysNo, NULL ',
+    'FROM CK_StorageOutBillBarCode bc LEFT JOIN Code_OperationOutStorage o ON o.BarCodeValue = bc.BarCodeValue ',
+    'LEFT JOIN Code_OperationInStorage c ON c.BarCodeValue = bc.BarCodeValue WHERE IFNULL(bc.Dr, 0) <> 1 UNION ALL ',
+    'SELECT bc.SysNo, bc.ParentSysNo, bc.InGoodsID, bc.BarCodeValue, c.RelBarCodeValue, ',
+    'NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, bc.ParentSysNo ',
+    'FROM CK_StockTakeBarCode bc LEFT JOIN Code_OperationInStorage c ON c.BarCodeValue = bc.BarCodeValue ',
+    'WHERE IFNULL(bc.Dr, 0) <> 1) t WHERE 1 = 1'), p_Condition, '', 'ORDER BY BarCodeValue');
+END;;
+
+-- 条码分割 (Code_OperationInStorageManager.SplitBarCode, CK_SplitView): the original code's quantity goes to the top-level
+-- codes of the apply orders p_ApplyList (comma list, made just before by proc_CreatePackRelation), each taking its own
+-- quantity, one proc_SplitBarCode (the handheld's split) a code. p_retValue '' when done, else the error text the screen
+-- shows ("分割失败"); nothing is kept then. p_DoBillUser is the caller's.
+CREATE OR REPLACE PROCEDURE proc_SplitBarCodeBatch(p_OriginalBarCode VARCHAR(200), p_ApplyList TEXT, p_DoBillUser INT,
+  OUT p_retValue VARCHAR(500))
+BEGIN
+  DECLARE v_Code VARCHAR(200);
+  DECLARE v_Qty DECIMAL(18,4);
+  DECLARE v_Done INT DEFAULT 0;
+  DECLARE cur CURSOR FOR
+    SELECT c.BarCodeValue, IFNULL(NULLIF(c.Quantity, 0), 1) FROM Code_OperationInStorage c
+    WHERE FIND_IN_SET(c.InApplyBarCodeID, REPLACE(IFNULL(p_ApplyList, ''), ' ', ''))
+      AND IFNULL(c.Layer, 1) = (SELECT MAX(IFNULL(x.Layer, 1)) FROM Code_OperationInStorage x WHERE x.InApplyBarCodeID = c.InApplyBarCodeID)
+    ORDER BY c.InApplyBarCodeID, c.Seq, c.BarCodeValue;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET v_Done = 1;
+  DECLARE EXIT HANDLER FOR SQLEXCEPTION
+  BEGIN
+    GET DIAGNOSTICS CONDITION 1 p_retValue = MESSAGE_TEXT;
+    ROLLBACK;
+  END;
+  SET p_retValue = '';
+  START TRANSACTION;
+  OPEN cur;
+  split: LOOP
+    FETCH cur INTO v_Code, v_Qty;
+    IF v_Done = 1 THEN LEAVE split; END IF;
+    CALL proc_SplitBarCode(p_OriginalBarCode, v_Code, v_Qty);
+  END LOOP;
+  CLOSE cur;
+  COMMIT;
+END;;
+
+
+-- 条码所经单据 (Code_OperationInStorageManager.GetBarCodeHasCQBillID): for a code (or the box/pallet it is packed in),
+-- p_InBillTypeID 1 the sales out-bills it went out on, else the first in-bill it came in on; one value, the bill numbers
+-- joined by ',' (',' alone when none: the caller answers '' then).
+CREATE OR REPLACE PROCEDURE Proc_GetBarCodeHasCQBillID(p_BarCodeValue VARCHAR(200), p_InBillTypeID INT)
+BEGIN
+  DECLARE v_Box VARCHAR(200) DEFAULT NULL;
+  DECLARE v_Bills TEXT DEFAULT NULL;
+  SELECT RelBarCodeValue INTO v_Box FROM Code_OperationInStorage WHERE BarCodeValue = p_BarCodeValue LIMIT 1;
+  IF p_InBillTypeID = 1 THEN
+    SELECT GROUP_CONCAT(DISTINCT b.StorageOutBillID ORDER BY b.InStorageOutBillID SEPARATOR ',') INTO v_Bills
+    FROM CK_StorageOutBillBarCode bc JOIN CK_StorageOutBillDtl d ON d.SysNo = bc.ParentSysNo
+      JOIN CK_StorageOutBill b ON b.InStorageOutBillID = d.InStorageOutBillID
+    WHERE bc.BarCodeValue IN (p_BarCodeValue, IFNULL(v_Box, p_BarCodeValue)) AND IFNULL(bc.Dr, 0) <> 1 AND IFNULL(b.Dr, 0) <> 1;
+  ELSE
+    SELECT b.StorageInBillID INTO v_Bills
+    FROM CK_StorageInBillBarCode bc JOIN CK_StorageInBillDtl d ON d.SysNo = bc.ParentSysNo
+      JOIN CK_StorageInBill b ON b.InStorageInBillID = d.InStorageInBillID
+    WHERE bc.BarCodeValue IN (p_BarCodeValue, IFNULL(v_Box, p_BarCodeValue)) AND IFNULL(bc.Dr, 0) <> 1 AND IFNULL(b.Dr, 0) <> 1
+    ORDER BY b.StorageBillTime, b.InStorageInBillID LIMIT 1;
+  END IF;
+  SELECT IFNULL(NULLIF(v_Bills, ''), ',') AS BillID;
+END;;
+
+-- 赋码导出到Excel (Code_ApplyBarCodeManager.GetBarCodeEndowToExcel): the codes given to apply bills (赋码 bills and their
+-- lines), one row a code, with the apply bill and goods; p_Condition (T-SQL text) on Code_ApplyBarCode / Code_EndowBarCode.
+CREATE OR REPLACE PROCEDURE proc_GetBarCodeEndowToExcel(p_Condition TEXT)
+BEGIN
+  CALL Sys_RunList(CONCAT('SELECT Code_ApplyBarCode.ApplyBarCodeID, Code_ApplyBarCode.ApplyBatch, Base_Goods.GoodsID, ',
+    'Base_Goods.GoodsName, Code_EndowBarCode.EndowBarCodeID, Code_EndowBarCode.EndowBarCodeName, ',
+    'COALESCE(Code_EndowBarCodeDtl.BarCodeValue, Code_EndowBarCode.BarCodeValue) AS BarCodeValue ',
+    'FROM Code_EndowBarCode JOIN Code_ApplyBarCode ON Code_ApplyBarCode.InApplyBarCodeID = Code_EndowBarCode.InApplyBarCodeID ',
+    'LEFT JOIN Base_Goods ON Base_Goods.InGoodsID = Code_ApplyBarCode.InGoodsID ',
+    'LEFT JOIN Code_EndowBarCodeDtl ON Code_EndowBarCodeDtl.InEndowBarCodeID = Code_EndowBarCode.InEndowBarCodeID ',
+    'AND IFNULL(Code_EndowBarCodeDtl.Dr, 0) <> 1 WHERE IFNULL(Code_EndowBarCode.Dr, 0) <> 1'), p_Condition, '',
+    'ORDER BY Code_EndowBarCode.InEndowBarCodeID, BarCodeValue');
+END;;
+
+DELIMITER ;

@@ -617,6 +617,57 @@ BEGIN
     p_Filter, '', 'ORDER BY CG_PurchaseOrder.AOGTime, CG_PurchaseOrder.InPurchaseOrderID');
 END;;
 
+-- 采购入库签收提示 (CG_PurchaseBillManager.GetAllPurchaseBillTip): the same for approved purchase receiving notices
+-- (type 4): their open lines whose arrival date (AOGTime) is within p_BeforeCGDay days or past. The condition names
+-- Base_Supplier.SupplierID/SupplierName, CG_PurchaseBill.*, CG_PurchaseBillDtl.* and GoodsName.
+CREATE OR REPLACE PROCEDURE proc_GetPurchaseBillNoDelivery(p_Filter TEXT, p_BeforeCGDay INT)
+BEGIN
+  CALL Sys_RunList(CONCAT('SELECT CG_PurchaseBill.InPurchaseBillID AS `采购内部号`, CG_PurchaseBill.PurchaseBillID AS `单号`,
+      CG_PurchaseBill.PurchaseBillTime AS `开单日期`, CG_PurchaseBill.AOGTime AS `到货日期`, Base_Supplier.SupplierID AS `供应商编号`,
+      Base_Supplier.SupplierName AS `供应商名称`, Base_Goods.GoodsID AS `货品编号`, Base_Goods.GoodsName AS `货品名称`,
+      CG_PurchaseBillDtl.Quantity AS `通知数量`,
+      IFNULL(CG_PurchaseBillDtl.Quantity, 0) - IFNULL(CG_PurchaseBillDtl.FinishQuantity, 0) AS `未入库量`
+    FROM CG_PurchaseBillDtl
+    JOIN CG_PurchaseBill ON CG_PurchaseBill.InPurchaseBillID = CG_PurchaseBillDtl.InPurchaseBillID
+    LEFT JOIN (SELECT InSupplierID AS SupplierKey, SupplierID, SupplierName FROM Base_Supplier) Base_Supplier ON Base_Supplier.SupplierKey = CG_PurchaseBill.InSupplierID
+    LEFT JOIN (SELECT InGoodsID AS GoodsKey, GoodsID, GoodsName FROM Base_Goods) Base_Goods ON Base_Goods.GoodsKey = CG_PurchaseBillDtl.InGoodsID
+    WHERE IFNULL(CG_PurchaseBillDtl.Dr, 0) <> 1 AND IFNULL(CG_PurchaseBill.Dr, 0) <> 1 AND CG_PurchaseBill.RatifyState = 3
+      AND CG_PurchaseBill.InBillTypeID = 4
+      AND IFNULL(CG_PurchaseBillDtl.Quantity, 0) - IFNULL(CG_PurchaseBillDtl.FinishQuantity, 0) > 0
+      AND DATEDIFF(IFNULL(CG_PurchaseBill.AOGTime, NOW()), NOW()) <= ', IFNULL(p_BeforeCGDay, 0)),
+    p_Filter, '', 'ORDER BY CG_PurchaseBill.AOGTime, CG_PurchaseBill.InPurchaseBillID');
+END;;
+
+-- 按批次号追踪 (CG_PurchaseBillManager.GetAllPurchaseBill, CG_PurchaseOrderManager.GetAllPurchaseOrder): the purchase
+-- bills / orders of a flow card's batch number: the head's PurchaseBathNo, or (bills) a line's PurchaseBatch; the
+-- columns of GetPurchaseBillInfo / GetPurchaseOrderInfo.
+CREATE OR REPLACE PROCEDURE proc_GetAllPurchaseBillByFlowCardNo(p_FlowCardNo VARCHAR(200))
+BEGIN
+  SELECT h.InPurchaseBillID, h.PurchaseBillID, t.BillTypeName, h.PurchaseBillTime, h.PurchaseBathNo, s.InSupplierID,
+         s.SupplierName, h.SupContacter, h.SupPhone, u.UserName AS BuyUserName, dp.DeptName, h.ContractNO, h.RatifyState
+  FROM CG_PurchaseBill h
+  LEFT JOIN Base_Supplier s ON s.InSupplierID = h.InSupplierID
+  LEFT JOIN v_Base_User u ON u.InUserID = h.BuyerUser
+  LEFT JOIN v_Base_Dept dp ON dp.InDeptID = h.InDeptID
+  LEFT JOIN Base_BillType t ON t.InBillTypeID = h.InBillTypeID
+  WHERE IFNULL(h.Dr, 0) <> 1
+    AND (h.PurchaseBathNo = p_FlowCardNo OR EXISTS (SELECT 1 FROM CG_PurchaseBillDtl d WHERE d.InPurchaseBillID = h.InPurchaseBillID
+           AND d.PurchaseBatch = p_FlowCardNo AND IFNULL(d.Dr, 0) <> 1))
+  ORDER BY h.PurchaseBillTime, h.InPurchaseBillID;
+END;;
+
+CREATE OR REPLACE PROCEDURE proc_GetAllPurchaseOrderByFlowCardNo(p_FlowCardNo VARCHAR(200))
+BEGIN
+  SELECT h.InPurchaseOrderID, h.PurchaseOrderID, h.OrderTime, s.SupplierName, h.SupContacter, h.SupPhone, h.ContractNO,
+         u.UserName AS BuyUserName, dp.DeptName, h.PurchaseBathNo, h.RatifyState
+  FROM CG_PurchaseOrder h
+  LEFT JOIN Base_Supplier s ON s.InSupplierID = h.InSupplierID
+  LEFT JOIN v_Base_User u ON u.InUserID = h.BuyerUser
+  LEFT JOIN v_Base_Dept dp ON dp.InDeptID = h.InDeptID
+  WHERE IFNULL(h.Dr, 0) <> 1 AND h.PurchaseBathNo = p_FlowCardNo
+  ORDER BY h.OrderTime, h.InPurchaseOrderID;
+END;;
+
 DELIMITER ;
 
 -- Purchase bill lines with their bill number and goods columns (CG_AllPurchaseBillCopyDialog: SubObjectName).

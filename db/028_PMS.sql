@@ -902,6 +902,26 @@ BEGIN
     p_Filter, '', 'ORDER BY DoDate DESC');
 END;;
 
+-- 单据是否被引用 (029 SC_FlowCardView, before deleting a send or an accept line): the number of live rows that use the
+-- flow card's send lines: the next step's accepts (SC_FlowCardAccept.ParentSysNo), inspections (SC_QC.FlowCardSend_SysNo)
+-- and warehouse in-bill lines (CK_StorageInBillDtl, RelBillTableName 'SC_FlowCard', RelSysNo). p_TableName
+-- 'SC_FlowCardSend': p_SysNo is that send line; 'SC_FlowCard': p_SysNo is the flow card (InFlowCardID), every send of it.
+CREATE OR REPLACE PROCEDURE proc_JudgeBillIsUsed(p_TableName VARCHAR(100), p_SysNo INT)
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_SC_JudgeSend;
+  CREATE TEMPORARY TABLE tmp_SC_JudgeSend (SysNo INT PRIMARY KEY);
+  IF p_TableName = 'SC_FlowCardSend' THEN
+    INSERT INTO tmp_SC_JudgeSend VALUES (p_SysNo);
+  ELSEIF p_TableName = 'SC_FlowCard' THEN
+    INSERT INTO tmp_SC_JudgeSend SELECT SysNo FROM SC_FlowCardSend WHERE InFlowCardID = p_SysNo AND IFNULL(Dr, 0) <> 1;
+  END IF;
+  SELECT (SELECT COUNT(*) FROM SC_FlowCardAccept a JOIN tmp_SC_JudgeSend t ON t.SysNo = a.ParentSysNo WHERE IFNULL(a.Dr, 0) <> 1)
+       + (SELECT COUNT(*) FROM SC_QC q JOIN tmp_SC_JudgeSend t ON t.SysNo = q.FlowCardSend_SysNo WHERE IFNULL(q.Dr, 0) <> 1)
+       + (SELECT COUNT(*) FROM CK_StorageInBillDtl d JOIN tmp_SC_JudgeSend t ON t.SysNo = d.RelSysNo
+            WHERE d.RelBillTableName = 'SC_FlowCard' AND IFNULL(d.Dr, 0) <> 1) AS UsedCount;
+  DROP TEMPORARY TABLE IF EXISTS tmp_SC_JudgeSend;
+END;;
+
 -- 领料/退料单行的已完成数量 (FinishQuantity, read by the copy dialogs and proc_SC_TakeMaterialsDtl_NoFinish): what the
 -- approved 生产领料出库 (52) / 生产退料入库 (53) lines made from it moved.
 CREATE OR REPLACE PROCEDURE SC_RefreshTakeFinish(p_SysNo INT)

@@ -762,6 +762,40 @@ BEGIN
   END IF;
 END;;
 
+-- 收银打印 (043 XS_Gathering, handed to 048 DirectPrintReport as the tables CK_StorageOutBill, CK_StorageOutBillDtl,
+-- CK_StorageOutBillBarCode of the CK_StorageOutBillView report): the out-bill as 018 CK_StorageOutBill loads it for its
+-- edit view, the head with its department and sales user names.
+CREATE OR REPLACE PROCEDURE Proc_Report_CK_StorageOutBill(p_InStorageOutBillID INT)
+BEGIN
+  SELECT h.*, dp.DeptName, u.UserName AS SaleUserName
+  FROM CK_StorageOutBill h LEFT JOIN v_Base_Dept dp ON dp.InDeptID = h.InDeptID LEFT JOIN v_Base_User u ON u.InUserID = h.SaleUser
+  WHERE h.InStorageOutBillID = p_InStorageOutBillID;
+END;;
+
+CREATE OR REPLACE PROCEDURE Proc_Report_CK_StorageOutBillDtl(p_InStorageOutBillID INT)
+BEGIN
+  SELECT d.*, bu.UnitName AS BaseUnitName, g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName,
+         un.UnitName, w.WareHouseName, g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount, g.WorkOperationName,
+         g.ProcessLineName, g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8,
+         g.UserDef9, g.UserDef10, g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName, g.LowerSalePrice,
+         s.SupplierName, i.StorageInBillID
+  FROM CK_StorageOutBillDtl d
+  JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
+  LEFT JOIN V_Base_Unit un ON un.InUnitID = d.InUnitID
+  LEFT JOIN Base_WareHouse w ON w.InWareHouseID = d.InWareHouseID
+  LEFT JOIN v_Base_Supplier s ON s.InSupplierID = d.InSupplierID
+  LEFT JOIN v_CK_StorageInBillDtl_SysNo i ON i.SysNo = d.CK_StorageInBillDtl_SysNo
+  LEFT JOIN V_Base_Unit bu ON bu.InUnitID = g.InUnitID
+  WHERE d.InStorageOutBillID = p_InStorageOutBillID AND IFNULL(d.Dr, 0) = 0
+  ORDER BY d.SysNo;
+END;;
+
+CREATE OR REPLACE PROCEDURE Proc_Report_CK_StorageOutBillBarCode(p_InStorageOutBillID INT)
+BEGIN
+  SELECT b.* FROM CK_StorageOutBillBarCode b JOIN CK_StorageOutBillDtl d ON d.SysNo = b.ParentSysNo
+  WHERE d.InStorageOutBillID = p_InStorageOutBillID ORDER BY b.SysNo;
+END;;
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------

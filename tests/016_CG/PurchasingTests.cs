@@ -319,5 +319,26 @@ namespace Tests.CG
             Assert.Equal(0m, Convert.ToDecimal(da.GetObject("select FinishQuantity from CG_PurchaseBillDtl where InPurchaseBillID=" + bill)));
             Assert.Equal(5m, Convert.ToDecimal(manager.GetNoFinishCG_PurchaseBillDtl(bill, "4", true).Rows[0]["NoFinishQuantity"]));
         }
+
+        [Fact]
+        public void ApprovedNoticeIsTippedWithinTheDaysBeforeArrivalAndFoundByItsBatch()
+        {
+            int order = SaveOrder(3m, null);
+            db.Ratify("CG_PurchaseOrder", "InPurchaseOrderID", order, 3);
+            int bill = SaveBillFromOrder(order, 3m);
+            DALFactory.GetDataAccess().ExecuteSql(string.Format("update CG_PurchaseBill set AOGTime = '{0:yyyy-MM-dd HH:mm:ss}' where InPurchaseBillID={1}", DateTime.Now.AddDays(2), bill));
+            var manager = new CG_PurchaseBillManager();
+            string filter = " CG_PurchaseBill.InPurchaseBillID = " + bill + " ";
+
+            Assert.Equal(0, manager.GetAllPurchaseBillTip(filter, 3).Rows.Count);
+            db.Ratify("CG_PurchaseBill", "InPurchaseBillID", bill, 3);
+            Assert.Equal(3m, Convert.ToDecimal(manager.GetAllPurchaseBillTip(filter, 3).Rows[0]["未入库量"]));
+            Assert.Equal(0, manager.GetAllPurchaseBillTip(filter, 1).Rows.Count);
+
+            string batch = Convert.ToString(db.Scalar("select PurchaseBathNo from CG_PurchaseBill where InPurchaseBillID=" + bill));
+            DataTable byBatch = manager.GetAllPurchaseBill(batch);
+            Assert.Equal(bill, Convert.ToInt32(byBatch.Rows[0]["InPurchaseBillID"]));
+            Assert.Equal("包装厂", byBatch.Rows[0]["SupplierName"]);
+        }
     }
 }

@@ -1,0 +1,113 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using MELVIMEX.BarCodeManager.Logic;
+using MELVIMEX.DataBaseAccess;
+using MELVIMEX.SolveZa;
+using MELVIMEX.SystemSet.Logic;
+using Xunit;
+
+namespace Tests.BarCodeManager
+{
+    /// <summary>
+    /// A fresh account database StandInTest012P on the SQL Server stand-in from the account template (bin/XBDB3000Z.mdf),
+    /// logged in as admin; DALFactory points at it while the tests run.
+    /// </summary>
+    public class BarCodeProcedureDatabase : IDisposable
+    {
+        const string Name = "StandInTest012P";
+        readonly string server;
+        readonly string before;
+
+        public BarCodeProcedureDatabase()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_STANDIN_PORT");
+            server = "127.0.0.1," + (string.IsNullOrEmpty(port) ? "14330" : port);
+            string mdf = Path.Combine(Path.GetDirectoryName(typeof(DALFactory).Assembly.Location), "XBDB3000Z.mdf");
+            SqlConnection.ClearAllPools();
+            Run("if exists (select * from master..sysdatabases where name='" + Name + "') drop database [" + Name + "]");
+            Run("exec sp_attach_db @dbname = N'" + Name + "', @filename1 = N'" + mdf + "'");
+            before = DALFactory.BusinessDatabase;
+            DALFactory.BusinessDatabase = string.Format("Data Source={0};Initial Catalog={1};User ID=sa;Password=", server, Name);
+            SysParameter.SID = "3000Z";
+            new Sys_UserRightManager().SysUserInfo("admin");
+        }
+
+        void Run(string sql)
+        {
+            using (SqlConnection c = new SqlConnection(string.Format("Data Source={0};Initial Catalog=master;User ID=sa;Password=", server)))
+            {
+                c.Open();
+                new SqlCommand(sql, c).ExecuteNonQuery();
+            }
+        }
+
+        public void Dispose()
+        {
+            DALFactory.BusinessDatabase = before;
+            SqlConnection.ClearAllPools();
+            Run("drop database [" + Name + "]");
+        }
+    }
+
+    /// <summary>
+    /// The procedures of db/012_BarCodeManager.sql behind the managers of 012 (no file of the code holds them).
+    /// </summary>
+    [Collection("SysParameter")]
+    public class BarCodeProcedureTests : IClassFixture<BarCodeProcedureDatabase>
+    {
+        public BarCodeProcedureTests(BarCodeProcedureDatabase db)
+        {
+        }
+
+        /// <summary>013 导出销售出库条码 '导出到文件': the codes of the chosen out-bill lines, each with the company number.</summary>
+        [Fact]
+        public void ExportListsTheCodesOfTheChosenOutBillLinesWithTheCompanyNumber()
+        {
+            string tag = "E" + DateTime.Now.Ticks % 10000000;
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql(string.Format("insert into CK_StorageOutBillBarCode (ParentSysNo, BarCodeValue, Dr) values "
+                + "(910001, '{0}A', 0), (910001, '{0}B', 0), (910001, '{0}D', 1), (910002, '{0}C', 0)", tag));
+            try
+            {
+                DataTable dt = new Code_OperationOutStorageManager().GetBarCodeValueActive("910001", "C01");
+                Assert.Equal(new[] { tag + "A", tag + "B" }, dt.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+                Assert.All(dt.Rows.Cast<DataRow>(), r => Assert.Equal("C01", r[1].ToString()));
+            }
+            finally
+            {
+                da.ExecuteSql("delete from CK_StorageOutBillBarCode where ParentSysNo in (910001, 910002)");
+            }
+        }
+
+        /// <summary>CK_SplitView 分割: the new codes take their quantities from the original; a split larger than what is
+        /// left answers the refusal and keeps nothing.</summary>
+        [Fact]
+        public void SplitMovesTheQuantitiesToTheNewCodesAndRefusesMoreThanTheOriginalHolds()
+        {
+            string tag = "S" + DateTime.Now.Ticks % 10000000;
+            IDataAccess da = DALFactory.GetDataAccess();
+            Code_OperationInStorageManager m = new Code_OperationInStorageManager();
+            foreach (string code in new[] { "O", "N1", "N2" })
+                m.InsertOldBarCodeToOperationInStorage(tag + code, "", 5);
+            da.ExecuteSql(string.Format("update Code_OperationInStorage set Quantity = 10, InWareHouseID = 3 where BarCodeValue = '{0}O'", tag));
+            da.ExecuteSql(string.Format("update Code_OperationInStorage set InApplyBarCodeID = 920001, Quantity = 4 where BarCodeValue in ('{0}N1', '{0}N2')", tag));
+            try
+            {
+                string ret;
+                Assert.Equal("", m.SplitBarCode(tag + "O", "920001", 1, out ret));
+                Assert.Equal(2m, Convert.ToDecimal(da.GetObject(string.Format("select Quantity from Code_OperationInStorage where BarCodeValue = '{0}O'", tag))));
+                Assert.Equal(3, Convert.ToInt32(da.GetObject(string.Format("select InWareHouseID from Code_OperationInStorage where BarCodeValue = '{0}N2'", tag))));
+
+                Assert.NotEqual("", m.SplitBarCode(tag + "O", "920001", 1, out ret));
+                Assert.Equal(2m, Convert.ToDecimal(da.GetObject(string.Format("select Quantity from Code_OperationInStorage where BarCodeValue = '{0}O'", tag))));
+            }
+            finally
+            {
+                da.ExecuteSql(string.Format("delete from Code_OperationInStorage where BarCodeValue like '{0}%'", tag));
+            }
+        }
+    }
+}
