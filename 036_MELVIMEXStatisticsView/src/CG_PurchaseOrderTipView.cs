@@ -39,7 +39,6 @@ namespace MELVIMEX.Statistics.View
 
             TabText = Text;
             base.Init();
-            IntPtr gridHandle = xfdgvPurchaseOrderProcess.Handle; // Mono re-makes a bound grid's columns when its handle is made: make it before binding
             LoadData();
             Parent = (Control)Owner;
             StartPosition = FormStartPosition.Manual;

@@ -36,7 +36,6 @@ namespace MELVIMEX.Statistics.View
         {
             base.TabText = this.Text;
             base.Init();
-            IntPtr gridHandle = xfdgvDailyReceiveBack.Handle; // Mono re-makes a bound grid's columns when its handle is made: make it before binding
 
             // The first load runs with the filters still at their defaults, so it shows every
             // record the user's rights allow.

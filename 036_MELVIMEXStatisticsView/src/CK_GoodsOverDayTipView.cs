@@ -303,7 +303,6 @@ namespace MELVIMEX.Statistics.View
         public override void Init()
         {
             base.Init();
-            IntPtr gridHandle = xfdgvStockPurchase.Handle; // Mono re-makes a bound grid's columns when its handle is made: make it before binding
 
             base.TabText = this.Text;
             this.filter = " and ManuDate is not Null "

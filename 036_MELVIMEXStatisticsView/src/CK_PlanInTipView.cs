@@ -35,7 +35,6 @@ namespace MELVIMEX.Statistics.View
         {
             this.TabText = this.Text;
             base.Init();
-            IntPtr gridHandle = xfdgvPlanIn.Handle; // Mono re-makes a bound grid's columns when its handle is made: make it before binding
 
             LoadData();
 

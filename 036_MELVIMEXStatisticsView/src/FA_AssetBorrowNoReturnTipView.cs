@@ -48,7 +48,6 @@ namespace MELVIMEX.Statistics.View
         {
             TabText = this.Text;
             base.Init();
-            IntPtr gridHandle = xfdgvAssetReturnBack.Handle; // Mono re-makes a bound grid's columns when its handle is made: make it before binding
             LoadData();
             // Runs after LoadData so the grid is already bound when the form is placed in its
             // owner.

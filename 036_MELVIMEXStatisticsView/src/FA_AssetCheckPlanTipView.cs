@@ -50,7 +50,6 @@ namespace MELVIMEX.Statistics.View
 
             this.TabText = this.Text;
             base.Init();
-            IntPtr gridHandle = xfdgvAssetCheckPlan.Handle; // Mono re-makes a bound grid's columns when its handle is made: make it before binding
             // LoadData runs before the column setup below, because the columns referenced by name
             // only exist once the grid is bound to the loaded table; a missing column name throws
             // here.

@@ -66,7 +66,6 @@ namespace MELVIMEX.Statistics.View
         {
             this.TabText = this.Text;
             base.Init();
-            IntPtr gridHandle = xfdgvAssetReturnBack.Handle; // Mono re-makes a bound grid's columns when its handle is made: make it before binding
             LoadData();
             // LoadData runs before the grid columns are named below, because those column lookups
             // need the schema from the first query to exist.

@@ -42,7 +42,6 @@ namespace MELVIMEX.Statistics.View
         {
             this.TabText = this.Text;
             base.Init();
-            IntPtr gridHandle = xfdgvSC_MPS.Handle; // Mono re-makes a bound grid's columns when its handle is made: make it before binding
             LoadData();
             this.Parent = this.Owner;
             this.StartPosition = FormStartPosition.Manual;

@@ -39,7 +39,6 @@ namespace MELVIMEX.Statistics.View
         {
             TabText = Text;
             base.Init();
-            IntPtr gridHandle = xfdgvSaleOrderProcess.Handle; // Mono re-makes a bound grid's columns when its handle is made: make it before binding
 
             LoadData();//数据加载
 

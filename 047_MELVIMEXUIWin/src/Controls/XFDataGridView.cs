@@ -422,7 +422,17 @@ namespace MELVIMEX.UI.Win.Common
             base.OnCellValueChanged(e);
             if (!_IsUseEditCell || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             if (!Contains(LINE_INPUT_COLUMNS, this.Columns[e.ColumnIndex].Name)) return;
-            if (this.Columns[e.ColumnIndex].Name == "Quantity" && this.Columns.Contains("BaseQuantity") && CellDecimal(this.Rows[e.RowIndex], "InGoodsID") > 0) SetCell(this.Rows[e.RowIndex], "BaseQuantity", QConvert.ToDecimal(MELVIMEX.DataBaseAccess.DALFactory.GetDataAccess().GetObject("select dbo.GetBillUnitQtyToGoodsBaseUnitQty(@InGoodsID, @InUnitID, @Quantity)", new System.Data.Common.DbParameter[] { new System.Data.SqlClient.SqlParameter("@InGoodsID", (int)CellDecimal(this.Rows[e.RowIndex], "InGoodsID")), new System.Data.SqlClient.SqlParameter("@InUnitID", (int)CellDecimal(this.Rows[e.RowIndex], "InUnitID")), new System.Data.SqlClient.SqlParameter("@Quantity", CellDecimal(this.Rows[e.RowIndex], "Quantity")) })));
+            DataGridViewRow line = this.Rows[e.RowIndex];
+            if (this.Columns[e.ColumnIndex].Name == "Quantity" && this.Columns.Contains("BaseQuantity") && CellDecimal(line, "InGoodsID") > 0)
+            {
+                // 基本数量 = 数量 x 单位换算率 (the goods' unit rate, as the database computes it)
+                object baseQty = MELVIMEX.DataBaseAccess.DALFactory.GetDataAccess().GetObject(
+                    "select dbo.GetBillUnitQtyToGoodsBaseUnitQty(@InGoodsID, @InUnitID, @Quantity)", new System.Data.Common.DbParameter[] {
+                        new System.Data.SqlClient.SqlParameter("@InGoodsID", (int)CellDecimal(line, "InGoodsID")),
+                        new System.Data.SqlClient.SqlParameter("@InUnitID", (int)CellDecimal(line, "InUnitID")),
+                        new System.Data.SqlClient.SqlParameter("@Quantity", CellDecimal(line, "Quantity")) });
+                SetCell(line, "BaseQuantity", QConvert.ToDecimal(baseQty));
+            }
             CalculateLine(this.Rows[e.RowIndex]);
             CalculateTotal();
         }
