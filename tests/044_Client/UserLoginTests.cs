@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.IO;
@@ -48,11 +48,7 @@ namespace Tests.Client
 
         public static string ClientVersion
         {
-            get
-            {
-                return ((AssemblyInformationalVersionAttribute)Attribute.GetCustomAttribute(typeof(UserLogin).Assembly,
-                    typeof(AssemblyInformationalVersionAttribute))).InformationalVersion;
-            }
+            get { return Application.ProductVersion; }
         }
 
         public void SetVersion(string version)
