@@ -17,13 +17,14 @@ namespace Tests.Client
     /// A scratch account for the login form (044 UserLogin) on the SQL Server stand-in: made from the account
     /// template bin/XBDB3000Z.mdf as the account tool attaches it (seed rows: admin with the empty password) and
     /// listed in the meta database's account list, where the login form's account box finds it. Its Sys_Version
-    /// is the client's version (what the client's Application.ProductVersion reads), so a login passes the version check.
+    /// is set to what Application.ProductVersion reads in this process (the test runner's), so a login passes the version
+    /// check; SeededVersion keeps what the template was made with.
     /// </summary>
     public class LoginAccount : IDisposable
     {
         public const string Account = "StandInTest044";
         public const string Caption = "登录测试账套044";
-        public readonly string Server;
+        public readonly string Server, SeededVersion;
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "client-test-" + Guid.NewGuid().ToString("N"));
         readonly string sidBefore, serverBefore, instanceBefore, pwdBefore, appPathBefore, dogTypeBefore;
 
@@ -43,6 +44,7 @@ namespace Tests.Client
             Run("master", "EXEC sp_attach_db @dbname=@dbname,@filename1=@filename1", "@dbname", Account, "@filename1", mdf);
             Run("XBMB3000Z", "insert into DataBaseAccount (DataBaseName, DataBaseCaption, IsVisible, Server, UserID, Password) " +
                 "values (@name, @caption, 1, @server, 'sa', '')", "@name", Account, "@caption", Caption, "@server", Server);
+            SeededVersion = (string)Run(Account, "select Verions from Sys_Version");
             SetVersion(ClientVersion);
         }
 
@@ -56,14 +58,14 @@ namespace Tests.Client
             Run(Account, "update Sys_Version set Verions = @v", "@v", version);
         }
 
-        public void Run(string db, string sql, params string[] parameters)
+        public object Run(string db, string sql, params string[] parameters)
         {
             using (var c = new SqlConnection(string.Format("Data Source={0};Initial Catalog={1};User ID=sa;Password=", Server, db)))
             {
                 c.Open();
                 var cmd = new SqlCommand(sql, c);
                 for (int i = 0; i < parameters.Length; i += 2) cmd.Parameters.AddWithValue(parameters[i], parameters[i + 1]);
-                cmd.ExecuteNonQuery();
+                return cmd.ExecuteScalar();
             }
         }
 
@@ -189,6 +191,9 @@ namespace Tests.Client
         [Fact]
         public void ClientAndDatabaseVersionsMustBeEqual()
         {
+            // the started client reads its own informational version: it must be the one new accounts are made with
+            Assert.Equal(account.SeededVersion, ((AssemblyInformationalVersionAttribute)Attribute.GetCustomAttribute(
+                typeof(UserLogin).Assembly, typeof(AssemblyInformationalVersionAttribute))).InformationalVersion);
             account.SetVersion("2.9.9.9");
             try
             {
