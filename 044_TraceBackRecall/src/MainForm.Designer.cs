@@ -158,6 +158,7 @@ namespace TraceBackRecall
             this.dockPanel.BackColor = System.Drawing.Color.White;
             this.dockPanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.dockPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dockPanel.DocumentStyle = WeifenLuo.WinFormsUI.Docking.DocumentStyle.DockingMdi;
             this.dockPanel.Location = new System.Drawing.Point(0, 0);
             this.dockPanel.Name = "dockPanel";
             this.dockPanel.Size = new System.Drawing.Size(576, 414);
@@ -169,9 +170,9 @@ namespace TraceBackRecall
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(576, 414);
+            this.Controls.Add(this.dockPanel);
             this.Controls.Add(this.xfStatusStrip);
             this.Controls.Add(this.xfMenuStrip);
-            this.Controls.Add(this.dockPanel);
             this.IsMdiContainer = true;
             this.MainMenuStrip = this.xfMenuStrip;
             this.Name = "MainForm";

@@ -41,6 +41,16 @@ namespace TraceBackRecall
         {
             InitializeComponent();
             this.dockPanel.Theme = new DockTheme();
+            // The dock panel's documents are MDI children (DockingMdi), shown through a window region that Mono does not cut
+            // out of a child window: the MDI client takes the dock area, and the panel lies behind it, on the client's inside.
+            foreach (Control c in Controls)
+                if (c is MdiClient)
+                {
+                    Control client = c;
+                    client.BringToFront();
+                    dockPanel.Dock = DockStyle.None;
+                    client.Layout += delegate { dockPanel.Bounds = Rectangle.Inflate(client.Bounds, (client.ClientSize.Width - client.Width) / 2 + 1, (client.ClientSize.Height - client.Height) / 2 + 1); };
+                }
             this.FormClosing += new FormClosingEventHandler(MainForm_FormClosing);
             timerReginster.Tick += new EventHandler(timerReginster_Tick);
         }

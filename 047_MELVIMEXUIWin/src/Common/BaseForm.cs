@@ -150,6 +150,16 @@ namespace MELVIMEX.UI.Win.Common
             base.OnHandleCreated(e);
         }
 
+        /// <summary>
+        /// 主窗体的文档(DockingMdi)不在前时被移到 MDI 客户区左边之外; Mono 的 MDI 客户区因此在前面的文档上显示滚动条。
+        /// 这里让它留在原处, 在前面的文档之后。
+        /// </summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (IsMdiChild && x == -width) x = 0;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             if (!_IsInit && !DesignMode) Init();
