@@ -42,13 +42,19 @@ namespace TraceBackRecall
             InitializeComponent();
             this.dockPanel.Theme = new DockTheme();
             // The dock panel's documents are MDI children (DockingMdi), shown through a window region that Mono does not cut
-            // out of a child window: the MDI client takes the dock area, and the panel lies behind it, on the client's inside.
+            // out of a child window: the MDI client takes the dock area, and the panel lies behind it, on the client's inside;
             foreach (Control c in Controls)
                 if (c is MdiClient)
                 {
                     Control client = c;
                     client.BringToFront();
                     dockPanel.Dock = DockStyle.None;
+                    // the screen behind a closed one comes forward (the dock panel would take its first document)
+                    client.ControlRemoved += delegate
+                    {
+                        Form next = client.Controls.Count > 0 ? client.Controls[0] as Form : null;
+                        if (next != null) BeginInvoke((MethodInvoker)delegate { if (!next.IsDisposed) next.Activate(); });
+                    };
                     client.Layout += delegate { dockPanel.Bounds = Rectangle.Inflate(client.Bounds, (client.ClientSize.Width - client.Width) / 2 + 1, (client.ClientSize.Height - client.Height) / 2 + 1); };
                 }
             this.FormClosing += new FormClosingEventHandler(MainForm_FormClosing);
@@ -124,6 +130,9 @@ namespace TraceBackRecall
         /// <param name="e">事件对象e</param>
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Mono validates every control of every open screen before closing (.NET only the active one): a box whose bound
+            // value does not parse must not keep the client open.
+            e.Cancel = false;
             if (IsShowDialog)
             {
                 if (MessageBox.Show("确认要退出系统吗？", "提示",

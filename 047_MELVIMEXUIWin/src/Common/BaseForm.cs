@@ -160,6 +160,15 @@ namespace MELVIMEX.UI.Win.Common
             base.SetBoundsCore(x, y, width, height, specified);
         }
 
+        /// <summary>
+        /// Mono 关闭窗体前校验全部子控件(.NET 只校验当前控件), 一个绑定值转换不了的输入框就让窗体关不掉; 用户关闭时不以此为准。
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing) e.Cancel = false;
+            base.OnFormClosing(e);
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             if (!_IsInit && !DesignMode) Init();
