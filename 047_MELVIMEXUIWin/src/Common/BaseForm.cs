@@ -15,6 +15,16 @@ namespace MELVIMEX.UI.Win.Common
             this.DockAreas = DockAreas.Document | DockAreas.Float;
         }
 
+        /// <summary>
+        /// 父控件。提示窗体在 Init 里(打开它的主窗体也)设 Parent = Owner: 没有 Owner 时是不要父控件, 而在主窗体里停靠
+        /// 的窗体这时已经在停靠面板里, 不能被移出来(否则主窗体一片空白)。
+        /// </summary>
+        public new Control Parent
+        {
+            get { return base.Parent; }
+            set { if (value != null || DockPanel == null) base.Parent = value; }
+        }
+
         private bool _IsInit = false;
         /// <summary>Init 是否已执行</summary>
         public bool IsInit
