@@ -1,6 +1,7 @@
 ﻿using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -230,6 +231,64 @@ namespace Tests.Client
                 {
                     if (before == null) key.DeleteValue("P", false); else key.SetValue("P", before);
                 }
+            }
+        }
+
+        static IEnumerable<ToolStripMenuItem> MenuItems(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripMenuItem menu = item as ToolStripMenuItem;
+                if (menu == null) continue;
+                yield return menu;
+                foreach (ToolStripMenuItem child in MenuItems(menu.DropDownItems)) yield return child;
+            }
+        }
+
+        [Fact]
+        public void MenuScreensOpenOnceBetweenTheMenuRowsAndTheStatusStrip()
+        {
+            MainForm main = MainForm.GetInstance;
+            main.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, "MainForm_Shown");
+            bool loggedIn;
+            Login("admin", "", out loggedIn);
+            string folder = SysParameter.ApplicationPath;
+            SysParameter.ApplicationPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');   // its pictures and settings
+            try
+            {
+                Assert.True(loggedIn);
+                // what the main window does on its first showing and after the login: its settings, the menus from the
+                // function rows, shown, the navigation chart
+                typeof(MainForm).GetField("_Oem", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, XMLConfigFile.ReadOemXml());
+                typeof(MainForm).GetMethod("_UserLogin_Login", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { 1, false });
+                Application.DoEvents();
+                ToolStripMenuItem goods = MenuItems(main.MainMenuStrip.Items).First(m => m.Text == "商品信息");
+                goods.PerformClick();
+                goods.PerformClick();
+                Application.DoEvents();
+
+                Form[] screens = main.MdiChildren;
+                Assert.Equal(new[] { "Base_GoodsList", "frmNavigationChart" }, screens.Select(f => f.Name).OrderBy(n => n, StringComparer.Ordinal));
+                Form list = screens.Single(f => f.Name == "Base_GoodsList");
+                Assert.Same(list, main.ActiveMdiChild);
+                // the screen, its toolbar first, lies between the menu rows and the status strip
+                Control status = main.Controls.OfType<StatusStrip>().Single();
+                Rectangle shown = main.RectangleToClient(list.RectangleToScreen(list.ClientRectangle));
+                Assert.True(shown.Top >= main.MainMenuStrip.Bottom, shown + " under the menu rows ending at " + main.MainMenuStrip.Bottom);
+                Assert.True(shown.Bottom <= status.Top, shown + " under the status strip at " + status.Top);
+                Assert.True(main.GetChildAtPoint(new Point(shown.Left + 5, shown.Top + 5)) is MdiClient);
+
+                // the screen behind a closed one comes forward
+                list.Close();
+                Application.DoEvents();
+                Assert.Equal("frmNavigationChart", main.ActiveMdiChild.Name);
+            }
+            finally
+            {
+                SysParameter.ApplicationPath = folder;
+                main.IsShowDialog = false;
+                main.Close();
+                main.Dispose();
             }
         }
     }

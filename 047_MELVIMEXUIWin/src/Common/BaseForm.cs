@@ -179,6 +179,16 @@ namespace MELVIMEX.UI.Win.Common
             base.OnFormClosing(e);
         }
 
+        /// <summary>
+        /// Mono 关闭 MDI 子窗体时先释放它(停靠面板随之清掉它的 MdiParent), 再读它的 MdiParent: 这个空引用异常让关着子窗体的主窗体
+        /// 关不掉。窗体此时已经关闭、释放, 异常不再传出。
+        /// </summary>
+        protected override void OnClosed(EventArgs e)
+        {
+            try { base.OnClosed(e); }
+            catch (NullReferenceException) when (IsDisposed) { }
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             if (!_IsInit && !DesignMode) Init();
