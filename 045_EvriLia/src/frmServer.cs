@@ -250,7 +250,14 @@ namespace EvriLia
         void frmServer_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing the window only hides it to the tray. The process really exits only through
-            // the tray menu's exit item (ExitSelect).
+            // the tray menu's exit item (ExitSelect), or Application.Exit before the restore's restart. On
+            // Mono, Restart only starts the new instance and the closed main window leaves this message loop
+            // running, so the program ends once the restart handler has returned.
+            if (e.CloseReason == CloseReason.ApplicationExitCall)
+            {
+                Application.Idle += delegate { Environment.Exit(0); };
+                return;
+            }
             e.Cancel = true;
             this.Hide();     //隐藏窗口
             this.ShowInTaskbar = false;   //在任务栏中去掉这个窗体

@@ -155,6 +155,9 @@ namespace SqlServerStandIn
             int packetSize = r.Int();
             Func<int, string> str = at => { int o = data[at] | (data[at + 1] << 8), n = data[at + 2] | (data[at + 3] << 8); return Encoding.Unicode.GetString(data, o, n * 2); };
             Host = str(36); User = str(40); App = str(48);
+            // the programs are built for .NET Framework, whose SqlClient names itself ".Net SqlClient Data Provider" (045 lists
+            // those sessions from sysprocesses); on Mono the same SqlClient default is "Core .Net SqlClient Data Provider"
+            if (App == "Core .Net SqlClient Data Provider") App = ".Net SqlClient Data Provider";
             string db = str(68);
             if (_tdsVersion < 0x72000000 || _tdsVersion > 0x74000004) _tdsVersion = 0x74000004;
             if (packetSize < 512 || packetSize > 32767) packetSize = 4096;

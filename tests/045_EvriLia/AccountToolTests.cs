@@ -173,14 +173,38 @@ namespace Tests.AccountTool
         }
 
         [Fact]
-        public void LogonInfoListsOnlyClientsWithTheDefaultSqlClientName()
+        public void AfterAClientLoginTheToolStillReachesTheServerAndItsService()
+        {
+            string app = Path.Combine(srv.Folder, "app"), appBefore = SysParameter.ApplicationPath, sidBefore = SysParameter.SID;
+            Directory.CreateDirectory(Path.Combine(app, "ConfigFile"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConfigFile", "UserID.xml"), Path.Combine(app, "ConfigFile", "UserID.xml"));
+            try
+            {
+                // the shipped settings as the client reads them and its login saves them, then read by the tool
+                SysParameter.ApplicationPath = app;
+                XMLConfigFile.ReadConfigFile();
+                XMLConfigFile.SaveLoginInfo(srv.Server, "Admin", "默认账套");
+                InitSystem.ReadXmlInitSetParms(app + "\\ConfigFile\\");
+
+                Assert.NotNull(InitSystem.GetSQLDBService());
+                Assert.True(db.TestConn("master"));
+            }
+            finally
+            {
+                SysParameter.ApplicationPath = appBefore; SysParameter.SID = sidBefore;
+                SysParameter.ServerName = srv.Server; SysParameter.DBInstance = ""; SysParameter.DBPwd = ""; SysParameter.UseDefaultDBInstance = true;
+            }
+        }
+
+        [Fact]
+        public void LogonInfoListsClientsThatKeepSqlClientsOwnName()
         {
             string name = srv.NewAccount(null, "In use");
             string sidBefore = SysParameter.SID, metaBefore = SysParameter.MetaDB;
-            string conn = string.Format("Data Source={0};Initial Catalog={1};User ID=sa;Password=;Pooling=false;Application Name=", srv.Server, name);
-            // .NET Framework's SqlClient names itself ".Net SqlClient Data Provider"; Mono's names itself "Core .Net SqlClient Data Provider".
-            using (var framework = new SqlConnection(conn + ".Net SqlClient Data Provider"))
-            using (var other = new SqlConnection(conn + "Core .Net SqlClient Data Provider"))
+            string conn = string.Format("Data Source={0};Initial Catalog={1};User ID=sa;Password=;Pooling=false", srv.Server, name);
+            // the desktop client leaves SqlClient's own name; a program naming itself is left out
+            using (var framework = new SqlConnection(conn))
+            using (var other = new SqlConnection(conn + ";Application Name=EvriLia"))
             {
                 framework.Open();
                 other.Open();
