@@ -312,6 +312,9 @@ namespace PDA
             comboBoxType.DataSource = dtFunction;
             comboBoxType.DisplayMember = "FunctionID";
             comboBoxType.ValueMember = "FunctionID";
+            // The grid holds the empty table until a download fills it: Mono's DataGrid ends its list's
+            // edit when it loses the focus (the first click on 下载) and fails when it has no list.
+            dataGridBaseInfo.DataSource = dtBaseInfomation;
         }
         private void InitFunction(string[] functionIDs)
         {

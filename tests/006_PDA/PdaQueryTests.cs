@@ -58,6 +58,31 @@ namespace Tests.PDA
     }
 
     /// <summary>
+    /// The download screen (frmSynchroBaseInfo) on a handheld that has downloaded nothing yet.
+    /// </summary>
+    public class PdaDownloadScreenTests : IClassFixture<LocalDatabase>
+    {
+        [Fact]
+        public void FirstClickOnDownloadTakesTheFocusFromTheEmptyGrid()
+        {
+            const BindingFlags f = BindingFlags.NonPublic | BindingFlags.Instance;
+            SysParameter.CommunicationWay = "无线";
+            SysParameter.Sid = "3000Z";
+            using (frmSynchroBaseInfo frm = new frmSynchroBaseInfo())
+            {
+                frm.Show();
+                Control grid = (Control)typeof(frmSynchroBaseInfo).GetField("dataGridBaseInfo", f).GetValue(frm);
+                Control download = (Control)typeof(frmSynchroBaseInfo).GetField("btnDownLoad", f).GetValue(frm);
+                grid.Select();
+
+                download.Select();
+
+                Assert.Same(download, frm.ActiveControl);
+            }
+        }
+    }
+
+    /// <summary>
     /// The old-code screen (frmScanOldBarCode) keeping an enterprise's own codes of a downloaded goods in the
     /// handheld's database (ScanOldBarCode) and packing them into the box code scanned after them.
     /// </summary>
