@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using MELVIMEX.BarCodeManager.Logic;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.DataBaseAccess;
 using Xunit;
@@ -142,6 +143,30 @@ namespace Tests.PdaWebService
             Assert.Equal("饮料仓", bill.Tables["CK_StorageInBillDtl"].Rows[0]["WareHouseName"]);
             Assert.Equal(1m, Convert.ToDecimal(bill.Tables["CK_StorageInBillDtl"].Rows[0]["Quantity"]));
             Assert.Equal("PDA07-0001", new CK_StorageInBill().GetCK_StorageInBillBarCode(id).Rows[0]["BarCodeValue"]);
+        }
+
+        [Fact]
+        public void CodeMadeInTheClientIsTakenIntoAnInBill()
+        {
+            // the rule, apply bill and level the client's 码规则 and 生码单 screens keep, then its 生码
+            object rule = _site.Scalar("insert into Code_DefRule (DefRuleID, DefRuleName, RatifyState, Dr) values ('GZ07', '货品流水码', 3, 0); select @@IDENTITY");
+            _site.Scalar("insert into Code_DefRuleDtl (InDefRuleID, InItemID, Sequences, ItemPara, Dr) values (" + rule + ", 4, 1, '自动识别', 0); "
+                + "insert into Code_DefRuleDtl (InDefRuleID, InItemID, Sequences, ItemPara, ItemLenght, Dr) values (" + rule + ", 1, 2, '0', 4, 0)");
+            int apply = Convert.ToInt32(_site.Scalar("insert into Code_ApplyBarCode (ApplyBarCodeID, InGoodsID, Amount, UnitQuantity, RatifyState, IsExecute, Dr) "
+                + "values ('SM07', " + _site.Goods + ", 1, 1, 3, 0, 0); select @@IDENTITY"));
+            _site.Scalar("insert into Code_ApplyBarCodeLevel (InApplyBarCodeID, InDefRuleID, Packlevel, Count, Rate, IsCreate, Dr) values (" + apply + ", " + rule + ", 1, 1, 1, 1, 0)");
+            new Code_EndowBarCode().CreateBarCode(apply, _site.Goods, 1, 1);
+            string code = _site.Scalar("select BarCodeValue from Code_OperationInStorage where InApplyBarCodeID = " + apply).ToString();
+            int id = _site.NewInBill();
+
+            DataTable answer = _site.Service.PDA_ScanOnlyCode_StorageIn(code, id, 33, _site.WareHouse, 1, 1, 1, false, 0, false);
+            DataSet bill = new DataSet();
+            new CK_StorageInBillManager().LoadBill(id, bill);
+
+            Assert.Equal("G070001", code);
+            Assert.Equal(1, Convert.ToInt32(answer.Rows[0]["Result"]));
+            Assert.Equal("矿泉水", bill.Tables["CK_StorageInBillDtl"].Rows[0]["GoodsName"]);
+            Assert.Equal(1m, Convert.ToDecimal(bill.Tables["CK_StorageInBillDtl"].Rows[0]["Quantity"]));
         }
 
         [Fact]
