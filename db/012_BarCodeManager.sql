@@ -611,12 +611,40 @@ BEGIN
   WHERE BarCodeValue = p_BarCodeValue OR RelBarCodeValue = p_BarCodeValue;
 END;;
 
+-- The last line of an approved in- (p_In 1) or out-bill (0) of the bill types p_Types (comma list) that took the code or
+-- the box/pallet it is packed in; 0 when none.
+CREATE OR REPLACE FUNCTION Code_BillLine(p_BarCodeValue VARCHAR(200), p_In TINYINT, p_Types VARCHAR(100)) RETURNS INT READS SQL DATA
+BEGIN
+  DECLARE b1, b2 VARCHAR(200) DEFAULT NULL;
+  SELECT RelBarCodeValue INTO b1 FROM Code_OperationInStorage WHERE BarCodeValue = p_BarCodeValue LIMIT 1;
+  SELECT RelBarCodeValue INTO b2 FROM Code_OperationInStorage WHERE BarCodeValue = b1 LIMIT 1;
+  IF p_In THEN
+    RETURN IFNULL((SELECT MAX(d.SysNo) FROM CK_StorageInBillBarCode bc JOIN CK_StorageInBillDtl d ON d.SysNo = bc.ParentSysNo
+      JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID
+      WHERE bc.BarCodeValue IN (p_BarCodeValue, IFNULL(b1, p_BarCodeValue), IFNULL(b2, p_BarCodeValue)) AND IFNULL(bc.Dr, 0) <> 1
+        AND h.RatifyState = 3 AND IFNULL(h.Dr, 0) <> 1 AND FIND_IN_SET(h.InBillTypeID, p_Types)), 0);
+  END IF;
+  RETURN IFNULL((SELECT MAX(d.SysNo) FROM CK_StorageOutBillBarCode bc JOIN CK_StorageOutBillDtl d ON d.SysNo = bc.ParentSysNo
+    JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID
+    WHERE bc.BarCodeValue IN (p_BarCodeValue, IFNULL(b1, p_BarCodeValue), IFNULL(b2, p_BarCodeValue)) AND IFNULL(bc.Dr, 0) <> 1
+      AND h.RatifyState = 3 AND IFNULL(h.Dr, 0) <> 1 AND FIND_IN_SET(h.InBillTypeID, p_Types)), 0);
+END;;
+
 -- 条码商品信息 (GetCode_BarCodeBussiness of the in/out managers, CK_ScanBarCode / CK_ImportBarCode): one row a code with
 -- its goods, level and store (InGoodsID, BarCodeValue, Layer, InWareHouseID: the screens count level-1 codes); a box/pallet
 -- code answers itself and the codes packed in it (two levels). p_InBillTypeID is the caller's (rows don't depend on it).
+-- The bills it went through, as the screens check them before a bill takes it (the approved line, Code_BillLine):
+-- InPurEntStoID purchase and other in-bills, InManEntStoID production (23), InStartWareHouseID initial stock (54),
+-- InSaleBackStoID sales returns (15), InExBackWarehouseID material returns (53), OtherExBackWarehouseID daily returns (45);
+-- InSaleOutStoID sales out-bills (14, 32), InExWarehouseID material issues (52), OtherExWarehouseID daily issues (44).
 CREATE OR REPLACE PROCEDURE proc_Code_BarCodeBussiness(p_BarCodeValue VARCHAR(200), p_InBillTypeID INT)
 BEGIN
-  SELECT c.BarCodeValue, c.RelBarCodeValue, c.InGoodsID, c.Layer, c.Quantity, c.InWareHouseID, w.WareHouseName, c.StoreState
+  SELECT c.BarCodeValue, c.RelBarCodeValue, c.InGoodsID, c.Layer, c.Quantity, c.InWareHouseID, w.WareHouseName, c.StoreState,
+    Code_BillLine(c.BarCodeValue, 1, '6,31,33,36,55,57,72,75') AS InPurEntStoID, Code_BillLine(c.BarCodeValue, 1, '23') AS InManEntStoID,
+    Code_BillLine(c.BarCodeValue, 1, '54') AS InStartWareHouseID, Code_BillLine(c.BarCodeValue, 1, '15') AS InSaleBackStoID,
+    Code_BillLine(c.BarCodeValue, 1, '53') AS InExBackWarehouseID, Code_BillLine(c.BarCodeValue, 1, '45') AS OtherExBackWarehouseID,
+    Code_BillLine(c.BarCodeValue, 0, '14,32') AS InSaleOutStoID, Code_BillLine(c.BarCodeValue, 0, '52') AS InExWarehouseID,
+    Code_BillLine(c.BarCodeValue, 0, '44') AS OtherExWarehouseID
   FROM Code_OperationInStorage c LEFT JOIN Base_WareHouse w ON w.InWareHouseID = c.InWareHouseID
   WHERE c.BarCodeValue = p_BarCodeValue OR c.RelBarCodeValue = p_BarCodeValue
      OR c.RelBarCodeValue IN (SELECT BarCodeValue FROM Code_OperationInStorage WHERE RelBarCodeValue = p_BarCodeValue)

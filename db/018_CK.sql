@@ -1029,6 +1029,23 @@ BEGIN
     JOIN CK_StorageOutBillDtl d ON d.SysNo = bc.ParentSysNo
   SET c.InWareHouseID = IF(p_IsRatify, NULL, d.InWareHouseID), c.StoreState = IF(p_IsRatify, 0, 1), c.OperDate = NOW()
   WHERE d.InStorageOutBillID = p_InStorageOutBillID;
+  -- a sales out-bill's codes, and the codes packed in them, are gone out on its line (Code_OperationOutStorage, which
+  -- activation, the anti-counterfeit and channel checks read); not yet activated ones come back when it is taken back
+  IF p_IsRatify THEN
+    INSERT INTO Code_OperationOutStorage (BarCodeValue, Seq, RelBarCodeValue, InApplyBarCodeID, SerialNumber, Layer, Quantity,
+      InGoodsID, InWareHouseID, InSaleOutStoID, OperDate)
+    SELECT c.BarCodeValue, c.Seq, c.RelBarCodeValue, c.InApplyBarCodeID, c.SerialNumber, c.Layer, c.Quantity, IFNULL(c.InGoodsID, k.InGoodsID),
+      k.InWareHouseID, k.SysNo, NOW()
+    FROM (WITH RECURSIVE k AS (SELECT bc.BarCodeValue, d.SysNo, d.InGoodsID, d.InWareHouseID FROM CK_StorageOutBillBarCode bc
+        JOIN CK_StorageOutBillDtl d ON d.SysNo = bc.ParentSysNo JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID
+        WHERE d.InStorageOutBillID = p_InStorageOutBillID AND h.InBillTypeID IN (14, 32) AND IFNULL(bc.Dr, 0) <> 1
+      UNION SELECT p.BarCodeValue, k.SysNo, k.InGoodsID, k.InWareHouseID FROM Code_OperationInStorage p JOIN k ON p.RelBarcodeValue = k.BarCodeValue)
+      SELECT * FROM k) k JOIN Code_OperationInStorage c ON c.BarCodeValue = k.BarCodeValue
+    ON DUPLICATE KEY UPDATE InSaleOutStoID = VALUES(InSaleOutStoID), InWareHouseID = VALUES(InWareHouseID), OperDate = NOW();
+  ELSE
+    DELETE c FROM Code_OperationOutStorage c JOIN CK_StorageOutBillDtl d ON d.SysNo = c.InSaleOutStoID
+    WHERE d.InStorageOutBillID = p_InStorageOutBillID AND IFNULL(c.State, 0) = 0;
+  END IF;
 END;;
 CREATE OR REPLACE PROCEDURE proc_CKStorageOutBillStock(p_InStorageOutBillID INT, p_IsRatify TINYINT)
 BEGIN

@@ -106,6 +106,11 @@ namespace MELVIMEX.BarCodeManager.View.View
                 bsCode_ApplyBarCode.DataSource = dtCode_ApplyBarCode;
                 dtCode_ApplyBarCodeLevel = bllCode_ApplyBarCode.getTableInfo(inApplyBarCodeID);
                 bsCode_ApplyBarCodeLevel.DataSource = dtCode_ApplyBarCodeLevel;
+                // the grid's columns came from the designer's table, in another order: made again from this one
+                // (under Mono they would show its values by position, under the wrong headers)
+                xfdgCode_ApplyBarCodeLevel.DataSource = null;
+                xfdgCode_ApplyBarCodeLevel.DataSource = bsCode_ApplyBarCodeLevel;
+                SetColumnCaption();
                 // Row 0 is read directly, so GetApplyInfo must return at least one row for this
                 // ID.
                 applyCount = QConvert.ToInt32(dtCode_ApplyBarCode.Rows[0]["Amount"]);
@@ -170,6 +175,11 @@ namespace MELVIMEX.BarCodeManager.View.View
                 bsCode_ApplyBarCode.DataSource = dtCode_ApplyBarCode;
                 dtCode_ApplyBarCodeLevel = bllCode_ApplyBarCode.getTableInfo(inApplyBarCodeID);
                 bsCode_ApplyBarCodeLevel.DataSource = dtCode_ApplyBarCodeLevel;
+                // the grid's columns came from the designer's table, in another order: made again from this one
+                // (under Mono they would show its values by position, under the wrong headers)
+                xfdgCode_ApplyBarCodeLevel.DataSource = null;
+                xfdgCode_ApplyBarCodeLevel.DataSource = bsCode_ApplyBarCodeLevel;
+                SetColumnCaption();
                 this.xfBtnEndowBarCode.Enabled = true;
                 this.xfBtnEndowBarCode.Focus();
                 

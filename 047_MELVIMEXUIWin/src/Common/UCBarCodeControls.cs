@@ -1,13 +1,17 @@
 using System;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
+using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Controls;
 
 namespace MELVIMEX.UI.Win.Common
 {
     /// <summary>
-    /// 单据条码扫描区: holds the names of the bill's tables the scanned codes go to. The scanning
-    /// itself (scanner/PDA import) is the module's: only the members the screens set are here.
+    /// 单据条码扫描区: holds the names of the bill's tables the scanned codes go to. A code typed or scanned into the box
+    /// (Enter) opens the warehouse module's scan dialog (019 CK_ScanBarCode) with it, 导入 its collector import (019
+    /// CK_ImportBarCode); both put the codes on the bill's lines and its code table (DsBillSource tables 1 and 2), and
+    /// ImportBarCodeComplete is raised when they are done. They are found by name: 019 builds on this part.
     /// </summary>
     public class UCBarCode : UserControl
     {
@@ -26,6 +30,8 @@ namespace MELVIMEX.UI.Win.Common
         {
             toolStrip1 = new System.Windows.Forms.ToolStrip();
             tstxtBarCode = new ToolStripTextBox("tstxtBarCode");
+            tstxtBarCode.TextBox.MinimumSize = new System.Drawing.Size(180, 0); // Mono lays it out at its text's width
+            tstxtBarCode.KeyDown += new KeyEventHandler(tstxtBarCode_KeyDown);
             tsiBarCode = new ToolStripButton("唯一码");
             tsiBarCode.Name = "tsiBarCode";
             tsiBarCode.CheckOnClick = true;
@@ -35,10 +41,13 @@ namespace MELVIMEX.UI.Win.Common
             toolStrip1.Items.Add(new ToolStripSeparator());
             checkBoxGift = new CheckBox();
             checkBoxGift.Text = "赠品";
+            checkBoxGift.AutoSize = true;
             checkBoxOldBarCode = new CheckBox();
             checkBoxOldBarCode.Text = "旧条码";
+            checkBoxOldBarCode.AutoSize = true;
             toolStrip1.Items.Add(new ToolStripControlHost(checkBoxGift));
             toolStrip1.Items.Add(new ToolStripControlHost(checkBoxOldBarCode));
+            toolStrip1.Items.Add(new ToolStripButton("导入", null, delegate { ShowCodeForm("CK_ImportBarCode", null); }, "tsbImport"));
             Controls.Add(toolStrip1);
         }
 
@@ -62,6 +71,89 @@ namespace MELVIMEX.UI.Win.Common
         public void SetScanGunPoint()
         {
             tstxtBarCode.Focus();
+        }
+
+        private void tstxtBarCode_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Enter || tstxtBarCode.Text.Trim().Length == 0) return;
+            string code = tstxtBarCode.Text.Trim();
+            tstxtBarCode.Text = "";
+            ShowCodeForm("CK_ScanBarCode", code);
+        }
+
+        /// <summary>
+        /// The module's scan (code: scanned at once, as a unique code when 唯一码 is on) or import
+        /// dialog for this bill, modal; the bill's type name as the
+        /// dialogs check it ("采购收货入库开单") from the bill type when the screen set none.
+        /// </summary>
+        private void ShowCodeForm(string className, string code)
+        {
+            if (DsBillSource == null || DsBillSource.Tables.Count < 3) return;
+            BaseForm form = Function.GetInstance.GetBaseForm("MELVIMEX.CK.View", "MELVIMEX.CK.View.View." + className);
+            DataRow bill = DsBillSource.Tables[0].Rows.Count > 0 ? DsBillSource.Tables[0].Rows[0] : null;
+            string typeName = BillTypeName;
+            if (string.IsNullOrEmpty(typeName))
+                typeName = QConvert.ToString(new MELVIMEX.DataBaseAccess.SqlDataAccess().GetColumnValueObject("InBillTypeID", InBillTypeID, "BillTypeName", "Base_BillType")) + "开单";
+            SetValue(form, "MainObjectName", MainObjectName);
+            SetValue(form, "SubObjectName", SubObjectName);
+            SetValue(form, "BarCodeObjectName", BarCodeObjectName);
+            SetValue(form, "DsBillSource", DsBillSource);
+            SetValue(form, "InBillTypeID", InBillTypeID);
+            SetValue(form, "BillTypeName", typeName);
+            SetValue(form, "IsDoBarCode", true);
+            if (bill != null && !string.IsNullOrEmpty(InObjectIDName) && bill.Table.Columns.Contains(InObjectIDName))
+                SetValue(form, "InStorageBillID", QConvert.ToInt32(bill[InObjectIDName]));
+            if (bill != null && !string.IsNullOrEmpty(ObjectIDName) && bill.Table.Columns.Contains(ObjectIDName))
+                SetValue(form, "StorageBillID", QConvert.ToString(bill[ObjectIDName]));
+            form.Init();
+            Control[] codeType = form.Controls.Find("xfcombCodeType", true);
+            if (codeType.Length > 0 && tsiBarCode.Checked) codeType[0].Text = "唯一条码";
+            EventInfo done = form.GetType().GetEvent(className == "CK_ScanBarCode" ? "ScanBarCodeFinised" : "ImportBarCodeFinised");
+            done.AddEventHandler(form, Delegate.CreateDelegate(done.EventHandlerType, this,
+                GetType().GetMethod(className == "CK_ScanBarCode" ? "CodeFormDone" : "CodeImportDone", BindingFlags.NonPublic | BindingFlags.Instance)));
+            if (code != null)
+                form.Shown += delegate
+                {
+                    Control box = form.Controls.Find("xfTxtBoxBarCode", true)[0];
+                    box.Text = code;
+                    form.GetType().GetMethod("xfTxtBoxBarCode_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(form, new object[] { box, new KeyEventArgs(Keys.Enter) });
+                };
+            form.ShowDialog();
+        }
+
+        private static void SetValue(object form, string name, object value)
+        {
+            PropertyInfo property = form.GetType().GetProperty(name);
+            if (property != null && property.CanWrite) property.SetValue(form, value, null);
+        }
+
+        private void CodeFormDone()
+        {
+            CountCodes();
+            OnImportBarCodeComplete();
+        }
+
+        /// <summary>The import reports from its worker thread.</summary>
+        private void CodeImportDone(DataSet dsSource)
+        {
+            if (IsHandleCreated) BeginInvoke(new MethodInvoker(CodeFormDone));
+        }
+
+        /// <summary>
+        /// Lines with codes: their code count, and their base quantity (the dialogs count in the goods' base unit).
+        /// </summary>
+        private void CountCodes()
+        {
+            DataTable lines = DsBillSource.Tables[1];
+            foreach (DataRow line in lines.Rows)
+            {
+                if (line.RowState == DataRowState.Deleted) continue;
+                int codes = DsBillSource.Tables[2].Select("ParentSysNo = " + QConvert.ToInt32(line[0])).Length;
+                if (codes == 0) continue;
+                if (lines.Columns.Contains("BarCodeCount")) line["BarCodeCount"] = codes;
+                if (lines.Columns.Contains("BaseQuantity")) line["BaseQuantity"] = line["Quantity"];
+            }
         }
 
         protected void OnImportBarCodeComplete()
