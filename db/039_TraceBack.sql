@@ -43,7 +43,7 @@ BEGIN
     WHERE o.BarCodeValue = p_BarCodeValue AND IFNULL(l.Dr, 0) = 0;
   DELETE t FROM tmp_TraceOutLine t JOIN CK_StorageOutBillDtl l ON l.SysNo = t.SysNo
     JOIN CK_StorageOutBill h ON h.InStorageOutBillID = l.InStorageOutBillID
-    WHERE IFNULL(h.Dr, 0) = 1 OR (IFNULL(p_InCompanyID, 0) <> 0 AND IFNULL(h.InCompanyID, p_InCompanyID) <> p_InCompanyID);
+    WHERE IFNULL(h.Dr, 0) = 1 OR (IFNULL(p_InCompanyID, 0) <> 0 AND IFNULL(h.InComID, p_InCompanyID) <> p_InCompanyID);
 
   SELECT g.GoodsID, g.GoodsName, g.GoodsTypeName, g.Spec, g.UnitName, g.PassDays
   FROM V_Base_Goods_Info g
@@ -83,7 +83,7 @@ BEGIN
          c.ClientName,
          (SELECT r.RegionName FROM Base_Region r WHERE r.InRegionID = c.InRegionID) AS RegionName,
          (SELECT t.TransportName FROM Base_Transport t WHERE t.InTransportID = h.InTransportID) AS TransportName
-  FROM CK_StorageOutBill h LEFT JOIN Base_Client c ON c.InClientID = h.InContactorID
+  FROM CK_StorageOutBill h LEFT JOIN Base_Client c ON c.InClientID = h.InCompanyID
   WHERE h.InStorageOutBillID IN (SELECT l.InStorageOutBillID FROM CK_StorageOutBillDtl l JOIN tmp_TraceOutLine t ON t.SysNo = l.SysNo);
 
   SELECT l.InStorageOutBillID, g.GoodsName, g.GoodsID, g.Spec, g.Model, g.UnitName, l.Quantity, l.Price, l.Discount,
@@ -117,7 +117,7 @@ BEGIN
     WHERE o.BarCodeValue = p_BarCodeValue AND o.BillTableName = 'CK_StorageInBill' AND IFNULL(l.Dr, 0) = 0;
   DELETE t FROM tmp_TraceInLine t JOIN CK_StorageInBillDtl l ON l.SysNo = t.SysNo
     JOIN CK_StorageInBill h ON h.InStorageInBillID = l.InStorageInBillID
-    WHERE IFNULL(h.Dr, 0) = 1 OR (IFNULL(p_InCompanyID, 0) <> 0 AND IFNULL(h.InCompanyID, p_InCompanyID) <> p_InCompanyID);
+    WHERE IFNULL(h.Dr, 0) = 1 OR (IFNULL(p_InCompanyID, 0) <> 0 AND IFNULL(h.InComID, p_InCompanyID) <> p_InCompanyID);
 
   INSERT IGNORE INTO tmp_TraceGoods SELECT InGoodsID FROM tmp_TraceInLine WHERE InGoodsID IS NOT NULL;
   INSERT IGNORE INTO tmp_TraceGoods SELECT InGoodsID FROM Code_OperationInStorage WHERE BarCodeValue = p_BarCodeValue AND InGoodsID IS NOT NULL;
@@ -135,6 +135,10 @@ BEGIN
 
   INSERT IGNORE INTO tmp_TraceSupplier
     SELECT l.InSupplierID FROM CK_StorageInBillDtl l JOIN tmp_TraceInLine t ON t.SysNo = l.SysNo WHERE l.InSupplierID IS NOT NULL;
+  -- a purchase in-bill (6) names its supplier in its header (InCompanyID)
+  INSERT IGNORE INTO tmp_TraceSupplier
+    SELECT h.InCompanyID FROM CK_StorageInBill h JOIN CK_StorageInBillDtl l ON l.InStorageInBillID = h.InStorageInBillID
+      JOIN tmp_TraceInLine t ON t.SysNo = l.SysNo WHERE h.InBillTypeID = 6 AND h.InCompanyID IS NOT NULL;
   INSERT IGNORE INTO tmp_TraceSupplier
     SELECT o.InSupplierID FROM CG_PurchaseOrder o JOIN tmp_TraceOrder t ON t.InPurchaseOrderID = o.InPurchaseOrderID
     WHERE o.InSupplierID IS NOT NULL;
@@ -158,13 +162,14 @@ BEGIN
 
   SELECT h.InStorageInBillID, h.StorageInBillID, h.StorageBillTime,
          (SELECT b.BillTypeName FROM Base_BillType b WHERE b.InBillTypeID = h.InBillTypeID) AS BillTypeName,
-         (SELECT s.SupplierName FROM CK_StorageInBillDtl l JOIN Base_Supplier s ON s.InSupplierID = l.InSupplierID
-            WHERE l.InStorageInBillID = h.InStorageInBillID LIMIT 1) AS SupplierName,
+         COALESCE((SELECT s.SupplierName FROM CK_StorageInBillDtl l JOIN Base_Supplier s ON s.InSupplierID = l.InSupplierID
+            WHERE l.InStorageInBillID = h.InStorageInBillID LIMIT 1),
+           (SELECT s.SupplierName FROM Base_Supplier s WHERE s.InSupplierID = h.InCompanyID AND h.InBillTypeID = 6)) AS SupplierName,
          h.Contacter, h.Phone, h.Mobile,
          (SELECT d.DeptName FROM Base_Dept d WHERE d.InDeptID = h.InDeptID) AS DeptName,
          (SELECT u.UserName FROM Base_User u WHERE u.InUserID = h.SaleUser) AS BuyUserName,
-         (SELECT l.InSupplierID FROM CK_StorageInBillDtl l WHERE l.InStorageInBillID = h.InStorageInBillID
-            AND l.InSupplierID IS NOT NULL LIMIT 1) AS InSupplierID
+         COALESCE((SELECT l.InSupplierID FROM CK_StorageInBillDtl l WHERE l.InStorageInBillID = h.InStorageInBillID
+            AND l.InSupplierID IS NOT NULL LIMIT 1), IF(h.InBillTypeID = 6, h.InCompanyID, NULL)) AS InSupplierID
   FROM CK_StorageInBill h
   WHERE h.InStorageInBillID IN (SELECT l.InStorageInBillID FROM CK_StorageInBillDtl l JOIN tmp_TraceInLine t ON t.SysNo = l.SysNo);
 

@@ -218,6 +218,11 @@ namespace MELVIMEX.AntiChannelConflict.View.View {
                 // above.
                 dtCK_StorageOutBillDtl = _XS_SalesBillManager.GetStorageOutBillInfoDtl(inSaleOutStoID);
                 bsCK_StorageOutBillDtl.DataSource = dtCK_StorageOutBillDtl;
+                // the grids' columns are made again from the loaded tables (Mono kept the first ones, by position)
+                xfdgvSaleBill.DataSource = null;
+                xfdgvSaleBill.DataSource = bsCK_StorageOutBill;
+                xfdgSaleBillDtl.DataSource = null;
+                xfdgSaleBillDtl.DataSource = bsCK_StorageOutBillDtl;
                 SetColumnHeader();
 
 

@@ -281,7 +281,7 @@ namespace MELVIMEX.TraceBack.View.CopyDialog
             // mainColTraceType
             // 
             this.mainColTraceType.ColumnName = "TraceType";
-            this.mainColTraceType.DataType = typeof (short);
+            this.mainColTraceType.DataType = typeof (string);
             // 
             // mainColBarCodeValue
             // 
