@@ -556,7 +556,8 @@ VALUES ('Code_ApplyBarCodeView', '生码单', 'SM', 'yyMMdd', 0, 0, 4, 1, NOW())
        ('Code_DownPrintView', '导出条码', 'DC', 'yyMMdd', 0, 0, 4, 1, NOW()),
        ('Code_EndowBarCodeView', '赋码', 'FM', 'yyMMdd', 0, 0, 4, 1, NOW());
 
--- Menu rows of the barcode module (module code Code, top-level menu 条码). Edit screens opened from their lists: Visible 0.
+-- Menu rows of the barcode module (module code Code, top-level menu 条码). Edit screens opened from their lists, and
+-- 打印唯一条码 opened from the navigation chart: Visible 0.
 INSERT INTO Right_FT_Function (FunctionID, Description, ParentFunctionID, Sequence, Visible, Library, ClassName, ShortcutKey, MainTableName, IsFunction, ShowType)
 VALUES
  ('Code', '条码', NULL, 2000, 1, NULL, NULL, NULL, NULL, 1, 0),
@@ -569,6 +570,7 @@ VALUES
  ('Code_EndowBarCodeView', '生成条码', 'Code', 2040, 1, 'MELVIMEX.BarCodeManager.View', 'MELVIMEX.BarCodeManager.View.View.Code_EndowBarCodeView', NULL, 'Code_ApplyBarCode', 1, 0),
  ('Code_DownPrintList', '导出条码', 'Code', 2050, 1, 'MELVIMEX.BarCodeManager.View', 'MELVIMEX.BarCodeManager.View.View.Code_DownPrintList', NULL, 'Code_DownPrint', 1, 0),
  ('Code_DownPrintView', '导出条码编辑', 'Code', 2051, 0, 'MELVIMEX.BarCodeManager.View', 'MELVIMEX.BarCodeManager.View.View.Code_DownPrintView', NULL, 'Code_DownPrint', 1, 0),
+ ('Code_DirectPrintView', '打印唯一条码', 'Code', 2052, 0, 'MELVIMEX.BarCodeManager.View', 'MELVIMEX.BarCodeManager.View.View.Code_DirectPrintView', NULL, 'Code_OperationInStorage', 1, 0),
  ('Code_ManageView', '生码管理', 'Code', 2060, 1, 'MELVIMEX.BarCodeManager.View', 'MELVIMEX.BarCodeManager.View.View.Code_ManageView', NULL, 'Code_OperationInStorage', 1, 0),
  ('Code_InPutOldBarCodeList', '导入企业旧码', 'Code', 2070, 1, 'MELVIMEX.BarCodeManager.View', 'MELVIMEX.BarCodeManager.View.View.Code_InPutOldBarCodeList', NULL, 'Code_ApplyBarCode', 1, 0),
  ('Code_InPut40012365List', '导入防伪追溯码', 'Code', 2080, 1, 'MELVIMEX.BarCodeManager.View', 'MELVIMEX.BarCodeManager.View.View.Code_InPut40012365List', NULL, 'Code_ApplyBarCode', 1, 0),
