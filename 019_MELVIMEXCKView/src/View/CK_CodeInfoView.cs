@@ -20,6 +20,9 @@ namespace MELVIMEX.CK.View.View
         public CK_CodeInfoView()
         {
             InitializeComponent();
+            // Mono dropped the designer's DataMember (set while the data set had no table of that name): the goods
+            // boxes, checked when the application is next idle, bind through it
+            bsCodeInfo.DataMember = "dtCodeInfo";
             xftxtBoxBarCode.Focus();
         }
 

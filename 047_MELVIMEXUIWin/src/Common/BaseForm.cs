@@ -73,8 +73,12 @@ namespace MELVIMEX.UI.Win.Common
                 if (member == null || member == bs.DataMember) continue;
                 try { bs.DataMember = member; }
                 catch (IndexOutOfRangeException) { if (bs.DataMember != member) bs.DataMember = member; } // 绑着的表格在旧列表上的当前行
+                _Refound.Add(bs);
             }
         }
+
+        /// <summary>DataMember 找回来的 BindingSource: 已绑在旧列表(DataViewManager)上的控件绑定也要重新加(否则显示其类型名)</summary>
+        private System.Collections.Generic.List<BindingSource> _Refound = new System.Collections.Generic.List<BindingSource>();
 
         /// <summary>名称对不上时(如 bsSelct 对 dtSelect): 含有绑定到该 BindingSource 的全部字段的表</summary>
         private string TableOfBoundFields(System.Data.DataSet ds, BindingSource bs)
@@ -102,7 +106,7 @@ namespace MELVIMEX.UI.Win.Common
         /// DataMember/DataSource 时, 这些绑定一直没有绑上(IsBinding false), Windows 则在数据源设好后绑上。这里把没绑上的
         /// BindingSource 绑定按原参数重新加一次。
         /// </summary>
-        private static void RebindControls(Control parent)
+        private void RebindControls(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
@@ -110,10 +114,11 @@ namespace MELVIMEX.UI.Win.Common
                 {
                     Binding b = c.DataBindings[i];
                     BindingSource bs = b.DataSource as BindingSource;
-                    if (b.BindingManagerBase != null || bs == null || bs.DataSource == null) continue;
+                    if ((b.BindingManagerBase != null && !_Refound.Contains(bs)) || bs == null || bs.DataSource == null) continue;
                     Binding again = new Binding(b.PropertyName, b.DataSource, b.BindingMemberInfo.BindingMember, b.FormattingEnabled,
                         b.DataSourceUpdateMode, b.NullValue, b.FormatString, b.FormatInfo);
                     c.DataBindings.Remove(b);
+                    if (b.BindingManagerBase != null && b.PropertyName == "Text" && bs.Count == 0) c.Text = ""; // the old list's item type name
                     c.DataBindings.Add(again);
                 }
                 RebindControls(c);
