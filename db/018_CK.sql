@@ -831,15 +831,18 @@ SELECT s.InComID, s.InGoodsID, s.InWareHouseID, SUM(s.StockAmount) AS StockAmoun
        SUM(s.CostAmountMoney) AS CostAmountMoney
 FROM CK_GoodsStock s GROUP BY s.InComID, s.InGoodsID, s.InWareHouseID;
 
--- A code and the in-bill that brought it into stock (CK_StorageInBill.GetCodeInfoAboutInStorage)
+-- A code and the in-bill that brought it into stock (CK_StorageInBill.GetCodeInfoAboutInStorage; 消费者信息 reads its goods
+-- name and StorageInBillTime)
 CREATE OR REPLACE VIEW v_CodeInfoAboutInStorage AS
 SELECT c.BarCodeValue, c.InGoodsID, c.Layer, c.InWareHouseID, w.WareHouseName, b.InStorageInBillID, b.StorageInBillID,
-       b.StorageBillTime, b.InBillTypeID, d.PurchaseBatch, d.ManuDate, d.ValidityDate
+       b.StorageBillTime, b.InBillTypeID, d.PurchaseBatch, d.ManuDate, d.ValidityDate, g.GoodsName,
+       b.StorageBillTime AS StorageInBillTime
 FROM Code_OperationInStorage c
 LEFT JOIN CK_StorageInBillBarCode bc ON bc.BarCodeValue = c.BarCodeValue
 LEFT JOIN CK_StorageInBillDtl d ON d.SysNo = bc.ParentSysNo
 LEFT JOIN CK_StorageInBill b ON b.InStorageInBillID = d.InStorageInBillID
-LEFT JOIN Base_WareHouse w ON w.InWareHouseID = c.InWareHouseID;
+LEFT JOIN Base_WareHouse w ON w.InWareHouseID = c.InWareHouseID
+LEFT JOIN Base_Goods g ON g.InGoodsID = c.InGoodsID;
 
 DELIMITER ;;
 

@@ -12,6 +12,21 @@ ALTER TABLE TraceManagement ADD COLUMN IF NOT EXISTS TraceWay VARCHAR(100);
 -- Trace_SCView reads the in-bill line a code was made on (inManEntStoID: 生产入库 line, InPurEntStoID: 委外入库 line).
 ALTER TABLE Code_OperationOutStorage
   ADD COLUMN IF NOT EXISTS inManEntStoID INT, ADD COLUMN IF NOT EXISTS InPurEntStoID INT;
+-- 消费者信息 (015 Base_ConsumerView) reads the same 生产入库 line of a code in stock.
+ALTER TABLE Code_OperationInStorage ADD COLUMN IF NOT EXISTS InManEntStoID INT;
+
+-- 消费者信息的条码查询 (015 Base_ConsumerView): a code gone out, with its goods, the approved in-bill that brought it in
+-- (Code_BillLine) and the sales out-bill it went out on, that bill's client and contact (X_Contacter).
+CREATE OR REPLACE VIEW v_CodeInfo AS
+SELECT o.BarCodeValue, g.GoodsName, ib.StorageInBillID, ib.StorageBillTime AS StorageInBillTime, ob.StorageOutBillID,
+       ob.StorageBillTime AS StorageOutBillTime, c.ClientName, ob.Contacter AS X_Contacter
+FROM Code_OperationOutStorage o
+LEFT JOIN Base_Goods g ON g.InGoodsID = o.InGoodsID
+LEFT JOIN CK_StorageOutBillDtl od ON od.SysNo = o.InSaleOutStoID
+LEFT JOIN CK_StorageOutBill ob ON ob.InStorageOutBillID = od.InStorageOutBillID
+LEFT JOIN Base_Client c ON c.InClientID = ob.InCompanyID
+LEFT JOIN CK_StorageInBillDtl idl ON idl.SysNo = Code_BillLine(o.BarCodeValue, 1, '6,15,23,31,33,36,45,53,54,55,57,72,75')
+LEFT JOIN CK_StorageInBill ib ON ib.InStorageInBillID = idl.InStorageInBillID;
 
 DELIMITER ;;
 
