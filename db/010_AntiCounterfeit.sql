@@ -220,7 +220,8 @@ BEGIN
 END;;
 
 -- Activates the codes saved in Code_BarCodeValue for activation row p_inActiveID (only those of its apply order, when
--- it names one) and empties Code_BarCodeValue. The screen counts them on the apply order itself.
+-- it names one), puts their number on the row (the screen wrote the file's line count) and empties Code_BarCodeValue.
+-- Only codes gone out (Code_OperationOutStorage) can be activated. The screen counts them on the apply order itself.
 CREATE OR REPLACE PROCEDURE proc_ActiveBarCodeByFile(OUT p_RecordCount INT, p_inActiveID INT)
 BEGIN
   DECLARE v_ApplyID INT DEFAULT 0;
@@ -231,6 +232,7 @@ BEGIN
   SET c.State = 1, c.InActiveID = p_inActiveID
   WHERE IFNULL(c.State, 0) NOT IN (1, 2) AND (v_ApplyID = 0 OR c.InApplyBarCodeID = v_ApplyID);
   SET p_RecordCount = ROW_COUNT();
+  UPDATE FW_ProductActive SET ActiveCount = p_RecordCount WHERE InActiveID = p_inActiveID;
   DELETE FROM Code_BarCodeValue;
 END;;
 

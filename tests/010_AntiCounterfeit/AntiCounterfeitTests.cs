@@ -196,6 +196,7 @@ namespace Tests.AntiCounterfeit
             Assert.Equal(0, State("F0003"));
             Assert.Equal(0, State("F0004"));
             Assert.Equal(0, Convert.ToInt32(db.Scalar("select count(*) from Code_BarCodeValue")));
+            Assert.Equal(2, Convert.ToInt32(db.Scalar("select ActiveCount from FW_ProductActive where InActiveID=" + id)));
         }
 
         [Fact]

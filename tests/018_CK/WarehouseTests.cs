@@ -3,6 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
+using MELVIMEX.AntiCounterfeit.Logic;
+using MELVIMEX.BarCodeManager.Logic;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.CK.View.View;
 using MELVIMEX.DataBaseAccess;
@@ -137,6 +139,73 @@ namespace Tests.CK
             AddLine(ds, "CK_StorageOutBill", "InStorageOutBillID", quantity, db.WareHouse, batch);
             Assert.True(manager.SaveBill());
             return Convert.ToInt32(ds.Tables["CK_StorageOutBill"].Rows[0]["InStorageOutBillID"]);
+        }
+
+        /// <summary>A made code on an approved purchase in-bill, then scanned onto a sales out-bill (its id).</summary>
+        string CodeOnAnInAndASalesOutBill(out int outBill)
+        {
+            string code = "C18" + DateTime.Now.Ticks % 100000000;
+            DALFactory.GetDataAccess().ExecuteSql(string.Format(
+                "insert into Code_OperationInStorage (BarCodeValue, Layer, Quantity, InGoodsID) values ('{0}', 1, 1, {1})", code, db.Goods));
+            int inBill = SaveInBill(6, 1, "C1");
+            AddCode("CK_StorageInBill", "InStorageInBillID", inBill, code);
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 3);
+            outBill = SaveOutBill(1, "C1");
+            AddCode("CK_StorageOutBill", "InStorageOutBillID", outBill, code);
+            return code;
+        }
+
+        /// <summary>The code on the bill's lines, as the scan dialogs save it (the bill's code table, ParentSysNo = the line).</summary>
+        void AddCode(string table, string key, int id, string code)
+        {
+            DALFactory.GetDataAccess().ExecuteSql(string.Format("insert into {0}BarCode (ParentSysNo, InGoodsID, BarCodeValue, Dr) "
+                + "select SysNo, InGoodsID, '{1}', 0 from {0}Dtl where {2} = {3}", table, code, key, id));
+        }
+
+        [Fact]
+        public void ApprovedSalesOutBillsCodesGoOutOnItsLineAndAreGenuineOnceItIsActivated()
+        {
+            int outBill;
+            string code = CodeOnAnInAndASalesOutBill(out outBill);
+
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", outBill, 3);
+            int count;
+            new FW_ProductActiveManager().ActiveByInOutID(outBill, UserInfo.InUserID, out count);
+
+            Assert.Equal(db.Scalar("select SysNo from CK_StorageOutBillDtl where InStorageOutBillID = " + outBill),
+                db.Scalar("select InSaleOutStoID from Code_OperationOutStorage where BarCodeValue = '" + code + "'"));
+            Assert.Equal(1, count);
+            Assert.Equal(1, new FW_SelectTruthManager().SelectBarCodeResult(code, false, false).Rows.Count);
+        }
+
+        [Fact]
+        public void ScanDialogsSeeTheApprovedBillsACodeWentThrough()
+        {
+            int outBill;
+            string code = CodeOnAnInAndASalesOutBill(out outBill);
+            var manager = new Code_OperationInStorageManager();
+            DataRow before = manager.GetCode_BarCodeBussiness(code, 14).Rows[0];
+
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", outBill, 3);
+            DataRow after = manager.GetCode_BarCodeBussiness(code, 14).Rows[0];
+
+            Assert.NotEqual(0, Convert.ToInt32(before["InPurEntStoID"]));
+            Assert.Equal(0, Convert.ToInt32(before["InSaleOutStoID"]));
+            Assert.NotEqual(0, Convert.ToInt32(after["InSaleOutStoID"]));
+        }
+
+        [Fact]
+        public void ConsumerCodeQueryShowsTheBillsAndClientOfACodeGoneOut()
+        {
+            int outBill;
+            string code = CodeOnAnInAndASalesOutBill(out outBill);
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", outBill, 3);
+
+            DataTable info = new CK_StorageOutBillManager().GetCodeInfoByBarCode("v_CodeInfo", code);
+
+            Assert.Equal("百货店", info.Rows[0]["ClientName"]);
+            Assert.Equal(db.Scalar("select StorageOutBillID from CK_StorageOutBill where InStorageOutBillID = " + outBill), info.Rows[0]["StorageOutBillID"]);
+            Assert.StartsWith("RK", info.Rows[0]["StorageInBillID"].ToString());
         }
 
         [Fact]

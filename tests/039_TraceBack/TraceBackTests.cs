@@ -46,13 +46,13 @@ namespace Tests.TraceBack
                 "insert into Base_SupplierDtl (InSupplierID, Contacter) values (9001, N'张三')",
                 "insert into CG_PurchaseOrder (InPurchaseOrderID, PurchaseOrderID, InSupplierID) values (9001, 'PO9001', 9001)",
                 "insert into CG_PurchaseOrderDtl (InPurchaseOrderID, InGoodsID, Quantity) values (9001, 9001, 10)",
-                "insert into CK_StorageInBill (InStorageInBillID, StorageInBillID, InCompanyID) values (9001, 'IN9001', 1)",
+                "insert into CK_StorageInBill (InStorageInBillID, StorageInBillID, InComID) values (9001, 'IN9001', 1)",
                 "insert into CK_StorageInBillDtl (SysNo, InStorageInBillID, InGoodsID, Quantity, InSupplierID, RelBillTableName, RelInBillID) values (9001, 9001, 9001, 10, 9001, 'CG_PurchaseOrder', 9001)",
                 "insert into CK_StorageInBillBarCode (ParentSysNo, InGoodsID, BarCodeValue) values (9001, 9001, '" + Code + "')",
                 "insert into Base_Client (InClientID, ClientID, ClientName) values (9001, 'C9001', N'追溯客户')",
                 "insert into XS_SalesOrder (InSalesOrderID, SalesOrderID, InClientID) values (9001, 'SO9001', 9001)",
                 "insert into XS_SalesOrderDtl (InSalesOrderID, InGoodsID, Quantity) values (9001, 9001, 3)",
-                "insert into CK_StorageOutBill (InStorageOutBillID, StorageOutBillID, InCompanyID, InContactorID) values (9001, 'OUT9001', 1, 9001)",
+                "insert into CK_StorageOutBill (InStorageOutBillID, StorageOutBillID, InComID, InCompanyID) values (9001, 'OUT9001', 1, 9001)",
                 "insert into CK_StorageOutBillDtl (SysNo, InStorageOutBillID, InGoodsID, Quantity, RelBillTableName, RelInBillID) values (9001, 9001, 9001, 3, 'XS_SalesOrder', 9001)",
                 "insert into CK_StorageOutBillBarCode (ParentSysNo, InGoodsID, BarCodeValue) values (9001, 9001, '" + Code + "')" })
                 da.ExecuteSql(sql);
@@ -149,6 +149,22 @@ namespace Tests.TraceBack
             Assert.Empty(TraceManagementManager.LoadData(" TraceNode='经销商追溯' and BarCodeValue like 'TRC-L-%' ").Rows);
         }
 
+        /// <summary>The recall application's trace picker (040 TraceManagementCopyDialog) lists a saved trace with its type text.</summary>
+        [Fact]
+        public void TracePickerListsASavedTraceWithItsType()
+        {
+            NewTrace("TRC-P-1", "经销商追溯");
+
+            MELVIMEX.UI.Win.Common.BaseForm dialog = MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.TraceBack.View",
+                "MELVIMEX.TraceBack.View.CopyDialog.TraceManagementCopyDialog");
+            dialog.Init();
+            DataSet list = (DataSet)dialog.GetType().GetField("dsList").GetValue(dialog);
+            DataRow[] rows = list.Tables[0].Select("BarCodeValue = 'TRC-P-1'");
+
+            Assert.Single(rows);
+            Assert.Equal("质量追溯", rows[0]["TraceType"]);
+        }
+
         [Fact]
         public void SupplierTraceFindsPurchaseInboundSupplierAndStock()
         {
@@ -176,6 +192,7 @@ namespace Tests.TraceBack
             Assert.Equal("追溯客户", ds.Tables[1].Rows[0]["ClientName"]);
             Assert.Single(ds.Tables[2].Rows);
             Assert.Equal("OUT9001", ds.Tables[3].Rows[0]["StorageOutBillID"]);
+            Assert.Equal("追溯客户", ds.Tables[3].Rows[0]["ClientName"]);
             Assert.Equal(3m, Convert.ToDecimal(ds.Tables[4].Rows[0]["Quantity"]));
         }
 
