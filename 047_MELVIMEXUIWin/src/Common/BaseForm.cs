@@ -198,6 +198,8 @@ namespace MELVIMEX.UI.Win.Common
         {
             if (!_IsInit && !DesignMode) Init();
             base.OnLoad(e);
+            // 没有 Owner 的 ShowDialog: .NET 居中于当前窗口, Mono 从屏幕左上角起每次往下错开一点
+            if (Modal && Owner == null && StartPosition == FormStartPosition.CenterParent) CenterToScreen();
         }
     }
 }

@@ -72,7 +72,8 @@ namespace MELVIMEX.UI.Win.Common
             xfBtnCancel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             xfPnlSelect.Controls.Add(xfBtnOK);
             xfPnlSelect.Controls.Add(xfBtnCancel);
-            xfPnlSelect.Resize += delegate
+            // after the form's scaling to its font (Mono scales the buttons' places again after a Resize)
+            xfPnlSelect.Layout += delegate
             {
                 xfBtnCancel.Location = new System.Drawing.Point(xfPnlSelect.Width - xfBtnCancel.Width - 8, 3);
                 xfBtnOK.Location = new System.Drawing.Point(xfBtnCancel.Left - xfBtnOK.Width - 8, 3);
