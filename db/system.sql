@@ -133,7 +133,8 @@ CREATE TABLE IF NOT EXISTS Sys_UserRightDtl (
   KEY ix_Sys_UserRightDtl_User (InUserID)
 ) DEFAULT CHARSET=utf8mb4;
 
--- Every (user, function) the user reaches: the functions of the user's groups, with their rights
+-- Every (user, function) the user reaches: the functions of the user's groups that hold a right
+-- (the group screen saves a row for every function, unticked ones with no right), with their rights
 -- (the best over the groups), and all menu rows above them (rights 0 where not granted themselves).
 CREATE OR REPLACE VIEW v_Sys_UserFunction AS
 WITH RECURSIVE granted AS (
@@ -148,6 +149,7 @@ WITH RECURSIVE granted AS (
   JOIN Sys_RightGroupDtl g ON g.InRightGroupID = ud.InRightGroupID AND IFNULL(g.Dr, 0) <> 1
   WHERE IFNULL(ud.Dr, 0) <> 1
   GROUP BY ud.InUserID, g.FunctionID
+  HAVING GREATEST(NewBill, ModifyBill, DeleteBill, PrintBill, ExportBill, OpenBill, ViewBill) = 1
 ), reach (InUserID, FunctionID) AS (
   SELECT InUserID, FunctionID FROM granted
   UNION

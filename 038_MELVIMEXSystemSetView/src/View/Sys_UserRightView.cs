@@ -36,6 +36,8 @@ namespace MELVIMEX.SystemSet.View.View
             xfdgSys_UserRight.CurrentCellDirtyStateChanged += new EventHandler(xfdgSys_UserRight_CurrentCellDirtyStateChanged);
             xfdgSys_UserRight.CellValueChanged += new DataGridViewCellEventHandler(xfdgSys_UserRight_CellValueChanged);
             xfdgSys_UserRight.CellEnter += new DataGridViewCellEventHandler(xfdgSys_UserRight_CellEnter);
+            // Mono raises no CurrentCellDirtyStateChanged for a checkbox click: the click commits it itself.
+            xfdgSys_UserRight.CellContentClick += delegate { xfdgSys_UserRight.EndEdit(); };
         }
 
         public override void Init()
@@ -152,6 +154,10 @@ namespace MELVIMEX.SystemSet.View.View
             // InCompanyID is not among the designer columns. It exists only because the loaded
             // data includes it.
             xfdgSys_UserRight.Columns["InCompanyID"].Visible = false;
+            // Hidden columns go last: Mono scrolls to a clicked cell by its display index counting hidden columns,
+            // which shifted the grid by one column on the first checkbox click.
+            foreach (string name in new string[] { "InUserRightID", "InUserID", "InCompanyID" })
+                xfdgSys_UserRight.Columns[name].DisplayIndex = xfdgSys_UserRight.Columns.Count;
             xfdgSys_UserRight.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
         }
 
@@ -184,6 +190,9 @@ namespace MELVIMEX.SystemSet.View.View
         {
             // Switching company only re-filters the loaded view. No new query runs.
             dtSys_UserRight.DefaultView.RowFilter = "InCompanyID=" + QConvert.ToInt32(e.Node.Tag);
+            // Mono scrolls the grid sideways on the new filter before it is laid out: back to the first column.
+            if (xfdgSys_UserRight.CurrentRow != null)
+                xfdgSys_UserRight.CurrentCell = xfdgSys_UserRight.CurrentRow.Cells["UserName"];
         }
 
         /// <summary>

@@ -297,6 +297,21 @@ namespace MELVIMEX.UI.Win.Common
             }
         }
 
+        /// <summary>
+        /// Mono: Ctrl+单击先移当前行(清掉已选的行、选中单击行)，再切换单击行(又取消)，多选只剩当前行。保留原选中的行，切换单击行。
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            List<DataGridViewRow> kept = new List<DataGridViewRow>();
+            bool ctrl = OnMono && this.MultiSelect && this.SelectionMode == DataGridViewSelectionMode.FullRowSelect && (Control.ModifierKeys & Keys.Control) != 0;
+            if (ctrl) foreach (DataGridViewRow row in this.SelectedRows) kept.Add(row);
+            int rowIndex = HitTest(e.X, e.Y).RowIndex;
+            base.OnMouseDown(e);
+            if (!ctrl || rowIndex < 0) return;
+            foreach (DataGridViewRow row in kept) row.Selected = true;
+            this.Rows[rowIndex].Selected = !kept.Contains(this.Rows[rowIndex]);
+        }
+
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
