@@ -263,11 +263,7 @@ namespace EvriLia
         /// <param name="e"></param>
         private void xfBtnPath_Click(object sender, EventArgs e)
         {
-            // The dialog runs on its own STA thread, because FolderBrowserDialog needs a
-            // single-threaded apartment.
-            Thread thread = new Thread(new ThreadStart(SelectPath));
-            thread.ApartmentState = ApartmentState.STA;
-            thread.Start();
+            SelectPath(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         /// <summary>
@@ -350,10 +346,7 @@ namespace EvriLia
 
         private void xfBtnFolderPath_Click(object sender, EventArgs e)
         {
-            // This is the same STA-thread pattern, for the automatic-backup folder.
-            Thread thread = new Thread(new ThreadStart(SelectFolderPath));
-            thread.ApartmentState = ApartmentState.STA;
-            thread.Start();
+            SelectFolderPath(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         /// <summary>
@@ -553,10 +546,7 @@ namespace EvriLia
 
         private void xfBtnSelPo_Click(object sender, EventArgs e)
         {
-            // This is the same STA-thread pattern, for choosing the .bak file to restore.
-            Thread thread = new Thread(new ThreadStart(SelectSelPo));
-            thread.ApartmentState = ApartmentState.STA;
-            thread.Start();
+            SelectSelPo(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         private void SelectSelPo()

@@ -198,9 +198,7 @@ namespace MELVIMEX.SystemSet.View.View
         /// <param name="e">参数</param>
         private void xfBtnPath_Click(object sender, EventArgs e)
         {
-            System.Threading.Thread th = new System.Threading.Thread(SelectPath);
-            th.ApartmentState = System.Threading.ApartmentState.STA;
-            th.Start();
+            SelectPath(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         /// <summary>
@@ -273,9 +271,7 @@ namespace MELVIMEX.SystemSet.View.View
         /// <param name="e">参数</param>
         private void xfBtnFolderPath_Click(object sender, EventArgs e)
         {
-            System.Threading.Thread th = new System.Threading.Thread(SelectFolderPath);
-            th.ApartmentState = System.Threading.ApartmentState.STA;
-            th.Start();
+            SelectFolderPath(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         /// <summary>
@@ -458,9 +454,7 @@ namespace MELVIMEX.SystemSet.View.View
         /// <param name="e">参数</param>
         private void xfBtnSelPo_Click(object sender, EventArgs e)
         {
-            System.Threading.Thread th = new System.Threading.Thread(SelectSelPo);
-            th.ApartmentState = System.Threading.ApartmentState.STA;
-            th.Start();
+            SelectSelPo(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         /// <summary>

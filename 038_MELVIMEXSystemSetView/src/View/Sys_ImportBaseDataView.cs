@@ -775,10 +775,7 @@ namespace MELVIMEX.SystemSet.View.View
         {
             // Re-enables import after a previous run disabled it.
             xfBtnOK.Enabled = true;
-            // The file dialog needs an STA thread, so it runs on a new thread created for it.
-            System.Threading.Thread _thread = new System.Threading.Thread(new System.Threading.ThreadStart(SelectPath));
-            _thread.ApartmentState = System.Threading.ApartmentState.STA;
-            _thread.Start();
+            SelectPath(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         /// <summary>
@@ -1481,9 +1478,7 @@ namespace MELVIMEX.SystemSet.View.View
         private void xfBtnBomFile_Click(object sender, EventArgs e)
         {
             xfBtnBomImport.Enabled = true;
-            System.Threading.Thread _thread = new System.Threading.Thread(new System.Threading.ThreadStart(SelectBOMPath));
-            _thread.ApartmentState = System.Threading.ApartmentState.STA;
-            _thread.Start();
+            SelectBOMPath(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         /// <summary>
