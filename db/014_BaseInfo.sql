@@ -1623,6 +1623,10 @@ INSERT IGNORE INTO Base_CustomDefColumnSet (SysNo, TableName, ColumnName, Descri
 INSERT INTO Base_Client (ClientID, ClientName, ClientShortName, DoBillUser, DoBillDate, Remark, Dr)
 SELECT '零售客户', '零售客户', '零售客户', 1, NOW(), '零售', 0 FROM DUAL
 WHERE NOT EXISTS (SELECT 1 FROM Base_Client WHERE ClientID = '零售客户');
+-- and its contact: a client is saved with at least one (Base_ClientView) and the bills read its name through it.
+INSERT INTO Base_ClientDtl (InClientID, Contacter, Dr)
+SELECT c.InClientID, '零售客户', 0 FROM Base_Client c
+WHERE c.ClientID = '零售客户' AND NOT EXISTS (SELECT 1 FROM Base_ClientDtl d WHERE d.InClientID = c.InClientID);
 
 -- Menu rows of Base information (module code Base, top-level menu 资料). Edit screens opened from their lists: Visible 0.
 INSERT INTO Right_FT_Function (FunctionID, Description, ParentFunctionID, Sequence, Visible, Library, ClassName, ShortcutKey, MainTableName, IsFunction, ShowType)
