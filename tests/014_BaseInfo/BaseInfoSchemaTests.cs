@@ -106,6 +106,30 @@ namespace Tests.BaseInfo
         }
 
         [Fact]
+        public void RetailClientComesWithItsContact()
+        {
+            DataSet ds = new DataSet();
+
+            new Base_ClientManager().LoadBill(new Base_Client().GetSaleInClientID(), ds);
+
+            Assert.Equal("零售客户", ds.Tables["Base_Client"].Rows[0]["ClientID"]);
+            Assert.NotEmpty(ds.Tables["Base_ClientDtl"].Rows);
+        }
+
+        [Fact]
+        public void ClientScreenOffersNoApproval()
+        {
+            // Base_Client has no approval state (RatifyState): its 审核 wrote to a column that is not there
+            EditStardardForm view = (EditStardardForm)Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.View.Base_ClientView");
+            view.Init();
+
+            view.ToolStripControlsEnabledVisible();
+
+            Assert.False(view.tsBtn_Ratify.Available);
+            view.Dispose();
+        }
+
+        [Fact]
         public void ClientListShowsTheFirstLiveContactInBothCallForms()
         {
             int id = db.Insert("insert into Base_Client (ClientID, ClientName, Dr) values ('CT1', '东方贸易', 0)");

@@ -27,6 +27,7 @@ namespace Tests.SystemSet
             Server = "127.0.0.1," + (string.IsNullOrEmpty(port) ? "14330" : port);
             string data = Environment.GetEnvironmentVariable("SQLSERVER_STANDIN_DATA");
             if (string.IsNullOrEmpty(data)) data = "/var/tmp/sqlserver-standin";
+            SqlConnection.ClearAllPools(); // another test class's copy of this database may still hold pooled sessions
             Run("master", "if exists (select * from master..sysdatabases where name='" + Name + "') drop database [" + Name + "]");
             Load(Name, "--socket=" + Path.Combine(data, "mysqld.sock") + " -uroot");
             before = DALFactory.BusinessDatabase;
@@ -127,6 +128,29 @@ namespace Tests.SystemSet
                 Assert.True(manager.SysUserInfo("u3802"));
                 Assert.Equal("u3802", UserInfo.UserID);
                 Assert.Equal("", UserInfo.Password);
+            }
+            finally
+            {
+                manager.SysUserInfo("admin");
+            }
+        }
+
+        [Fact]
+        public void UserOfAGroupWithOneTickedModuleGetsOnlyItsMenus()
+        {
+            // 权限组管理 saves a row for every function; the unticked ones carry no right (NULL flags)
+            db.Run(SystemAccountDatabase.Name, "insert into Base_User (InUserID, UserID, UserName, InCompanyID, Dr) values (3803, 'u3803', '资料用户', 1, 0)");
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_RightGroup (InRightGroupID, RightGroupID, RightGroupName, Dr) values (3803, 'QXZ3803', '资料', 0)");
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_RightGroupDtl (InRightGroupID, FunctionID, Description, Sequence, NewBill, Dr)"
+                + " select 3803, FunctionID, Description, Sequence, case when FunctionID = 'Base_ClientList' then 1 end, 0 from Right_FT_Function");
+            var manager = new Sys_UserRightManager();
+            manager.AddSys_UserRight(3803, 3803, EncryptDecrypt.Encrypt(""));
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_UserRightDtl (InUserRightID, InUserID, InRightGroupID, RightGroupName, Dr) values (3803, 3803, 3803, '资料', 0)");
+            try
+            {
+                Assert.True(manager.SysUserInfo("u3803"));
+                Assert.Equal(new[] { "Base", "Base_ClientList" },
+                    Array.ConvertAll(SysParameter.UserMenuRight.Select("", "FunctionID"), r => (string)r["FunctionID"]));
             }
             finally
             {

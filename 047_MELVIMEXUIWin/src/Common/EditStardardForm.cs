@@ -177,6 +177,9 @@ namespace MELVIMEX.UI.Win.Common
                 tsBtn_Save.Enabled = false;
             }
             tsBtn_Ratify.Enabled = saved;
+            // 主表没有审核状态列(如客户 Base_Client)的单据不提供审核
+            DataTable main = ObjectDataSet != null && ObjectDataSet.Tables.Contains(MainObjectName) ? ObjectDataSet.Tables[MainObjectName] : null;
+            tsBtn_Ratify.Visible = main == null || main.Columns.Contains("RatifyState");
             tsMenIte_Ratify.Enabled = saved && !isRatify;
             tsMenIte_CancelRatify.Enabled = saved && isRatify;
         }
