@@ -106,6 +106,18 @@ namespace Tests.BaseInfo
         }
 
         [Fact]
+        public void DepartmentTreeLeavesOutDeletedDepartments()
+        {
+            db.Insert("insert into Base_Dept (DeptID, DeptName, ParentDeptID, Dr) values ('DT1', '已删部门', 0, 1)");
+            ListStandard list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.View.Base_DeptList");
+            list.Init();
+
+            Assert.NotEmpty(list.xfTreeView.Nodes[0].Nodes);
+            foreach (System.Windows.Forms.TreeNode node in list.xfTreeView.Nodes[0].Nodes) Assert.NotEqual("已删部门", node.Text);
+            list.Dispose();
+        }
+
+        [Fact]
         public void RetailClientComesWithItsContact()
         {
             DataSet ds = new DataSet();

@@ -258,6 +258,7 @@ namespace MELVIMEX.UI.Win.Common
             if (MsgBox.ShowMsgYesNo("确定要删除选中的" + deleteBills.Count + "条记录吗?") != DialogResult.Yes) return;
             DeleteBill(deleteBills);
             LoadData();
+            TreeDataBind();
         }
 
         /// <summary>过滤: keeps the condition for the next LoadData</summary>
@@ -355,6 +356,7 @@ namespace MELVIMEX.UI.Win.Common
                 return;
             }
             DataTable dt = DALFactory.GetDataAccess().GetDataTableByTableOrViewName(_TableOrViewName);
+            foreach (DataRow row in dt.Select()) if (dt.Columns.Contains("Dr") && QConvert.ToBoolean(row["Dr"])) dt.Rows.Remove(row); // 已删除的(Dr)不上树
             xfSplitContainer1.Panel1Collapsed = false;
             TreeNode root = xfTreeView.Nodes.Add(_RootCaption);
             ListTreeBuilder.Fill(root, dt, _TextColumnName, _TagColumName, _ParentColumnName);
