@@ -1157,7 +1157,11 @@ END;;
 CREATE OR REPLACE PROCEDURE pro_Base_Client(p_InCompanyID TEXT, p_InUserID TEXT, p_Condition TEXT, p_InCrossCompanyID TEXT)
 BEGIN
   DECLARE c TEXT DEFAULT IF(p_InCrossCompanyID IS NULL, p_InUserID, p_Condition);
-  CALL Sys_RunList(CONCAT('SELECT * FROM (SELECT t.*,
+  -- SaleUser is listed as the salesman's name (业务员); conditions see the table's columns (Base_Client.SaleUser: the
+  -- user's id), v_Base_User (the salesman) and the looked-up names (n).
+  CALL Sys_RunList(CONCAT('SELECT Base_Client.InClientID, Base_Client.ClientID, Base_Client.ClientName, Base_Client.Corporate, Base_Client.Bank, Base_Client.BanKNo, Base_Client.TaxNo, Base_Client.Address, Base_Client.PostCode, Base_Client.WebSite, Base_Client.InRegionID, Base_Client.InCliClassID, v_Base_User.UserName AS SaleUser, Base_Client.DoBillUser, Base_Client.DoBillDate, Base_Client.Remark, Base_Client.ClientShortName, Base_Client.CooperateDate, Base_Client.CooperateState, Base_Client.CreditRatings, Base_Client.AddressInRegionID, Base_Client.IsUseAdvPay, Base_Client.Balance, Base_Client.NeedPayMoney, Base_Client.DiscountRate, Base_Client.PriceType, Base_Client.InTransportID, Base_Client.InPOClearID, Base_Client.InDeliveryTermsID, Base_Client.InPaymentID, Base_Client.InPaymentMethodID, Base_Client.InFreightID, Base_Client.InComID, Base_Client.UploadStatus, Base_Client.OldID, Base_Client.Dr,
+      n.DoBillUserName, n.CliClassName, n.RegionName, n.CooperateStateName, n.CreditabilityName, n.CreditLine, n.SaleUserName, n.SysNo, n.Contacter, n.Job, n.Phone, n.Mobile, n.Email, n.MSN, n.Skype, n.QQ, n.Fax, n.Sex, n.TransportName, n.POClearName, n.DeliveryTermsName, n.PaymentName, n.PaymentMethodName, n.FreightName, n.CompanyName, n.AddressRegionName, n.SAddress
+    FROM Base_Client JOIN (SELECT t.InClientID AS DInClientID,
       (SELECT u.UserName FROM Base_User u WHERE u.InUserID = t.DoBillUser) AS DoBillUserName,
       (SELECT x.CliClassName FROM Base_CliClass x WHERE x.InCliClassID = t.InCliClassID) AS CliClassName,
       (SELECT x.RegionName FROM Base_Region x WHERE x.InRegionID = t.InRegionID) AS RegionName,
@@ -1185,7 +1189,9 @@ BEGIN
       (SELECT x.CompanyName FROM Base_Company x WHERE x.InCompanyID = t.InComID) AS CompanyName,
       (SELECT x.RegionName FROM Base_Region x WHERE x.InRegionID = t.AddressInRegionID) AS AddressRegionName,
       (SELECT d.SAddress FROM Base_ClientDtl d WHERE d.InClientID = t.InClientID AND IFNULL(d.Dr,0)<>1 ORDER BY d.SysNo LIMIT 1) AS SAddress
-    FROM Base_Client t WHERE IFNULL(t.Dr, 0) <> 1) AS Base_Client WHERE 1=1', ''),
+    FROM Base_Client t) AS n ON n.DInClientID = Base_Client.InClientID
+    LEFT JOIN (SELECT InUserID, UserName FROM v_Base_User) AS v_Base_User ON v_Base_User.InUserID = Base_Client.SaleUser
+    WHERE IFNULL(Base_Client.Dr, 0) <> 1', ''),
     c, '', 'ORDER BY ClientID');
 END;;
 

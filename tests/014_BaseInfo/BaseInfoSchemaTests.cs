@@ -159,6 +159,17 @@ namespace Tests.BaseInfo
         }
 
         [Fact]
+        public void ClientListNamesTheSalesmanAndFiltersByHim()
+        {
+            db.Insert("insert into Base_Client (ClientID, ClientName, SaleUser, Dr) values ('CT2', '西方贸易', " + UserInfo.InUserID + ", 0)");
+
+            // the list's 业务员 condition (v_Base_User) and the over-credit screen's (the table's SaleUser id)
+            DataTable list = Base_ClientManager.LoadData(" v_Base_User.InUserID = '" + UserInfo.InUserID + "' and Base_Client.SaleUser = '" + UserInfo.InUserID + "' ");
+
+            Assert.Equal(UserInfo.UserName, Assert.Single(list.Select("ClientID = 'CT2'"))["SaleUser"]);
+        }
+
+        [Fact]
         public void ClientNameTakenByAnotherClientIsReported()
         {
             int first = db.Insert("insert into Base_Client (ClientID, ClientName, Dr) values ('CN1', '同名客户', 0)");
