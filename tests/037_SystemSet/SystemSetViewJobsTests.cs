@@ -215,6 +215,7 @@ namespace Tests.SystemSet
             Assert.Equal("1", key["主键"]);
             Assert.Equal("1", key["自增标识"]);
             Assert.Equal("0", form["主键"]);
+            Assert.Equal("int", key["类型"]); // Sys_ImportBaseDataView reads the type under this name
             Assert.True(dt.Columns.Contains("默认值ID") && dt.Columns.Contains("源列名"));
         }
 
