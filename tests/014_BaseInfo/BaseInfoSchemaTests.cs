@@ -106,6 +106,42 @@ namespace Tests.BaseInfo
         }
 
         [Fact]
+        public void DepartmentTreeLeavesOutDeletedDepartments()
+        {
+            db.Insert("insert into Base_Dept (DeptID, DeptName, ParentDeptID, Dr) values ('DT1', '已删部门', 0, 1)");
+            ListStandard list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.View.Base_DeptList");
+            list.Init();
+
+            Assert.NotEmpty(list.xfTreeView.Nodes[0].Nodes);
+            foreach (System.Windows.Forms.TreeNode node in list.xfTreeView.Nodes[0].Nodes) Assert.NotEqual("已删部门", node.Text);
+            list.Dispose();
+        }
+
+        [Fact]
+        public void RetailClientComesWithItsContact()
+        {
+            DataSet ds = new DataSet();
+
+            new Base_ClientManager().LoadBill(new Base_Client().GetSaleInClientID(), ds);
+
+            Assert.Equal("零售客户", ds.Tables["Base_Client"].Rows[0]["ClientID"]);
+            Assert.NotEmpty(ds.Tables["Base_ClientDtl"].Rows);
+        }
+
+        [Fact]
+        public void ClientScreenOffersNoApproval()
+        {
+            // Base_Client has no approval state (RatifyState): its 审核 wrote to a column that is not there
+            EditStardardForm view = (EditStardardForm)Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.View.Base_ClientView");
+            view.Init();
+
+            view.ToolStripControlsEnabledVisible();
+
+            Assert.False(view.tsBtn_Ratify.Available);
+            view.Dispose();
+        }
+
+        [Fact]
         public void ClientListShowsTheFirstLiveContactInBothCallForms()
         {
             int id = db.Insert("insert into Base_Client (ClientID, ClientName, Dr) values ('CT1', '东方贸易', 0)");
@@ -120,6 +156,17 @@ namespace Tests.BaseInfo
 
             Assert.Equal("王五", three.Rows[0]["Contacter"]);
             Assert.Equal("王五", ds.Tables[0].Rows[0]["Contacter"]);
+        }
+
+        [Fact]
+        public void ClientListNamesTheSalesmanAndFiltersByHim()
+        {
+            db.Insert("insert into Base_Client (ClientID, ClientName, SaleUser, Dr) values ('CT2', '西方贸易', " + UserInfo.InUserID + ", 0)");
+
+            // the list's 业务员 condition (v_Base_User) and the over-credit screen's (the table's SaleUser id)
+            DataTable list = Base_ClientManager.LoadData(" v_Base_User.InUserID = '" + UserInfo.InUserID + "' and Base_Client.SaleUser = '" + UserInfo.InUserID + "' ");
+
+            Assert.Equal(UserInfo.UserName, Assert.Single(list.Select("ClientID = 'CT2'"))["SaleUser"]);
         }
 
         [Fact]

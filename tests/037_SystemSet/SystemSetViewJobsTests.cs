@@ -27,6 +27,7 @@ namespace Tests.SystemSet
             Server = "127.0.0.1," + (string.IsNullOrEmpty(port) ? "14330" : port);
             string data = Environment.GetEnvironmentVariable("SQLSERVER_STANDIN_DATA");
             if (string.IsNullOrEmpty(data)) data = "/var/tmp/sqlserver-standin";
+            SqlConnection.ClearAllPools(); // another test class's copy of this database may still hold pooled sessions
             Run("master", "if exists (select * from master..sysdatabases where name='" + Name + "') drop database [" + Name + "]");
             Load(Name, "--socket=" + Path.Combine(data, "mysqld.sock") + " -uroot");
             before = DALFactory.BusinessDatabase;
@@ -135,6 +136,29 @@ namespace Tests.SystemSet
         }
 
         [Fact]
+        public void UserOfAGroupWithOneTickedModuleGetsOnlyItsMenus()
+        {
+            // 权限组管理 saves a row for every function; the unticked ones carry no right (NULL flags)
+            db.Run(SystemAccountDatabase.Name, "insert into Base_User (InUserID, UserID, UserName, InCompanyID, Dr) values (3803, 'u3803', '资料用户', 1, 0)");
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_RightGroup (InRightGroupID, RightGroupID, RightGroupName, Dr) values (3803, 'QXZ3803', '资料', 0)");
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_RightGroupDtl (InRightGroupID, FunctionID, Description, Sequence, NewBill, Dr)"
+                + " select 3803, FunctionID, Description, Sequence, case when FunctionID = 'Base_ClientList' then 1 end, 0 from Right_FT_Function");
+            var manager = new Sys_UserRightManager();
+            manager.AddSys_UserRight(3803, 3803, EncryptDecrypt.Encrypt(""));
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_UserRightDtl (InUserRightID, InUserID, InRightGroupID, RightGroupName, Dr) values (3803, 3803, 3803, '资料', 0)");
+            try
+            {
+                Assert.True(manager.SysUserInfo("u3803"));
+                Assert.Equal(new[] { "Base", "Base_ClientList" },
+                    Array.ConvertAll(SysParameter.UserMenuRight.Select("", "FunctionID"), r => (string)r["FunctionID"]));
+            }
+            finally
+            {
+                manager.SysUserInfo("admin");
+            }
+        }
+
+        [Fact]
         public void LogEntryIsListedUnderTheListsColumnNames()
         {
             Sys_LogManager.InsertSys_Log("T038表单", "打开", "B-1", "成功");
@@ -191,6 +215,7 @@ namespace Tests.SystemSet
             Assert.Equal("1", key["主键"]);
             Assert.Equal("1", key["自增标识"]);
             Assert.Equal("0", form["主键"]);
+            Assert.Equal("int", key["类型"]); // Sys_ImportBaseDataView reads the type under this name
             Assert.True(dt.Columns.Contains("默认值ID") && dt.Columns.Contains("源列名"));
         }
 
