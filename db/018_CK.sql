@@ -1226,12 +1226,20 @@ BEGIN
   FROM CK_StorageInBillBarCode bc JOIN CK_StorageInBillDtl d ON d.SysNo = bc.ParentSysNo
   WHERE d.PurchaseBatch = p_PurchaseBatch AND IFNULL(d.Dr, 0) <> 1;
 END;;
--- Batches of one goods in a warehouse that still hold stock, oldest first (the out bills take from them)
+-- Batches of one goods in a warehouse that still hold stock, oldest first (the out bills take from them), with the
+-- supplier and what unapproved out bills other than p_InStorageOutBillID already hold of each (CK_BatchStock's columns)
 CREATE OR REPLACE PROCEDURE proc_GetBase_GoodsBatchOut(p_InGoodsID INT, p_InWareHouseID INT, p_InStorageOutBillID INT, p_InCompanyID INT)
 BEGIN
-  SELECT s.SysNo, s.InGoodsID, s.InWareHouseID, w.WareHouseName, s.PurchaseBatch, s.StockAmount, s.CostPrice,
-         s.ManuDate, s.ValidityDate, s.InSupplierID
+  SELECT s.InWareHouseID, w.WareHouseName, s.PurchaseBatch, s.StockAmount AS Quantity,
+         IFNULL(o.Qty, 0) AS WareQutQuantity, s.StockAmount - IFNULL(o.Qty, 0) AS CanOutQuantity, s.CostPrice AS Price,
+         s.ManuDate, s.ValidityDate, s.InSupplierID, sp.SupplierID, sp.SupplierName, s.InComID AS InCompanyID
   FROM CK_GoodsStock s LEFT JOIN Base_WareHouse w ON w.InWareHouseID = s.InWareHouseID
+  LEFT JOIN Base_Supplier sp ON sp.InSupplierID = s.InSupplierID
+  LEFT JOIN (SELECT d.InWareHouseID, IFNULL(d.PurchaseBatch, '') AS PurchaseBatch, SUM(IF(IFNULL(d.BaseQuantity, 0) <> 0, d.BaseQuantity, d.Quantity)) AS Qty
+      FROM CK_StorageOutBillDtl d JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID
+      WHERE d.InGoodsID = p_InGoodsID AND h.InStorageOutBillID <> IFNULL(p_InStorageOutBillID, 0) AND IFNULL(h.RatifyState, 0) <> 3
+        AND IFNULL(h.Dr, 0) <> 1 AND IFNULL(d.Dr, 0) <> 1
+      GROUP BY d.InWareHouseID, IFNULL(d.PurchaseBatch, '')) o ON o.InWareHouseID = s.InWareHouseID AND o.PurchaseBatch = IFNULL(s.PurchaseBatch, '')
   WHERE s.InGoodsID = p_InGoodsID AND (IFNULL(p_InWareHouseID, 0) = 0 OR s.InWareHouseID = p_InWareHouseID)
     AND (IFNULL(p_InCompanyID, 0) = 0 OR s.InComID = p_InCompanyID) AND s.StockAmount > 0
   ORDER BY s.SysNo;
