@@ -349,9 +349,14 @@ namespace MELVIMEX.UI.Win.Common
             Validate();
             // Mono 的 ContainerControl.Validate 没有实现: 焦点所在控件(工具栏按钮不取焦点)的 OnValidation 绑定在这里写回, 如 .NET 的 Validate
             for (Control c = ActiveControl; c != null; c = c is ContainerControl && ((ContainerControl)c).ActiveControl != c ? ((ContainerControl)c).ActiveControl : null)
+            {
+                // 表格中正在输入的单元格值写回行(.NET 的 Validate 同样): 否则如联系人表格里输入的名称保存为空
+                DataGridView grid = c is IDataGridViewEditingControl ? ((IDataGridViewEditingControl)c).EditingControlDataGridView : c as DataGridView;
+                if (grid != null) grid.EndEdit();
                 foreach (Binding b in c.DataBindings)
                     if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.IsBinding)
                         try { b.WriteValue(); } catch (FormatException) { } catch (InvalidCastException) { } // 不能转换的输入不写回(.NET 同样)
+            }
             if (_ObjectDataSet == null) return;
             foreach (DataTable dt in _ObjectDataSet.Tables)
             {
