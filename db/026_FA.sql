@@ -176,7 +176,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetInfo (
   Spec VARCHAR(200),
   Model VARCHAR(200),
   BuyDate DATETIME,
-  UseYear DECIMAL(18,4),
+  UseYear INT,
   InAssetSourceID INT,
   Quantity DECIMAL(18,4),
   InUnitID INT,
@@ -480,10 +480,13 @@ CREATE TABLE IF NOT EXISTS FA_AssetType (
   IsDepreciation TINYINT(1) DEFAULT 0,
   InDepreciationTypeID INT,
   ResidualsRate DECIMAL(18,4),
-  UseYear DECIMAL(18,4),
+  UseYear INT,
   IsTakeStock TINYINT(1) DEFAULT 0,
   Dr TINYINT(1) DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
+-- useful life in whole years (the asset card's data set types UseYear as int; the type picker copies it there)
+ALTER TABLE FA_AssetInfo MODIFY COLUMN UseYear INT;
+ALTER TABLE FA_AssetType MODIFY COLUMN UseYear INT;
 
 CREATE TABLE IF NOT EXISTS FA_AssetUse (
   InAssetUseID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
