@@ -99,6 +99,7 @@ namespace MELVIMEX.UI.Win.Common
             {
                 BillRatifyState = RatifyedState;
                 RatifyCompelete(true);
+                ShowRatifyState();
             }
         }
 
@@ -115,16 +116,22 @@ namespace MELVIMEX.UI.Win.Common
             {
                 BillRatifyState = NoRatifyState;
                 RatifyCompelete(false);
+                ShowRatifyState();
             }
         }
 
-        /// <summary>审核/撤销审核完成: stamp, locked state, toolbar, list</summary>
+        /// <summary>审核/撤销审核完成: the list shows the new state (screens add their own work; some skip this)</summary>
         public virtual void RatifyCompelete(bool isRatify)
+        {
+            if (MainList != null && !MainList.IsDisposed) MainList.LoadData();
+        }
+
+        /// <summary>审核印章、只读和工具栏随审核状态: also for screens whose RatifyCompelete does not call the base (出入库单)</summary>
+        private void ShowRatifyState()
         {
             OperationType = "OPEN";
             ControlsNewModifyDelete();
             ToolStripControlsEnabledVisible();
-            if (MainList != null && !MainList.IsDisposed) MainList.LoadData();
         }
 
         /// <summary>写审核状态到主表当前单据</summary>
