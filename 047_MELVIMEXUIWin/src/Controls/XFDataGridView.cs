@@ -402,7 +402,12 @@ namespace MELVIMEX.UI.Win.Common
                 {
                     string name = column.ColumnName;
                     if (name == SubInIDName || name == InObjectIDName || name == "Dr" || name == "Remark") continue;
-                    if (source.Table.Columns.Contains(name) && !column.ReadOnly) row[name] = source[name];
+                    if (!source.Table.Columns.Contains(name) || column.Expression.Length > 0) continue;
+                    // 只读列(如采购收货通知单的货品名称)也照抄: .NET 的新输入行还没加入表, 可写只读列; Mono 下当前行已在表中
+                    bool readOnly = column.ReadOnly;
+                    column.ReadOnly = false;
+                    row[name] = source[name];
+                    column.ReadOnly = readOnly;
                 }
                 if (mainID != null) row[InObjectIDName] = mainID;
                 if (!string.IsNullOrEmpty(SubInIDName) && dtSub.Columns.Contains(SubInIDName))
