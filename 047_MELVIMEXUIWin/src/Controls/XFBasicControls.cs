@@ -37,6 +37,14 @@ namespace MELVIMEX.UI.Win.Controls
         }
         public XFCheckBox(IContainer container) : this() { container.Add(this); }
 
+        /// <summary>勾选写回 CheckState 的 OnPropertyChanged 绑定: Mono 不在 CheckState 改变时写回(.NET 写回)</summary>
+        protected override void OnClick(System.EventArgs e)
+        {
+            base.OnClick(e);
+            Binding b = DataBindings["CheckState"];
+            if (b != null && b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged && b.IsBinding) b.WriteValue();
+        }
+
         /// <summary>只读时不能勾选</summary>
         public void ReadAble(bool readOnly) { this.Enabled = !readOnly; }
     }
