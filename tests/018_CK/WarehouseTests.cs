@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.CK.View.View;
@@ -191,6 +192,25 @@ namespace Tests.CK
             Assert.Equal(stock - 5, available);
             Assert.Equal(stock - 5, db.Stock(db.WareHouse));
             Assert.Equal(stock - 5, manager.GetGoodsAvailableAmount(1, db.Goods));
+        }
+
+        [Fact]
+        public void BatchPickerListsABatchWithItsSupplierAndWhatOtherUnapprovedOutBillsHold()
+        {
+            int inBill = SaveInBill(6, 20, "BP18");
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 3);
+            int outBill = SaveOutBill(5, "BP18");
+            var manager = new CK_GoodsStockManager();
+
+            DataRow forOther = manager.GetBatchStock(db.Goods, db.WareHouse, 0).Select("PurchaseBatch = 'BP18'")[0];
+            DataRow forOwn = manager.GetBatchStock(db.Goods, db.WareHouse, outBill).Select("PurchaseBatch = 'BP18'")[0];
+
+            // every column 请选择批号 (CK_BatchStock) names and the out bills take from the chosen batch
+            foreach (string column in new[] { "SupplierID", "SupplierName", "InSupplierID", "PurchaseBatch", "Quantity", "WareQutQuantity",
+                "CanOutQuantity", "Price", "WareHouseName", "inWareHouseID", "inCompanyID", "ManuDate", "ValidityDate" })
+                Assert.True(forOther.Table.Columns.Contains(column), column);
+            Assert.Equal(new[] { 20m, 5m, 15m }, new[] { forOther["Quantity"], forOther["WareQutQuantity"], forOther["CanOutQuantity"] }.Select(Convert.ToDecimal));
+            Assert.Equal(0m, Convert.ToDecimal(forOwn["WareQutQuantity"]));
         }
 
         [Fact]

@@ -17,7 +17,7 @@ namespace Tests.UIWin
     /// <summary>
     /// A scratch account on the SQL Server stand-in made from the account template bin/XBDB3000Z.mdf (the db/ schema), logged
     /// in as admin as the client does, with a few Base rows: unit 901 箱, goods type 801 五金 with goods 701 螺丝 and 702 螺母,
-    /// and BOM 501 of goods 701, saved but not approved (RatifyState 1).
+    /// and BOM 501 of goods 701, saved but not approved (RatifyState 1); approved code rule 601 箱码规则 with one element.
     /// </summary>
     public class ScreenAccount : IDisposable
     {
@@ -37,6 +37,8 @@ namespace Tests.UIWin
             Run(Name, "insert into Base_Goods (InGoodsID, GoodsID, GoodsName, InGoodsTypeID, InUnitID, IsOpen, Dr) values " +
                 "(701, 'G701', N'螺丝', 801, 901, 1, 0), (702, 'G702', N'螺母', 801, 901, 1, 0)");
             Run(Name, "insert into Base_BOM (InBOMID, BOMID, Versions, InGoodsID, Quantity, RatifyState, Dr) values (501, 'B501', 'V1', 701, 1, 1, 0)");
+            Run(Name, "insert into Code_DefRule (InDefRuleID, DefRuleID, DefRuleName, RatifyState, Dr) values (601, 'R601', N'箱码规则', 3, 0)");
+            Run(Name, "insert into Code_DefRuleDtl (InDefRuleID, InItemID, Sequences, ItemPara, ItemLenght, Dr) values (601, 1, 1, '1', 8, 0)");
             before = DALFactory.BusinessDatabase;
             sidBefore = SysParameter.SID;
             DALFactory.BusinessDatabase = string.Format("Data Source={0};Initial Catalog={1};User ID=sa;Password=", server, Name);
@@ -312,6 +314,105 @@ namespace Tests.UIWin
             finally
             {
                 dialog.Dispose();
+            }
+        }
+
+        [Fact]
+        public void MainOrLinesPickerHandsTheChosenMainRow()
+        {
+            // 生码单's 定义码规则 picker: its caller reads the rule's InDefRuleID and DefRuleName
+            CopyMulitDataBase dialog = (CopyMulitDataBase)Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View",
+                "MELVIMEX.BarCodeManager.View.CopyDialog.Code_DefRuleCopyDialog");
+            DataRow[] picked = null;
+            try
+            {
+                dialog.Init();
+                dialog.SelectedDataComplete += delegate(DataRow[] rows) { picked = rows; };
+                WhenModalShown<CopyMulitDataBase>(delegate { dialog.ShowDialog(); }, delegate(CopyMulitDataBase shown)
+                {
+                    DataGridViewRow rule = shown.xfDataGridView.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["InDefRuleID"].Value == 601);
+                    shown.xfDataGridView.CurrentCell = rule.Cells["DefRuleName"];
+                    rule.Selected = true;
+                    shown.xfBtnOK.PerformClick();
+                });
+
+                Assert.Equal("箱码规则", picked.Single()["DefRuleName"]);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+            finally
+            {
+                dialog.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CheckBoxBoundToAByteFlagShowsAndWritesIt()
+        {
+            // 组装单's 只扫组装码: CheckState bound to a byte column of the data set
+            DataTable bill = new DataTable();
+            bill.Columns.Add("OnlyAssemblyBarCode", typeof(byte));
+            bill.Rows.Add((byte)1);
+            var box = new MELVIMEX.UI.Win.Controls.XFCheckBox();
+            box.DataBindings.Add(new Binding("CheckState", bill, "OnlyAssemblyBarCode", true, DataSourceUpdateMode.OnPropertyChanged));
+            var form = new Form();
+            form.Controls.Add(box); // bound before it joins the form, as the designers do
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal(CheckState.Checked, box.CheckState);
+
+                // the user ticks it off
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+                Assert.Equal(CheckState.Unchecked, box.CheckState);
+                Assert.Equal((byte)0, bill.Rows[0]["OnlyAssemblyBarCode"]);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void GoodsCellButtonOpensTheGoodsPickerWhichFillsReadOnlyColumns()
+        {
+            // 采购退货出库 / 采购收货通知单: the screen's CellButtonClick serves the other columns (refusing a line without
+            // goods), and the line data set's GoodsName column is read-only
+            var bill = new DataSet();
+            DataTable lines = bill.Tables.Add("CG_PurchaseBillDtl");
+            lines.Columns.Add("SysNo", typeof(int));
+            lines.Columns.Add("InGoodsID", typeof(int));
+            lines.Columns.Add("GoodsName", typeof(string)).ReadOnly = true;
+            lines.Rows.Add(5, DBNull.Value, DBNull.Value);
+            var grid = new XFDataGridView
+            {
+                Dock = DockStyle.Fill, ObjectDataSet = bill, SubObjectName = "CG_PurchaseBillDtl", SubInIDName = "SysNo",
+                EditShowDropDownGoodsForm = true, CellClickColumnName = "GoodsName,WareHouseName", AllowUserToAddRows = false, DataSource = lines
+            };
+            int screenHandled = 0;
+            grid.CellButtonClick += delegate { screenHandled++; };
+            var form = new Form();
+            form.Controls.Add(grid);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                grid.CurrentCell = grid.Rows[0].Cells["GoodsName"];
+                Button button = (Button)typeof(XFDataGridView).GetField("btnSelect", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+                WhenModalShown<CopyMulitDataBase>(delegate { button.PerformClick(); }, delegate(CopyMulitDataBase dialog)
+                {
+                    foreach (DataGridViewRow row in dialog.xfDataGridView.Rows)
+                        row.Selected = Convert.ToInt32(((DataRowView)row.DataBoundItem)["InGoodsID"]) == 701;
+                    dialog.xfBtnOK.PerformClick();
+                });
+
+                Assert.Equal(0, screenHandled);
+                Assert.Equal("螺丝", lines.Rows[0]["GoodsName"]);
+                Assert.Equal(701, lines.Rows[0]["InGoodsID"]);
+            }
+            finally
+            {
+                form.Dispose();
             }
         }
 
