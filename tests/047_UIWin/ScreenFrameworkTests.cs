@@ -228,6 +228,33 @@ namespace Tests.UIWin
         }
 
         [Fact]
+        public void GridCellStillBeingTypedWhenSaveIsClickedIsSaved()
+        {
+            // 供应商信息's contact grid: the name is typed into the cell and 保存 clicked without leaving it
+            EditBaseForm edit = (EditBaseForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_SupplierView");
+            try
+            {
+                edit.Show();
+                edit.NewOpenBill();
+                Type(edit, "xfTxtBoxSupplierName", "五金厂");
+                XFDataGridView contacts = (XFDataGridView)edit.GetType().GetField("xfdgBase_SupplierDtl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit);
+                contacts.Focus();
+                contacts.CurrentCell = contacts.Rows[contacts.NewRowIndex].Cells["Contacter"];
+                Assert.True(contacts.BeginEdit(true));
+                contacts.EditingControl.Text = "王工";
+                Application.DoEvents();
+                List<string> boxes = WithMessageBoxes(delegate { Assert.True(edit.Save()); });
+
+                Assert.Empty(boxes);
+                Assert.Equal("王工", Scalar("select Contacter from Base_SupplierDtl where InSupplierID=" + edit.CurrInObjectIDValue));
+            }
+            finally
+            {
+                edit.Dispose();
+            }
+        }
+
+        [Fact]
         public void ApprovalWritesRatifyStateLocksTheBillAndCancellingUnlocksIt()
         {
             EditStardardForm view = (EditStardardForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_BOMView");
