@@ -444,6 +444,31 @@ namespace Tests.UIWin
         }
 
         [Fact]
+        public void LabelColourBoundToAQuantityLeavesBothAlone()
+        {
+            // 仓库信息's designer binds xfLblMaxQuantity.BackColor to the Decimal MaxQuantity
+            DataTable wareHouse = new DataTable();
+            wareHouse.Columns.Add("MaxQuantity", typeof(decimal));
+            wareHouse.Rows.Add(500m);
+            var label = new MELVIMEX.UI.Win.Controls.XFLable();
+            label.DataBindings.Add(new Binding("BackColor", wareHouse, "MaxQuantity", true, DataSourceUpdateMode.OnPropertyChanged));
+            var form = new Form();
+            form.Controls.Add(label);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                label.BackColor = System.Drawing.Color.Red;
+
+                Assert.Equal(500m, wareHouse.Rows[0]["MaxQuantity"]);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void GoodsChosenInTheCopyDialogBecomeLinesOfTheBill()
         {
             // a bill's line grid as the bill screens' designers set it up: lines of CG_PurchaseOrderDtl under order 77, one

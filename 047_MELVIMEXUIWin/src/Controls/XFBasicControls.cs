@@ -7,7 +7,17 @@ namespace MELVIMEX.UI.Win.Controls
 
     public class XFLable : Label
     {
-        public XFLable() { }
+        public XFLable()
+        {
+            // 颜色绑定到不是颜色的字段(仓库信息的最大存储量 Decimal): .NET 格式化失败时颜色不变、不报错也不写回, Mono 抛出
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding b = e.Element as Binding;
+                if (b == null || e.Action != CollectionChangeAction.Add || b.PropertyName != "BackColor") return;
+                b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                b.Format += delegate(object o, ConvertEventArgs c) { if (!(c.Value is System.Drawing.Color)) c.Value = BackColor; };
+            };
+        }
         public XFLable(IContainer container) : this() { container.Add(this); }
     }
 
