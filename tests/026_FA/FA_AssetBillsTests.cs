@@ -142,6 +142,24 @@ namespace Tests.FA
         }
 
         [Fact]
+        public void AssetTypesUsefulLifeFitsTheCardsWholeYears()
+        {
+            // the 资产类别 picker lists FA_AssetTypeManager.LoadData; the card (FA_AssetInfoView) writes the chosen type's
+            // UseYear as text into its data set's int UseYear column
+            db.Exec("insert into FA_AssetType (AssetTypeID, AssetTypeName, ParentAssetTypeID, UseYear, Dr) values ('AT900', '叉车类', 0, 4, 0)");
+            var list = new DataSet();
+            list.Tables.Add(new DataTable("FA_AssetType"));
+            FA_AssetTypeManager.LoadData(" AssetTypeID = 'AT900' ", list);
+            var card = new DataTable("FA_AssetInfo");
+            card.Columns.Add("UseYear", typeof(int));
+            DataRow row = card.Rows.Add();
+
+            row["UseYear"] = QConvert.ToString(list.Tables[0].Rows[0]["UseYear"]);
+
+            Assert.Equal(4, row["UseYear"]);
+        }
+
+        [Fact]
         public void AssetCardGetsABarCodeAndListsItsAccessoryAfterIt()
         {
             var manager = new FA_AssetInfoManager();
