@@ -7,7 +7,17 @@ namespace MELVIMEX.UI.Win.Controls
 
     public class XFLable : Label
     {
-        public XFLable() { }
+        public XFLable()
+        {
+            // 颜色绑定到不是颜色的字段(仓库信息的最大存储量 Decimal): .NET 格式化失败时颜色不变、不报错也不写回, Mono 抛出
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding b = e.Element as Binding;
+                if (b == null || e.Action != CollectionChangeAction.Add || b.PropertyName != "BackColor") return;
+                b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                b.Format += delegate(object o, ConvertEventArgs c) { if (!(c.Value is System.Drawing.Color)) c.Value = BackColor; };
+            };
+        }
         public XFLable(IContainer container) : this() { container.Add(this); }
     }
 
@@ -26,16 +36,24 @@ namespace MELVIMEX.UI.Win.Controls
         {
             XFBindingNull.Attach(this, "Checked", delegate { return false; });
             XFBindingNull.Attach(this, "CheckState", delegate { return CheckState.Unchecked; });
-            // CheckState bound to a bit column: .NET's formatter turns bool into CheckState and back, Mono's throws
+            // CheckState bound to a bit (or byte, e.g. 组装单's OnlyAssemblyBarCode) column: .NET's formatter turns bool into CheckState and back, Mono's throws
             DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
             {
                 Binding b = e.Element as Binding;
                 if (b == null || e.Action != CollectionChangeAction.Add || b.PropertyName != "CheckState") return;
-                b.Format += delegate(object o, ConvertEventArgs c) { if (c.Value is bool) c.Value = (bool)c.Value ? CheckState.Checked : CheckState.Unchecked; };
-                b.Parse += delegate(object o, ConvertEventArgs c) { if (c.Value is CheckState && c.DesiredType == typeof(bool)) c.Value = (CheckState)c.Value != CheckState.Unchecked; };
+                b.Format += delegate(object o, ConvertEventArgs c) { if (c.Value is bool || c.Value is byte) c.Value = System.Convert.ToBoolean(c.Value) ? CheckState.Checked : CheckState.Unchecked; };
+                b.Parse += delegate(object o, ConvertEventArgs c) { if (c.Value is CheckState && (c.DesiredType == typeof(bool) || c.DesiredType == typeof(byte))) c.Value = System.Convert.ChangeType((CheckState)c.Value != CheckState.Unchecked, c.DesiredType); };
             };
         }
         public XFCheckBox(IContainer container) : this() { container.Add(this); }
+
+        /// <summary>勾选写回 CheckState 的 OnPropertyChanged 绑定: Mono 不在 CheckState 改变时写回(.NET 写回)</summary>
+        protected override void OnClick(System.EventArgs e)
+        {
+            base.OnClick(e);
+            Binding b = DataBindings["CheckState"];
+            if (b != null && b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged && b.IsBinding) b.WriteValue();
+        }
 
         /// <summary>只读时不能勾选</summary>
         public void ReadAble(bool readOnly) { this.Enabled = !readOnly; }
