@@ -825,9 +825,9 @@ INSERT IGNORE INTO Sys_UserRightDtl (SysNo, InUserRightID, InUserID, InRightGrou
 VALUES (1, 1, 1, 1, '系统管理员', 0);
 
 -- Parameters of company 1, at the client's own defaults (SysParameter).
-INSERT INTO Sys_ParameterSet (ParameterSetID, InCompanyID, TaxRate, InWareHouseID, FormatNumber, FormatNumberMoney, InClientID,
+INSERT INTO Sys_ParameterSet (ParameterSetID, InCompanyID, TaxRate, InWareHouseID, FormatNumber, FormatNumberMoney, CostMethod, InClientID,
   CodeType, TipOverDays, BarCodePassDays, ShowCount, NeedComparePrice, CodeApplyType, CodeExportSeq, DoBillUser, DoBillDate)
-SELECT '1', 1, 17, 0, 2, 2, 0, '商品条码', 0, 365, 30, 0, 1, '降序', 1, NOW() FROM DUAL
+SELECT '1', 1, 17, 0, 2, 2, '移动平均法', 0, '商品条码', 0, 365, 30, 0, 1, '降序', 1, NOW() FROM DUAL
 WHERE NOT EXISTS (SELECT 1 FROM Sys_ParameterSet WHERE InCompanyID = 1);
 
 -- Bill-number rules of the system bills (rule key: "<table>View").

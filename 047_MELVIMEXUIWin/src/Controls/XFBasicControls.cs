@@ -73,17 +73,20 @@ namespace MELVIMEX.UI.Win.Controls
 
         // A SelectedValue bound to an int column over items whose values are text (Base_RelType.RelTypeID '1'), or the
         // other way round: .NET finds the item (the DataView converts the key), Mono compares with Equals and selects
-        // none. The bound value is given the items' value type before it is pushed.
+        // none. The bound value is given the items' value type before it is pushed. Likewise a SelectedItem bound to an int
+        // column over text items (参数设置's 数量小数位 "2"): Mono deselects, and writes the empty choice back, where .NET
+        // keeps the selection.
         private void MatchSelectedValueType()
         {
             DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
             {
                 Binding binding = e.Element as Binding;
-                if (binding == null || e.Action != CollectionChangeAction.Add || binding.PropertyName != "SelectedValue") return;
+                if (binding == null || e.Action != CollectionChangeAction.Add || (binding.PropertyName != "SelectedValue" && binding.PropertyName != "SelectedItem")) return;
+                bool item = binding.PropertyName == "SelectedItem";
                 binding.Format += delegate(object s, ConvertEventArgs c)
                 {
-                    if (c.Value == null || c.Value is System.DBNull || Items.Count == 0 || string.IsNullOrEmpty(ValueMember)) return;
-                    object first = FilterItemOnProperty(Items[0], ValueMember);
+                    if (c.Value == null || c.Value is System.DBNull || Items.Count == 0 || (!item && string.IsNullOrEmpty(ValueMember))) return;
+                    object first = item ? Items[0] : FilterItemOnProperty(Items[0], ValueMember);
                     if (first == null || first is System.DBNull || first.GetType() == c.Value.GetType()) return;
                     try { c.Value = System.Convert.ChangeType(c.Value, first.GetType(), System.Globalization.CultureInfo.InvariantCulture); }
                     catch (System.FormatException) { }
