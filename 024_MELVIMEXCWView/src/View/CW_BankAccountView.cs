@@ -71,7 +71,10 @@ namespace MELVIMEX.CW.View.View
         {
             base.NewComplete();
             // A new record clears the row, so the fixed parent and the locked combo must be set
-            // again after the base reset.
+            // again after the base reset: into the row itself, since the combo may still hold the
+            // key from Init and then pushes nothing (the row's empty value would blank it later).
+            DataRowView row = this.bsCW_AccountantSubject.Current as DataRowView;
+            if (row != null) row["ParentSubjectID"] = 5;
             xfComBoxTreParentSubjectID.Key = 5;
             xfComBoxTreParentSubjectID.Enabled = false;
         }

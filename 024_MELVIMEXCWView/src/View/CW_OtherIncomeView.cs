@@ -112,7 +112,10 @@ namespace MELVIMEX.CW.View.View
             base.NewComplete();
 
             // New resets the bound row, so the fixed parent key and the locked combo are set again
-            // after every New.
+            // after every New: into the row itself, since the combo may still hold the key from Init
+            // and then pushes nothing (the row's empty value would blank it later).
+            DataRowView drView = this.bsCW_AccountantSubject.Current as DataRowView;
+            if (drView != null) drView["ParentSubjectID"] = 6;
             this.xfComBoxTreParentSubjectID.Key = 6;
             xfComBoxTreParentSubjectID.Enabled = false; //一级科目父级都为其它收入
         }
