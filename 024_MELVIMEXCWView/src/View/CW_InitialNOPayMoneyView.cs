@@ -90,8 +90,10 @@ namespace MELVIMEX.CW.View.View
         {
             base.EndInit();
             // Runs after the base class has finished loading, so the lookup matches the type
-            // stored in the loaded row.
-            SetBindInCompanyID();
+            // stored in the loaded row; a new row, still without a type, takes the one the combo shows.
+            DataRowView drv = bsCW_InitialNOPayMoney.Current as DataRowView;
+            if (drv != null && drv["InRelTypeID"] == DBNull.Value) xfComBoxCompType_SelectedIndexChanged(xfComBoxCompType, EventArgs.Empty);
+            else SetBindInCompanyID();
         }
         /// <summary>
         /// 结束控件编辑
@@ -267,8 +269,11 @@ namespace MELVIMEX.CW.View.View
         {
             // Pushes the combo box's SelectedValue into the current row before the lookup is
             // reconfigured. SetBindInCompanyID reads InRelTypeID from the row, not from the combo
-            // box, so without this it would still see the previous type.
-            bsCW_InitialNOPayMoney.EndEdit();
+            // box, so without this it would still see the previous type (ending the row's edit does
+            // not push it: the binding writes the combo's value only on validation).
+            DataRowView drv = bsCW_InitialNOPayMoney.Current as DataRowView;
+            if (drv != null && xfComBoxCompType.SelectedValue != null && QConvert.ToInt32(drv["InRelTypeID"]) != QConvert.ToInt32(xfComBoxCompType.SelectedValue))
+                drv["InRelTypeID"] = xfComBoxCompType.SelectedValue;
             SetBindInCompanyID();
         }
 
