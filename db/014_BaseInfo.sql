@@ -555,7 +555,7 @@ CREATE TABLE IF NOT EXISTS Base_GoodsWareHouse (
 
 CREATE TABLE IF NOT EXISTS Base_Invoice (
   InInvoiceID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  InvoiceID INT,
+  InvoiceID VARCHAR(50),
   InvoiceName VARCHAR(200),
   ParentInvoiceID INT,
   DoBillUser INT,
