@@ -877,24 +877,32 @@ BEGIN
   UPDATE CW_AccountantSubject SET TotalMoney = IFNULL(TotalMoney, 0) + IFNULL(p_Money, 0) WHERE InSubjectID = p_InSubjectID;
 END;;
 
--- Receipts (40) put the account lines' money into the accounts, refunds (41) take it out; bill lines on opening
+-- Receipts (40) put the account lines' money into the accounts, refunds (41) take it out; lines of 预收款 (10) draw on
+-- the client's advance balance (a refund's put it back, as the screen's hint says); bill lines on opening
 -- receivables (Type 2) count as received on them.
 CREATE OR REPLACE PROCEDURE CW_BookGathering(p_ID INT, p_Sign INT)
 BEGIN
   DECLARE k INT DEFAULT p_Sign * IF((SELECT InBillTypeID FROM CW_Gathering WHERE InGatheringID = p_ID) = 41, -1, 1);
   UPDATE CW_AccountantSubject s JOIN (SELECT InSubjectID, SUM(Money) AS m FROM CW_GatheringDtl WHERE InGatheringID = p_ID GROUP BY InSubjectID) d
     ON d.InSubjectID = s.InSubjectID SET s.TotalMoney = IFNULL(s.TotalMoney, 0) + k * IFNULL(d.m, 0);
+  UPDATE Base_Client c JOIN CW_Gathering g ON g.InCompanyID = c.InClientID
+    SET c.Balance = IFNULL(c.Balance, 0) - k * (SELECT IFNULL(SUM(Money), 0) FROM CW_GatheringDtl WHERE InGatheringID = p_ID AND InSubjectID = 10)
+    WHERE g.InGatheringID = p_ID;
   UPDATE CW_InitialNOPayMoney o JOIN (SELECT InSalesBillID, SUM(GatheringMoney) AS m FROM CW_GatheringBillDtl WHERE InGatheringID = p_ID AND Type = 2 GROUP BY InSalesBillID) d
     ON d.InSalesBillID = o.InCliSupID SET o.PayTotalMoney = IFNULL(o.PayTotalMoney, 0) + k * IFNULL(d.m, 0);
 END;;
 
 -- Payments (42) take the account lines' money out of the accounts and count as paid on the purchase in-bills
--- (BillPaySumMoney) and opening payables (Type 2); refunds (43) put it back into the accounts.
+-- (BillPaySumMoney) and opening payables (Type 2); refunds (43) put it back into the accounts. Lines of 预付款 (9)
+-- draw on the supplier's advance balance (a refund's put it back, as the screen's hint says).
 CREATE OR REPLACE PROCEDURE CW_BookPayment(p_ID INT, p_Sign INT)
 BEGIN
   DECLARE v_Back INT DEFAULT (SELECT InBillTypeID FROM CW_Payment WHERE InPaymentID = p_ID) = 43;
   UPDATE CW_AccountantSubject s JOIN (SELECT InSubjectID, SUM(Money) AS m FROM CW_PaymentDtl WHERE InPaymentID = p_ID GROUP BY InSubjectID) d
     ON d.InSubjectID = s.InSubjectID SET s.TotalMoney = IFNULL(s.TotalMoney, 0) + p_Sign * IF(v_Back, 1, -1) * IFNULL(d.m, 0);
+  UPDATE Base_Supplier b JOIN CW_Payment p ON p.InCompanyID = b.InSupplierID
+    SET b.Balance = IFNULL(b.Balance, 0) + p_Sign * IF(v_Back, 1, -1) * (SELECT IFNULL(SUM(Money), 0) FROM CW_PaymentDtl WHERE InPaymentID = p_ID AND InSubjectID = 9)
+    WHERE p.InPaymentID = p_ID;
   IF NOT v_Back THEN
     UPDATE CK_StorageInBill b JOIN (SELECT InPurchaseBillID, SUM(PaymentMoney) AS m FROM CW_PaymentBillDtl WHERE InPaymentID = p_ID AND Type = 1 GROUP BY InPurchaseBillID) d
       ON d.InPurchaseBillID = b.InStorageInBillID SET b.BillPaySumMoney = IFNULL(b.BillPaySumMoney, 0) + p_Sign * IFNULL(d.m, 0);

@@ -92,6 +92,24 @@ namespace Tests.BaseInfo
         }
 
         [Fact]
+        public void NewInvoiceTypeKeepsItsCode()
+        {
+            DataSet ds = new DataSet();
+            DataTable dt = ds.Tables.Add("Base_Invoice");
+            dt.Columns.Add("InInvoiceID", typeof(int));
+            dt.Columns.Add("InvoiceID");
+            dt.Columns.Add("InvoiceName");
+            dt.Columns.Add("DoBillUser", typeof(int));
+            dt.Columns.Add("DoBillDate", typeof(DateTime));
+            Base_InvoiceManager manager = new Base_InvoiceManager();
+            manager.NewBill(ds);
+            dt.Rows[0]["InvoiceName"] = "增值税专用发票";
+
+            Assert.True(manager.SaveBill());
+            Assert.Equal(dt.Rows[0]["InvoiceID"], DALFactory.GetDataAccess().GetObject("select InvoiceID from Base_Invoice where InvoiceName = '增值税专用发票'"));
+        }
+
+        [Fact]
         public void UnitListScreenLoadsTheLiveUnits()
         {
             db.Insert("insert into Base_Unit (InUnitID, UnitID, UnitName, Dr) values (9001, 'UL1', '台', 0)");

@@ -314,6 +314,32 @@ namespace Tests.CW
         }
 
         [Fact]
+        public void PaymentFromAdvancesDrawsOnTheSuppliersBalanceUntilTakenBack()
+        {
+            db.Run("insert into Base_Supplier (InSupplierID, SupplierID, SupplierName, Balance, Dr) values (923, 'S923', '供应商丁', 500, 0)");
+            db.Run("insert into CW_Payment (InPaymentID, PaymentID, InCompanyID, InBillTypeID, RatifyState, Dr) values (9042, 'FK9042', 923, 42, 1, 0)");
+            db.Run("insert into CW_PaymentDtl (SysNo, InPaymentID, InSubjectID, Money, Dr) values (9042, 9042, 9, 200, 0)");
+
+            db.Ratify("CW_Payment", "InPaymentID", 9042, 3);
+            Assert.Equal(300m, Convert.ToDecimal(db.Scalar("select Balance from Base_Supplier where InSupplierID=923")));
+
+            db.Ratify("CW_Payment", "InPaymentID", 9042, 1);
+            Assert.Equal(500m, Convert.ToDecimal(db.Scalar("select Balance from Base_Supplier where InSupplierID=923")));
+        }
+
+        [Fact]
+        public void ReceiptFromAdvancesDrawsOnTheClientsBalance()
+        {
+            db.Run("insert into Base_Client (InClientID, ClientID, ClientName, Balance, Dr) values (943, 'C943', '客户戊', 400, 0)");
+            db.Run("insert into CW_Gathering (InGatheringID, GatheringID, InCompanyID, InBillTypeID, RatifyState, Dr) values (9440, 'SK9440', 943, 40, 1, 0)");
+            db.Run("insert into CW_GatheringDtl (SysNo, InGatheringID, InSubjectID, Money, Dr) values (9440, 9440, 10, 150, 0)");
+
+            db.Ratify("CW_Gathering", "InGatheringID", 9440, 3);
+
+            Assert.Equal(250m, Convert.ToDecimal(db.Scalar("select Balance from Base_Client where InClientID=943")));
+        }
+
+        [Fact]
         public void ListOfAnotherCompanyIsLeftOutUnlessAllCompaniesAreAsked()
         {
             db.Run("insert into CW_Transfer (InTransferID, TransferID, InComID, RatifyState, Dr) values (9701, 'ZZ9701', 97, 1, 0)");
@@ -377,6 +403,54 @@ namespace Tests.CW
             DataRow total = shown.Rows[shown.Rows.Count - 1];
             Assert.Equal("总计：", total["ClientName"]);
             Assert.Equal(Convert.ToDecimal(shown.Compute("sum(LastMoney)", "ClientName<>'总计：'")), Convert.ToDecimal(total["LastMoney"]));
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>新建 on the list screen as the menu opens it; the job gets the new bill's edit screen.</summary>
+        static void WithNewBill(string list, Action<EditBaseForm> job)
+        {
+            var form = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View." + list);
+            form.Show();
+            Application.DoEvents();
+            form.New(0);
+            var edit = (EditBaseForm)form.MainEdit;
+            job(edit);
+            edit.Dispose();
+            form.Dispose();
+        }
+
+        [Fact]
+        public void NewBankAccountIsSavedUnderBankAccounts()
+        {
+            WithNewBill("CW_BankAccountList", edit =>
+            {
+                Control name = Field<Control>(edit, "xfTxtBoxSubjectName");
+                name.Text = "光大银行";
+                foreach (Binding b in name.DataBindings) b.WriteValue();
+
+                Assert.True(edit.Save());
+                Assert.Equal(5, Convert.ToInt32(db.Scalar("select ParentSubjectID from CW_AccountantSubject where InSubjectID=" + edit.CurrInObjectIDValue)));
+            });
+        }
+
+        [Fact]
+        public void OpeningBalanceUnitPickerFollowsTheUnitTypeShown()
+        {
+            WithNewBill("CW_InitialNOPayMoneyList", edit =>
+            {
+                ComboBox type = Field<ComboBox>(edit, "xfComBoxCompType");
+                var unit = Field<MELVIMEX.UI.Win.Common.DataControls.XFTextButton>(edit, "xfTxtBtnInCompanyID");
+
+                Assert.Equal("客户", type.Text);
+                Assert.Equal("Base_Client", unit.TableNameOrViewName);
+                type.SelectedIndex = 1;
+                Assert.Equal("Base_Supplier", unit.TableNameOrViewName);
+                Assert.Equal(2, Convert.ToInt32(edit.MainRow["InRelTypeID"]));
+            });
         }
     }
 }
