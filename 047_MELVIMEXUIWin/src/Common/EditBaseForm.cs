@@ -352,6 +352,7 @@ namespace MELVIMEX.UI.Win.Common
                 foreach (Binding b in c.DataBindings)
                     if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.IsBinding)
                         try { b.WriteValue(); } catch (FormatException) { } catch (InvalidCastException) { } // 不能转换的输入不写回(.NET 同样)
+            WriteShownDates(this);
             if (_ObjectDataSet == null) return;
             foreach (DataTable dt in _ObjectDataSet.Tables)
             {
@@ -361,6 +362,16 @@ namespace MELVIMEX.UI.Win.Common
                 }
             }
             if (MainRow != null && MainRow.RowState == DataRowState.Unchanged && _ObjectDataSet.HasChanges()) MainRow.SetModified(); // .NET 的 EndCurrentEdit 把表头控件值写回(行变 Modified), Mono 不写: 只改表身时表头照样保存(SaveBill 按表头行数判成败)
+        }
+
+        /// <summary>日期框显示而没有绑定来的日期(空、超出范围)写回数据行</summary>
+        private static void WriteShownDates(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                XFDateTimePicker picker = c as XFDateTimePicker;
+                if (picker != null) picker.WriteShownDate(); else WriteShownDates(c);
+            }
         }
 
         #endregion

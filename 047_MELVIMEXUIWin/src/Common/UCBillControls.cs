@@ -163,13 +163,16 @@ namespace MELVIMEX.UI.Win.Common
             set { xfTxtBtnDoBillUser.Key = QConvert.ToInt32(value); }
         }
 
-        /// <summary>制单日期</summary>
+        /// <summary>制单日期(日期, 或数据集列没有类型时 NewBill 给的日期文本)</summary>
         public object DoBillDate
         {
             get { return xfDTPDoBillDate.Value; }
             set
             {
-                if (value is DateTime && (DateTime)value >= xfDTPDoBillDate.MinDate) xfDTPDoBillDate.Value = (DateTime)value;
+                DateTime date;
+                if (value is DateTime) date = (DateTime)value;
+                else if (!(value is string) || !DateTime.TryParse((string)value, out date)) return;
+                if (date >= xfDTPDoBillDate.MinDate) xfDTPDoBillDate.Value = date;
             }
         }
 

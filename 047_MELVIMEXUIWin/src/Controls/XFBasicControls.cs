@@ -98,11 +98,22 @@ namespace MELVIMEX.UI.Win.Controls
 
     public class XFDateTimePicker : DateTimePicker
     {
-        /// <summary>绑定的日期为空时保留当前显示的日期</summary>
+        /// <summary>绑定的日期为空(或超出范围)时保留当前显示的日期, 保存时写回</summary>
         public XFDateTimePicker()
         {
             // Custom 而没有 CustomFormat 时 Windows 按短日期显示, Mono 什么也不显示(设计器多是这样): 给短日期格式
             CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+            // 绑定的日期超出 MinDate..MaxDate(如 NewBill 给的 DateTime.MinValue)时同样保留显示的日期, 保存时写回(WriteShownDate)
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding binding = e.Element as Binding;
+                if (binding == null || e.Action != CollectionChangeAction.Add || (binding.PropertyName != "Text" && binding.PropertyName != "Value")) return;
+                binding.Format += delegate(object s, ConvertEventArgs c)
+                {
+                    if (c.Value is System.DateTime && !InRange((System.DateTime)c.Value))
+                        c.Value = binding.PropertyName == "Text" ? (object)this.Text : this.Value;
+                };
+            };
             XFBindingNull.Attach(this, "Value", delegate { return this.Value; });
             // Text bound to an empty date column: Mono's DateTimePicker cannot parse ""; keep the shown date
             XFBindingNull.Attach(this, "Text", delegate { return this.Text; });
@@ -119,6 +130,25 @@ namespace MELVIMEX.UI.Win.Controls
             };
         }
         public XFDateTimePicker(IContainer container) : this() { container.Add(this); }
+
+        private bool InRange(System.DateTime date)
+        {
+            return date >= MinDate && date <= MaxDate;
+        }
+
+        /// <summary>绑定的日期为空或超出范围(显示的是自己的日期)时把显示的日期写回数据行: .NET 保存时把控件值写回, Mono 只在值改变时写</summary>
+        internal void WriteShownDate()
+        {
+            Binding write = DataBindings["Value"] ?? DataBindings["Text"];
+            if (write == null || !write.IsBinding || write.BindingManagerBase.Count == 0) return;
+            System.Data.DataRowView row = write.BindingManagerBase.Current as System.Data.DataRowView;
+            string field = write.BindingMemberInfo.BindingField;
+            if (row == null || !row.Row.Table.Columns.Contains(field)) return;
+            System.DateTime date;
+            object value = row[field];
+            if (value is System.DateTime ? InRange((System.DateTime)value) : value is string && System.DateTime.TryParse((string)value, out date) && InRange(date)) return;
+            write.WriteValue();
+        }
 
         /// <summary>
         /// 日期文本: any date text, as Windows reads it (Mono parses it with CustomFormat, and a Custom
