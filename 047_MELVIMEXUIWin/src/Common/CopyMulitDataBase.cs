@@ -259,8 +259,10 @@ namespace MELVIMEX.UI.Win.Common
             TreeDataBind();
         }
 
+        /// <summary>载入数据: 树的数据没有给定时从 TableOrViewName 读取(子类的 LoadData 在 base.LoadData() 之后按它过滤列表)</summary>
         public virtual void LoadData()
         {
+            if (_TreeDataSource == null) _TreeDataSource = ReadTreeData();
         }
 
         public virtual void FilterData(string filter)
@@ -383,10 +385,7 @@ namespace MELVIMEX.UI.Win.Common
         private void TreeDataBind()
         {
             xfTreeView.Nodes.Clear();
-            DataTable dt = _TreeDataSource;
-            if (dt == null && !string.IsNullOrEmpty(_TableOrViewName) && !string.IsNullOrEmpty(_TextColumnName))
-                dt = _TreeFilter.Trim().Length == 0 ? DALFactory.GetDataAccess().GetDataTableByTableOrViewName(_TableOrViewName)
-                    : DALFactory.GetDataAccess().GetDataTableBySQL(string.Format("select * from {0} where {1}", _TableOrViewName, _TreeFilter));
+            DataTable dt = _TreeDataSource ?? ReadTreeData();
             if (dt == null)
             {
                 xfSplitContainer1.Panel1Collapsed = true;
@@ -396,6 +395,13 @@ namespace MELVIMEX.UI.Win.Common
             TreeNode root = xfTreeView.Nodes.Add(_RootCaption);
             ListTreeBuilder.Fill(root, dt, _TextColumnName, _TagColumName, _ParentColumnName);
             root.Expand();
+        }
+
+        private DataTable ReadTreeData()
+        {
+            if (string.IsNullOrEmpty(_TableOrViewName) || string.IsNullOrEmpty(_TextColumnName)) return null;
+            return _TreeFilter.Trim().Length == 0 ? DALFactory.GetDataAccess().GetDataTableByTableOrViewName(_TableOrViewName)
+                : DALFactory.GetDataAccess().GetDataTableBySQL(string.Format("select * from {0} where {1}", _TableOrViewName, _TreeFilter));
         }
 
         #endregion
