@@ -44,7 +44,7 @@ namespace MELVIMEX.UI.Win.Controls
     }
 
     /// <summary>
-    /// 数值文本框：只能输入数字和小数点（isNegative 时可输入负号），IsInput=false 时不能输入；
+    /// 数值文本框：只能输入数字和小数点（isNegative 时可输入负号），ReadOnly 时不能输入；
     /// 离开时按 intDecimal 位小数显示（空为 0）。
     /// </summary>
     public class XFDecimalTextBox : TextBox
@@ -56,9 +56,19 @@ namespace MELVIMEX.UI.Win.Controls
         public XFDecimalTextBox()
         {
             this.TextAlign = HorizontalAlignment.Right;
+            // 空文本写回空值, 如 .NET 的绑定(Mono 把 "" 交给数值转换: " is not a valid value for Decimal")
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding binding = e.Element as Binding;
+                if (binding == null || e.Action != CollectionChangeAction.Add) return;
+                binding.Parse += delegate(object s, ConvertEventArgs c)
+                {
+                    if (c.Value is string && ((string)c.Value).Trim().Length == 0 && c.DesiredType != typeof(string)) c.Value = DBNull.Value;
+                };
+            };
         }
 
-        /// <summary>是否允许输入</summary>
+        /// <summary>设计器的设置: 画面在要填的金额框(转账金额、期初金额)和只读的余额框上都设为 false, 不决定能否输入(那是 ReadOnly)</summary>
         [DefaultValue(true)]
         public bool IsInput
         {
@@ -104,7 +114,7 @@ namespace MELVIMEX.UI.Win.Controls
         {
             base.OnKeyPress(e);
             if (e.Handled || char.IsControl(e.KeyChar)) return;
-            if (!_IsInput || this.ReadOnly) { e.Handled = true; return; }
+            if (this.ReadOnly) { e.Handled = true; return; }
             string text = this.Text.Remove(this.SelectionStart, this.SelectionLength).Insert(this.SelectionStart, e.KeyChar.ToString());
             if (char.IsDigit(e.KeyChar)) return;
             // 小数点只能有一个且允许小数时才能输入；负号只能在最前面
