@@ -26,13 +26,13 @@ namespace MELVIMEX.UI.Win.Controls
         {
             XFBindingNull.Attach(this, "Checked", delegate { return false; });
             XFBindingNull.Attach(this, "CheckState", delegate { return CheckState.Unchecked; });
-            // CheckState bound to a bit column: .NET's formatter turns bool into CheckState and back, Mono's throws
+            // CheckState bound to a bit (or byte, e.g. 组装单's OnlyAssemblyBarCode) column: .NET's formatter turns bool into CheckState and back, Mono's throws
             DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
             {
                 Binding b = e.Element as Binding;
                 if (b == null || e.Action != CollectionChangeAction.Add || b.PropertyName != "CheckState") return;
-                b.Format += delegate(object o, ConvertEventArgs c) { if (c.Value is bool) c.Value = (bool)c.Value ? CheckState.Checked : CheckState.Unchecked; };
-                b.Parse += delegate(object o, ConvertEventArgs c) { if (c.Value is CheckState && c.DesiredType == typeof(bool)) c.Value = (CheckState)c.Value != CheckState.Unchecked; };
+                b.Format += delegate(object o, ConvertEventArgs c) { if (c.Value is bool || c.Value is byte) c.Value = System.Convert.ToBoolean(c.Value) ? CheckState.Checked : CheckState.Unchecked; };
+                b.Parse += delegate(object o, ConvertEventArgs c) { if (c.Value is CheckState && (c.DesiredType == typeof(bool) || c.DesiredType == typeof(byte))) c.Value = System.Convert.ChangeType((CheckState)c.Value != CheckState.Unchecked, c.DesiredType); };
             };
         }
         public XFCheckBox(IContainer container) : this() { container.Add(this); }
