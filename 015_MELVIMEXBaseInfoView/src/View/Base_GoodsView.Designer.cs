@@ -1458,7 +1458,8 @@ namespace MELVIMEX.BaseInfo.View.View
             // 
             this.xfPanel3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right))));
             this.xfPanel3.AutoScroll = true;
-            this.xfPanel3.AutoSize = true;
+            // stretched by its anchors (Mono sizes an AutoSize panel to its content, leaving the centred unit box and grid off its left edge)
+            this.xfPanel3.AutoSize = false;
             this.xfPanel3.BackColor = System.Drawing.Color.Transparent;
             this.xfPanel3.Controls.Add(this.linkLabel1);
             this.xfPanel3.Controls.Add(this.flowLayoutPanel1);
