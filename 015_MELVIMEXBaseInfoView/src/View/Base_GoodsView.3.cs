@@ -122,7 +122,9 @@ namespace MELVIMEX.BaseInfo.View.View
         private void xfTxtBoxGoodsName_TextChanged(object sender, System.EventArgs e)
         {
             // The memory code is rebuilt from the name on every keystroke, so any manual edit of
-            // it is overwritten when the name changes.
+            // it is overwritten when the name changes. The name is written to its row first: Mono
+            // pushes the whole row back into the controls when the memory code is written.
+            foreach (Binding b in xfTxtBoxGoodsName.DataBindings) if (b.IsBinding) b.WriteValue();
             xfTxtBoxMemoryCode.Text = ChineseToSpell.GetChineseSpell(xfTxtBoxGoodsName.Text);
         }
         #endregion
