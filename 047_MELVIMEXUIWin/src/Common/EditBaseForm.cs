@@ -218,6 +218,7 @@ namespace MELVIMEX.UI.Win.Common
         {
             if (!isSuccess)
             {
+                if (commandName == ToolStrip.SAVE) RestoreBeforeSave();
                 if (commandName == ToolStrip.SAVE) MsgBox.ShowMsgOKWarning("保存失败！");
                 else if (commandName == ToolStrip.DELETE) MsgBox.ShowMsgOKWarning("删除失败！");
                 return;
@@ -301,11 +302,24 @@ namespace MELVIMEX.UI.Win.Common
             MofifyComplete();
         }
 
+        private DataSet _BeforeSave;
+
         /// <summary>保存</summary>
         public virtual bool Save()
         {
             EndEdit();
-            return ExecuteToolStripCommand(ToolStrip.SAVE);
+            _BeforeSave = _ObjectDataSet == null ? null : _ObjectDataSet.Copy();
+            try { return ExecuteToolStripCommand(ToolStrip.SAVE); }
+            catch { RestoreBeforeSave(); throw; }
+            finally { _BeforeSave = null; }
+        }
+
+        /// <summary>保存失败: Logic 的 SaveBill 用 RejectChanges 撤销了数据集(新单据、新行被删掉, 以后的保存都失败), 放回保存前输入的行</summary>
+        private void RestoreBeforeSave()
+        {
+            if (_BeforeSave == null) return;
+            _ObjectDataSet.Clear();
+            _ObjectDataSet.Merge(_BeforeSave);
         }
 
         /// <summary>删除当前单据</summary>
