@@ -136,7 +136,10 @@ namespace MELVIMEX.UI.Win.Controls
             return date >= MinDate && date <= MaxDate;
         }
 
-        /// <summary>绑定的日期为空或超出范围(显示的是自己的日期)时把显示的日期写回数据行: .NET 保存时把控件值写回, Mono 只在值改变时写</summary>
+        /// <summary>
+        /// 绑定的日期为空或早于 MinDate(显示的是自己的日期)时把显示的日期写回数据行: .NET 保存时把控件值写回, Mono 只在值改变时写。
+        /// 晚于 MaxDate 的(NewBill 的 DateTime.MaxValue: 没有结束日期)照原样保存。
+        /// </summary>
         internal void WriteShownDate()
         {
             Binding write = DataBindings["Value"] ?? DataBindings["Text"];
@@ -146,7 +149,7 @@ namespace MELVIMEX.UI.Win.Controls
             if (row == null || !row.Row.Table.Columns.Contains(field)) return;
             System.DateTime date;
             object value = row[field];
-            if (value is System.DateTime ? InRange((System.DateTime)value) : value is string && System.DateTime.TryParse((string)value, out date) && InRange(date)) return;
+            if (value is System.DateTime ? (System.DateTime)value >= MinDate : value is string && System.DateTime.TryParse((string)value, out date) && date >= MinDate) return;
             write.WriteValue();
         }
 
