@@ -10,6 +10,7 @@ using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.UI.Win.Common;
+using MELVIMEX.UI.Win.Controls;
 using Xunit;
 
 namespace Tests.UIWin
@@ -371,6 +372,146 @@ namespace Tests.UIWin
             finally
             {
                 form.Dispose();
+            }
+        }
+
+        static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void GoodsScreenShowsAndEditsTheRowItHolds()
+        {
+            EditBaseForm edit = (EditBaseForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_GoodsView");
+            try
+            {
+                edit.Show();
+                edit.OpenCurrentBill(701);
+                Control name = Field<Control>(edit, "xfTxtBoxGoodsName"), id = Field<Control>(edit, "xfTxtBoxGoodsID");
+                Assert.Equal("螺丝", name.Text);
+                Assert.Equal(701, Convert.ToInt32(id.Tag));
+                edit.OpenCurrentBill(702);
+                Assert.Equal("螺母", name.Text);
+                Assert.Equal(702, Convert.ToInt32(id.Tag));
+
+                edit.NewOpenBill();
+                Assert.Equal("", name.Text);
+                Assert.Equal(edit.MainRow["InGoodsID"], id.Tag);
+                Type(edit, "xfTxtBoxGoodsName", "垫圈");
+                Assert.Equal("垫圈", edit.MainRow["GoodsName"]);
+            }
+            finally
+            {
+                edit.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AFailedSaveKeepsWhatWasEnteredSoTheNextSaveStoresIt()
+        {
+            db.Run(ScreenAccount.Name, "insert into Base_BOMGroup (InBOMGroupID, BOMGroupID, BOMGroupName, Dr) values (9901, 'BG9901', N'占位', 0)");
+            EditBaseForm edit = (EditBaseForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_BOMGroupView");
+            try
+            {
+                edit.Show();
+                edit.NewOpenBill();
+                object fresh = edit.MainRow["InBOMGroupID"];
+                edit.MainRow["InBOMGroupID"] = 9901; // a key already taken: the insert fails and SaveBill rejects the changes
+                Type(edit, "xfTxtBoxBOMGroupName", "总装组");
+                bool saved = true;
+                try { WithMessageBoxes(delegate { saved = edit.Save(); }); }
+                catch (Exception) { saved = false; }
+
+                Assert.False(saved);
+                Assert.Equal("总装组", edit.MainRow["BOMGroupName"]);
+                Assert.Equal(DataRowState.Added, edit.MainRow.RowState);
+                edit.MainRow["InBOMGroupID"] = fresh;
+                Assert.Empty(WithMessageBoxes(delegate { Assert.True(edit.Save()); }));
+                Assert.Equal("总装组", Scalar("select BOMGroupName from Base_BOMGroup where InBOMGroupID=" + fresh));
+            }
+            finally
+            {
+                edit.Dispose();
+            }
+        }
+
+        [Fact]
+        public void DatesShownOnANewBillAreSavedAsShown()
+        {
+            // Base_User.NewBill gives Birthday DateTime.MinValue, earlier than a picker or SQL Server holds, and OutDate DateTime.MaxValue
+            EditBaseForm edit = (EditBaseForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_UserView");
+            try
+            {
+                edit.Show();
+                edit.NewOpenBill();
+                DateTime shown = Field<DateTimePicker>(edit, "xfDatTimPicBirthday").Value.Date;
+                Type(edit, "xfTxtBoxUserID", "u801");
+                Type(edit, "xfTxtBoxUserName", "李四");
+                foreach (string picker in new[] { "xfComBoxTreInDeptID", "xfTxtBtnInCompanyID" })
+                {
+                    Control c = Field<Control>(edit, picker);
+                    c.GetType().GetProperty("Key").SetValue(c, 1);
+                    foreach (Binding b in c.DataBindings) b.WriteValue();
+                }
+                Field<ComboBox>(edit, "xfComBoxUserLevel").SelectedIndex = 0;
+                bool saved = false;
+                List<string> boxes = WithMessageBoxes(delegate { saved = edit.Save(); });
+
+                Assert.Empty(boxes);
+                Assert.True(saved);
+                Assert.Equal(shown, Convert.ToDateTime(Scalar("select Birthday from Base_User where UserID='u801'")).Date);
+                Assert.Equal(9999, Convert.ToDateTime(Scalar("select OutDate from Base_User where UserID='u801'")).Year);
+            }
+            finally
+            {
+                edit.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AccountPickerListsTheSubjectsUnderItsCategory()
+        {
+            // the bank account picker of the finance bills (category 5) filters its list by the subject tree LoadData reads
+            CopyMulitDataBase dialog = (CopyMulitDataBase)Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.CopyDialog.CW_AccountantSubjectCopyDialog");
+            try
+            {
+                dialog.GetType().GetProperty("InSubjectID").SetValue(dialog, 5);
+                dialog.Init();
+
+                Assert.Contains(Rows(dialog.TreeDataSource), r => Convert.ToInt32(r["InSubjectID"]) == 5);
+                Assert.Contains(" CW_AccountantSubject.InSubjectID in (0,8) ", dialog.FilterCondition);
+                Assert.Equal(new[] { "现金" }, Rows(dialog.ListDataSource).Select(r => r["SubjectName"]));
+            }
+            finally
+            {
+                dialog.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AmountBoxesTheDesignerMarksIsInputFalseTakeTyping()
+        {
+            // 期初应收应付's amount: IsInput = false in its designer, and the amount the user must enter
+            EditBaseForm edit = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_InitialNOPayMoneyView");
+            try
+            {
+                edit.Show();
+                edit.NewOpenBill();
+                XFDecimalTextBox money = Field<XFDecimalTextBox>(edit, "xfTxtBoxNoPayTotalMoney");
+                Assert.False(money.IsInput);
+                var keys = new[] { '1', '2', '.', '5', 'x' }.Select(k => new KeyPressEventArgs(k)).ToList();
+                MethodInfo press = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (KeyPressEventArgs key in keys) press.Invoke(money, new object[] { key });
+                Assert.Equal(new[] { false, false, false, false, true }, keys.Select(k => k.Handled));
+
+                money.Text = "";
+                foreach (Binding b in money.DataBindings) b.WriteValue();
+                Assert.Equal(DBNull.Value, edit.MainRow["NoPayTotalMoney"]);
+            }
+            finally
+            {
+                edit.Dispose();
             }
         }
     }
