@@ -24,5 +24,22 @@ namespace MELVIMEX.UI.Win.Controls
                 };
             };
         }
+
+        /// <summary>
+        /// 空文本写回空值(DBNull), 如 .NET 的绑定: Mono 把 "" 交给数值转换而失败(保存时 " is not a valid value for Decimal";
+        /// 按校验写回的绑定校验失败, 窗体关不掉)。
+        /// </summary>
+        internal static void ParseEmptyAsNull(Control control)
+        {
+            control.DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding binding = e.Element as Binding;
+                if (binding == null || e.Action != CollectionChangeAction.Add) return;
+                binding.Parse += delegate(object s, ConvertEventArgs c)
+                {
+                    if (c.Value is string && ((string)c.Value).Trim().Length == 0 && c.DesiredType != typeof(string)) c.Value = DBNull.Value;
+                };
+            };
+        }
     }
 }

@@ -11,7 +11,7 @@ namespace MELVIMEX.UI.Win.Controls
     {
         private Color _LineColor = Color.Black;
 
-        public XFTextBox() { }
+        public XFTextBox() { XFBindingNull.ParseEmptyAsNull(this); }
         public XFTextBox(IContainer container) : this() { container.Add(this); }
 
         /// <summary>边线颜色</summary>
@@ -56,16 +56,7 @@ namespace MELVIMEX.UI.Win.Controls
         public XFDecimalTextBox()
         {
             this.TextAlign = HorizontalAlignment.Right;
-            // 空文本写回空值, 如 .NET 的绑定(Mono 把 "" 交给数值转换: " is not a valid value for Decimal")
-            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
-            {
-                Binding binding = e.Element as Binding;
-                if (binding == null || e.Action != CollectionChangeAction.Add) return;
-                binding.Parse += delegate(object s, ConvertEventArgs c)
-                {
-                    if (c.Value is string && ((string)c.Value).Trim().Length == 0 && c.DesiredType != typeof(string)) c.Value = DBNull.Value;
-                };
-            };
+            XFBindingNull.ParseEmptyAsNull(this);
         }
 
         /// <summary>设计器的设置: 画面在要填的金额框(转账金额、期初金额)和只读的余额框上都设为 false, 不决定能否输入(那是 ReadOnly)</summary>
