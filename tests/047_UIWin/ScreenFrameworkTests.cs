@@ -514,5 +514,26 @@ namespace Tests.UIWin
                 edit.Dispose();
             }
         }
+
+        [Fact]
+        public void GoodsScreenBeingModifiedCloses()
+        {
+            // its serial number box writes back on validation to an int column and is empty: closing validates it
+            EditBaseForm edit = (EditBaseForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_GoodsView");
+            try
+            {
+                edit.Show();
+                edit.OpenCurrentBill(701);
+                edit.ModifyBill();
+                Application.DoEvents();
+                WithMessageBoxes(delegate { edit.Close(); Application.DoEvents(); });
+
+                Assert.True(edit.IsDisposed || !edit.Visible);
+            }
+            finally
+            {
+                edit.Dispose();
+            }
+        }
     }
 }
