@@ -218,8 +218,7 @@ namespace MELVIMEX.UI.Win.Common
         {
             if (!isSuccess)
             {
-                if (commandName == ToolStrip.SAVE) RestoreBeforeSave();
-                if (commandName == ToolStrip.SAVE) MsgBox.ShowMsgOKWarning("保存失败！");
+                if (commandName == ToolStrip.SAVE) { RestoreBeforeSave(); MsgBox.ShowMsgOKWarning("保存失败！"); }
                 else if (commandName == ToolStrip.DELETE) MsgBox.ShowMsgOKWarning("删除失败！");
                 return;
             }
@@ -378,7 +377,7 @@ namespace MELVIMEX.UI.Win.Common
             if (MainRow != null && MainRow.RowState == DataRowState.Unchanged && _ObjectDataSet.HasChanges()) MainRow.SetModified(); // .NET 的 EndCurrentEdit 把表头控件值写回(行变 Modified), Mono 不写: 只改表身时表头照样保存(SaveBill 按表头行数判成败)
         }
 
-        /// <summary>日期框显示而没有绑定来的日期(空、超出范围)写回数据行</summary>
+        /// <summary>日期框显示而没有绑定来的日期(空、早于 MinDate)写回数据行</summary>
         private static void WriteShownDates(Control parent)
         {
             foreach (Control c in parent.Controls)
