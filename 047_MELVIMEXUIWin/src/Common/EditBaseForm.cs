@@ -218,7 +218,7 @@ namespace MELVIMEX.UI.Win.Common
         {
             if (!isSuccess)
             {
-                if (commandName == ToolStrip.SAVE) MsgBox.ShowMsgOKWarning("保存失败！");
+                if (commandName == ToolStrip.SAVE) { RestoreBeforeSave(); MsgBox.ShowMsgOKWarning("保存失败！"); }
                 else if (commandName == ToolStrip.DELETE) MsgBox.ShowMsgOKWarning("删除失败！");
                 return;
             }
@@ -301,11 +301,24 @@ namespace MELVIMEX.UI.Win.Common
             MofifyComplete();
         }
 
+        private DataSet _BeforeSave;
+
         /// <summary>保存</summary>
         public virtual bool Save()
         {
             EndEdit();
-            return ExecuteToolStripCommand(ToolStrip.SAVE);
+            _BeforeSave = _ObjectDataSet == null ? null : _ObjectDataSet.Copy();
+            try { return ExecuteToolStripCommand(ToolStrip.SAVE); }
+            catch { RestoreBeforeSave(); throw; }
+            finally { _BeforeSave = null; }
+        }
+
+        /// <summary>保存失败: Logic 的 SaveBill 用 RejectChanges 撤销了数据集(新单据、新行被删掉, 以后的保存都失败), 放回保存前输入的行</summary>
+        private void RestoreBeforeSave()
+        {
+            if (_BeforeSave == null) return;
+            _ObjectDataSet.Clear();
+            _ObjectDataSet.Merge(_BeforeSave);
         }
 
         /// <summary>删除当前单据</summary>
@@ -357,6 +370,7 @@ namespace MELVIMEX.UI.Win.Common
                     if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.IsBinding)
                         try { b.WriteValue(); } catch (FormatException) { } catch (InvalidCastException) { } // 不能转换的输入不写回(.NET 同样)
             }
+            WriteShownDates(this);
             if (_ObjectDataSet == null) return;
             foreach (DataTable dt in _ObjectDataSet.Tables)
             {
@@ -366,6 +380,16 @@ namespace MELVIMEX.UI.Win.Common
                 }
             }
             if (MainRow != null && MainRow.RowState == DataRowState.Unchanged && _ObjectDataSet.HasChanges()) MainRow.SetModified(); // .NET 的 EndCurrentEdit 把表头控件值写回(行变 Modified), Mono 不写: 只改表身时表头照样保存(SaveBill 按表头行数判成败)
+        }
+
+        /// <summary>日期框显示而没有绑定来的日期(空、早于 MinDate)写回数据行</summary>
+        private static void WriteShownDates(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                XFDateTimePicker picker = c as XFDateTimePicker;
+                if (picker != null) picker.WriteShownDate(); else WriteShownDates(c);
+            }
         }
 
         #endregion
