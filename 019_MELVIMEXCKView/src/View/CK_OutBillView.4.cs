@@ -88,15 +88,28 @@ namespace MELVIMEX.CK.View.View
                     DataRow[] rows = dtCK_StorageOutBillDtl.Select(string.Format("SysNo={0}", sysno));
                     if (rows == null || rows.Length <= 0) continue;
                     decimal qty_price = 0;
-                    // The customer-specific price always overwrites the Price already on the line.
+                    // The customer-specific price (purchase price on a purchase return) always overwrites the Price already on the line.
                     // The quantity price returned through qty_price is not used.
-                    rows[0]["Price"] = _Base_GoodsManager.GetPriceByInGoodsID(QConvert.ToInt32(rows[0]["InGoodsID"]), xfTxtBtnInCompanyID.Key, out qty_price);
+                    rows[0]["Price"] = LinePrice(QConvert.ToInt32(rows[0]["InGoodsID"]), out qty_price);
                     rows[0]["AmountMoney"] = QConvert.ToDecimal(rows[0]["Quantity"]) * QConvert.ToDecimal(rows[0]["Price"]);
                     rows[0]["TaxMoney"] = QConvert.ToDecimal(rows[0]["AmountMoney"]) * QConvert.ToDecimal(rows[0]["TaxRate"]) / 100;
                     rows[0]["TotalMoney"] = QConvert.ToDecimal(rows[0]["AmountMoney"]) + QConvert.ToDecimal(rows[0]["TaxMoney"]);
                     rows[0]["OriginalMoney"] = QConvert.ToDecimal(rows[0]["Price"]) * QConvert.ToDecimal(rows[0]["Quantity"]);
                 }
             }
+        }
+
+        /// <summary>
+        /// A new line's price: the client's price of the goods, but the goods' purchase price on a
+        /// purchase return (its counterpart is a supplier, no client).
+        /// </summary>
+        private decimal LinePrice(int inGoodsID, out decimal qty_price)
+        {
+            if (inBillTypeID != (int)Lib.EnumTransLateType.CK_ShouHuo)
+                return _Base_GoodsManager.GetPriceByInGoodsID(inGoodsID, xfTxtBtnInCompanyID.Key, out qty_price);
+            DataTable dt = _Base_GoodsManager.GetBase_Goods(inGoodsID);
+            qty_price = dt.Rows.Count > 0 ? QConvert.ToDecimal(dt.Rows[0]["PurchasePrice"]) : 0;
+            return qty_price;
         }
 
         private void ucBarCode1_ImportBarCodeComplete(object sender, EventArgs e)
@@ -142,8 +155,7 @@ namespace MELVIMEX.CK.View.View
                     // bill are kept.
                     if (QConvert.ToDecimal(drCK_StorageOutBillDtl["Price"]) == 0)
                     {
-                        drCK_StorageOutBillDtl["Price"] = _Base_GoodsManager.GetPriceByInGoodsID(QConvert.ToInt32(drCK_StorageOutBillDtl["InGoodsID"]),
-                            xfTxtBtnInCompanyID.Key, out qty_price);
+                        drCK_StorageOutBillDtl["Price"] = LinePrice(QConvert.ToInt32(drCK_StorageOutBillDtl["InGoodsID"]), out qty_price);
                         drCK_StorageOutBillDtl["AmountMoney"] = QConvert.ToDecimal(drCK_StorageOutBillDtl["Quantity"]) * QConvert.ToDecimal(drCK_StorageOutBillDtl["Price"]);
                         drCK_StorageOutBillDtl["TaxMoney"] = QConvert.ToDecimal(drCK_StorageOutBillDtl["AmountMoney"]) * QConvert.ToDecimal(drCK_StorageOutBillDtl["TaxRate"]) / 100;
                         drCK_StorageOutBillDtl["TotalMoney"] = QConvert.ToDecimal(drCK_StorageOutBillDtl["AmountMoney"]) + QConvert.ToDecimal(drCK_StorageOutBillDtl["TaxMoney"]);
