@@ -633,8 +633,9 @@ namespace MELVIMEX.CK.View.View
 
         /// <summary>
         /// Adds issue lines for the given quantity. For ShouHuo the line is copied with the source
-        /// row's warehouse, batch, supplier and dates. For other types the quantity is spread
-        /// across the goods' stock batches.
+        /// row's warehouse, batch, supplier (a purchase bill's lines carry none: the bill's, the
+        /// out bill's counterpart) and dates. For other types the quantity is spread across the
+        /// goods' stock batches.
         /// </summary>
         public void StorageOutBillDtl(DataRow row, decimal quantity, BillRelObject billRelObject)
         {
@@ -643,7 +644,7 @@ namespace MELVIMEX.CK.View.View
                 AddXS_StorageOutBillDtlRows(row, quantity, QConvert.ToInt32(row["InWareHouseID"]),
                     QConvert.ToString(row["WareHouseName"]),
                     QConvert.ToString(row["PurchaseBatch"]),
-                    QConvert.ToInt32(row["InSupplierID"]),
+                    QConvert.ToInt32(row.Table.Columns.Contains("InSupplierID") ? row["InSupplierID"] : (bsCK_StorageOutBill.Current as DataRowView)?.Row["InCompanyID"]),
                     "", billRelObject.ObjectIDValue, QConvert.ToInt32(row["SysNo"]),
                     QConvert.ToString(row["ManuDate"]), QConvert.ToString(row["ValidityDate"]), billRelObject);
             }
