@@ -1090,25 +1090,76 @@ BEGIN
   CALL CK_StockChange(c, g, w2, b, IF(p_IsRatify, 1, -1) * IFNULL(p_StockAmount, 0), 0);
 END;;
 
--- 盘点审核: each line's counted quantity becomes the warehouse's stock (the difference is booked); undone on cancel
+-- 盘点审核: each line's counted quantity becomes the warehouse's stock: the difference to the stock at approval is booked
+-- (ProfitLossQuantity) and written into an approved 盘盈入库单 (48, the gains) and 盘亏出库单 (49, the losses), which name
+-- the stock-taking in RelBillID; cancelling books the differences back and deletes the two bills.
 CREATE OR REPLACE PROCEDURE CK_StockTakeStock(p_InStockTakeID INT, p_IsRatify TINYINT)
 BEGIN
   DECLARE done INT DEFAULT 0;
-  DECLARE c, g, w INT; DECLARE b VARCHAR(200); DECLARE q DECIMAL(18,4);
-  DECLARE cur CURSOR FOR SELECT h.InComID, d.InGoodsID, h.InWareHouseID, d.PurchaseBatch,
-      IFNULL(d.Quantity, 0) - IFNULL(d.PaperQuantity, 0)
+  DECLARE k, c, g, w, billID, n, firstLine INT; DECLARE b, tno VARCHAR(200); DECLARE q, p DECIMAL(18,4);
+  DECLARE cur CURSOR FOR SELECT d.SysNo, h.InComID, d.InGoodsID, h.InWareHouseID, IFNULL(d.PurchaseBatch, ''),
+      IFNULL(d.Quantity, 0), d.Price
     FROM CK_StockTakeDtl d JOIN CK_StockTake h ON h.InStockTakeID = d.InStockTakeID
     WHERE d.InStockTakeID = p_InStockTakeID AND IFNULL(d.Dr, 0) <> 1;
   DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
+  SET tno = (SELECT StockTakeID FROM CK_StockTake WHERE InStockTakeID = p_InStockTakeID);
   OPEN cur;
   l: LOOP
-    FETCH cur INTO c, g, w, b, q;
+    FETCH cur INTO k, c, g, w, b, q, p;
     IF done THEN LEAVE l; END IF;
-    CALL CK_StockChange(c, g, w, b, IF(p_IsRatify, q, -q), 0);
+    IF p_IsRatify THEN
+      SET q = q - IFNULL((SELECT SUM(StockAmount) FROM CK_GoodsStock WHERE IFNULL(InComID, 0) = IFNULL(c, 0) AND InGoodsID = g
+        AND IFNULL(InWareHouseID, 0) = IFNULL(w, 0) AND IFNULL(PurchaseBatch, '') = b), 0);
+      UPDATE CK_StockTakeDtl SET ProfitLossQuantity = q WHERE SysNo = k;
+      CALL CK_StockChange(c, g, w, b, q, p);
+    ELSE
+      CALL CK_StockChange(c, g, w, b, -(SELECT ProfitLossQuantity FROM CK_StockTakeDtl WHERE SysNo = k), 0);
+    END IF;
   END LOOP;
   CLOSE cur;
-  UPDATE CK_StockTakeDtl SET ProfitLossQuantity = IFNULL(Quantity, 0) - IFNULL(PaperQuantity, 0)
-    WHERE InStockTakeID = p_InStockTakeID;
+  IF p_IsRatify THEN
+    SET n = (SELECT COUNT(*) FROM CK_StockTakeDtl WHERE InStockTakeID = p_InStockTakeID AND IFNULL(Dr, 0) <> 1 AND ProfitLossQuantity > 0);
+    IF n > 0 THEN
+      CALL CK_TakeIDs('CK_StorageInBill', 1, billID);
+      INSERT INTO CK_StorageInBill (InStorageInBillID, StorageInBillID, InBillTypeID, RatifyState, InDeptID, SaleUser, DoBillUser, DoBillDate,
+        Remark, StorageBillTime, TotalQuantity, InComID, RelBillID, Dr)
+      SELECT billID, CONCAT(StockTakeID, '-PY'), 48, 3, InDeptID, StockTakeUser, DoBillUser, NOW(), Remark, NOW(),
+        (SELECT SUM(ProfitLossQuantity) FROM CK_StockTakeDtl WHERE InStockTakeID = p_InStockTakeID AND IFNULL(Dr, 0) <> 1 AND ProfitLossQuantity > 0),
+        InComID, StockTakeID, 0 FROM CK_StockTake WHERE InStockTakeID = p_InStockTakeID;
+      CALL CK_TakeIDs('CK_StorageInBillDtl', n, firstLine);
+      SET @ck_line = firstLine - 1;
+      INSERT INTO CK_StorageInBillDtl (SysNo, InStorageInBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, BaseQuantity,
+        TotalMoney, ManuDate, ValidityDate, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
+      SELECT (@ck_line := @ck_line + 1), billID, d.InGoodsID, d.InUnitID, h.InWareHouseID, d.PurchaseBatch, d.Price, d.ProfitLossQuantity,
+        d.ProfitLossQuantity, d.ProfitLossQuantity * IFNULL(d.Price, 0), d.ManuDate, d.ValidityDate, d.SysNo, h.InStockTakeID, h.StockTakeID,
+        'CK_StockTake', d.Remark, 0
+      FROM CK_StockTakeDtl d JOIN CK_StockTake h ON h.InStockTakeID = d.InStockTakeID
+      WHERE d.InStockTakeID = p_InStockTakeID AND IFNULL(d.Dr, 0) <> 1 AND d.ProfitLossQuantity > 0 ORDER BY d.SysNo;
+    END IF;
+    SET n = (SELECT COUNT(*) FROM CK_StockTakeDtl WHERE InStockTakeID = p_InStockTakeID AND IFNULL(Dr, 0) <> 1 AND ProfitLossQuantity < 0);
+    IF n > 0 THEN
+      CALL CK_TakeIDs('CK_StorageOutBill', 1, billID);
+      INSERT INTO CK_StorageOutBill (InStorageOutBillID, StorageOutBillID, InBillTypeID, RatifyState, InDeptID, SaleUser, DoBillUser, DoBillDate,
+        Remark, StorageBillTime, TotalQuantity, InComID, RelBillID, Dr)
+      SELECT billID, CONCAT(StockTakeID, '-PK'), 49, 3, InDeptID, StockTakeUser, DoBillUser, NOW(), Remark, NOW(),
+        (SELECT -SUM(ProfitLossQuantity) FROM CK_StockTakeDtl WHERE InStockTakeID = p_InStockTakeID AND IFNULL(Dr, 0) <> 1 AND ProfitLossQuantity < 0),
+        InComID, StockTakeID, 0 FROM CK_StockTake WHERE InStockTakeID = p_InStockTakeID;
+      CALL CK_TakeIDs('CK_StorageOutBillDtl', n, firstLine);
+      SET @ck_line = firstLine - 1;
+      INSERT INTO CK_StorageOutBillDtl (SysNo, InStorageOutBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, BaseQuantity,
+        TotalMoney, ManuDate, ValidityDate, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
+      SELECT (@ck_line := @ck_line + 1), billID, d.InGoodsID, d.InUnitID, h.InWareHouseID, d.PurchaseBatch, d.Price, -d.ProfitLossQuantity,
+        -d.ProfitLossQuantity, -d.ProfitLossQuantity * IFNULL(d.Price, 0), d.ManuDate, d.ValidityDate, d.SysNo, h.InStockTakeID, h.StockTakeID,
+        'CK_StockTake', d.Remark, 0
+      FROM CK_StockTakeDtl d JOIN CK_StockTake h ON h.InStockTakeID = d.InStockTakeID
+      WHERE d.InStockTakeID = p_InStockTakeID AND IFNULL(d.Dr, 0) <> 1 AND d.ProfitLossQuantity < 0 ORDER BY d.SysNo;
+    END IF;
+  ELSE
+    UPDATE CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID SET d.Dr = 1, h.Dr = 1
+      WHERE h.RelBillID = tno AND h.InBillTypeID = 48;
+    UPDATE CK_StorageOutBillDtl d JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID SET d.Dr = 1, h.Dr = 1
+      WHERE h.RelBillID = tno AND h.InBillTypeID = 49;
+  END IF;
 END;;
 CREATE OR REPLACE PROCEDURE proc_CK_StockTakeStockWhile(p_InStockTakeID INT, p_IsRatify TINYINT)
 BEGIN
@@ -1249,7 +1300,9 @@ BEGIN
   SELECT g.InGoodsID, g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.InUnitID, g.UnitName,
          g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount, g.WorkOperationName, g.ProcessLineName,
          IFNULL(s.PurchaseBatch, '') AS PurchaseBatch, IFNULL(s.StockAmount, 0) AS PaperQuantity, IFNULL(s.StockAmount, 0) AS Quantity,
-         0 AS ProfitLossQuantity, IFNULL(s.CostPrice, 0) AS Price, s.ManuDate, s.ValidityDate
+         0 AS ProfitLossQuantity, IFNULL(s.CostPrice, 0) AS CostPrice, s.ManuDate, s.ValidityDate,
+         g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10,
+         g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName, g.Length, g.Width, g.Height, g.Weight
   FROM V_Base_Goods_Info g
   LEFT JOIN CK_GoodsStock s ON s.InGoodsID = g.InGoodsID AND s.InWareHouseID = p_InWareHouseID
   WHERE IFNULL(g.Dr, 0) <> 1 AND (s.SysNo IS NOT NULL OR p_IsContainZero)
