@@ -38,7 +38,7 @@ namespace MELVIMEX.CK.View.View
             DataTable table = dsPackaging.Tables.Add("Packaging");
             table.Columns.Add("InPackagingID", typeof(int));
             table.Columns.Add("PackagingID", typeof(string));
-            table.Columns.Add("PackagingLayer", typeof(int));
+            table.Columns.Add("PackagingLayer", typeof(int)).DefaultValue = 1; // the layer box shows 1 on a new task: save that
             foreach (string name in new string[] { "L12", "L23", "L34", "L45" })
                 table.Columns.Add(name, typeof(int));
             table.Columns.Add("StartDate", typeof(DateTime));
