@@ -2140,6 +2140,8 @@ VALUES ('CK_StorageInBillView', '入库单', 'RK', 'yyMMdd', 0, 0, 4, 1, NOW()),
        ('PackagingView', '包装任务', 'BZ', 'yyMMdd', 0, 0, 4, 1, NOW());
 
 -- Menu rows of the warehouse (module code CK, top-level menu 仓库). Edit screens and the dialogs the screens open: Visible 0.
+-- So are the generic in/out bill lists (入库开单, 出库开单 and their simple forms): bases of the lists of one bill type each,
+-- they list bill type 0 and join no edit screen.
 INSERT INTO Right_FT_Function (FunctionID, Description, ParentFunctionID, Sequence, Visible, Library, ClassName, ShortcutKey, MainTableName, IsFunction, ShowType)
 VALUES
  ('CK', '仓库', NULL, 5000, 1, NULL, NULL, 'K', NULL, 1, 0),
@@ -2163,9 +2165,9 @@ VALUES
  ('CK_DisAssemblyOutBillView', '拆卸出库编辑', 'CK', 5027, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_DisAssemblyOutBillView', NULL, 'CK_StorageOutBill', 1, 0),
  ('CK_DisemblyList', '拆卸单管理', 'CK', 5028, 1, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_DisemblyList', NULL, 'CK_AssDisembly', 1, 0),
  ('CK_DisemblyView', '拆卸单编辑', 'CK', 5029, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_DisemblyView', NULL, 'CK_AssDisembly', 1, 0),
- ('CK_InBillList', '入库开单管理', 'CK', 5030, 1, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_InBillList', NULL, 'CK_StorageInBill', 1, 0),
+ ('CK_InBillList', '入库开单管理', 'CK', 5030, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_InBillList', NULL, 'CK_StorageInBill', 1, 0),
  ('CK_InBillView', '入库开单编辑', 'CK', 5031, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_InBillView', NULL, 'CK_StorageInBill', 1, 0),
- ('CK_InBillSimpleList', '简略入库开单管理', 'CK', 5032, 1, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_InBillSimpleList', NULL, 'CK_StorageInBill', 1, 0),
+ ('CK_InBillSimpleList', '简略入库开单管理', 'CK', 5032, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_InBillSimpleList', NULL, 'CK_StorageInBill', 1, 0),
  ('CK_InBillSimpleView', '简略入库开单编辑', 'CK', 5033, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_InBillSimpleView', NULL, 'CK_StorageInBill', 1, 0),
  ('CK_ManufactureInBillList', '生产入库管理', 'CK', 5034, 1, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_ManufactureInBillList', NULL, 'CK_StorageInBill', 1, 0),
  ('CK_ManufactureInBillView', '生产入库单编辑', 'CK', 5035, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_ManufactureInBillView', NULL, 'CK_StorageInBill', 1, 0),
@@ -2181,9 +2183,9 @@ VALUES
  ('CK_OtherInBillView', '其它入库单编辑', 'CK', 5045, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_OtherInBillView', NULL, 'CK_StorageInBill', 1, 0),
  ('CK_OtherOutBillList', '其它出库管理', 'CK', 5046, 1, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_OtherOutBillList', NULL, 'CK_StorageOutBill', 1, 0),
  ('CK_OtherOutBillView', '其它出库编辑', 'CK', 5047, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_OtherOutBillView', NULL, 'CK_StorageOutBill', 1, 0),
- ('CK_OutBillList', '出库开单管理', 'CK', 5048, 1, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_OutBillList', NULL, 'CK_StorageOutBill', 1, 0),
+ ('CK_OutBillList', '出库开单管理', 'CK', 5048, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_OutBillList', NULL, 'CK_StorageOutBill', 1, 0),
  ('CK_OutBillView', '出库开单编辑', 'CK', 5049, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_OutBillView', NULL, 'CK_StorageOutBill', 1, 0),
- ('CK_OutBillSimpleList', '简单出库开单管理', 'CK', 5050, 1, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_OutBillSimpleList', NULL, 'CK_StorageOutBill', 1, 0),
+ ('CK_OutBillSimpleList', '简单出库开单管理', 'CK', 5050, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_OutBillSimpleList', NULL, 'CK_StorageOutBill', 1, 0),
  ('CK_OutBillSimpleView', '简单出库开单编辑', 'CK', 5051, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_OutBillSimpleView', NULL, 'CK_StorageOutBill', 1, 0),
  ('CK_OutSourceInBillList', '委外生产入库管理', 'CK', 5052, 1, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_OutSourceInBillList', NULL, 'CK_StorageInBill', 1, 0),
  ('CK_OutSourceInBillView', '委外生产入库单编辑', 'CK', 5053, 0, 'MELVIMEX.CK.View', 'MELVIMEX.CK.View.View.CK_OutSourceInBillView', NULL, 'CK_StorageInBill', 1, 0),
