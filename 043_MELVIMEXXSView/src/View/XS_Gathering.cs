@@ -38,6 +38,8 @@ namespace MELVIMEX.XS.View.View
         public XS_Gathering()
         {
             InitializeComponent();
+            // Mono paints a button with UseVisualStyleBackColor in its parent's colours: black on this black form
+            btnPrint.BackColor = btnCancel.BackColor = System.Drawing.SystemColors.Control;
         }
         public override void Init()
         {
