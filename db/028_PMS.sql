@@ -512,6 +512,12 @@ SELECT s.*, f.FlowCardID, f.FlowCardNo, f.InGoodsID, f.InMPSID, f.InManArrangerI
 FROM SC_FlowCardSend s JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID
 WHERE IFNULL(s.Dr, 0) <> 1 AND IFNULL(f.Dr, 0) <> 1;
 
+-- A team's members with their work post (the team copy dialog's lines, SC_TeamsGroupsCopyDialog)
+CREATE OR REPLACE VIEW v_SC_TeamsGroupsDtl AS
+SELECT d.SysNo, d.InTeamsGroupsID, d.InWorkPostID, p.WorkPostName, d.InUserID, IFNULL(u.UserName, d.UserName) AS UserName
+FROM SC_TeamsGroupsDtl d LEFT JOIN SC_WorkPost p ON p.InWorkPostID = d.InWorkPostID LEFT JOIN Base_User u ON u.InUserID = d.InUserID
+WHERE IFNULL(d.Dr, 0) <> 1;
+
 -- ---------------------------------------------------------------------------------------------
 -- Procedures
 -- ---------------------------------------------------------------------------------------------
