@@ -241,14 +241,75 @@ namespace Tests.CK
             manager.LoadBill(0, ds);
             manager.NewBill(ds);
             ds.Tables["CK_StockTake"].Rows[0]["InWareHouseID"] = db.WareHouse;
-            AddLine(ds, "CK_StockTake", "InStockTakeID", 8, db.WareHouse, "A5");
-            ds.Tables["CK_StockTakeDtl"].Rows[0]["PaperQuantity"] = 10;
+            AddLine(ds, "CK_StockTake", "InStockTakeID", 8, db.WareHouse, "A5"); // added by hand: no book quantity
             Assert.True(manager.SaveBill());
             int id = Convert.ToInt32(ds.Tables["CK_StockTake"].Rows[0]["InStockTakeID"]);
+            object takeNo = ds.Tables["CK_StockTake"].Rows[0]["StockTakeID"];
 
             db.Ratify("CK_StockTake", "InStockTakeID", id, 3);
 
             Assert.Equal(before - 2, db.Stock(db.WareHouse));
+            Assert.Equal(2m, Convert.ToDecimal(db.Scalar("select sum(d.Quantity) from CK_StorageOutBillDtl d join CK_StorageOutBill h on h.InStorageOutBillID = d.InStorageOutBillID where h.InBillTypeID = 49 and h.RatifyState = 3 and h.RelBillID = '" + takeNo + "'")));
+        }
+
+        [Fact]
+        public void WholeWarehouseCountListsTheGoodsWithTheColumnsTheStockTakeScreenReads()
+        {
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", SaveInBill(6, 3, "A9"), 3);
+
+            DataTable goods = new CK_StockTakeManager().GetStockTakeWareHouseGoods(db.WareHouse, false);
+
+            DataRow row = goods.Select("InGoodsID = " + db.Goods + " and PurchaseBatch = 'A9'")[0];
+            Assert.Equal(3m, Convert.ToDecimal(row["PaperQuantity"]));
+            foreach (string column in new[] { "CostPrice", "UserDef1", "UserDef12", "GoodsCustomAName", "GoodsCustomBName", "Length", "Width", "Height", "Weight" })
+                Assert.True(goods.Columns.Contains(column), column);
+        }
+
+        [Fact]
+        public void PurchaseReturnOutBillMadeFromAPurchaseBillTakesItsLinesPriceAndSupplier()
+        {
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql("insert into Base_Goods (GoodsID, GoodsName, InUnitID, InWareHouseID, PurchasePrice, SalePrice, Dr) values ('G18R', '杯盖', " + db.Unit + ", " + db.WareHouse + ", 3, 5, 0)");
+            int goods = Convert.ToInt32(db.Scalar("select max(InGoodsID) from Base_Goods"));
+            int id = Convert.ToInt32(db.Scalar("select isnull(max(InPurchaseBillID), 0) + 1 from CG_PurchaseBill"));
+            da.ExecuteSql(string.Format("insert into CG_PurchaseBill (InPurchaseBillID, PurchaseBillID, InBillTypeID, InSupplierID, RatifyState, DoBillUser, InComID, Dr) values ({0}, 'CGTZ18-{0}', 4, {1}, 3, 1, 1, 0)", id, db.Supplier));
+            da.ExecuteSql(string.Format("insert into CG_PurchaseBillDtl (InPurchaseBillID, InGoodsID, InUnitID, Price, Quantity, Discount, PurchaseBatch, Dr) values ({0}, {1}, {2}, 4, 2, 10, 'R1', 0)", id, goods, db.Unit));
+            var view = new CK_PurchaseReturnOutBillView();
+            view.BRO_CG_PurchaseBill = new BillRelObject { InObjectIDValue = id, ObjectIDValue = "CGTZ18-" + id, InBillTypeIDValue = 8, ObjectTableName = "CG_PurchaseBill" };
+            view.FunctionID = "CK_PurchaseReturnOutBillView";
+            view.Init();
+            view.NewOpenBill();
+            view.EndEdit();
+            try
+            {
+                DataRow[] lines = view.ObjectDataSet.Tables["CK_StorageOutBillDtl"].Select("InGoodsID = " + goods);
+
+                Assert.Single(lines);
+                Assert.Equal(new object[] { 4m, 2m, "R1", db.Supplier }, new object[] { Convert.ToDecimal(lines[0]["Price"]),
+                    Convert.ToDecimal(lines[0]["virtualQuantity"]), lines[0]["PurchaseBatch"], Convert.ToInt32(lines[0]["InSupplierID"]) });
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void NewPackagingTaskKeepsTheLayerCountItShows()
+        {
+            var view = new PackagingView();
+            try
+            {
+                view.Init();
+                view.NewOpenBill();
+
+                Assert.Equal(1, Convert.ToInt32(view.MainRow["PackagingLayer"]));
+            }
+            finally
+            {
+                view.Dispose();
+            }
         }
 
         [Fact]

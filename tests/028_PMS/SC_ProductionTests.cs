@@ -105,6 +105,33 @@ namespace Tests.PMS
         }
 
         [Fact]
+        public void TeamMembersAreSavedWithTheirWorkPostAndListedForTheTeamPicker()
+        {
+            db.Exec("insert into SC_WorkPost (WorkPostID, WorkPostName, Dr) values ('WP28', '焊接岗', 0)");
+            int post = Convert.ToInt32(db.Scalar("select max(InWorkPostID) from SC_WorkPost"));
+            var manager = new SC_TeamsGroupsManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            DataRow team = ds.Tables["SC_TeamsGroups"].Rows[0];
+            team["TeamsGroupName"] = "焊接组";
+            team["Charger"] = 1;
+            team["InComID"] = 1;
+            DataRow member = ds.Tables["SC_TeamsGroupsDtl"].NewRow();
+            member["SysNo"] = MELVIMEX.SystemSet.Logic.Sys_BillInIDValueManager.GetBillInIDValue("SC_TeamsGroupsDtl");
+            member["InTeamsGroupsID"] = team["InTeamsGroupsID"];
+            member["InWorkPostID"] = post;
+            member["InUserID"] = 1;
+            member["UserName"] = "系统管理员";
+            ds.Tables["SC_TeamsGroupsDtl"].Rows.Add(member);
+            Assert.True(manager.SaveBill());
+
+            // the lines 029 SC_TeamsGroupsCopyDialog shows for a team (its SubObjectName, read by the framework's copy dialog)
+            DataTable lines = DALFactory.GetDataAccess().GetDataTableBySQL("select * from v_SC_TeamsGroupsDtl where InTeamsGroupsID = " + team["InTeamsGroupsID"]);
+            Assert.Equal(new object[] { "焊接岗", "系统管理员" }, new[] { lines.Rows[0]["WorkPostName"], lines.Rows[0]["UserName"] });
+        }
+
+        [Fact]
         public void MasterPlanIsSavedReadBackAndDeleted()
         {
             var manager = new SC_MPSManager();

@@ -145,6 +145,38 @@ namespace Tests.XS
         }
 
         [Fact]
+        public void OrderSavesTheDiscountRateOfTheClientPickedForIt()
+        {
+            // 043 XS_SalesOrderView's client pick (Base_ClientCopyDialog.SelectedDataComplete2: the client, its contacts)
+            db.Execute("update Base_Client set DiscountRate = 8 where InClientID = " + db.Client);
+            IDataAccess da = DALFactory.GetDataAccess();
+            DataRow client = da.GetDataTableBySQL("select * from Base_Client where InClientID = " + db.Client).Rows[0];
+            DataTable contacts = da.GetDataTableBySQL("select * from Base_ClientDtl where 1 = 0");
+            DataRow contact = contacts.NewRow();
+            contact["SysNo"] = 1;
+            contact["InClientID"] = db.Client;
+            contact["Contacter"] = "王经理";
+            contacts.Rows.Add(contact);
+            var view = (MELVIMEX.UI.Win.Common.EditBaseForm)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.View.XS_SalesOrderView");
+            try
+            {
+                view.Init();
+                view.NewOpenBill();
+                view.Show();
+                System.Windows.Forms.Application.DoEvents();
+                view.GetType().GetMethod("_Base_ClientCopyDialog_SelectedDataComplete2", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(view, new object[] { client, new[] { contact } });
+                view.EndEdit();
+
+                Assert.Equal(8m, Convert.ToDecimal(view.MainRow["TotalDisCount"]));
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
         public void SalesBillIsSavedReadBackChangedAndDeleted()
         {
             int id = SaveBill(5m, null);
