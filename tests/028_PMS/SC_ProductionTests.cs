@@ -132,6 +132,38 @@ namespace Tests.PMS
         }
 
         [Fact]
+        public void WorkPostPickedInTheTeamScreensGridIsKeptOnTheMember()
+        {
+            db.Exec("insert into SC_WorkPost (WorkPostID, WorkPostName, Dr) values ('WP29', '喷涂岗', 0)");
+            int post = Convert.ToInt32(db.Scalar("select max(InWorkPostID) from SC_WorkPost"));
+            var view = (MELVIMEX.UI.Win.Common.EditBaseForm)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.View.SC_TeamsGroupsView");
+            try
+            {
+                view.Init();
+                view.NewOpenBill();
+                view.Show();
+                System.Windows.Forms.Application.DoEvents();
+                var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                var grid = (System.Windows.Forms.DataGridView)view.GetType().GetField("xfdgSC_TeamsGroupsDtl", flags).GetValue(view);
+                DataTable members = view.ObjectDataSet.Tables["SC_TeamsGroupsDtl"];
+                DataRow member = members.Rows.Add(1, view.MainRow["InTeamsGroupsID"], 0, 1, "系统管理员", 0);
+
+                grid.CurrentCell = grid.Rows[0].Cells["InWorkPostID"];
+                grid.BeginEdit(true);
+                var box = (System.Windows.Forms.ComboBox)grid.EditingControl;
+                box.SelectedIndex = box.FindStringExact("喷涂岗");
+                grid.EndEdit();
+
+                Assert.Equal(post, Convert.ToInt32(member["InWorkPostID"]));
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
+
+        [Fact]
         public void MasterPlanIsSavedReadBackAndDeleted()
         {
             var manager = new SC_MPSManager();

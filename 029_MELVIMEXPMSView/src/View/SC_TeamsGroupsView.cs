@@ -728,6 +728,7 @@ namespace MELVIMEX.PMS.View.View
 
                 // Pending cell edits are committed first. Otherwise the last typed or picked value
                 // would not be seen by the blank-row removal or by the save.
+                xfdgSC_TeamsGroupsDtl.EndEdit(); // the work post picked in the grid, still in its box
                 if (bsSC_TeamsGroupsDtl != null) bsSC_TeamsGroupsDtl.EndEdit();
                 if (bsSC_TeamsGroups != null) bsSC_TeamsGroups.EndEdit();
                 // Drops grid rows with no InUserID, such as a blank row the user started, so they

@@ -188,6 +188,7 @@ namespace MELVIMEX.UI.Win.Common
             if (dgv == null || !dgv.Columns.Contains(columnName)) return;
             DataGridViewColumn old = dgv.Columns[columnName];
             DataGridViewComboBoxColumn col = new DataGridViewComboBoxColumn();
+            col.CellTemplate = new DisplayComboBoxCell();
             col.Name = columnName;
             col.DataPropertyName = old.DataPropertyName;
             col.HeaderText = headerText;
@@ -198,6 +199,35 @@ namespace MELVIMEX.UI.Win.Common
             int index = old.Index;
             dgv.Columns.Remove(old);
             dgv.Columns.Insert(index, col);
+        }
+
+        /// <summary>
+        /// A pick in the box is committed as its item's value and a value shows as its item's text: Mono parses the shown
+        /// text as the value's type (工序岗位 "装配岗" as an int), so the pick was refused and the line kept its old value,
+        /// and it showed the bare value.
+        /// </summary>
+        private class DisplayComboBoxCell : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
+                System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
+            {
+                DataTable items = DataSource as DataTable;
+                if (items != null && formattedValue != null)
+                    foreach (DataRow item in items.Rows)
+                        if (Convert.ToString(item[DisplayMember]) == Convert.ToString(formattedValue)) return item[ValueMember];
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
+                System.ComponentModel.TypeConverter valueTypeConverter, System.ComponentModel.TypeConverter formattedValueTypeConverter,
+                DataGridViewDataErrorContexts context)
+            {
+                DataTable items = DataSource as DataTable;
+                if (items != null && value != null)
+                    foreach (DataRow item in items.Rows)
+                        if (Equals(item[ValueMember], value)) return Convert.ToString(item[DisplayMember]);
+                return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
         }
 
         /// <summary>整单终止/取消终止: sets every line's stop flag (IsSStop) to the header's</summary>
