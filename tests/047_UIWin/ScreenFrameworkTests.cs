@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
@@ -404,8 +404,7 @@ namespace Tests.UIWin
         [Fact]
         public void GoodsCellButtonOpensTheGoodsPickerWhichFillsReadOnlyColumns()
         {
-            // 采购退货出库 / 采购收货通知单: the screen's CellButtonClick serves the other columns (refusing a line without
-            // goods), and the line data set's GoodsName column is read-only
+            // 采购收货通知单: no CellButtonClick of the screen's own, and the line data set's GoodsName column is read-only
             var bill = new DataSet();
             DataTable lines = bill.Tables.Add("CG_PurchaseBillDtl");
             lines.Columns.Add("SysNo", typeof(int));
@@ -417,8 +416,6 @@ namespace Tests.UIWin
                 Dock = DockStyle.Fill, ObjectDataSet = bill, SubObjectName = "CG_PurchaseBillDtl", SubInIDName = "SysNo",
                 EditShowDropDownGoodsForm = true, CellClickColumnName = "GoodsName,WareHouseName", AllowUserToAddRows = false, DataSource = lines
             };
-            int screenHandled = 0;
-            grid.CellButtonClick += delegate { screenHandled++; };
             var form = new Form();
             form.Controls.Add(grid);
             try
@@ -434,7 +431,6 @@ namespace Tests.UIWin
                     dialog.xfBtnOK.PerformClick();
                 });
 
-                Assert.Equal(0, screenHandled);
                 Assert.Equal("螺丝", lines.Rows[0]["GoodsName"]);
                 Assert.Equal(701, lines.Rows[0]["InGoodsID"]);
             }

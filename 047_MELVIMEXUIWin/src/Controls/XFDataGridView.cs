@@ -22,7 +22,7 @@ namespace MELVIMEX.UI.Win.Common
     /// 处理就交给调用方，否则在货品列（GoodsName、GoodsID）或资产列（AssetBarCode、AssetInfoName）打开
     /// 货品/资产选择列表（IsOpenGoods，资产列表按 DataFilter 过滤），选中的行加到 ObjectDataSet 的
     /// SubObjectName 表：子内码取 Sys_BillInIDValueManager，主内码取 MainObjectName 表，同名字段照抄，
-    /// 然后引发 SelectDataComplete。EditShowDropDownGoodsForm 时在货品/资产列输入或点按钮都打开选择列表。
+    /// 然后引发 SelectDataComplete。EditShowDropDownGoodsForm 时在货品/资产列输入也打开选择列表。
     /// IsUseEditCell 时修改数量、单价、折扣、税率后重算本行金额，并由 UCBillQtyMoney 重算合计。
     /// 右键菜单 conMenStrDataGrid：删除行（tsmi_Delete，IsUserDelete 时引发 DeleteDGVData）、列设置（tsmi_ColumnSet）。
     /// </summary>
@@ -339,15 +339,12 @@ namespace MELVIMEX.UI.Win.Common
         private void btnSelect_Click(object sender, EventArgs e)
         {
             if (this.CurrentCell == null) return;
-            string columnName = this.CurrentCell.OwningColumn.Name;
-            // 货品/资产列的按钮同输入一样打开选择列表：调用方的 CellButtonClick 管的是其它列(行还没有货品时提示"请先选择货品")
-            bool pickColumn = _EditShowDropDownGoodsForm && (Contains(GOODS_COLUMNS, columnName) || Contains(ASSET_COLUMNS, columnName));
-            if (CellButtonClick != null && !pickColumn)
+            if (CellButtonClick != null)
             {
                 CellButtonClick(this, EventArgs.Empty);
                 return;
             }
-            OpenPickList(columnName);
+            OpenPickList(this.CurrentCell.OwningColumn.Name);
         }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
