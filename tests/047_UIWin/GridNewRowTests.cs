@@ -90,6 +90,39 @@ namespace Tests.UIWin
             }
         }
 
+        [Fact]
+        public void MovingToALineCellAlreadyInViewKeepsTheGridWhereItIs()
+        {
+            // a bill's lines as the screens lay them out: ids hidden between the goods column (frozen, first) and the shown ones
+            DataTable lines = new DataTable("CG_PurchaseOrderDtl");
+            foreach (string name in new[] { "SysNo", "GoodsName", "InGoodsID", "GoodsID", "Spec", "InUnitID", "UnitName", "Price", "Quantity", "Remark" })
+                lines.Columns.Add(name, typeof(string));
+            lines.Rows.Add("1", "螺丝", "701", "G0001");
+            var grid = new XFDataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, DataSource = new BindingSource { DataSource = lines } };
+            var form = new Form { ClientSize = new System.Drawing.Size(41 + 5 * 100 + 50, 200) };
+            form.Controls.Add(grid);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                foreach (string name in new[] { "SysNo", "InGoodsID", "InUnitID" }) grid.Columns[name].Visible = false;
+                grid.Columns["GoodsName"].Frozen = true;
+                grid.Columns["GoodsName"].DisplayIndex = 0;
+                Application.DoEvents();
+                // 货品名称 货品编号 规格 单位 单价 are in view: moving (as Tab does) to 单位 scrolls nothing
+                grid.CurrentCell = grid.Rows[0].Cells["Spec"];
+                grid.CurrentCell = grid.Rows[0].Cells["UnitName"];
+                Application.DoEvents();
+
+                Assert.Equal(0, grid.HorizontalScrollingOffset);
+                Assert.True(grid.GetCellDisplayRectangle(grid.Columns["GoodsName"].Index, 0, false).Width > 0);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
         static string DisplayOrder(DataGridView grid)
         {
             return string.Join(",", grid.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => c.Name));

@@ -236,9 +236,13 @@ namespace MELVIMEX.UI.Win.Common
         /// Mono: 代码向绑定表加行时绑定位置先变，表格还没有这一行，当前单元格就落到新行(AllowUserToAddRows)上，Mono 当作用户开始输入新行
         /// (AddNew)：加的行不显示、多出空行。列表在该位置已有行(不是新输入的行)时不移当前单元格，行随后照常加到新行前。
         /// 用户进入新行时 Mono 的 AddNew 行提交时又报一次 ItemAdded(表格又多一行)：改为先向绑定表加一行，当前单元格移到这一行。
+        /// Mono 随后按 DisplayedColumnCount 决定是否横向滚动，它把隐藏列的宽度也算作显示：Tab 到已显示的列也滚动，冻结的货品列移出。隐藏列排到最后。
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
+            List<DataGridViewColumn> columns = ColumnsByDisplayIndex();
+            for (int i = 0; columns != null && i < columns.Count; i++)
+                if (!columns[i].Visible && columns.FindIndex(i, c => c.Visible) > i) columns[i].DisplayIndex = base.Columns.Count;
             CurrencyManager cm = OnMono && rowIndex >= 0 && rowIndex == this.NewRowIndex && this.DataSource != null && this.BindingContext != null ? this.BindingContext[this.DataSource, this.DataMember] as CurrencyManager : null;
             if (cm != null && cm.Count > rowIndex && !(cm.List[rowIndex] is DataRowView && ((DataRowView)cm.List[rowIndex]).IsNew)) return false;
             DataView view = cm == null || cm.Count != rowIndex ? null : (cm.List is BindingSource ? ((BindingSource)cm.List).List : cm.List) as DataView;
