@@ -1031,15 +1031,15 @@ DELIMITER ;
 -- Seed rows
 -- ---------------------------------------------------------------------------------------------
 -- Subject tree: the categories the screens open by id (5 bank accounts, 6 other-income types, 7 charge types), the
--- cash account 8 (cash charges pay from it, the bank pick list adds it), 预付款 9 / 预收款 10 (charge types that a
--- payment / sales refund may use beyond their balance; the cash-charge pick list leaves them out).
+-- cash account 8 (cash charges pay from it, the bank pick list adds it), 预付款 9 / 预收款 10 under parent 2 (the bank
+-- pick list gathers the subjects under 5, 2 and 1: receipts and payments are paid from them against the advance balance).
 INSERT IGNORE INTO CW_AccountantSubject (InSubjectID, SubjectID, SubjectName, SubjectShortName, ParentSubjectID, TotalMoney, IsSys, DoBillUser, DoBillDate, Dr) VALUES
  (5, '05', '银行账户', '银行', 0, 0, '1', 1, NOW(), 0),
  (6, '06', '其它收入类', '收入', 0, 0, '1', 1, NOW(), 0),
  (7, '07', '费用类', '费用', 0, 0, '1', 1, NOW(), 0),
  (8, '08', '现金', '现金', 0, 0, '1', 1, NOW(), 0),
- (9, '09', '预付款', '预付', 7, 0, '1', 1, NOW(), 0),
- (10, '10', '预收款', '预收', 7, 0, '1', 1, NOW(), 0);
+ (9, '09', '预付款', '预付', 2, 0, '1', 1, NOW(), 0),
+ (10, '10', '预收款', '预收', 2, 0, '1', 1, NOW(), 0);
 
 -- Receipt and payment bill types (CW_Gathering / CW_Payment.InBillTypeID as the screens set them).
 INSERT IGNORE INTO Base_BillType (InBillTypeID, BillTypeID, BillTypeName, ParentBillTypeID, FunctionID, IsSysBill,
