@@ -356,20 +356,32 @@ namespace MELVIMEX.UI.Win.Common
             ExecuteToolStripCommand(ToolStrip.PRINTVIEW);
         }
 
-        /// <summary>结束编辑: pushes the controls' values into the data rows</summary>
-        public virtual void EndEdit()
+        /// <summary>Mono 的 ContainerControl.Validate 没有实现: 焦点所在控件(工具栏按钮不取焦点)的 OnValidation 绑定在这里写回, 如 .NET 的 Validate;
+        /// 画面在单元格值改变时调用它, 把值写进行以重算合计(收款、付款单的金额)</summary>
+        public new bool Validate()
         {
-            Validate();
-            // Mono 的 ContainerControl.Validate 没有实现: 焦点所在控件(工具栏按钮不取焦点)的 OnValidation 绑定在这里写回, 如 .NET 的 Validate
+            bool valid = base.Validate();
+            if (_Validating) return valid; // 结束行的编辑会再次引发单元格值改变
+            _Validating = true;
             for (Control c = ActiveControl; c != null; c = c is ContainerControl && ((ContainerControl)c).ActiveControl != c ? ((ContainerControl)c).ActiveControl : null)
             {
-                // 表格中正在输入的单元格值写回行(.NET 的 Validate 同样): 否则如联系人表格里输入的名称保存为空
+                // 表格中正在输入的单元格值写回行并结束行的编辑(.NET 的 Validate 同样): 否则如联系人表格里输入的名称保存为空
                 DataGridView grid = c is IDataGridViewEditingControl ? ((IDataGridViewEditingControl)c).EditingControlDataGridView : c as DataGridView;
-                if (grid != null) grid.EndEdit();
+                if (grid is XFDataGridView) ((XFDataGridView)grid).EndRowEdit();
+                else if (grid != null) grid.EndEdit();
                 foreach (Binding b in c.DataBindings)
                     if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.IsBinding)
                         try { b.WriteValue(); } catch (FormatException) { } catch (InvalidCastException) { } // 不能转换的输入不写回(.NET 同样)
             }
+            _Validating = false;
+            return valid;
+        }
+        private bool _Validating;
+
+        /// <summary>结束编辑: pushes the controls' values into the data rows</summary>
+        public virtual void EndEdit()
+        {
+            Validate();
             WriteShownDates(this);
             if (_ObjectDataSet == null) return;
             foreach (DataTable dt in _ObjectDataSet.Tables)

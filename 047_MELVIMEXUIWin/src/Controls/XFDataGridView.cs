@@ -437,6 +437,14 @@ namespace MELVIMEX.UI.Win.Common
         #endregion
 
         #region 金额计算
+        /// <summary>正在输入的值写回行并结束行的编辑, 再如 .NET 在行改变时引发 DataBindingComplete(Mono 不引发): 画面在这里重算合计</summary>
+        internal void EndRowEdit()
+        {
+            if (!EndEdit() || DataSource == null) return;
+            BindingContext[DataSource, DataMember].EndCurrentEdit();
+            OnDataBindingComplete(new DataGridViewBindingCompleteEventArgs(ListChangedType.ItemChanged));
+        }
+
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             base.OnCellValueChanged(e);
