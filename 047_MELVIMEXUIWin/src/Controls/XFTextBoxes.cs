@@ -101,6 +101,18 @@ namespace MELVIMEX.UI.Win.Controls
 
         public void ReadAble(bool readOnly) { this.ReadOnly = readOnly; }
 
+        /// <summary>代码或绑定给出的数值按 intDecimal 位小数显示(如拆分份数 0 位: 3.0000 显示为 3), 如输入后的校验</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                decimal number;
+                base.Text = value != null && decimal.TryParse(value.Trim(), NumberStyles.Number, CultureInfo.CurrentCulture, out number)
+                    ? Math.Round(number, _intDecimal, MidpointRounding.AwayFromZero).ToString("F" + _intDecimal) : value;
+            }
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
