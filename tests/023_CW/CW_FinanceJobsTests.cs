@@ -438,6 +438,39 @@ namespace Tests.CW
         }
 
         [Fact]
+        public void ReceiptAndPaymentAccountPickerOffersTheAdvanceAccounts()
+        {
+            var picker = new MELVIMEX.CW.View.CopyDialog.CW_AccountantSubjectCopyDialog();
+            picker.InSubjectID = 5;
+            picker.Init();
+
+            foreach (int subject in new[] { 901, 8, 9, 10 })
+                Assert.Single(picker.ListDataSource.Select("InSubjectID=" + subject));
+            picker.Dispose();
+        }
+
+        [Fact]
+        public void PaymentTotalFollowsTheAmountTypedIntoALine()
+        {
+            WithNewBill("CW_PaymentList", edit =>
+            {
+                var lines = Field<MELVIMEX.UI.Win.Common.XFDataGridView>(edit, "xfdgCW_PaymentDtl");
+                DataTable dtl = Field<DataTable>(edit, "dtCW_PaymentDtl");
+                DataRow line = dtl.NewRow();
+                line["InSubjectID"] = 9;
+                dtl.Rows.Add(line);
+                Application.DoEvents();
+                edit.ActiveControl = lines;
+                lines.CurrentCell = lines.Rows[0].Cells["Money"];
+                lines.BeginEdit(true);
+                lines.EditingControl.Text = "200";
+                lines.CurrentCell = lines.Rows[0].Cells["Remark"]; // leaving the cell commits it, as a click or Tab does
+
+                Assert.Equal(200m, QConvert.ToDecimal(Field<Control>(edit, "xfTxtBoxRealPay").Text));
+            });
+        }
+
+        [Fact]
         public void OpeningBalanceUnitPickerFollowsTheUnitTypeShown()
         {
             WithNewBill("CW_InitialNOPayMoneyList", edit =>

@@ -322,6 +322,22 @@ namespace Tests.FA
         }
 
         [Fact]
+        public void SplitCountOfThePickedAssetIsAWholeNumber()
+        {
+            var split = new MELVIMEX.FA.View.View.FA_AssetSplitView();
+            DataTable picked = new DataTable();
+            foreach (string c in new[] { "InAssetInfoID", "Quantity", "AssetBarCode", "OriginalCost" }) picked.Columns.Add(c, typeof(object));
+            picked.Rows.Add(1, 3.0000m, "T9999", 3000m);
+
+            split.GetType().GetMethod("_FA_AssetInfoCopyDialog_SelectedDataComplete", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(split, new object[] { new[] { picked.Rows[0] } });
+
+            var count = (TextBox)split.GetType().GetField("xfDecTxtBoxSplitQty", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(split);
+            Assert.Equal(3, Convert.ToInt32(count.Text)); // as the split reads it
+            split.Dispose();
+        }
+
+        [Fact]
         public void BillListsKeepToTheirCompany()
         {
             string code = db.NewAsset();
