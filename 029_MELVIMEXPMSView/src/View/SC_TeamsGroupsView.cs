@@ -779,10 +779,9 @@ namespace MELVIMEX.PMS.View.View
                 return;
             if (xfdgSC_TeamsGroupsDtl.CurrentRow == null)
                 return;
-            // Cells[2] is the InWorkPostID column, the third in the detail table. Every picked
-            // member gets the work post of the row the button was clicked in. Changing the column
-            // order breaks this.
-            int intWorkPost = MELVIMEX.SolveZa.QConvert.ToInt32(xfdgSC_TeamsGroupsDtl.CurrentRow.Cells[2].Value);
+            // Every picked member gets the work post of the row the button was clicked in (found by
+            // name: the swapped-in combo column need not stay third).
+            int intWorkPost = MELVIMEX.SolveZa.QConvert.ToInt32(xfdgSC_TeamsGroupsDtl.CurrentRow.Cells["InWorkPostID"].Value);
             foreach (System.Data.DataRow row in rowCopy)
             {
                 System.Data.DataRow newrow = dtSC_TeamsGroupsDtl.NewRow();
