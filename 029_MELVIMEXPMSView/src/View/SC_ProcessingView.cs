@@ -518,6 +518,10 @@ namespace MELVIMEX.PMS.View.View
                 // the old detail rows before GetProcessingDtlData replaces them.
                 xfProcessQuantity.Text = QConvert.ToString(QConvert.ToDecimal(rowCopy[0]["Quantity"]) - QConvert.ToDecimal(rowCopy[0]["ReleasedQuantity"]));
                 xfTxtBtnInProcessLineID.Key = QConvert.ToInt32(rowCopy[0]["InProcessLineID"]);
+                // Written to the row as CreateSC_Processing does: Mono does not pull text set here into the row on save (.NET does)
+                DataRowView drv = bsSC_Processing.Current as DataRowView;
+                drv["BOMVersions"] = xfTxtBoxBOMVersions.Text;
+                drv["ProcessQuantity"] = QConvert.ToDecimal(xfProcessQuantity.Text);
                 //取得生产加工单明细
 
                 GetProcessingDtlData();
