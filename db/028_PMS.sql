@@ -512,6 +512,13 @@ SELECT s.*, f.FlowCardID, f.FlowCardNo, f.InGoodsID, f.InMPSID, f.InManArrangerI
 FROM SC_FlowCardSend s JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID
 WHERE IFNULL(s.Dr, 0) <> 1 AND IFNULL(f.Dr, 0) <> 1;
 
+-- A processing bill's lines with the bill's plan, flow card and BOM version (SC_ProcessingCopyDialog's lines: 派工单, 生产领料单)
+CREATE OR REPLACE VIEW v_SC_ProcessingDtl AS
+SELECT d.*, p.InMPSID, p.FlowCardNo, p.BOMVersions, m.InGoodsID AS MSPInGoodsID, g.GoodsName, o.WorkOperationName
+FROM SC_ProcessingDtl d JOIN SC_Processing p ON p.InProcessingID = d.InProcessingID LEFT JOIN SC_MPS m ON m.InMPSID = p.InMPSID
+LEFT JOIN Base_Goods g ON g.InGoodsID = d.InGoodsID LEFT JOIN SC_WorkOperation o ON o.InWorkOperationID = d.InWorkOperationID
+WHERE IFNULL(d.Dr, 0) <> 1;
+
 -- A team's members with their work post (the team copy dialog's lines, SC_TeamsGroupsCopyDialog)
 CREATE OR REPLACE VIEW v_SC_TeamsGroupsDtl AS
 SELECT d.SysNo, d.InTeamsGroupsID, d.InWorkPostID, p.WorkPostName, d.InUserID, IFNULL(u.UserName, d.UserName) AS UserName

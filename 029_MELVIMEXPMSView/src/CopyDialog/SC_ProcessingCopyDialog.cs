@@ -60,6 +60,8 @@ namespace MELVIMEX.PMS.View.CopyDialog
             this.ListDataSource = dsList.Tables[0];
 
             base.LoadData();
+            // The lines carry their bill's plan, flow card and BOM version, which the pickers read from the chosen line
+            base.DtSubTable = MELVIMEX.DataBaseAccess.DALFactory.GetDataAccess().GetDataTableBySQL("select * from v_SC_ProcessingDtl");
 
             
         }
