@@ -80,6 +80,7 @@ CREATE TABLE IF NOT EXISTS SC_TeamsTimes (
   InTeamsTimesID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   TeamsTimesID VARCHAR(200),
   TeamsTimesName VARCHAR(200),
+  ParentTeamsTimesID INT, -- the 班次 pickers (派工单, 领料/退料单) list the shifts as a tree by it
   DoBillUser INT,
   DoBillDate DATETIME,
   Remark VARCHAR(200),

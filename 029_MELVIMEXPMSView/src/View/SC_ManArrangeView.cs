@@ -344,6 +344,10 @@ namespace MELVIMEX.PMS.View.View
                 xfTxtBtnInWorkOperationID.Key = QConvert.ToInt32(rowCopy[0]["InWorkOperationID"]);
                 xfTxtBoxWorkFlowCardNo.Text = rowCopy[0]["FlowCardNo"].ToString();
                 xfTxtBtnInMPSID.Key = QConvert.ToInt32(rowCopy[0]["InMPSID"]);
+                // Mono does not pull a key or text set here into the row on save (.NET does): the bill kept no goods or flow card
+                DataRowView drv = bsSC_ManArrange.Current as DataRowView;
+                drv["InGoodsID"] = xfTxtBtnInGoodsID.Key;
+                drv["FlowCardNo"] = xfTxtBoxWorkFlowCardNo.Text;
             }
         }
         #endregion
