@@ -520,6 +520,13 @@ FROM SC_ProcessingDtl d JOIN SC_Processing p ON p.InProcessingID = d.InProcessin
 LEFT JOIN Base_Goods g ON g.InGoodsID = d.InGoodsID LEFT JOIN SC_WorkOperation o ON o.InWorkOperationID = d.InWorkOperationID
 WHERE IFNULL(d.Dr, 0) <> 1;
 
+-- A 派工单's workers with their team and work post (SC_ManArrangeCopyDialog's lines: 生产流转卡)
+CREATE OR REPLACE VIEW v_SC_ManArrangeDtl AS
+SELECT d.SysNo, d.InManArrangerID, d.InTeamsGroupsID, g.TeamsGroupName, d.InWorkPostID, p.WorkPostName, d.WorkUser, IFNULL(u.UserName, d.UserName) AS UserName
+FROM SC_ManArrangeDtl d LEFT JOIN SC_TeamsGroups g ON g.InTeamsGroupsID = d.InTeamsGroupsID LEFT JOIN SC_WorkPost p ON p.InWorkPostID = d.InWorkPostID
+LEFT JOIN Base_User u ON u.InUserID = d.WorkUser
+WHERE IFNULL(d.Dr, 0) <> 1;
+
 -- A team's members with their work post (the team copy dialog's lines, SC_TeamsGroupsCopyDialog)
 CREATE OR REPLACE VIEW v_SC_TeamsGroupsDtl AS
 SELECT d.SysNo, d.InTeamsGroupsID, d.InWorkPostID, p.WorkPostName, d.InUserID, IFNULL(u.UserName, d.UserName) AS UserName

@@ -1999,6 +1999,8 @@ namespace MELVIMEX.PMS.View.View
                 this.xfTxtBoxWorkFlowCardNo.Text = rowCopy[0]["FlowCardNo"].ToString();
                 this.xfTxtBtnInMPSID.Key = QConvert.ToInt32(rowCopy[0]["InMPSID"]);
                 this.xfTxtBtnSysNo_ProcessingDtl.Key = QConvert.ToInt32(rowCopy[0]["SysNo_ProcessingDtl"]);
+                // Mono does not pull text set here into the row on save (.NET does): the card kept no flow card number
+                (bsSC_FlowCard.Current as DataRowView)["FlowCardNo"] = this.xfTxtBoxWorkFlowCardNo.Text;
             }
         }
         #endregion
