@@ -164,6 +164,21 @@ namespace Tests.PMS
         }
 
         [Fact]
+        public void ProcessingPickerLinesCarryTheirBillsPlanFlowCardAndBomVersion()
+        {
+            db.Exec("insert into SC_Processing (InProcessingID, ProcessingID, InMPSID, FlowCardNo, BOMVersions, RatifyState, Dr) values (9401, 'JG9401', 94, 'LZ9401', 'V9', 3, 0)");
+            db.Exec("insert into SC_ProcessingDtl (SysNo, InProcessingID, InGoodsID, InWorkOperationID, Quantity, Dr) values (9401, 9401, 9001, 1, 5, 0)");
+            // the lines 派工单 and 生产领料单 take a processing line from (FlowCardNo, InMPSID, BOMVersions read from the line)
+            var dialog = (MELVIMEX.UI.Win.Common.CopyMulitMainORSubDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_ProcessingCopyDialog");
+            using (dialog)
+            {
+                dialog.Init();
+                DataRow line = dialog.DtSubTable.Select("SysNo = 9401")[0];
+                Assert.Equal(new object[] { 94, "LZ9401", "V9", "钢板" }, new[] { Convert.ToInt32(line["InMPSID"]), line["FlowCardNo"], line["BOMVersions"], line["GoodsName"] });
+            }
+        }
+
+        [Fact]
         public void MasterPlanIsSavedReadBackAndDeleted()
         {
             var manager = new SC_MPSManager();
