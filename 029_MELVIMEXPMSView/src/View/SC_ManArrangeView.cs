@@ -356,18 +356,17 @@ namespace MELVIMEX.PMS.View.View
         private void xfdgSC_ManArrangeDtl_CellButtonClick(object sender, EventArgs e)
         {
             if (xfdgSC_ManArrangeDtl.CurrentRow == null) return;
-            // Cells[2] and Cells[3] are read by position, which matches InTeamsGroupsID and
-            // InWorkPostID only while the detail columns keep the order they are added in the
-            // designer. An empty team group opens the unfiltered picker; otherwise the picker is
+            // The team and post cells are found by name (under Mono the swapped-in combo columns
+            // move to the front). An empty team group opens the unfiltered picker; otherwise the picker is
             // limited to that group and, when a post is set, to that post.
-            if (!xfdgSC_ManArrangeDtl.CurrentRow.Cells[2].FormattedValue.Equals(""))
+            if (!xfdgSC_ManArrangeDtl.CurrentRow.Cells["InTeamsGroupsID"].FormattedValue.Equals(""))
             {
                 string filter = "";
-                int nInTeamsGroupsID = QConvert.ToInt32(xfdgSC_ManArrangeDtl.CurrentRow.Cells[2].Value);
+                int nInTeamsGroupsID = QConvert.ToInt32(xfdgSC_ManArrangeDtl.CurrentRow.Cells["InTeamsGroupsID"].Value);
                 // The filter text starts with " and " and is appended to a condition the dialog
                 // builds; both values pass through ToInt32 first, so only numbers enter the text.
                 filter += " and SC_TeamsGroupsDtl.inTeamsGroupsID=" + nInTeamsGroupsID;
-                int nInWorkPostID = QConvert.ToInt32(xfdgSC_ManArrangeDtl.CurrentRow.Cells[3].Value);
+                int nInWorkPostID = QConvert.ToInt32(xfdgSC_ManArrangeDtl.CurrentRow.Cells["InWorkPostID"].Value);
                 if (nInWorkPostID != 0) filter += " and SC_TeamsGroupsDtl.InWorkPostID=" + nInWorkPostID;
                 SC_TeamsGroupsChildInfoCopyDialog copyDialog = new SC_TeamsGroupsChildInfoCopyDialog();
                 copyDialog.filter = filter;
