@@ -80,6 +80,7 @@ CREATE TABLE IF NOT EXISTS SC_TeamsTimes (
   InTeamsTimesID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   TeamsTimesID VARCHAR(200),
   TeamsTimesName VARCHAR(200),
+  ParentTeamsTimesID INT, -- the 班次 pickers (派工单, 领料/退料单) list the shifts as a tree by it
   DoBillUser INT,
   DoBillDate DATETIME,
   Remark VARCHAR(200),
@@ -511,6 +512,20 @@ CREATE OR REPLACE VIEW v_SC_FlowCardSendStorage AS
 SELECT s.*, f.FlowCardID, f.FlowCardNo, f.InGoodsID, f.InMPSID, f.InManArrangerID, f.InWorkOperationID AS FlowCardInWorkOperationID
 FROM SC_FlowCardSend s JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID
 WHERE IFNULL(s.Dr, 0) <> 1 AND IFNULL(f.Dr, 0) <> 1;
+
+-- A processing bill's lines with the bill's plan, flow card and BOM version (SC_ProcessingCopyDialog's lines: 派工单, 生产领料单)
+CREATE OR REPLACE VIEW v_SC_ProcessingDtl AS
+SELECT d.*, p.InMPSID, p.FlowCardNo, p.BOMVersions, m.InGoodsID AS MSPInGoodsID, g.GoodsName, o.WorkOperationName
+FROM SC_ProcessingDtl d JOIN SC_Processing p ON p.InProcessingID = d.InProcessingID LEFT JOIN SC_MPS m ON m.InMPSID = p.InMPSID
+LEFT JOIN Base_Goods g ON g.InGoodsID = d.InGoodsID LEFT JOIN SC_WorkOperation o ON o.InWorkOperationID = d.InWorkOperationID
+WHERE IFNULL(d.Dr, 0) <> 1;
+
+-- A 派工单's workers with their team and work post (SC_ManArrangeCopyDialog's lines: 生产流转卡)
+CREATE OR REPLACE VIEW v_SC_ManArrangeDtl AS
+SELECT d.SysNo, d.InManArrangerID, d.InTeamsGroupsID, g.TeamsGroupName, d.InWorkPostID, p.WorkPostName, d.WorkUser, IFNULL(u.UserName, d.UserName) AS UserName
+FROM SC_ManArrangeDtl d LEFT JOIN SC_TeamsGroups g ON g.InTeamsGroupsID = d.InTeamsGroupsID LEFT JOIN SC_WorkPost p ON p.InWorkPostID = d.InWorkPostID
+LEFT JOIN Base_User u ON u.InUserID = d.WorkUser
+WHERE IFNULL(d.Dr, 0) <> 1;
 
 -- A team's members with their work post (the team copy dialog's lines, SC_TeamsGroupsCopyDialog)
 CREATE OR REPLACE VIEW v_SC_TeamsGroupsDtl AS
