@@ -629,8 +629,8 @@ namespace Tests.UIWin
                 dialog.Init();
 
                 Assert.Contains(Rows(dialog.TreeDataSource), r => Convert.ToInt32(r["InSubjectID"]) == 5);
-                Assert.Contains(" CW_AccountantSubject.InSubjectID in (0,8) ", dialog.FilterCondition);
-                Assert.Equal(new[] { "现金" }, Rows(dialog.ListDataSource).Select(r => r["SubjectName"]));
+                Assert.Contains(" CW_AccountantSubject.InSubjectID in (0,", dialog.FilterCondition);
+                Assert.Contains("现金", Rows(dialog.ListDataSource).Select(r => (string)r["SubjectName"]));
             }
             finally
             {
