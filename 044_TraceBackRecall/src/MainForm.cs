@@ -42,7 +42,7 @@ namespace TraceBackRecall
             InitializeComponent();
             this.dockPanel.Theme = new DockTheme();
             // The dock panel's documents are MDI children (DockingMdi), shown through a window region that Mono does not cut
-            // out of a child window: the MDI client takes the dock area, and the panel lies behind it, on the client's inside;
+            // out of a child window: the MDI client takes the dock area, and the panel lies behind it, on the client's inside.
             foreach (Control c in Controls)
                 if (c is MdiClient)
                 {
