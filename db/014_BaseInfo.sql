@@ -825,7 +825,7 @@ LEFT JOIN Base_GoodsCustomB b ON b.InGoodsCustomBID = g.InGoodsCustomBID;
 
 CREATE OR REPLACE VIEW V_Base_Goods_Info AS
 SELECT g.*, t.GoodsTypeID, t.GoodsTypeName, u.UnitID, u.UnitName, w.WareHouseID, w.WareHouseName,
-       a.GoodsCustomAName, b.GoodsCustomBName
+       w.WareHouseName AS IWareHouseID, a.GoodsCustomAName, b.GoodsCustomBName
 FROM Base_Goods g
 LEFT JOIN Base_GoodsType t ON t.InGoodsTypeID = g.InGoodsTypeID
 LEFT JOIN Base_Unit u ON u.InUnitID = g.InUnitID
