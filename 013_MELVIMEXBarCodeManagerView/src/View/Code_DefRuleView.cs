@@ -314,6 +314,8 @@ namespace MELVIMEX.BarCodeManager.View.View
                     xfdgCode_DefRuleDtl[colIndex+1, rowIndex].ReadOnly = true;
                 }
             }
+            // The edit box started above still holds the cell's old text, which EndEdit writes back under Mono.
+            xfdgCode_DefRuleDtl.RefreshEdit();
             xfdgCode_DefRuleDtl.EndEdit();
             // Hiding and removing the ComboBox here makes the next CellEnter start from an empty
             // grid overlay.
