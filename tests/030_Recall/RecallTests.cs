@@ -166,5 +166,41 @@ namespace Tests.Recall
             Assert.True(Recall_ResultManager.DeleteBill(new ArrayList { id }));
             Assert.Equal(0, Recall_ResultManager.LoadData(" Recall_Result.InResultID = " + id).Rows.Count);
         }
+
+        /// <summary>
+        /// A dealer trace taken in the application's 追溯单号 picker gives lines of the sales bill the code's out-bill line
+        /// came from, naming the out bill (InSalesBillID is read back, exported and recalled as an out bill's key).
+        /// </summary>
+        [Fact]
+        public void TracePickedIntoAnApplicationGivesLinesNamingTheOutBill()
+        {
+            foreach (string sql in new[] {
+                "insert into Base_Client (InClientID, ClientID, ClientName) values (7001, 'C7001', N'召回客户')",
+                "insert into Base_Goods (InGoodsID, GoodsID, GoodsName) values (7001, 'G7001', N'召回酒')",
+                "insert into XS_SalesBill (InSalesBillID, SalesBillID, InClientID, Dr) values (7001, 'XSTZ7001', 7001, 0)",
+                "insert into XS_SalesBillDtl (InSalesBillID, InGoodsID, Quantity) values (7001, 7001, 2)",
+                "insert into CK_StorageOutBill (InStorageOutBillID, StorageOutBillID, InCompanyID) values (7002, 'CK7002', 7001)",
+                "insert into CK_StorageOutBillDtl (SysNo, InStorageOutBillID, InGoodsID, Quantity, RelBillID) values (7003, 7002, 7001, 2, 'XSTZ7001')",
+                "insert into Code_OperationOutStorage (BarCodeValue, InGoodsID, InSaleOutStoID) values ('RCL-7001', 7001, 7003)" })
+                Da.ExecuteSql(sql);
+            DataTable trace = new DataTable();
+            trace.Columns.Add("InTraceID", typeof(int));
+            trace.Columns.Add("BarCodeValue");
+            trace.Columns.Add("TraceNode");
+            DataRow picked = trace.Rows.Add(1, "RCL-7001", "经销商追溯");
+
+            MELVIMEX.UI.Win.Common.BaseForm view = MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.Recall.View",
+                "MELVIMEX.Recall.View.View.Recall_ApplyView");
+            view.Init();
+            view.GetType().GetMethod("_TraceManagementCopyDialog_SelectedDataComplete", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(view, new object[] { new[] { picked } });
+            DataTable lines = (DataTable)view.GetType().GetField("dtRecall_ApplyDtl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view);
+
+            DataRow line = Assert.Single(lines.Select("InGoodsID = 7001"));
+            Assert.Equal(7002, Convert.ToInt32(line["InSalesBillID"]));
+            Assert.Equal("CK7002", line["SalesBillID"]);
+            Assert.Equal("召回客户", line["ClientName"]);
+            Assert.Equal(2m, Convert.ToDecimal(line["Quantity"]));
+        }
     }
 }

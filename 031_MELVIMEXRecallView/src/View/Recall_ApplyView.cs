@@ -244,17 +244,19 @@ namespace MELVIMEX.Recall.View.View
                 string strTraceNode = QConvert.ToString(rowCopy[0]["TraceNode"]);
 
                 int InGoodsID = _Code_OperationOutStorageManager.GetInGoodsID(strBarCodeValue);//根据条码值，获取条码表的货品编号
+                int inStorageOutBillID = 0;
 
                 // Only a dealer trace node fills dt. For any other node dt stays empty, so the key
                 // is set but no detail rows are added.
                 if (strTraceNode.Equals("经销商追溯"))
                 {
                     xfTxtBoxTraceID.FunctionName = "Trace_ClientView";
-                    // The path runs from barcode to outbound bill ID, then to that bill's related
+                    // The path runs from barcode to the outbound bill line, then to that line's related
                     // sales bill, then to the client and goods rows of that sales bill.
                     int inSOID = _Code_OperationOutStorageManager.GetObjectValue(strBarCodeValue, "InSaleOutStoID");
                     string sosID = QConvert.ToString(_CK_StorageOutBillManager.GetObjectValue("RelBillID", inSOID));
                     dt = _XS_SalesBillManager.GetClientInfo(sosID) ;                  
+                    inStorageOutBillID = QConvert.ToInt32(_CK_StorageOutBillManager.GetObjectValue("InStorageOutBillID", inSOID));
                 }
 
                 if (dt != null)
@@ -269,8 +271,9 @@ namespace MELVIMEX.Recall.View.View
                         dr["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("Recall_ApplyDtl");
                         dr["InClientID"] = drData["InClientID"];
                         dr["ClientName"] = drData["ClientName"];
-                        dr["InSalesBillID"] = drData["InSalesBillID"];
-                        dr["SalesBillID"] = drData["SalesBillID"];
+                        // the line names the out bill the code went out on, as the lines are read back, exported and recalled by it
+                        dr["InSalesBillID"] = inStorageOutBillID;
+                        dr["SalesBillID"] = _SqlDataAccess.GetColumnValueObject("InStorageOutBillID", inStorageOutBillID, "StorageOutBillID", "CK_StorageOutBill");
                         dr["InGoodsID"] = drData["InGoodsID"];
                         dr["GoodsName"] = drData["GoodsName"];
                         dr["Quantity"] = drData["Quantity"];
