@@ -265,6 +265,9 @@ namespace MELVIMEX.CW.View.View
                     rslt = false;
                     return rslt;
                 }
+                // The type shown goes into the row: leaving the combo writes its three bindings and, under Mono, the
+                // SelectedValue one (a combo without DataSource has no value) last, which empties CompanyTypeID.
+                if (this.bsCW_GeneralCharge.Current != null) (this.bsCW_GeneralCharge.Current as DataRowView)["CompanyTypeID"] = xfComBoxCompType.Text;
                 // Commit pending edits to both binding sources before reading rows, so the totals
                 // and checks see what the user typed.
                 if (this.bsCW_GeneralCharge != null) this.bsCW_GeneralCharge.EndEdit();
@@ -549,8 +552,9 @@ namespace MELVIMEX.CW.View.View
             //清空单位id；
             xfTxtBtnInCompanyID.Key = 0;
 
-            //修改单位名称的 值；
-            bsCW_GeneralCharge.EndEdit();
+            //修改单位名称的 值；(ending the row's edit does not push the combo's value: the binding writes it only on validation)
+            DataRowView drv = bsCW_GeneralCharge.Current as DataRowView;
+            if (drv != null) drv["CompanyTypeID"] = xfComBoxCompType.Text;
 
             SetBindInCompanyID();
 

@@ -235,6 +235,9 @@ namespace MELVIMEX.CW.View.View
                     result = false;
                     return result;
                 }
+                // The type shown goes into the row: leaving the combo writes its three bindings and, under Mono, the
+                // SelectedValue one (a combo without DataSource has no value) last, which empties CompanyTypeID.
+                if (this.bsCW_OtherCharge.Current != null) (this.bsCW_OtherCharge.Current as DataRowView)["CompanyTypeID"] = this.xfComBoxCompType.Text;
                 if(this.bsCW_OtherCharge!=null) this.bsCW_OtherCharge.EndEdit();
                 if (this.bsCW_OtherChargeDtl != null) this.bsCW_OtherChargeDtl.EndEdit();
                 // Pending edits are committed before blank rows are removed, so a row being typed
