@@ -393,7 +393,7 @@ namespace MELVIMEX.CW.View.View
             // 
             // xfdgCW_ChangeSupPaymentDtl
             // 
-            this.xfdgCW_ChangeSupPaymentDtl.AllowUserToAddRows = false;
+            this.xfdgCW_ChangeSupPaymentDtl.AllowUserToAddRows = true;
             this.xfdgCW_ChangeSupPaymentDtl.AllowUserToDeleteRows = false;
             this.xfdgCW_ChangeSupPaymentDtl.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.xfdgCW_ChangeSupPaymentDtl.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(225)))), ((int)(((byte)(234)))));

@@ -210,8 +210,9 @@ namespace MELVIMEX.CW.View.View
                 }
 
                 // The header total is recomputed before bindings are ended, so the saved
-                // ChangeMoney reflects every detail row, including deleted or added ones.
-                SetDatatTotal();
+                // ChangeMoney reflects every detail row, including deleted or added ones (into the row itself:
+                // ending the edit does not write the total box into it under Mono).
+                SetPaymentDtlDataTotal();
                 if (this.bsCW_ChangeSupPayment != null ) this.bsCW_ChangeSupPayment.EndEdit();
                 if (this.bsCW_ChangeSupPaymentDtl != null) this.bsCW_ChangeSupPaymentDtl.EndEdit();
                 // Empty grid rows are stripped before saving, and pending cell edits are committed
