@@ -219,6 +219,8 @@ namespace MELVIMEX.CW.View.View
                     DataRowView dr = this.bsCW_ChangeSupAddPayment.Current as DataRowView;
                     if (dr != null)
                         dr["ChangeMoney"] = this.xfTxtBoxChangeMoney.Text;
+                    // likewise the suppliers the picked reduction bill set (their bindings write on validation only)
+                    if (dr != null) { dr["FromInSupplierID"] = this.xfTxtBtnFromInSupplierID.Key; dr["ToInSupplierID"] = this.xfTxtbtnToInSupplierID.Key; }
                     this.bsCW_ChangeSupAddPayment.EndEdit();
                 }
             }
