@@ -471,6 +471,70 @@ namespace Tests.CW
         }
 
         [Fact]
+        public void GeneralChargeSavesTheUnitTypeItsUnitPickerFollows()
+        {
+            WithNewBill("CW_GeneralChargeList", edit =>
+            {
+                ComboBox type = Field<ComboBox>(edit, "xfComBoxCompType");
+                var unit = Field<MELVIMEX.UI.Win.Common.DataControls.XFTextButton>(edit, "xfTxtBtnInCompanyID");
+                type.SelectedIndex = 1;
+                Assert.Equal("SupplierName", unit.ObjectName);
+                unit.Key = 921;
+                Field<MELVIMEX.UI.Win.Common.DataControls.XFTextButton>(edit, "xfTxtBtnPaymentAccountID").Key = 901;
+                DataTable dtl = Field<DataTable>(edit, "dtCW_GeneralChargeDtl");
+                DataRow line = dtl.NewRow();
+                line["SysNo"] = 1;
+                line["InSubjectID"] = 7;
+                dtl.Rows.Add(line);
+
+                Assert.True(edit.Save());
+                Assert.Equal("供应商", db.Scalar("select CompanyTypeID from CW_GeneralCharge where InGChargeID=" + edit.CurrInObjectIDValue));
+            });
+        }
+
+        static void Pick(EditBaseForm edit, string handler, DataRow picked)
+        {
+            edit.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(edit, new object[] { new[] { picked } });
+        }
+
+        [Fact]
+        public void PayableReductionTakesInBillLinesAndSavesTheirTotal()
+        {
+            db.Run("insert into Base_Supplier (InSupplierID, SupplierID, SupplierName, Dr) values (922, 'S922', '供应商丙', 0)");
+            WithNewBill("CW_ChangeSupPaymentList", edit =>
+            {
+                Assert.True(Field<DataGridView>(edit, "xfdgCW_ChangeSupPaymentDtl").AllowUserToAddRows); // the in-bill picker's button is on the new row
+                Field<MELVIMEX.UI.Win.Common.DataControls.XFTextButton>(edit, "xfTxtBtnFromInSupplierID").Key = 921;
+                Field<MELVIMEX.UI.Win.Common.DataControls.XFTextButton>(edit, "xfTxtbtnToInSupplierID").Key = 922;
+                DataTable bills = new DataTable();
+                foreach (string c in new[] { "InStorageInBillID", "StorageInBillID", "虚拟付款金额", "TotalMainMoney" }) bills.Columns.Add(c);
+                Pick(edit, "_CK_StorageInBillNoPaymentCopyDialog_SelectedDataComplete", bills.Rows.Add(933, "RK933", 0, 400));
+
+                Assert.True(edit.Save());
+                Assert.Equal(400m, Convert.ToDecimal(db.Scalar("select ChangeMoney from CW_ChangeSupPayment where InNeedPaymentID=" + edit.CurrInObjectIDValue)));
+            });
+        }
+
+        [Fact]
+        public void PayableIncreaseSavesTheSuppliersOfThePickedReduction()
+        {
+            db.Run("insert into Base_Supplier (InSupplierID, SupplierID, SupplierName, Dr) values (923, 'S923', '供应商丁', 0)");
+            db.Run("insert into CW_ChangeSupPayment (InNeedPaymentID, NeedPaymentID, FromInSupplierID, ToInSupplierID, ChangeMoney, RatifyState, Dr) values (962, 'YFJS962', 921, 923, 100, 1, 0)");
+            WithNewBill("CW_ChangeSupAddPaymentList", edit =>
+            {
+                DataTable reductions = new DataTable();
+                foreach (string c in new[] { "InNeedPaymentID", "NeedPaymentID", "FromInSupplierID", "ToInSupplierID", "ChangeMoney" }) reductions.Columns.Add(c);
+                Pick(edit, "_CW_ChangeSupPaymentCopyDialog_SelectedDataComplete", reductions.Rows.Add(962, "YFJS962", 921, 923, 100));
+
+                Assert.True(edit.Save());
+                DataTable saved = DALFactory.GetDataAccess().GetDataTableBySQL("select FromInSupplierID, ToInSupplierID from CW_ChangeSupAddPayment where InNeedPaymentID=" + edit.CurrInObjectIDValue);
+                Assert.Equal(921, Convert.ToInt32(saved.Rows[0][0]));
+                Assert.Equal(923, Convert.ToInt32(saved.Rows[0][1]));
+            });
+        }
+
+        [Fact]
         public void OpeningBalanceUnitPickerFollowsTheUnitTypeShown()
         {
             WithNewBill("CW_InitialNOPayMoneyList", edit =>
