@@ -492,6 +492,26 @@ namespace Tests.CW
             });
         }
 
+        [Fact]
+        public void CashChargePaysTheSumOfItsLinesWhenTheLastAmountWasLeftByAClick()
+        {
+            db.Run("update CW_AccountantSubject set TotalMoney=1000 where InSubjectID=8");
+            WithNewBill("CW_CashChargeList", edit =>
+            {
+                DataTable dtl = Field<DataTable>(edit, "dtCW_CashChargeDtl");
+                DataRow line = dtl.NewRow();
+                line["SysNo"] = 1;
+                line["InSubjectID"] = 7;
+                dtl.Rows.Add(line);
+                Application.DoEvents();
+                line["Money"] = 15m; // the cell's value reached the row, the grid lost the focus to the summary box: no recount
+                edit.ActiveControl = Field<Control>(edit, "xfTxtBoxSummary");
+
+                Assert.True(edit.Save());
+                Assert.Equal(15m, Convert.ToDecimal(db.Scalar("select RealPay from CW_CashCharge where InCashID=" + edit.CurrInObjectIDValue)));
+            });
+        }
+
         static void Pick(EditBaseForm edit, string handler, DataRow picked)
         {
             edit.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)

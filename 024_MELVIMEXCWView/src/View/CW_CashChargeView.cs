@@ -197,6 +197,8 @@ namespace MELVIMEX.CW.View.View
                         return returnValue = false;
                     }
                 }                
+                // 实付金额 from the lines as saved (a line typed before clicking elsewhere raised no recount under Mono)
+                SetDataTotal();
                 CW_AccountantSubjectManager accountantSubjectManager = new CW_AccountantSubjectManager();
                 // The argument 8 selects the account whose balance is read; the message below
                 // labels it as the cash account.

@@ -42,6 +42,8 @@ namespace MELVIMEX.CW.View.View
 
             //绑定完成事件
             xfdgCW_GeneralChargeDtl.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(xfdgCW_GeneralChargeDtl_DataBindingComplete);
+            // a typed amount recomputes 实付金额 (Mono's grid raises no DataBindingComplete on a row's change; the handler validates)
+            xfdgCW_GeneralChargeDtl.CellValueChanged += new DataGridViewCellEventHandler(xfdgCW_GeneralChargeDtl_CellValueChanged);
             this.Shown += new EventHandler(CW_GeneralChargeView_Shown);
             this.xfdgCW_GeneralChargeDtl.AllowUserToDeleteRows = true;
         }
@@ -297,6 +299,8 @@ namespace MELVIMEX.CW.View.View
 
                 #region 检验账户余额
 
+                // 实付金额 from the lines as saved (a line typed before clicking elsewhere raised no recount under Mono)
+                SetDataTotal();
                 CW_AccountantSubjectManager mgr = new CW_AccountantSubjectManager();
                 // Balance of the chosen payment account. The save is blocked when the displayed
                 // real-pay total exceeds it; an equal amount is allowed.

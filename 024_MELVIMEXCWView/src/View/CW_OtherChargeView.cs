@@ -238,6 +238,8 @@ namespace MELVIMEX.CW.View.View
                 // The type shown goes into the row: leaving the combo writes its three bindings and, under Mono, the
                 // SelectedValue one (a combo without DataSource has no value) last, which empties CompanyTypeID.
                 if (this.bsCW_OtherCharge.Current != null) (this.bsCW_OtherCharge.Current as DataRowView)["CompanyTypeID"] = this.xfComBoxCompType.Text;
+                // 收款金额 from the lines as saved (a line typed before clicking elsewhere raised no recount under Mono)
+                SetDataTotal();
                 if(this.bsCW_OtherCharge!=null) this.bsCW_OtherCharge.EndEdit();
                 if (this.bsCW_OtherChargeDtl != null) this.bsCW_OtherChargeDtl.EndEdit();
                 // Pending edits are committed before blank rows are removed, so a row being typed
