@@ -44,6 +44,8 @@ namespace MELVIMEX.CW.View.View
             // most recently built form.
             _BaseForm = this;
             xfdgCW_ChangeSupPaymentDtl.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(xfdgCW_ChangeSupPaymentDtl_DataBindingComplete);
+            // a typed amount recomputes 减少金额 (Mono's grid raises no DataBindingComplete on a row's change; the handler validates)
+            xfdgCW_ChangeSupPaymentDtl.CellValueChanged += new DataGridViewCellEventHandler(xfdgCW_ChangeSupPaymentDtl_CellValueChanged);
         }
         private void CW_ChangeSupPaymentView_Load(object sender, EventArgs e)
         {
@@ -210,8 +212,9 @@ namespace MELVIMEX.CW.View.View
                 }
 
                 // The header total is recomputed before bindings are ended, so the saved
-                // ChangeMoney reflects every detail row, including deleted or added ones.
-                SetDatatTotal();
+                // ChangeMoney reflects every detail row, including deleted or added ones (into the row itself:
+                // ending the edit does not write the total box into it under Mono).
+                SetPaymentDtlDataTotal();
                 if (this.bsCW_ChangeSupPayment != null ) this.bsCW_ChangeSupPayment.EndEdit();
                 if (this.bsCW_ChangeSupPaymentDtl != null) this.bsCW_ChangeSupPaymentDtl.EndEdit();
                 // Empty grid rows are stripped before saving, and pending cell edits are committed

@@ -42,6 +42,8 @@ namespace MELVIMEX.CW.View.View
 
             //绑定完成事件
             xfdgCW_GeneralChargeDtl.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(xfdgCW_GeneralChargeDtl_DataBindingComplete);
+            // a typed amount recomputes 实付金额 (Mono's grid raises no DataBindingComplete on a row's change; the handler validates)
+            xfdgCW_GeneralChargeDtl.CellValueChanged += new DataGridViewCellEventHandler(xfdgCW_GeneralChargeDtl_CellValueChanged);
             this.Shown += new EventHandler(CW_GeneralChargeView_Shown);
             this.xfdgCW_GeneralChargeDtl.AllowUserToDeleteRows = true;
         }
@@ -265,6 +267,9 @@ namespace MELVIMEX.CW.View.View
                     rslt = false;
                     return rslt;
                 }
+                // The type shown goes into the row: leaving the combo writes its three bindings and, under Mono, the
+                // SelectedValue one (a combo without DataSource has no value) last, which empties CompanyTypeID.
+                if (this.bsCW_GeneralCharge.Current != null) (this.bsCW_GeneralCharge.Current as DataRowView)["CompanyTypeID"] = xfComBoxCompType.Text;
                 // Commit pending edits to both binding sources before reading rows, so the totals
                 // and checks see what the user typed.
                 if (this.bsCW_GeneralCharge != null) this.bsCW_GeneralCharge.EndEdit();
@@ -294,6 +299,8 @@ namespace MELVIMEX.CW.View.View
 
                 #region 检验账户余额
 
+                // 实付金额 from the lines as saved (a line typed before clicking elsewhere raised no recount under Mono)
+                SetDataTotal();
                 CW_AccountantSubjectManager mgr = new CW_AccountantSubjectManager();
                 // Balance of the chosen payment account. The save is blocked when the displayed
                 // real-pay total exceeds it; an equal amount is allowed.
@@ -549,8 +556,9 @@ namespace MELVIMEX.CW.View.View
             //清空单位id；
             xfTxtBtnInCompanyID.Key = 0;
 
-            //修改单位名称的 值；
-            bsCW_GeneralCharge.EndEdit();
+            //修改单位名称的 值；(ending the row's edit does not push the combo's value: the binding writes it only on validation)
+            DataRowView drv = bsCW_GeneralCharge.Current as DataRowView;
+            if (drv != null) drv["CompanyTypeID"] = xfComBoxCompType.Text;
 
             SetBindInCompanyID();
 
