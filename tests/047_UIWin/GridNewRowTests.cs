@@ -123,6 +123,37 @@ namespace Tests.UIWin
             }
         }
 
+        [Fact]
+        public void DateCellPassedThroughEmptyStaysEmpty()
+        {
+            // 资产领用单: 计划退还日期 typed, then Tab through 实际退还日期 and save
+            DataTable lines = new DataTable("FA_AssetUseDtl");
+            lines.Columns.Add("PlanReturnDate", typeof(DateTime));
+            lines.Columns.Add("DoReturnDate", typeof(DateTime));
+            lines.Rows.Add(new DateTime(2026, 12, 31), DBNull.Value);
+            var grid = new XFDataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, DataSource = new BindingSource { DataSource = lines } };
+            var form = new Form();
+            form.Controls.Add(grid);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                grid.CurrentCell = grid.Rows[0].Cells["DoReturnDate"];
+                grid.BeginEdit(true);
+                Application.DoEvents();
+                grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                grid.EndEdit();
+                grid.BindingContext[grid.DataSource].EndCurrentEdit();
+
+                Assert.Equal(DBNull.Value, lines.Rows[0]["DoReturnDate"]);
+                Assert.Equal(new DateTime(2026, 12, 31), lines.Rows[0]["PlanReturnDate"]);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
         static string DisplayOrder(DataGridView grid)
         {
             return string.Join(",", grid.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => c.Name));

@@ -452,6 +452,9 @@ namespace MELVIMEX.UI.Win.Common
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             base.OnCellValueChanged(e);
+            // 日期格留空为空值(如 .NET): Mono 把留空的日期格转成 0001-01-01, SQL Server 不收(领用单的实际退还日期)
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && DateTime.MinValue.Equals(this.Rows[e.RowIndex].Cells[e.ColumnIndex].Value))
+                this.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = DBNull.Value;
             if (!_IsUseEditCell || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             if (!Contains(LINE_INPUT_COLUMNS, this.Columns[e.ColumnIndex].Name)) return;
             DataGridViewRow line = this.Rows[e.RowIndex];
