@@ -1202,30 +1202,51 @@ BEGIN
   END IF;
 END;;
 
--- 变动: the assets go to the bill's company, department, keeper and place (a line's own place first). Taking back the
--- approval leaves the cards as they are (the earlier values are not kept).
+-- 变动: the assets go to the bill's company, department, keeper and place. Each line keeps what its card had (the
+-- Old* columns, and 原始存放地点 InStoragePlaceID / StoragePlace, which the screen copies from the card), and taking
+-- back the approval puts that back.
+ALTER TABLE FA_AssetMoveDtl ADD COLUMN IF NOT EXISTS OldInCompanyID INT, ADD COLUMN IF NOT EXISTS OldInDeptID INT,
+  ADD COLUMN IF NOT EXISTS OldKeeper INT;;
 CREATE OR REPLACE TRIGGER trg_FA_AssetMove_Ratify AFTER UPDATE ON FA_AssetMove FOR EACH ROW
 BEGIN
   IF IFNULL(NEW.RatifyState, 0) = 3 AND IFNULL(OLD.RatifyState, 0) <> 3 THEN
+    UPDATE FA_AssetMoveDtl d JOIN FA_AssetInfo a ON d.AssetBarCode = a.AssetBarCode
+      SET d.OldInCompanyID = a.InCompanyID, d.OldInDeptID = a.InDeptID, d.OldKeeper = a.Keeper,
+          d.InStoragePlaceID = a.InStoragePlaceID, d.StoragePlace = a.StoragePlace
+      WHERE d.InAssetMoveID = NEW.InAssetMoveID AND IFNULL(d.Dr, 0) <> 1;
     UPDATE FA_AssetInfo a JOIN FA_AssetMoveDtl d ON d.AssetBarCode = a.AssetBarCode
       SET a.InCompanyID = IFNULL(NULLIF(NEW.TagInComID, 0), a.InCompanyID),
           a.InDeptID = IFNULL(NULLIF(NEW.TagInDeptID, 0), a.InDeptID),
           a.Keeper = IFNULL(NULLIF(NEW.TagKeeper, 0), a.Keeper),
-          a.InStoragePlaceID = COALESCE(NULLIF(d.InStoragePlaceID, 0), NULLIF(NEW.InStoragePlaceID, 0), a.InStoragePlaceID),
-          a.StoragePlace = COALESCE(NULLIF(d.StoragePlace, ''), NULLIF(NEW.StoragePlace, ''), a.StoragePlace)
+          a.InStoragePlaceID = IFNULL(NULLIF(NEW.InStoragePlaceID, 0), a.InStoragePlaceID),
+          a.StoragePlace = IFNULL(NULLIF(NEW.StoragePlace, ''), a.StoragePlace)
+      WHERE d.InAssetMoveID = NEW.InAssetMoveID AND IFNULL(d.Dr, 0) <> 1;
+  ELSEIF IFNULL(OLD.RatifyState, 0) = 3 AND IFNULL(NEW.RatifyState, 0) <> 3 THEN
+    UPDATE FA_AssetInfo a JOIN FA_AssetMoveDtl d ON d.AssetBarCode = a.AssetBarCode
+      SET a.InCompanyID = d.OldInCompanyID, a.InDeptID = d.OldInDeptID, a.Keeper = d.OldKeeper,
+          a.InStoragePlaceID = d.InStoragePlaceID, a.StoragePlace = d.StoragePlace
       WHERE d.InAssetMoveID = NEW.InAssetMoveID AND IFNULL(d.Dr, 0) <> 1;
   END IF;
 END;;
 
--- 调拨: as 变动, to another company.
+-- 调拨: as 变动, to another company (the line keeps the card's earlier values in its Old* columns).
+ALTER TABLE FA_AssetTransferDtl ADD COLUMN IF NOT EXISTS OldInCompanyID INT, ADD COLUMN IF NOT EXISTS OldInDeptID INT,
+  ADD COLUMN IF NOT EXISTS OldKeeper INT, ADD COLUMN IF NOT EXISTS OldStoragePlace VARCHAR(200);;
 CREATE OR REPLACE TRIGGER trg_FA_AssetTransfer_Ratify AFTER UPDATE ON FA_AssetTransfer FOR EACH ROW
 BEGIN
   IF IFNULL(NEW.RatifyState, 0) = 3 AND IFNULL(OLD.RatifyState, 0) <> 3 THEN
+    UPDATE FA_AssetTransferDtl d JOIN FA_AssetInfo a ON d.AssetBarCode = a.AssetBarCode
+      SET d.OldInCompanyID = a.InCompanyID, d.OldInDeptID = a.InDeptID, d.OldKeeper = a.Keeper, d.OldStoragePlace = a.StoragePlace
+      WHERE d.InAssetTransferID = NEW.InAssetTransferID AND IFNULL(d.Dr, 0) <> 1;
     UPDATE FA_AssetInfo a JOIN FA_AssetTransferDtl d ON d.AssetBarCode = a.AssetBarCode
       SET a.InCompanyID = IFNULL(NULLIF(NEW.TagInComID, 0), a.InCompanyID),
           a.InDeptID = IFNULL(NULLIF(NEW.TagInDeptID, 0), a.InDeptID),
           a.Keeper = IFNULL(NULLIF(NEW.TagKeeper, 0), a.Keeper),
           a.StoragePlace = COALESCE(NULLIF(NEW.StoragePlace, ''), a.StoragePlace)
+      WHERE d.InAssetTransferID = NEW.InAssetTransferID AND IFNULL(d.Dr, 0) <> 1;
+  ELSEIF IFNULL(OLD.RatifyState, 0) = 3 AND IFNULL(NEW.RatifyState, 0) <> 3 THEN
+    UPDATE FA_AssetInfo a JOIN FA_AssetTransferDtl d ON d.AssetBarCode = a.AssetBarCode
+      SET a.InCompanyID = d.OldInCompanyID, a.InDeptID = d.OldInDeptID, a.Keeper = d.OldKeeper, a.StoragePlace = d.OldStoragePlace
       WHERE d.InAssetTransferID = NEW.InAssetTransferID AND IFNULL(d.Dr, 0) <> 1;
   END IF;
 END;;

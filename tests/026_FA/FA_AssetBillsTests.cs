@@ -237,6 +237,33 @@ namespace Tests.FA
 
             Assert.Equal(2, Convert.ToInt32(db.Asset("InCompanyID", code)));
             Assert.Equal("二号库", db.Asset("StoragePlace", code));
+
+            db.Ratify("FA_AssetTransfer", "InAssetTransferID", id, 1);
+            Assert.Equal(1, Convert.ToInt32(db.Asset("InCompanyID", code)));
+            Assert.Equal(DBNull.Value, db.Asset("StoragePlace", code));
+        }
+
+        [Fact]
+        public void ApprovedMoveGivesTheAssetItsNewDepartmentKeeperAndPlaceAndTakingItBackPutsTheOldOnesBack()
+        {
+            string code = db.NewAsset();
+            db.Exec("update FA_AssetInfo set InStoragePlaceID=5, StoragePlace='一号库' where AssetBarCode='" + code + "'");
+            int id = db.SaveBill(new FA_AssetMoveManager(), "FA_AssetMove", "InAssetMoveID", r =>
+            {
+                r["TagInComID"] = 1;
+                r["TagInDeptID"] = 2;
+                r["TagKeeper"] = 2;
+                r["InStoragePlaceID"] = 6;
+                r["StoragePlace"] = "二号库";
+            }, code);
+            // the screen copies the card's place to the line (原始存放地点)
+            db.Exec("update FA_AssetMoveDtl set InStoragePlaceID=5, StoragePlace='一号库' where InAssetMoveID=" + id);
+
+            db.Ratify("FA_AssetMove", "InAssetMoveID", id, 3);
+            Assert.Equal(new object[] { 2, 2, 6, "二号库" }, new[] { "InDeptID", "Keeper", "InStoragePlaceID", "StoragePlace" }.Select(c => db.Asset(c, code)));
+
+            db.Ratify("FA_AssetMove", "InAssetMoveID", id, 1);
+            Assert.Equal(new object[] { 1, 1, 5, "一号库" }, new[] { "InDeptID", "Keeper", "InStoragePlaceID", "StoragePlace" }.Select(c => db.Asset(c, code)));
         }
 
         [Fact]
