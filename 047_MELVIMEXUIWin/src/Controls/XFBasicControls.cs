@@ -83,16 +83,27 @@ namespace MELVIMEX.UI.Win.Controls
                 Binding binding = e.Element as Binding;
                 if (binding == null || e.Action != CollectionChangeAction.Add || (binding.PropertyName != "SelectedValue" && binding.PropertyName != "SelectedItem")) return;
                 bool item = binding.PropertyName == "SelectedItem";
-                binding.Format += delegate(object s, ConvertEventArgs c)
-                {
-                    if (c.Value == null || c.Value is System.DBNull || Items.Count == 0 || (!item && string.IsNullOrEmpty(ValueMember))) return;
-                    object first = item ? Items[0] : FilterItemOnProperty(Items[0], ValueMember);
-                    if (first == null || first is System.DBNull || first.GetType() == c.Value.GetType()) return;
-                    try { c.Value = System.Convert.ChangeType(c.Value, first.GetType(), System.Globalization.CultureInfo.InvariantCulture); }
-                    catch (System.FormatException) { }
-                    catch (System.InvalidCastException) { }
-                };
+                binding.Format += delegate(object s, ConvertEventArgs c) { c.Value = ToItemsType(c.Value, item); };
             };
+        }
+
+        private object ToItemsType(object value, bool item)
+        {
+            if (value == null || value is System.DBNull || Items.Count == 0 || (!item && string.IsNullOrEmpty(ValueMember))) return value;
+            object first = item ? Items[0] : FilterItemOnProperty(Items[0], ValueMember);
+            if (first == null || first is System.DBNull || first.GetType() == value.GetType()) return value;
+            try { return System.Convert.ChangeType(value, first.GetType(), System.Globalization.CultureInfo.InvariantCulture); }
+            catch (System.FormatException) { }
+            catch (System.InvalidCastException) { }
+            return value;
+        }
+
+        /// <summary>A value set from code is given the items' value type too (资产卡片's 折旧方式 set from the asset type's int
+        /// over the text RelTypeID: Mono selected none and the save said 折旧方式 was empty)</summary>
+        public new object SelectedValue
+        {
+            get { return base.SelectedValue; }
+            set { base.SelectedValue = ToItemsType(value, false); }
         }
 
         /// <summary>没有 BindingContext while a binding waits for its data source (see XFBindingDefer)</summary>
