@@ -423,17 +423,19 @@ namespace Tests.CW
             form.Dispose();
         }
 
-        [Fact]
-        public void NewBankAccountIsSavedUnderBankAccounts()
+        [Theory]
+        [InlineData("CW_BankAccountList", "光大银行", 5)]
+        [InlineData("CW_ChargeTypeList", "房租", 7)]
+        public void NewSubjectIsSavedUnderItsScreensCategory(string list, string subject, int parent)
         {
-            WithNewBill("CW_BankAccountList", edit =>
+            WithNewBill(list, edit =>
             {
                 Control name = Field<Control>(edit, "xfTxtBoxSubjectName");
-                name.Text = "光大银行";
+                name.Text = subject;
                 foreach (Binding b in name.DataBindings) b.WriteValue();
 
                 Assert.True(edit.Save());
-                Assert.Equal(5, Convert.ToInt32(db.Scalar("select ParentSubjectID from CW_AccountantSubject where InSubjectID=" + edit.CurrInObjectIDValue)));
+                Assert.Equal(parent, Convert.ToInt32(db.Scalar("select ParentSubjectID from CW_AccountantSubject where InSubjectID=" + edit.CurrInObjectIDValue)));
             });
         }
 

@@ -113,7 +113,9 @@ namespace MELVIMEX.CW.View.View
         {
             base.NewComplete();
 
-            //父费用类型不可修改
+            //父费用类型不可修改: 写进行本身(树框可能仍是 Init 给的键而不写回, 行的空值随后把它清成 0)
+            DataRowView drView = this.bsCW_AccountantSubject.Current as DataRowView;
+            if (drView != null) drView["ParentSubjectID"] = 7;
             this.xfComBoxTreParentSubjectID.Key = 7;//费用类
             this.xfComBoxTreParentSubjectID.Enabled = false;//费用类型不可更改，避免把父费用类型改了，引起数据混乱
         }
