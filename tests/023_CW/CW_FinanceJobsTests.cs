@@ -196,6 +196,25 @@ namespace Tests.CW
         }
 
         [Fact]
+        public void PaymentOpenedFromTheListTakesNewAmountsAfterModify()
+        {
+            int id = NewPayment(933, 100m);
+            var list = (MELVIMEX.UI.Win.Common.ListStandard)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_PaymentList");
+            list.Show();
+            list.Open(id);
+            var edit = (MELVIMEX.UI.Win.Common.EditBaseForm)list.MainEdit;
+            System.Windows.Forms.Application.DoEvents();
+            edit.ModifyBill();
+            var lines = (System.Windows.Forms.DataGridView)edit.GetType().GetField("xfdgCW_PaymentDtl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(edit);
+
+            Assert.False(lines.Rows[0].Cells["Money"].ReadOnly);
+            Assert.True(lines.Columns["SubjectName"].ReadOnly);
+            edit.Dispose();
+            list.Dispose();
+            new CW_PaymentManager().DeleteBill(id);
+        }
+
+        [Fact]
         public void DeletedPaymentIsGoneFromTheListAndNoLongerCountsOnTheBill()
         {
             int id = NewPayment(933, 100m);

@@ -284,6 +284,8 @@ namespace MELVIMEX.UI.Win.Common
             bool rebuilt = false;
             foreach (DataGridViewColumn c in base.Columns) rebuilt |= !before.Contains(c);
             if (!rebuilt) return;
+            bool readOnly = this.ReadOnly;
+            this.ReadOnly = false; // Mono 删掉的旧列仍连着表格, 只读表格里都读作只读: 照抄就把每列都设成只读, 修改单据时表格不能再输入
             foreach (DataGridViewColumn old in before)
             {
                 DataGridViewColumn column = null;
@@ -299,6 +301,7 @@ namespace MELVIMEX.UI.Win.Common
                 column.ReadOnly = old.ReadOnly;
                 column.Frozen = old.Frozen;
             }
+            this.ReadOnly = readOnly;
         }
 
         /// <summary>
