@@ -488,8 +488,7 @@ namespace Tests.CW
                 lines.CurrentCell = lines.Rows[0].Cells["Remark"]; // leaving the cell commits it, as a click or Tab does
 
                 Assert.Equal(200m, QConvert.ToDecimal(Field<Control>(edit, "xfTxtBoxRealPay").Text));
-                edit.EndEdit(); // as 保存 does first: the box, filled by the screen, reaches the row that is saved
-                Assert.Equal(200m, QConvert.ToDecimal(edit.MainRow["RealPay"]));
+                Assert.Equal(200m, QConvert.ToDecimal(edit.MainRow["RealPay"])); // the row that is saved, not only the box
             });
         }
 

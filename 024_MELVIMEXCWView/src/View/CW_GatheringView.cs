@@ -717,6 +717,10 @@ namespace MELVIMEX.CW.View.View
                 SumFeeDtl += QConvert.ToDecimal(dr["FeeDtl"]);
 
             }
+            // The header row carries the total as well as the box (as on the refund screen): the box's
+            // binding writes on validation only, which the box never gets, so Mono saved it empty.
+            DataRowView drv = bsCW_Gathering.Current as DataRowView;
+            if (drv != null) drv["GatheringMoney"] = SumMoney;
             this.xfTxtBoxGatheringMoney.Text = QConvert.ToString(SumMoney);
             this.xfTxtBoxGatheringFee.Text = QConvert.ToString(SumFeeDtl);
         }

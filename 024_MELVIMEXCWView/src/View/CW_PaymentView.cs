@@ -627,6 +627,10 @@ namespace MELVIMEX.CW.View.View
                     num += QConvert.ToDecimal(row["Money"]);
                 }
             }
+            // The header row carries the total as well as the box (as on the refund screen): the box's
+            // binding writes on validation only, which the box never gets, so Mono saved RealPay empty.
+            DataRowView current = this.bsCW_Payment.Current as DataRowView;
+            if (current != null) current["RealPay"] = num;
             this.xfTxtBoxRealPay.Text = num.ToString();
             dtCW_PaymentDtl = this.dtCW_PaymentBillDtl;
             decimal num2 = 0M;

@@ -383,7 +383,6 @@ namespace MELVIMEX.UI.Win.Common
         {
             Validate();
             WriteShownDates(this);
-            WriteBindings(this);
             if (_ObjectDataSet == null) return;
             foreach (DataTable dt in _ObjectDataSet.Tables)
             {
@@ -393,19 +392,6 @@ namespace MELVIMEX.UI.Win.Common
                 }
             }
             if (MainRow != null && MainRow.RowState == DataRowState.Unchanged && _ObjectDataSet.HasChanges()) MainRow.SetModified(); // .NET 的 EndCurrentEdit 把表头控件值写回(行变 Modified), Mono 不写: 只改表身时表头照样保存(SaveBill 按表头行数判成败)
-        }
-
-        /// <summary>控件的 OnValidation 绑定写回数据行, 如 .NET 保存时 EndCurrentEdit 所做(Mono 不写): 画面从代码填的框(付款单的实付金额)保存为空。
-        /// 日期框由 WriteShownDates 写(没有结束日期的 DateTime.MaxValue 照原样保存)</summary>
-        private static void WriteBindings(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                if (!(c is DateTimePicker)) foreach (Binding b in c.DataBindings)
-                    if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.IsBinding)
-                        try { b.WriteValue(); } catch (FormatException) { } catch (InvalidCastException) { }
-                WriteBindings(c);
-            }
         }
 
         /// <summary>日期框显示而没有绑定来的日期(空、早于 MinDate)写回数据行</summary>
