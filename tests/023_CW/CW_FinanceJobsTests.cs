@@ -196,6 +196,25 @@ namespace Tests.CW
         }
 
         [Fact]
+        public void PaymentOpenedFromTheListTakesNewAmountsAfterModify()
+        {
+            int id = NewPayment(933, 100m);
+            var list = (MELVIMEX.UI.Win.Common.ListStandard)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_PaymentList");
+            list.Show();
+            list.Open(id);
+            var edit = (MELVIMEX.UI.Win.Common.EditBaseForm)list.MainEdit;
+            System.Windows.Forms.Application.DoEvents();
+            edit.ModifyBill();
+            var lines = (System.Windows.Forms.DataGridView)edit.GetType().GetField("xfdgCW_PaymentDtl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(edit);
+
+            Assert.False(lines.Rows[0].Cells["Money"].ReadOnly);
+            Assert.True(lines.Columns["SubjectName"].ReadOnly);
+            edit.Dispose();
+            list.Dispose();
+            new CW_PaymentManager().DeleteBill(id);
+        }
+
+        [Fact]
         public void DeletedPaymentIsGoneFromTheListAndNoLongerCountsOnTheBill()
         {
             int id = NewPayment(933, 100m);
@@ -423,17 +442,19 @@ namespace Tests.CW
             form.Dispose();
         }
 
-        [Fact]
-        public void NewBankAccountIsSavedUnderBankAccounts()
+        [Theory]
+        [InlineData("CW_BankAccountList", "光大银行", 5)]
+        [InlineData("CW_ChargeTypeList", "房租", 7)]
+        public void NewSubjectIsSavedUnderItsScreensCategory(string list, string subject, int parent)
         {
-            WithNewBill("CW_BankAccountList", edit =>
+            WithNewBill(list, edit =>
             {
                 Control name = Field<Control>(edit, "xfTxtBoxSubjectName");
-                name.Text = "光大银行";
+                name.Text = subject;
                 foreach (Binding b in name.DataBindings) b.WriteValue();
 
                 Assert.True(edit.Save());
-                Assert.Equal(5, Convert.ToInt32(db.Scalar("select ParentSubjectID from CW_AccountantSubject where InSubjectID=" + edit.CurrInObjectIDValue)));
+                Assert.Equal(parent, Convert.ToInt32(db.Scalar("select ParentSubjectID from CW_AccountantSubject where InSubjectID=" + edit.CurrInObjectIDValue)));
             });
         }
 
@@ -467,6 +488,7 @@ namespace Tests.CW
                 lines.CurrentCell = lines.Rows[0].Cells["Remark"]; // leaving the cell commits it, as a click or Tab does
 
                 Assert.Equal(200m, QConvert.ToDecimal(Field<Control>(edit, "xfTxtBoxRealPay").Text));
+                Assert.Equal(200m, QConvert.ToDecimal(edit.MainRow["RealPay"])); // the row that is saved, not only the box
             });
         }
 
