@@ -128,4 +128,44 @@ namespace Tests.BarCodeManager
             Assert.Equal(2, script.Count(l => l == "PRINT 1,1"));
         }
     }
+    /// <summary>码规则 (013 Code_DefRuleView): the date element's 格式 is picked from the combo the screen lays over its cell.</summary>
+    [Collection("SysParameter")]
+    public class CodeRuleScreenTests : IClassFixture<BarCodeAccountDatabase>
+    {
+        public CodeRuleScreenTests(BarCodeAccountDatabase db)
+        {
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        [Fact]
+        public void TheDateFormatPickedForTheDateElementStaysOnItsLine()
+        {
+            var view = (MELVIMEX.UI.Win.Common.EditBaseForm)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm(
+                "MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.View.Code_DefRuleView");
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                Application.DoEvents();
+                var items = Field<ListBox>(view, "xfLisBoxCode_Item");
+                items.SelectedValue = Convert.ToInt32(DALFactory.GetDataAccess().GetObject("select InItemID from Code_Item where ItemName = '日期'"));
+                Field<Button>(view, "xfBtnSelectOne").PerformClick();
+                var grid = Field<DataGridView>(view, "xfdgCode_DefRuleDtl");
+                grid.CurrentCell = grid.Rows[0].Cells["ItemFomat"];
+                Field<ComboBox>(view, "comboxParaValue").SelectedItem = "yyMMdd";
+
+                System.Data.DataTable lines = Field<System.Data.DataTable>(view, "dtCode_DefRuleDtl");
+                Assert.Equal("yyMMdd", lines.Rows[0]["ItemFomat"]);
+                Assert.Equal(6, Convert.ToInt32(lines.Rows[0]["ItemLenght"]));
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+    }
 }

@@ -314,6 +314,8 @@ namespace MELVIMEX.BarCodeManager.View.View
                     xfdgCode_DefRuleDtl[colIndex+1, rowIndex].ReadOnly = true;
                 }
             }
+            // Mono's EndEdit writes the editor's text back even when nothing was typed (.NET does not): let it hold the value set
+            xfdgCode_DefRuleDtl.RefreshEdit();
             xfdgCode_DefRuleDtl.EndEdit();
             // Hiding and removing the ComboBox here makes the next CellEnter start from an empty
             // grid overlay.
