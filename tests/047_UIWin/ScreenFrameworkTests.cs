@@ -441,6 +441,35 @@ namespace Tests.UIWin
         }
 
         [Fact]
+        public void CellPickedByTheScreensCellButtonOutlivesTheEndOfTheEdit()
+        {
+            // 采购收货入库单's 仓库 cell: clicked into (edit mode), its button's picker writes the line's row, the save ends the edit
+            DataTable lines = new DataTable("CK_StorageInBillDtl");
+            lines.Columns.Add("SysNo", typeof(int));
+            lines.Columns.Add("WareHouseName", typeof(string));
+            lines.Rows.Add(5, DBNull.Value);
+            var grid = new XFDataGridView { Dock = DockStyle.Fill, CellClickColumnName = "WareHouseName", AllowUserToAddRows = false, DataSource = lines };
+            grid.CellButtonClick += delegate { lines.Rows[0]["WareHouseName"] = "成品库"; };
+            var form = new Form();
+            form.Controls.Add(grid);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                grid.CurrentCell = grid.Rows[0].Cells["WareHouseName"];
+                Assert.True(grid.BeginEdit(true));
+                ((Button)typeof(XFDataGridView).GetField("btnSelect", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid)).PerformClick();
+                grid.EndEdit();
+
+                Assert.Equal("成品库", lines.Rows[0]["WareHouseName"]);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void LabelColourBoundToAQuantityLeavesBothAlone()
         {
             // 仓库信息's designer binds xfLblMaxQuantity.BackColor to the Decimal MaxQuantity

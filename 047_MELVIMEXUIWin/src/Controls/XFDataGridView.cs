@@ -346,6 +346,8 @@ namespace MELVIMEX.UI.Win.Common
             if (CellButtonClick != null)
             {
                 CellButtonClick(this, EventArgs.Empty);
+                // the screen's picker writes the row; Mono's EndEdit would put the editor's old text back over it (.NET's does not)
+                if (this.IsCurrentCellInEditMode) this.RefreshEdit();
                 return;
             }
             OpenPickList(this.CurrentCell.OwningColumn.Name);
