@@ -1570,10 +1570,15 @@ BEGIN
     WHERE bc.BarCodeValue = p_BarCodeValue AND IFNULL(h.Dr, 0) <> 1) f
   ORDER BY 日期;
 END;;
--- The business (in) bill a code belongs to
+-- 包装关联码 of a code (CK_StorageOutBill/CK_StorageInBill.GetReBarCodeValue: 条码业务流向查询's grid, the web service):
+-- the code and the codes packed in it, two levels down, with their level and goods
 CREATE OR REPLACE PROCEDURE proc_Code_BarCodeBussinessIn(p_BarCodeValue VARCHAR(200))
 BEGIN
-  SELECT * FROM v_CodeInfoAboutInStorage WHERE BarCodeValue = p_BarCodeValue;
+  SELECT c.Seq, c.BarCodeValue, c.RelBarCodeValue, c.Layer, g.GoodsName
+  FROM Code_OperationInStorage c LEFT JOIN Base_Goods g ON g.InGoodsID = c.InGoodsID
+  WHERE c.BarCodeValue = p_BarCodeValue OR c.RelBarCodeValue = p_BarCodeValue
+     OR c.RelBarCodeValue IN (SELECT BarCodeValue FROM Code_OperationInStorage WHERE RelBarCodeValue = p_BarCodeValue)
+  ORDER BY c.Layer DESC, c.Seq, c.BarCodeValue;
 END;;
 
 -- Assembly codes scanned on the assembly screen: a code of the assembled goods counts one more finished goods (answer

@@ -210,6 +210,22 @@ namespace Tests.CK
         }
 
         [Fact]
+        public void CodeFlowsPackagingGridGetsABoxCodeAndTheCodesPackedInIt()
+        {
+            // 条码业务流向查询's 包装关联码 grid (子条码, 父条码, 级别, 货品名称)
+            string box = "B18" + DateTime.Now.Ticks % 100000000;
+            DALFactory.GetDataAccess().ExecuteSql(string.Format("insert into Code_OperationInStorage (BarCodeValue, RelBarCodeValue, Seq, Layer, Quantity, InGoodsID) "
+                + "values ('{0}', NULL, 1, 2, 2, {1}), ('{0}a', '{0}', 1, 1, 1, {1}), ('{0}b', '{0}', 2, 1, 1, {1})", box, db.Goods));
+
+            DataTable rel = new CK_StorageOutBillManager().GetReBarCodeValue(box);
+
+            Assert.Equal(new[] { box, box + "a", box + "b" }, rel.Rows.Cast<DataRow>().Select(r => (string)r["BarCodeValue"]));
+            Assert.Equal(box, rel.Rows[1]["RelBarCodeValue"]);
+            Assert.Equal(1, Convert.ToInt32(rel.Rows[2]["Layer"]));
+            Assert.Equal(db.Scalar("select GoodsName from Base_Goods where InGoodsID = " + db.Goods), rel.Rows[0]["GoodsName"]);
+        }
+
+        [Fact]
         public void InBillIsNumberedSavedListedAndReadBackWithItsGoods()
         {
             int id = SaveInBill(6, 12, "A1");
