@@ -487,6 +487,39 @@ namespace Tests.CK
         }
 
         [Fact]
+        public void InBillTakesThePickedSuppliersContactIntoItsRow()
+        {
+            // 采购收货入库单: the supplier picker's choice (supplier, contact) fills the contact boxes, which the bill saves
+            var view = new CK_StorageInBillView();
+            const System.Reflection.BindingFlags own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                var supplier = new DataTable();
+                foreach (string c in new[] { "InDeliveryTermsID", "InPaymentID", "InPaymentMethodID", "InTransportID", "InFreightID", "InPOClearID" })
+                    supplier.Columns.Add(c, typeof(int));
+                supplier.Rows.Add(0, 0, 0, 0, 0, 0);
+                var contact = new DataTable();
+                contact.Columns.Add("SysNo", typeof(int));
+                contact.Columns.Add("InSupplierID", typeof(int));
+                foreach (string c in new[] { "Contacter", "Phone", "Mobile", "Fax" }) contact.Columns.Add(c);
+                contact.Rows.Add(1, db.Supplier, "张三", "0571-1", "139", "0571-2");
+
+                typeof(CK_InBillView).GetMethod("_Base_SupplierCopyDialog_SelectedDataComplete2", own)
+                    .Invoke(view, new object[] { supplier.Rows[0], new[] { contact.Rows[0] } });
+
+                var bill = (DataRowView)view.bsCK_StorageInBill.Current;
+                Assert.Equal("张三", bill["Contacter"]);
+                Assert.Equal("139", bill["Mobile"]);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
         public void EveryWarehouseMenuRowNamesAScreenOfTheLibrary()
         {
             DataTable menu = DALFactory.GetDataAccess().GetDataTableBySQL("select ClassName from Right_FT_Function where ParentFunctionID = 'CK'");
