@@ -1033,12 +1033,13 @@ BEGIN
   SET c.InWareHouseID = IF(p_IsRatify, NULL, d.InWareHouseID), c.StoreState = IF(p_IsRatify, 0, 1), c.OperDate = NOW()
   WHERE d.InStorageOutBillID = p_InStorageOutBillID;
   -- a sales out-bill's codes, and the codes packed in them, are gone out on its line (Code_OperationOutStorage, which
-  -- activation, the anti-counterfeit and channel checks read); not yet activated ones come back when it is taken back
+  -- activation, the anti-counterfeit and channel checks read), with the 生产入库 / 委外入库 line they came in on (生产流程追溯);
+  -- not yet activated ones come back when it is taken back
   IF p_IsRatify THEN
     INSERT INTO Code_OperationOutStorage (BarCodeValue, Seq, RelBarCodeValue, InApplyBarCodeID, SerialNumber, Layer, Quantity,
-      InGoodsID, InWareHouseID, InSaleOutStoID, OperDate)
+      InGoodsID, InWareHouseID, InSaleOutStoID, OperDate, inManEntStoID, InPurEntStoID)
     SELECT c.BarCodeValue, c.Seq, c.RelBarCodeValue, c.InApplyBarCodeID, c.SerialNumber, c.Layer, c.Quantity, IFNULL(c.InGoodsID, k.InGoodsID),
-      k.InWareHouseID, k.SysNo, NOW()
+      k.InWareHouseID, k.SysNo, NOW(), NULLIF(Code_BillLine(c.BarCodeValue, 1, '23'), 0), NULLIF(Code_BillLine(c.BarCodeValue, 1, '36'), 0)
     FROM (WITH RECURSIVE k AS (SELECT bc.BarCodeValue, d.SysNo, d.InGoodsID, d.InWareHouseID FROM CK_StorageOutBillBarCode bc
         JOIN CK_StorageOutBillDtl d ON d.SysNo = bc.ParentSysNo JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID
         WHERE d.InStorageOutBillID = p_InStorageOutBillID AND h.InBillTypeID IN (14, 32) AND IFNULL(bc.Dr, 0) <> 1

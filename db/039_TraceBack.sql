@@ -27,6 +27,8 @@ LEFT JOIN CK_StorageOutBill ob ON ob.InStorageOutBillID = od.InStorageOutBillID
 LEFT JOIN Base_Client c ON c.InClientID = ob.InCompanyID
 LEFT JOIN CK_StorageInBillDtl idl ON idl.SysNo = Code_BillLine(o.BarCodeValue, 1, '6,15,23,31,33,36,45,53,54,55,57,72,75')
 LEFT JOIN CK_StorageInBill ib ON ib.InStorageInBillID = idl.InStorageInBillID;
+-- the same for a code gone out that came in on a 生产入库 line (Base_ConsumerView: its InManEntStoID is set)
+CREATE OR REPLACE VIEW v_CodeInfoWhenIsProduction AS SELECT * FROM v_CodeInfo;
 
 DELIMITER ;;
 

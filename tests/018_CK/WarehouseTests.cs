@@ -142,13 +142,13 @@ namespace Tests.CK
             return Convert.ToInt32(ds.Tables["CK_StorageOutBill"].Rows[0]["InStorageOutBillID"]);
         }
 
-        /// <summary>A made code on an approved purchase in-bill, then scanned onto a sales out-bill (its id).</summary>
-        string CodeOnAnInAndASalesOutBill(out int outBill)
+        /// <summary>A made code on an approved purchase (or inType) in-bill, then scanned onto a sales out-bill (its id).</summary>
+        string CodeOnAnInAndASalesOutBill(out int outBill, int inType = 6)
         {
             string code = "C18" + DateTime.Now.Ticks % 100000000;
             DALFactory.GetDataAccess().ExecuteSql(string.Format(
                 "insert into Code_OperationInStorage (BarCodeValue, Layer, Quantity, InGoodsID) values ('{0}', 1, 1, {1})", code, db.Goods));
-            int inBill = SaveInBill(6, 1, "C1");
+            int inBill = SaveInBill(inType, 1, "C1");
             AddCode("CK_StorageInBill", "InStorageInBillID", inBill, code);
             db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 3);
             outBill = SaveOutBill(1, "C1");
@@ -207,6 +207,35 @@ namespace Tests.CK
             Assert.Equal("百货店", info.Rows[0]["ClientName"]);
             Assert.Equal(db.Scalar("select StorageOutBillID from CK_StorageOutBill where InStorageOutBillID = " + outBill), info.Rows[0]["StorageOutBillID"]);
             Assert.StartsWith("RK", info.Rows[0]["StorageInBillID"].ToString());
+        }
+
+        [Fact]
+        public void ACodeGoneOutKeepsTheProductionInBillLineItCameInOn()
+        {
+            // 生产流程追溯 (Trace_SCView) reads the 生产入库 line of a sold code from its out record, as the first commit's code does
+            int outBill;
+            string code = CodeOnAnInAndASalesOutBill(out outBill, 23);
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", outBill, 3);
+
+            var view = (Form)Activator.CreateInstance(System.Reflection.Assembly.Load("MELVIMEX.TraceBack.View").GetType("MELVIMEX.TraceBack.View.View.Trace_SCView"));
+            Func<string, object> field = name => view.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view);
+            try
+            {
+                view.Show();
+                ((Control)field("xfTxtBoxBarCodeValue")).Text = code;
+                var tabs = (TabControl)field("xfTabConTraceInfo");
+                tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(t => "GOODSSTORE".Equals(t.Tag)); // 生产入库信息
+
+                DataGridViewRow row = ((DataGridView)field("xfdgvCK_StorageInBillDtl")).Rows[0];
+                Assert.Equal(db.Scalar("select WareHouseName from Base_WareHouse where InWareHouseID = " + db.WareHouse), row.Cells["WareHouseName"].Value);
+                Assert.Equal(1m, Convert.ToDecimal(row.Cells["Quantity"].Value));
+                Assert.Equal(db.Scalar("select max(StorageInBillID) from CK_StorageInBill where InBillTypeID = 23"),
+                    ((DataGridView)field("xfdgvCK_StorageInBill")).Rows[0].Cells["StorageInBillID"].Value);
+            }
+            finally
+            {
+                view.Dispose();
+            }
         }
 
         [Fact]

@@ -364,6 +364,11 @@ namespace MELVIMEX.TraceBack.View.View
                     // above, not by the barcode itself.
                     dtCK_StorageInBillDtl = _CK_StorageInBillManager.GetStorageBillDtlInfo(outSysNo);
                     bsCK_StorageInBillDtl.DataSource = dtCK_StorageInBillDtl;
+                    // the grid's columns came from the designer's table, in another order: made again from this one
+                    // (under Mono they showed its values by position: 仓库 1.0000, 数量 Store1)
+                    xfdgvCK_StorageInBillDtl.DataSource = null;
+                    xfdgvCK_StorageInBillDtl.DataSource = bsCK_StorageInBillDtl;
+                    SetStorageBillColumnCaption();
                     xfdgvIsVisible();
                     // When there are no detail rows, the header grid keeps whatever it held
                     // before, and it was emptied when the trace started. The early return also
@@ -380,6 +385,11 @@ namespace MELVIMEX.TraceBack.View.View
                 {
                     dtCK_StorageInBillDtl = _CK_StorageInBillManager.GetStorageBillDtlInfo(xfTxtBoxBarCodeValue.Text);
                     bsCK_StorageInBillDtl.DataSource = dtCK_StorageInBillDtl;
+                    // the grid's columns came from the designer's table, in another order: made again from this one
+                    // (under Mono they showed its values by position: 仓库 1.0000, 数量 Store1)
+                    xfdgvCK_StorageInBillDtl.DataSource = null;
+                    xfdgvCK_StorageInBillDtl.DataSource = bsCK_StorageInBillDtl;
+                    SetStorageBillColumnCaption();
                     xfdgvIsVisible();
                     if (dtCK_StorageInBillDtl.Rows.Count == 0)
                         return;
