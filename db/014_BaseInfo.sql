@@ -1597,6 +1597,10 @@ DELIMITER ;
 -- ---------------------------------------------------------------------------------------------
 -- Seed rows
 -- ---------------------------------------------------------------------------------------------
+-- The collectors whose files the imports read (CK_ImportBarCode and the code exports name them), for 参数设置's 采集器型号
+-- (DBType Text: the collector leaves text files, SDF: a mobile database)
+INSERT IGNORE INTO Base_Scanner (InScannerID, ScannerID, OEMModel, DBType, Dr) VALUES
+ (1, 'bsc-118', 'bsc-118', 'Text', 0), (2, 'STK-8848', 'STK-8848', 'Text', 0);
 -- Relation types (Base_RelType.RelFunctionID = EnumBase_RelType): the combos of barcode application, print
 -- download, transfer, opening debts, asset depreciation and service, code rules.
 INSERT IGNORE INTO Base_RelType (InRelTypeID, RelTypeID, RelTypeName, RelFunctionID, IsUse, DoBillUser, DoBillDate, Dr) VALUES

@@ -204,6 +204,30 @@ namespace Tests.UIWin
         }
 
         [Fact]
+        public void CollectorModelScreenSavesTheOEMModelTheSettingsOffer()
+        {
+            // 采集器型号: its OEM型号 box is the model 参数设置 offers and the collector imports look up (bsc-118 is shipped)
+            EditBaseForm edit = (EditBaseForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_ScannerView");
+            try
+            {
+                edit.Show();
+                edit.NewOpenBill();
+                Type(edit, "xfTxtBoxScannerID", "X200");
+                Type(edit, "xfTxtBoxScannerName", "bsc-200");
+                Type(edit, "comboBoxPackagingLayer", "Text");
+                Assert.Empty(WithMessageBoxes(delegate { Assert.True(edit.Save()); }));
+
+                var scanners = new MELVIMEX.BaseInfo.Logic.Base_ScannerManager();
+                Assert.Equal("Text", scanners.GetBase_ScannerDBType("bsc-200"));
+                Assert.Equal("Text", scanners.GetBase_ScannerDBType("bsc-118"));
+            }
+            finally
+            {
+                edit.Dispose();
+            }
+        }
+
+        [Fact]
         public void TextStillBeingTypedWhenSaveIsClickedIsSaved()
         {
             // the remark box writes back on validation, and the toolbar button takes no focus from it

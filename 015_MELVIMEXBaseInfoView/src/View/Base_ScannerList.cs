@@ -129,9 +129,9 @@ namespace MELVIMEX.BaseInfo.View.View
             bool flage = false;
             foreach (DataGridViewRow dataGridView in this.xfDataGridView.SelectedRows)
             {
-                // Assumes the grid has a ScannerName column with a non-null value; a missing
+                // Assumes the grid has an OEMModel column with a non-null value; a missing
                 // column or null cell throws here.
-                if (dataGridView.Cells["ScannerName"].Value.ToString().ToLower().Equals("系统管理"))
+                if (dataGridView.Cells["OEMModel"].Value.ToString().ToLower().Equals("系统管理"))
                 {
                     MessageBox.Show("默认的系统管理职务不能删除", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     flage = true;

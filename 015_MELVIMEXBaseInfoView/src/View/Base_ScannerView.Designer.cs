@@ -229,7 +229,7 @@ namespace MELVIMEX.BaseInfo.View.View
             // xfTxtBoxScannerName
             // 
             this.xfTxtBoxScannerName.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.xfTxtBoxScannerName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsBase_Scanner, "ScannerName", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.xfTxtBoxScannerName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsBase_Scanner, "OEMModel", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.xfTxtBoxScannerName.Location = new System.Drawing.Point(100, 44);
             this.xfTxtBoxScannerName.MaxLength = 30;
             this.xfTxtBoxScannerName.Name = "xfTxtBoxScannerName";

@@ -97,7 +97,7 @@ namespace MELVIMEX.BaseInfo.View.View
             if (dr_curr == null) return;
             // The row whose name matches this literal is the built-in system record. It cannot be
             // saved or deleted, and its fields are read-only.
-            if (dr_curr["ScannerName"].ToString().ToLower().Equals("系统管理"))
+            if (dr_curr["OEMModel"].ToString().ToLower().Equals("系统管理"))
             {
                 this.tsBtn_Delete.Enabled = false;
                 this.tsBtn_Save.Enabled = false;
