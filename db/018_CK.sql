@@ -1033,12 +1033,13 @@ BEGIN
   SET c.InWareHouseID = IF(p_IsRatify, NULL, d.InWareHouseID), c.StoreState = IF(p_IsRatify, 0, 1), c.OperDate = NOW()
   WHERE d.InStorageOutBillID = p_InStorageOutBillID;
   -- a sales out-bill's codes, and the codes packed in them, are gone out on its line (Code_OperationOutStorage, which
-  -- activation, the anti-counterfeit and channel checks read); not yet activated ones come back when it is taken back
+  -- activation, the anti-counterfeit and channel checks read), with the 生产入库 / 委外入库 line they came in on (生产流程追溯);
+  -- not yet activated ones come back when it is taken back
   IF p_IsRatify THEN
     INSERT INTO Code_OperationOutStorage (BarCodeValue, Seq, RelBarCodeValue, InApplyBarCodeID, SerialNumber, Layer, Quantity,
-      InGoodsID, InWareHouseID, InSaleOutStoID, OperDate)
+      InGoodsID, InWareHouseID, InSaleOutStoID, OperDate, inManEntStoID, InPurEntStoID)
     SELECT c.BarCodeValue, c.Seq, c.RelBarCodeValue, c.InApplyBarCodeID, c.SerialNumber, c.Layer, c.Quantity, IFNULL(c.InGoodsID, k.InGoodsID),
-      k.InWareHouseID, k.SysNo, NOW()
+      k.InWareHouseID, k.SysNo, NOW(), NULLIF(Code_BillLine(c.BarCodeValue, 1, '23'), 0), NULLIF(Code_BillLine(c.BarCodeValue, 1, '36'), 0)
     FROM (WITH RECURSIVE k AS (SELECT bc.BarCodeValue, d.SysNo, d.InGoodsID, d.InWareHouseID FROM CK_StorageOutBillBarCode bc
         JOIN CK_StorageOutBillDtl d ON d.SysNo = bc.ParentSysNo JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID
         WHERE d.InStorageOutBillID = p_InStorageOutBillID AND h.InBillTypeID IN (14, 32) AND IFNULL(bc.Dr, 0) <> 1
@@ -1570,10 +1571,15 @@ BEGIN
     WHERE bc.BarCodeValue = p_BarCodeValue AND IFNULL(h.Dr, 0) <> 1) f
   ORDER BY 日期;
 END;;
--- The business (in) bill a code belongs to
+-- 包装关联码 of a code (CK_StorageOutBill/CK_StorageInBill.GetReBarCodeValue: 条码业务流向查询's grid, the web service):
+-- the code and the codes packed in it, two levels down, with their level and goods
 CREATE OR REPLACE PROCEDURE proc_Code_BarCodeBussinessIn(p_BarCodeValue VARCHAR(200))
 BEGIN
-  SELECT * FROM v_CodeInfoAboutInStorage WHERE BarCodeValue = p_BarCodeValue;
+  SELECT c.Seq, c.BarCodeValue, c.RelBarCodeValue, c.Layer, g.GoodsName
+  FROM Code_OperationInStorage c LEFT JOIN Base_Goods g ON g.InGoodsID = c.InGoodsID
+  WHERE c.BarCodeValue = p_BarCodeValue OR c.RelBarCodeValue = p_BarCodeValue
+     OR c.RelBarCodeValue IN (SELECT BarCodeValue FROM Code_OperationInStorage WHERE RelBarCodeValue = p_BarCodeValue)
+  ORDER BY c.Layer DESC, c.Seq, c.BarCodeValue;
 END;;
 
 -- Assembly codes scanned on the assembly screen: a code of the assembled goods counts one more finished goods (answer

@@ -142,13 +142,13 @@ namespace Tests.CK
             return Convert.ToInt32(ds.Tables["CK_StorageOutBill"].Rows[0]["InStorageOutBillID"]);
         }
 
-        /// <summary>A made code on an approved purchase in-bill, then scanned onto a sales out-bill (its id).</summary>
-        string CodeOnAnInAndASalesOutBill(out int outBill)
+        /// <summary>A made code on an approved purchase (or inType) in-bill, then scanned onto a sales out-bill (its id).</summary>
+        string CodeOnAnInAndASalesOutBill(out int outBill, int inType = 6)
         {
             string code = "C18" + DateTime.Now.Ticks % 100000000;
             DALFactory.GetDataAccess().ExecuteSql(string.Format(
                 "insert into Code_OperationInStorage (BarCodeValue, Layer, Quantity, InGoodsID) values ('{0}', 1, 1, {1})", code, db.Goods));
-            int inBill = SaveInBill(6, 1, "C1");
+            int inBill = SaveInBill(inType, 1, "C1");
             AddCode("CK_StorageInBill", "InStorageInBillID", inBill, code);
             db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 3);
             outBill = SaveOutBill(1, "C1");
@@ -207,6 +207,51 @@ namespace Tests.CK
             Assert.Equal("百货店", info.Rows[0]["ClientName"]);
             Assert.Equal(db.Scalar("select StorageOutBillID from CK_StorageOutBill where InStorageOutBillID = " + outBill), info.Rows[0]["StorageOutBillID"]);
             Assert.StartsWith("RK", info.Rows[0]["StorageInBillID"].ToString());
+        }
+
+        [Fact]
+        public void ACodeGoneOutKeepsTheProductionInBillLineItCameInOn()
+        {
+            // 生产流程追溯 (Trace_SCView) reads the 生产入库 line of a sold code from its out record, as the first commit's code does
+            int outBill;
+            string code = CodeOnAnInAndASalesOutBill(out outBill, 23);
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", outBill, 3);
+
+            var view = (Form)Activator.CreateInstance(System.Reflection.Assembly.Load("MELVIMEX.TraceBack.View").GetType("MELVIMEX.TraceBack.View.View.Trace_SCView"));
+            Func<string, object> field = name => view.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view);
+            try
+            {
+                view.Show();
+                ((Control)field("xfTxtBoxBarCodeValue")).Text = code;
+                var tabs = (TabControl)field("xfTabConTraceInfo");
+                tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(t => "GOODSSTORE".Equals(t.Tag)); // 生产入库信息
+
+                DataGridViewRow row = ((DataGridView)field("xfdgvCK_StorageInBillDtl")).Rows[0];
+                Assert.Equal(db.Scalar("select WareHouseName from Base_WareHouse where InWareHouseID = " + db.WareHouse), row.Cells["WareHouseName"].Value);
+                Assert.Equal(1m, Convert.ToDecimal(row.Cells["Quantity"].Value));
+                Assert.Equal(db.Scalar("select max(StorageInBillID) from CK_StorageInBill where InBillTypeID = 23"),
+                    ((DataGridView)field("xfdgvCK_StorageInBill")).Rows[0].Cells["StorageInBillID"].Value);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CodeFlowsPackagingGridGetsABoxCodeAndTheCodesPackedInIt()
+        {
+            // 条码业务流向查询's 包装关联码 grid (子条码, 父条码, 级别, 货品名称)
+            string box = "B18" + DateTime.Now.Ticks % 100000000;
+            DALFactory.GetDataAccess().ExecuteSql(string.Format("insert into Code_OperationInStorage (BarCodeValue, RelBarCodeValue, Seq, Layer, Quantity, InGoodsID) "
+                + "values ('{0}', NULL, 1, 2, 2, {1}), ('{0}a', '{0}', 1, 1, 1, {1}), ('{0}b', '{0}', 2, 1, 1, {1})", box, db.Goods));
+
+            DataTable rel = new CK_StorageOutBillManager().GetReBarCodeValue(box);
+
+            Assert.Equal(new[] { box, box + "a", box + "b" }, rel.Rows.Cast<DataRow>().Select(r => (string)r["BarCodeValue"]));
+            Assert.Equal(box, rel.Rows[1]["RelBarCodeValue"]);
+            Assert.Equal(1, Convert.ToInt32(rel.Rows[2]["Layer"]));
+            Assert.Equal(db.Scalar("select GoodsName from Base_Goods where InGoodsID = " + db.Goods), rel.Rows[0]["GoodsName"]);
         }
 
         [Fact]
@@ -468,6 +513,39 @@ namespace Tests.CK
 
             Assert.Single(list.ListDataSource.Select("InStorageInBillID = " + id));
             list.Dispose();
+        }
+
+        [Fact]
+        public void InBillTakesThePickedSuppliersContactIntoItsRow()
+        {
+            // 采购收货入库单: the supplier picker's choice (supplier, contact) fills the contact boxes, which the bill saves
+            var view = new CK_StorageInBillView();
+            const System.Reflection.BindingFlags own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                var supplier = new DataTable();
+                foreach (string c in new[] { "InDeliveryTermsID", "InPaymentID", "InPaymentMethodID", "InTransportID", "InFreightID", "InPOClearID" })
+                    supplier.Columns.Add(c, typeof(int));
+                supplier.Rows.Add(0, 0, 0, 0, 0, 0);
+                var contact = new DataTable();
+                contact.Columns.Add("SysNo", typeof(int));
+                contact.Columns.Add("InSupplierID", typeof(int));
+                foreach (string c in new[] { "Contacter", "Phone", "Mobile", "Fax" }) contact.Columns.Add(c);
+                contact.Rows.Add(1, db.Supplier, "张三", "0571-1", "139", "0571-2");
+
+                typeof(CK_InBillView).GetMethod("_Base_SupplierCopyDialog_SelectedDataComplete2", own)
+                    .Invoke(view, new object[] { supplier.Rows[0], new[] { contact.Rows[0] } });
+
+                var bill = (DataRowView)view.bsCK_StorageInBill.Current;
+                Assert.Equal("张三", bill["Contacter"]);
+                Assert.Equal("139", bill["Mobile"]);
+            }
+            finally
+            {
+                view.Dispose();
+            }
         }
 
         [Fact]

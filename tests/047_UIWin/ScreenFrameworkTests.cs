@@ -204,6 +204,30 @@ namespace Tests.UIWin
         }
 
         [Fact]
+        public void CollectorModelScreenSavesTheOEMModelTheSettingsOffer()
+        {
+            // 采集器型号: its OEM型号 box is the model 参数设置 offers and the collector imports look up (bsc-118 is shipped)
+            EditBaseForm edit = (EditBaseForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_ScannerView");
+            try
+            {
+                edit.Show();
+                edit.NewOpenBill();
+                Type(edit, "xfTxtBoxScannerID", "X200");
+                Type(edit, "xfTxtBoxScannerName", "bsc-200");
+                Type(edit, "comboBoxPackagingLayer", "Text");
+                Assert.Empty(WithMessageBoxes(delegate { Assert.True(edit.Save()); }));
+
+                var scanners = new MELVIMEX.BaseInfo.Logic.Base_ScannerManager();
+                Assert.Equal("Text", scanners.GetBase_ScannerDBType("bsc-200"));
+                Assert.Equal("Text", scanners.GetBase_ScannerDBType("bsc-118"));
+            }
+            finally
+            {
+                edit.Dispose();
+            }
+        }
+
+        [Fact]
         public void TextStillBeingTypedWhenSaveIsClickedIsSaved()
         {
             // the remark box writes back on validation, and the toolbar button takes no focus from it
@@ -433,6 +457,35 @@ namespace Tests.UIWin
 
                 Assert.Equal("螺丝", lines.Rows[0]["GoodsName"]);
                 Assert.Equal(701, lines.Rows[0]["InGoodsID"]);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CellPickedByTheScreensCellButtonOutlivesTheEndOfTheEdit()
+        {
+            // 采购收货入库单's 仓库 cell: clicked into (edit mode), its button's picker writes the line's row, the save ends the edit
+            DataTable lines = new DataTable("CK_StorageInBillDtl");
+            lines.Columns.Add("SysNo", typeof(int));
+            lines.Columns.Add("WareHouseName", typeof(string));
+            lines.Rows.Add(5, DBNull.Value);
+            var grid = new XFDataGridView { Dock = DockStyle.Fill, CellClickColumnName = "WareHouseName", AllowUserToAddRows = false, DataSource = lines };
+            grid.CellButtonClick += delegate { lines.Rows[0]["WareHouseName"] = "成品库"; };
+            var form = new Form();
+            form.Controls.Add(grid);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                grid.CurrentCell = grid.Rows[0].Cells["WareHouseName"];
+                Assert.True(grid.BeginEdit(true));
+                ((Button)typeof(XFDataGridView).GetField("btnSelect", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid)).PerformClick();
+                grid.EndEdit();
+
+                Assert.Equal("成品库", lines.Rows[0]["WareHouseName"]);
             }
             finally
             {
