@@ -338,6 +338,35 @@ namespace Tests.FA
         }
 
         [Fact]
+        public void DepreciationBillShowsItsLinesAfterTheSave()
+        {
+            string code = db.NewAsset();
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetDepreciationList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.New(0);
+                var edit = (EditBaseForm)list.MainEdit;
+                DataTable lines = edit.ObjectDataSet.Tables["FA_AssetDepreciationDtl"];
+                DataRow line = lines.NewRow();
+                line["SysNo"] = 0;
+                line["AssetBarCode"] = code;
+                line["MonthDepreciationValue"] = 15.83m;
+                lines.Rows.Add(line);
+
+                Assert.True(edit.Save());
+                Assert.Equal(1, lines.Rows.Count); // the month picker's handler empties the lines of a new bill whose month changes
+                Assert.Equal(1, Convert.ToInt32(db.Scalar("select count(*) from FA_AssetDepreciationDtl where AssetBarCode='" + code + "'")));
+                edit.Close();
+            }
+            finally
+            {
+                list.Dispose();
+            }
+        }
+
+        [Fact]
         public void BillListsKeepToTheirCompany()
         {
             string code = db.NewAsset();

@@ -184,6 +184,10 @@ namespace MELVIMEX.UI.Win.Controls
             set
             {
                 System.DateTime date;
+                // Value and Text bound to one column (资产折旧单's 折旧月份): the Text push, to the second, took the Value off its
+                // milliseconds and the Value push put them back, a ValueChanged each (Mono pushes both on the save's
+                // AcceptChanges), and the month's handler cleared the lines just saved. The text of the shown second keeps the Value.
+                if (value != null && System.DateTime.TryParse(value, out date) && date == Value.AddTicks(-(Value.Ticks % System.TimeSpan.TicksPerSecond))) return;
                 if (Format != DateTimePickerFormat.Custom || !string.IsNullOrEmpty(CustomFormat))
                 {
                     // Mono parses the text with the picker's own format only (e.g. a Time picker bound to a
