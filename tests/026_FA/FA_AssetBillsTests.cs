@@ -367,6 +367,28 @@ namespace Tests.FA
         }
 
         [Fact]
+        public void StockTakingOffersItsAssetAnalysisOnANewBill()
+        {
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetTakeStockList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.New(0);
+                var edit = (EditBaseForm)list.MainEdit;
+
+                Assert.Equal("NEW", edit.OperationType);
+                Assert.True(edit.tsBtn_Execute.Enabled); // 单据处理 > 分析盘点资产 fills the new bill's lines
+                edit.ObjectDataSet.RejectChanges();
+                edit.Close();
+            }
+            finally
+            {
+                list.Dispose();
+            }
+        }
+
+        [Fact]
         public void BillListsKeepToTheirCompany()
         {
             string code = db.NewAsset();

@@ -16,13 +16,12 @@ namespace MELVIMEX.UI.Win.Common
             tsBtn_Execute.Visible = true;
         }
 
-        /// <summary>单据处理菜单: shown when it has items, usable on a saved bill</summary>
+        /// <summary>单据处理菜单: shown when it has items; the screens enable it (资产盘点's 分析盘点资产 fills a new bill, 入库单 enables it by bill type on new bills too)</summary>
         public virtual void SetUpPDAVisible()
         {
             bool hasItems = tsBtn_Execute.DropDownItems.Count > 0;
             tsBtn_Execute.Visible = hasItems;
             tsSepExecuteHeader.Visible = hasItems;
-            tsBtn_Execute.Enabled = hasItems && OperationType == "OPEN" && CurrInObjectIDValue != 0;
         }
 
         /// <summary>
