@@ -1296,11 +1296,12 @@ DELIMITER ;
 -- ---------------------------------------------------------------------------------------------
 -- Seed rows
 -- ---------------------------------------------------------------------------------------------
--- Asset states (a card registered from a goods receipt starts in state 1 在用, the default), sources, exit and
--- disposal ways, money sources, service and check types and a first set of asset types.
+-- Asset states (a card registered from a goods receipt starts in state 1 在用, the default; 资产处置's asset picker
+-- offers the cards in state 7), sources, exit and disposal ways, money sources, service and check types and a first
+-- set of asset types.
 INSERT IGNORE INTO FA_AssetState (InAssetStateID, AssetStateID, AssetStateName, ParentAssetStateID, IsDefault, DoBillUser, DoBillDate, Dr) VALUES
  (1, '01', '在用', 0, 1, 1, NOW(), 0), (2, '02', '闲置', 0, 0, 1, NOW(), 0), (3, '03', '维修中', 0, 0, 1, NOW(), 0),
- (4, '04', '待报废', 0, 0, 1, NOW(), 0);
+ (4, '04', '待报废', 0, 0, 1, NOW(), 0), (7, '07', '待处置', 0, 0, 1, NOW(), 0);
 INSERT IGNORE INTO FA_AssetSource (InAssetSourceID, AssetSourceID, AssetSourceName, ParentAssetSourceID, DoBillUser, DoBillDate, Dr) VALUES
  (1, '01', '购入', 0, 1, NOW(), 0), (2, '02', '自建', 0, 1, NOW(), 0), (3, '03', '调入', 0, 1, NOW(), 0), (4, '04', '捐赠', 0, 1, NOW(), 0);
 INSERT IGNORE INTO FA_AssetExit (InAssetExitID, AssetExitID, AssetExitName, ParentAssetExitID, DoBillUser, DoBillDate, Dr) VALUES

@@ -270,6 +270,18 @@ namespace Tests.FA
         }
 
         [Fact]
+        public void DisposalPickerOffersACardSetToBeDisposed()
+        {
+            string code = db.NewAsset();
+            db.Exec("update FA_AssetInfo set InAssetStateID=(select InAssetStateID from FA_AssetState where AssetStateName='待处置') where AssetBarCode='" + code + "'");
+            var picked = new DataSet();
+            picked.Tables.Add(new DataTable("FA_AssetInfo"));
+
+            FA_AssetInfoManager.LoadData("FA_AssetInfo.InAssetStateID=7", picked); // FA_AssetDisposeView's picker condition
+            Assert.Contains(picked.Tables[0].Rows.Cast<DataRow>(), r => Convert.ToString(r["AssetBarCode"]) == code);
+        }
+
+        [Fact]
         public void DepreciationIsBookedOnApprovalAndTakenBack()
         {
             string code = db.NewAsset();
