@@ -401,6 +401,30 @@ namespace Tests.FA
         }
 
         [Fact]
+        public void BatchModifyListsThePickedAssets()
+        {
+            string first = db.NewAsset(), second = db.NewAsset();
+            var picked = new DataSet();
+            picked.Tables.Add(new DataTable("FA_AssetInfo"));
+            FA_AssetInfoManager.LoadData(" FA_AssetInfo.AssetBarCode in ('" + first + "','" + second + "')", picked);
+            var view = (BaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetBatchModifyView");
+            try
+            {
+                view.Show();
+                Application.DoEvents();
+                view.GetType().GetMethod("_FA_AssetInfoCopyDialog_SelectedDataComplete", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(view, new object[] { picked.Tables[0].Select() });
+
+                var grid = (DataGridView)view.GetType().GetField("xfdgvFA_AssetInfoDtl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view);
+                Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
         public void BillListsKeepToTheirCompany()
         {
             string code = db.NewAsset();

@@ -41,5 +41,22 @@ namespace MELVIMEX.UI.Win.Controls
                 };
             };
         }
+
+        /// <summary>
+        /// Key 改变: 数据源已有的值(绑定推来的)不写回, 如 .NET; Mono 的 Binding 推值时就按 OnPropertyChanged 写回, 行刚加入表时
+        /// 这一写回使表的默认视图与索引不一致(资产批量修改选了资产后重新绑定时 IndexOutOfRange)
+        /// </summary>
+        internal static void RaiseKeyChanged(Control control, EventHandler keyChanged, int key)
+        {
+            if (keyChanged == null) return;
+            Binding b = control.DataBindings["Key"];
+            System.Data.DataRowView row = b != null && b.IsBinding && b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged
+                && b.BindingManagerBase.Position >= 0 && b.BindingManagerBase.Position < b.BindingManagerBase.Count ? b.BindingManagerBase.Current as System.Data.DataRowView : null;
+            string field = b == null ? null : b.BindingMemberInfo.BindingField;
+            bool held = row != null && row.Row.Table.Columns.Contains(field) && (row[field] is DBNull ? 0 : Convert.ToInt32(row[field])) == key;
+            if (held) b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            try { keyChanged(control, EventArgs.Empty); }
+            finally { if (held) b.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged; }
+        }
     }
 }

@@ -120,7 +120,7 @@ namespace MELVIMEX.UI.Win.Common.DataControls
                 if (!changed && value != 0 && this.Text.Length > 0) return;
                 _Key = value;
                 LoadKeyValue();
-                if (changed && KeyChanged != null) KeyChanged(this, EventArgs.Empty);
+                if (changed) MELVIMEX.UI.Win.Controls.XFBindingNull.RaiseKeyChanged(this, KeyChanged, value);
             }
         }
 
