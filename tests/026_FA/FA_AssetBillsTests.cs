@@ -425,6 +425,26 @@ namespace Tests.FA
         }
 
         [Fact]
+        public void CancellingAQuitCanBeConfirmedOnceAQuitAssetIsListed()
+        {
+            string code = db.NewAsset();
+            db.Exec("update FA_AssetInfo set QuitState=1 where AssetBarCode='" + code + "'");
+            var view = (BaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetQuitCancelList");
+            try
+            {
+                view.Show();
+                Application.DoEvents();
+                view.GetType().GetMethod("AddAssetQuitCancel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { code });
+
+                Assert.True(((Control)view.GetType().GetField("xfBtnOK", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view)).Enabled);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
         public void BillListsKeepToTheirCompany()
         {
             string code = db.NewAsset();

@@ -269,6 +269,21 @@ namespace MELVIMEX.UI.Win.Common
             KeepColumnSettings(before);
         }
 
+        /// <summary>Mono 的绑定表格在列表加行时不引发 RowsAdded(.NET 引发): 取消资产退出、处置、删除在这时使确定可用</summary>
+        private IBindingList boundList;
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            if (boundList != null) boundList.ListChanged -= BoundListChanged;
+            boundList = OnMono ? this.DataSource as IBindingList ?? (this.DataSource is IListSource ? ((IListSource)this.DataSource).GetList() as IBindingList : null) : null;
+            if (boundList != null) boundList.ListChanged += BoundListChanged;
+        }
+
+        private void BoundListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex >= 0 && e.NewIndex < this.Rows.Count) OnRowsAdded(new DataGridViewRowsAddedEventArgs(e.NewIndex, 1));
+        }
+
         private List<DataGridViewColumn> ColumnsByDisplayIndex()
         {
             if (!OnMono || this.DataSource == null) return null;
