@@ -445,6 +445,45 @@ namespace Tests.FA
         }
 
         [Fact]
+        public void SplitBillKeepsItsSplitCount()
+        {
+            string code = db.NewAsset();
+            db.Exec("update FA_AssetInfo set Quantity=3 where AssetBarCode='" + code + "'");
+            var picked = new DataSet();
+            picked.Tables.Add(new DataTable("FA_AssetInfo"));
+            FA_AssetInfoManager.LoadData(" FA_AssetInfo.AssetBarCode='" + code + "'", picked);
+            var confirm = new System.Windows.Forms.Timer { Interval = 200 }; // 确定要进行资产拆分吗? answered OK
+            confirm.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
+                    box.DialogResult = DialogResult.OK;
+            };
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetSplitList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.New(0);
+                var edit = (EditBaseForm)list.MainEdit;
+                var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                edit.GetType().GetMethod("_FA_AssetInfoCopyDialog_SelectedDataComplete", flags).Invoke(edit, new object[] { picked.Tables[0].Select() });
+                confirm.Start();
+                edit.GetType().GetMethod("xfBtnSplit_Click", flags).Invoke(edit, new object[] { null, EventArgs.Empty });
+                confirm.Stop();
+
+                Assert.Equal(3, edit.ObjectDataSet.Tables["FA_AssetSplitDtl"].Rows.Count);
+                Assert.Equal(3, Convert.ToInt32(edit.ObjectDataSet.Tables["FA_AssetSplit"].Rows[0]["SplitQty"])); // saved with the bill
+                edit.ObjectDataSet.RejectChanges();
+                edit.Close();
+            }
+            finally
+            {
+                confirm.Dispose();
+                list.Dispose();
+            }
+        }
+
+        [Fact]
         public void BillListsKeepToTheirCompany()
         {
             string code = db.NewAsset();

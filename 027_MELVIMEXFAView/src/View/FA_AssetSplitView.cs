@@ -1095,6 +1095,9 @@ namespace MELVIMEX.FA.View.View
             dtFA_AssetInfoPic = dtPic.Clone();
             //拆分总数量
             int QuantityValue = Convert.ToInt32(xfDecTxtBoxSplitQty.Text);
+            // the count the picker set on the box is kept with the bill: Mono does not pull a box's text set from code into its row
+            DataRowView drvSplit = bsFA_AssetSplit.Current as DataRowView;
+            if (drvSplit != null) drvSplit["SplitQty"] = QuantityValue;
             //原值
             decimal OriginalCost = QConvert.ToDecimal(dtFA_AssetInfo.Rows[0]["OriginalCost"]);
             //拆分数量值（分成几份）
