@@ -297,6 +297,18 @@ namespace Tests.FA
         }
 
         [Fact]
+        public void DisposalPickerOffersACardSetToBeDisposed()
+        {
+            string code = db.NewAsset();
+            db.Exec("update FA_AssetInfo set InAssetStateID=(select InAssetStateID from FA_AssetState where AssetStateName='待处置') where AssetBarCode='" + code + "'");
+            var picked = new DataSet();
+            picked.Tables.Add(new DataTable("FA_AssetInfo"));
+
+            FA_AssetInfoManager.LoadData("FA_AssetInfo.InAssetStateID=7", picked); // FA_AssetDisposeView's picker condition
+            Assert.Contains(picked.Tables[0].Rows.Cast<DataRow>(), r => Convert.ToString(r["AssetBarCode"]) == code);
+        }
+
+        [Fact]
         public void DepreciationIsBookedOnApprovalAndTakenBack()
         {
             string code = db.NewAsset();
@@ -362,6 +374,140 @@ namespace Tests.FA
             var count = (TextBox)split.GetType().GetField("xfDecTxtBoxSplitQty", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(split);
             Assert.Equal(3, Convert.ToInt32(count.Text)); // as the split reads it
             split.Dispose();
+        }
+
+        [Fact]
+        public void DepreciationBillShowsItsLinesAfterTheSave()
+        {
+            string code = db.NewAsset();
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetDepreciationList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.New(0);
+                var edit = (EditBaseForm)list.MainEdit;
+                DataTable lines = edit.ObjectDataSet.Tables["FA_AssetDepreciationDtl"];
+                DataRow line = lines.NewRow();
+                line["SysNo"] = 0;
+                line["AssetBarCode"] = code;
+                line["MonthDepreciationValue"] = 15.83m;
+                lines.Rows.Add(line);
+
+                Assert.True(edit.Save());
+                Assert.Equal(1, lines.Rows.Count); // the month picker's handler empties the lines of a new bill whose month changes
+                Assert.Equal(1, Convert.ToInt32(db.Scalar("select count(*) from FA_AssetDepreciationDtl where AssetBarCode='" + code + "'")));
+                edit.Close();
+            }
+            finally
+            {
+                list.Dispose();
+            }
+        }
+
+        [Fact]
+        public void StockTakingOffersItsAssetAnalysisOnANewBill()
+        {
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetTakeStockList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.New(0);
+                var edit = (EditBaseForm)list.MainEdit;
+
+                Assert.Equal("NEW", edit.OperationType);
+                Assert.True(edit.tsBtn_Execute.Enabled); // 单据处理 > 分析盘点资产 fills the new bill's lines
+                edit.ObjectDataSet.RejectChanges();
+                edit.Close();
+            }
+            finally
+            {
+                list.Dispose();
+            }
+        }
+
+        [Fact]
+        public void BatchModifyListsThePickedAssets()
+        {
+            string first = db.NewAsset(), second = db.NewAsset();
+            var picked = new DataSet();
+            picked.Tables.Add(new DataTable("FA_AssetInfo"));
+            FA_AssetInfoManager.LoadData(" FA_AssetInfo.AssetBarCode in ('" + first + "','" + second + "')", picked);
+            var view = (BaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetBatchModifyView");
+            try
+            {
+                view.Show();
+                Application.DoEvents();
+                view.GetType().GetMethod("_FA_AssetInfoCopyDialog_SelectedDataComplete", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(view, new object[] { picked.Tables[0].Select() });
+
+                var grid = (DataGridView)view.GetType().GetField("xfdgvFA_AssetInfoDtl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view);
+                Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CancellingAQuitCanBeConfirmedOnceAQuitAssetIsListed()
+        {
+            string code = db.NewAsset();
+            db.Exec("update FA_AssetInfo set QuitState=1 where AssetBarCode='" + code + "'");
+            var view = (BaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetQuitCancelList");
+            try
+            {
+                view.Show();
+                Application.DoEvents();
+                view.GetType().GetMethod("AddAssetQuitCancel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { code });
+
+                Assert.True(((Control)view.GetType().GetField("xfBtnOK", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view)).Enabled);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void SplitBillKeepsItsSplitCount()
+        {
+            string code = db.NewAsset();
+            db.Exec("update FA_AssetInfo set Quantity=3 where AssetBarCode='" + code + "'");
+            var picked = new DataSet();
+            picked.Tables.Add(new DataTable("FA_AssetInfo"));
+            FA_AssetInfoManager.LoadData(" FA_AssetInfo.AssetBarCode='" + code + "'", picked);
+            var confirm = new System.Windows.Forms.Timer { Interval = 200 }; // 确定要进行资产拆分吗? answered OK
+            confirm.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
+                    box.DialogResult = DialogResult.OK;
+            };
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetSplitList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.New(0);
+                var edit = (EditBaseForm)list.MainEdit;
+                var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                edit.GetType().GetMethod("_FA_AssetInfoCopyDialog_SelectedDataComplete", flags).Invoke(edit, new object[] { picked.Tables[0].Select() });
+                confirm.Start();
+                edit.GetType().GetMethod("xfBtnSplit_Click", flags).Invoke(edit, new object[] { null, EventArgs.Empty });
+                confirm.Stop();
+
+                Assert.Equal(3, edit.ObjectDataSet.Tables["FA_AssetSplitDtl"].Rows.Count);
+                Assert.Equal(3, Convert.ToInt32(edit.ObjectDataSet.Tables["FA_AssetSplit"].Rows[0]["SplitQty"])); // saved with the bill
+                edit.ObjectDataSet.RejectChanges();
+                edit.Close();
+            }
+            finally
+            {
+                confirm.Dispose();
+                list.Dispose();
+            }
         }
 
         [Fact]
