@@ -42,6 +42,8 @@ namespace MELVIMEX.UI.Win.Common.DataControls
             treeView.HideSelection = false;
             treeView.NodeMouseDoubleClick += new TreeNodeMouseClickEventHandler(treeView_NodeMouseDoubleClick);
             treeView.KeyDown += new KeyEventHandler(treeView_KeyDown);
+            // Mono hands the keys of a shown drop-down to the drop-down first (its item takes Enter as a click and closes it)
+            dropDown.PreviewKeyDown += delegate(object sender, PreviewKeyDownEventArgs e) { treeView_KeyDown(sender, new KeyEventArgs(e.KeyData)); };
             ToolStripControlHost host = new ToolStripControlHost(treeView);
             host.Margin = Padding.Empty;
             host.Padding = Padding.Empty;
