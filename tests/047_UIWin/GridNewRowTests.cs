@@ -91,6 +91,69 @@ namespace Tests.UIWin
         }
 
         [Fact]
+        public void DropDownColumnShowsTheNameAndTakesThePickedItemsId()
+        {
+            // 资产卡片's 附资产 grid: the screen replaces the id column by a plain drop-down column over the asset types
+            DataTable types = new DataTable("FA_AssetType");
+            types.Columns.Add("InAssetTypeID", typeof(int));
+            types.Columns.Add("AssetTypeName", typeof(string));
+            types.Rows.Add(1, "办公设备");
+            types.Rows.Add(2, "电子设备");
+            DataTable cards = new DataTable("FA_AssetInfo");
+            cards.Columns.Add("AssetInfoName", typeof(string));
+            cards.Columns.Add("InAssetTypeID", typeof(int));
+            cards.Rows.Add("KB", 2);
+            var grid = new XFDataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false };
+            var form = new Form();
+            form.Controls.Add(grid);
+            grid.DataSource = cards.DefaultView;
+            grid.Columns.Remove("InAssetTypeID");
+            var column = new DataGridViewComboBoxColumn { DataSource = types, DataPropertyName = "InAssetTypeID", DisplayMember = "AssetTypeName", ValueMember = "InAssetTypeID" };
+            grid.Columns.Insert(1, column);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                DataGridViewCell cell = grid.Rows[0].Cells[column.Index];
+
+                Assert.Equal("电子设备", cell.FormattedValue);
+                Assert.Equal(1, cell.ParseFormattedValue("办公设备", cell.InheritedStyle, null, null));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void FieldsTheLoadAddsToTheTableComeAfterTheScreensColumns()
+        {
+            // 资产卡片: its grid is bound and laid out at Init; the card's load brings fields the designer's table lacks (seq, 标志)
+            DataTable cards = new DataTable("FA_AssetInfo");
+            cards.Columns.Add("AssetInfoName", typeof(string));
+            cards.Columns.Add("AssetBarCode", typeof(string));
+            var grid = new XFDataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false };
+            var form = new Form();
+            form.Controls.Add(grid);
+            grid.DataSource = cards.DefaultView;
+            grid.Columns["AssetBarCode"].DisplayIndex = 0;
+            string order = DisplayOrder(grid);
+            cards.Columns.Add("seq", typeof(int));
+            cards.Rows.Add("KB", "ZC0002", 1);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+
+                Assert.Equal(order + ",seq", DisplayOrder(grid));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void MovingToALineCellAlreadyInViewKeepsTheGridWhereItIs()
         {
             // a bill's lines as the screens lay them out: ids hidden between the goods column (frozen, first) and the shown ones

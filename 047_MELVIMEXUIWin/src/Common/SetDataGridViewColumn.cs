@@ -206,8 +206,16 @@ namespace MELVIMEX.UI.Win.Common
         /// text as the value's type (工序岗位 "装配岗" as an int), so the pick was refused and the line kept its old value,
         /// and it showed the bare value.
         /// </summary>
-        private class DisplayComboBoxCell : DataGridViewComboBoxCell
+        internal class DisplayComboBoxCell : DataGridViewComboBoxCell
         {
+            public DisplayComboBoxCell() { }
+
+            /// <summary>下拉列自己的下拉单元格换成本单元格(XFDataGridView)</summary>
+            internal DisplayComboBoxCell(DataGridViewComboBoxColumn column)
+            {
+                DataSource = column.DataSource; DisplayMember = column.DisplayMember; ValueMember = column.ValueMember; DisplayStyle = column.DisplayStyle;
+            }
+
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
                 System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
             {

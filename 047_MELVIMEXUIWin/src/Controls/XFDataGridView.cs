@@ -208,6 +208,9 @@ namespace MELVIMEX.UI.Win.Common
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
             NameAsDataProperty(e.Column);
+            // Mono 的下拉列显示内码、把选中项的文字当内码解析: 换成框架的下拉单元格(同 SetDataGridViewComboBoxColumn)
+            DataGridViewComboBoxColumn combo = e.Column as DataGridViewComboBoxColumn;
+            if (OnMono && combo != null && combo.CellTemplate.GetType() == typeof(DataGridViewComboBoxCell)) combo.CellTemplate = new SetDataGridViewColumn.DisplayComboBoxCell(combo);
             base.OnColumnAdded(e);
         }
 
@@ -301,6 +304,8 @@ namespace MELVIMEX.UI.Win.Common
                 column.ReadOnly = old.ReadOnly;
                 column.Frozen = old.Frozen;
             }
+            foreach (DataGridViewColumn c in base.Columns) // 旧列里没有的字段(载入时表里才加的列)如 .NET 排在最后
+                if (!before.Exists(o => o == c || (!string.IsNullOrEmpty(o.DataPropertyName) && o.DataPropertyName == c.DataPropertyName))) c.DisplayIndex = base.Columns.Count;
             this.ReadOnly = readOnly;
         }
 
