@@ -167,7 +167,11 @@ namespace MELVIMEX.UI.Win.Common
         }
     }
 
-    /// <summary>资产单据条码扫描区(同 UCBarCode, 资产单据用)</summary>
+    /// <summary>
+    /// 资产单据条码扫描区(同 UCBarCode, 资产单据用): a code typed or scanned into the box (Enter) finds the asset card
+    /// by its AssetBarCode (v_FA_AssetInfo, with the screen's SQLFilter) and puts it on the bill's lines (SubObjectName)
+    /// as the grid's asset picker does, once; where the lines have DoType (资产盘点) the asset's line is marked 已盘.
+    /// </summary>
     public class UCAssetBarCode : UserControl
     {
         public ToolStripTextBox tsiBarCode;
@@ -176,6 +180,8 @@ namespace MELVIMEX.UI.Win.Common
         {
             System.Windows.Forms.ToolStrip strip = new System.Windows.Forms.ToolStrip();
             tsiBarCode = new ToolStripTextBox("tsiBarCode");
+            tsiBarCode.TextBox.MinimumSize = new System.Drawing.Size(180, 0); // Mono lays it out at its text's width
+            tsiBarCode.KeyDown += new KeyEventHandler(tsiBarCode_KeyDown);
             strip.Items.Add(new ToolStripLabel("资产条码"));
             strip.Items.Add(tsiBarCode);
             Controls.Add(strip);
@@ -195,6 +201,28 @@ namespace MELVIMEX.UI.Win.Common
         public void SetScanGunPoint()
         {
             tsiBarCode.Focus();
+        }
+
+        private void tsiBarCode_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Enter || tsiBarCode.Text.Trim().Length == 0) return;
+            string code = tsiBarCode.Text.Trim();
+            tsiBarCode.Text = "";
+            XFDataGridView grid = XfDgv as XFDataGridView;
+            if (grid == null || grid.ReadOnly || DsBillSource == null || !DsBillSource.Tables.Contains(SubObjectName ?? "")) return;
+            DataTable assets = MELVIMEX.DataBaseAccess.DALFactory.GetDataAccess().GetDataTableBySQL(
+                "select * from v_FA_AssetInfo where AssetBarCode=@AssetBarCode " + SQLFilter, new System.Data.Common.DbParameter[] {
+                    new System.Data.SqlClient.SqlParameter("@AssetBarCode", code) });
+            if (assets.Rows.Count == 0)
+            {
+                MsgBox.ShowMsgOK("没有找到资产条码：" + code);
+                return;
+            }
+            DataTable lines = DsBillSource.Tables[SubObjectName];
+            string filter = "AssetBarCode = '" + QConvert.ToString(assets.Rows[0]["AssetBarCode"]).Replace("'", "''") + "'";
+            if (lines.Select(filter).Length == 0) grid.dialog_SelectedDataComplete(new DataRow[] { assets.Rows[0] });
+            if (lines.Columns.Contains("DoType"))
+                foreach (DataRow line in lines.Select(filter)) line["DoType"] = EnumAssetTakeStockDoType.已盘点.ToString();
         }
     }
 

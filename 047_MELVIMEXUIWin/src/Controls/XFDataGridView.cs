@@ -415,8 +415,8 @@ namespace MELVIMEX.UI.Win.Common
             return source as DataTable;
         }
 
-        /// <summary>把选中的货品/资产加到明细表</summary>
-        private void dialog_SelectedDataComplete(DataRow[] rowCopy)
+        /// <summary>把选中的货品/资产加到明细表(也是资产条码扫描区 UCAssetBarCode 的)</summary>
+        internal void dialog_SelectedDataComplete(DataRow[] rowCopy)
         {
             DataTable dtSub = GetSubTable();
             if (rowCopy == null || rowCopy.Length <= 0 || dtSub == null) return;
