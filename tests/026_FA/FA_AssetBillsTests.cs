@@ -511,6 +511,37 @@ namespace Tests.FA
         }
 
         [Fact]
+        public void ScannedAssetGoesOnTheMoveBillOnce()
+        {
+            string code = db.NewAsset();
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetMoveList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.New(0);
+                var edit = (EditBaseForm)list.MainEdit;
+                var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                var scan = (UCAssetBarCode)edit.GetType().GetField("ucAssetBarCode1", flags).GetValue(edit);
+                for (int i = 0; i < 2; i++)
+                {
+                    scan.tsiBarCode.Text = code;
+                    typeof(UCAssetBarCode).GetMethod("tsiBarCode_KeyDown", flags).Invoke(scan, new object[] { scan.tsiBarCode, new KeyEventArgs(Keys.Enter) });
+                }
+
+                DataRow[] lines = edit.ObjectDataSet.Tables["FA_AssetMoveDtl"].Select();
+                Assert.Equal(new[] { code }, lines.Select(r => Convert.ToString(r["AssetBarCode"])).ToArray());
+                Assert.Equal("测试资产", lines[0]["AssetInfoName"]);
+                edit.ObjectDataSet.RejectChanges();
+                edit.Close();
+            }
+            finally
+            {
+                list.Dispose();
+            }
+        }
+
+        [Fact]
         public void BillListsKeepToTheirCompany()
         {
             string code = db.NewAsset();
