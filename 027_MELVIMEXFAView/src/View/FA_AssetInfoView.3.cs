@@ -350,6 +350,8 @@ namespace MELVIMEX.FA.View.View
         public override void OpenComplete()
         {
             base.OpenComplete();
+            // An opened card lists only its sub-assets, as after a save (EndEdit) or 新建.
+            this.dtFA_AssetInfo.DefaultView.RowFilter = string.Format(" isnull(ParentAssetInfoID,0)={0}", this.CurrInObjectIDValue);
             this.xfTxtBoxAssetBarCode.ReadOnly = true;
             this.xfDateTimePicDoBillDate.Enabled = false;
             this.xfdgvFA_AssetInfoDtl.AllowUserToAddRows = false;
