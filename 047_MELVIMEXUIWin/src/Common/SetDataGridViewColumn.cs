@@ -233,7 +233,8 @@ namespace MELVIMEX.UI.Win.Common
                 DataTable items = DataSource as DataTable;
                 if (items != null && value != null)
                     foreach (DataRow item in items.Rows)
-                        if (Equals(item[ValueMember], value)) return Convert.ToString(item[DisplayMember]);
+                        // 如 .NET (数据表的查找把键换成列的类型): 文本列的内码 "1" 显示内码为 1 的项
+                        if (Equals(item[ValueMember], value) || value is string && Convert.ToString(item[ValueMember]) == (string)value) return Convert.ToString(item[DisplayMember]);
                 return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
             }
         }
