@@ -426,6 +426,7 @@ namespace MELVIMEX.FA.View.View
                 newRow["SysNo"] = rowSysNo;
                 newRow["AssetBarCode"] = row["AssetBarCode"];
                 newRow["AssetInfoName"] = row["AssetInfoName"];
+                newRow["AssetInfoID"] = row["AssetInfoID"];
                 newRow["Spec"] = row["Spec"];
                 newRow["Model"] = row["Model"];
                 newRow["Quantity"] = row["Quantity"];
