@@ -82,6 +82,8 @@ namespace MELVIMEX.FA.View.View
             base.EndEdit();
             if (this.bsFA_AssetCheckPlan.Current != null)
             {
+                // 提前提醒天数 shows its Minimum (1) over a new plan's empty value: that shown value is saved
+                this.xfNumUpDowBeforeTipDay.DataBindings["Value"].WriteValue();
                 (this.bsFA_AssetCheckPlan.Current as DataRowView).EndEdit();
             }
         }
