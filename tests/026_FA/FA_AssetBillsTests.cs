@@ -452,6 +452,103 @@ namespace Tests.FA
         }
 
         [Fact]
+        public void BatchModifyShowsTheCreatorsName()
+        {
+            string code = db.NewAsset();
+            db.Exec("update FA_AssetInfo set DoBillUser=1 where AssetBarCode='" + code + "'");
+            var picked = new DataSet();
+            picked.Tables.Add(new DataTable("FA_AssetInfo"));
+            FA_AssetInfoManager.LoadData(" FA_AssetInfo.AssetBarCode='" + code + "'", picked);
+            var view = (BaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetBatchModifyView");
+            try
+            {
+                view.Show();
+                Application.DoEvents();
+                var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                view.GetType().GetMethod("_FA_AssetInfoCopyDialog_SelectedDataComplete", flags).Invoke(view, new object[] { picked.Tables[0].Select() });
+                var grid = (DataGridView)view.GetType().GetField("xfdgvFA_AssetInfoDtl", flags).GetValue(view);
+
+                DataGridViewColumn creator = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "DoBillUser");
+                Assert.Equal("系统管理员", grid.Rows[0].Cells[creator.Index].FormattedValue); // the text key "1" of the screen's data set
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void OpenedAssetCardListsOnlyItsAccessories()
+        {
+            string main = db.NewAsset();
+            string sub = db.NewAsset(db.AssetID(main));
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetInfoList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.Open(db.AssetID(main));
+                var edit = (EditBaseForm)list.MainEdit;
+
+                DataView accessories = edit.ObjectDataSet.Tables["FA_AssetInfo"].DefaultView; // the 附资产 grid's rows
+                Assert.Equal(new[] { sub }, accessories.Cast<DataRowView>().Select(r => Convert.ToString(r["AssetBarCode"])).ToArray());
+                edit.Close();
+            }
+            finally
+            {
+                list.Dispose();
+            }
+        }
+
+        [Fact]
+        public void DisposalLineShowsThePickedAssetsNumber()
+        {
+            string code = db.NewAsset();
+            var picked = new DataSet();
+            picked.Tables.Add(new DataTable("FA_AssetInfo"));
+            FA_AssetInfoManager.LoadData(" FA_AssetInfo.AssetBarCode='" + code + "'", picked);
+            var view = new MELVIMEX.FA.View.View.FA_AssetDisposeView();
+            try
+            {
+                var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                view.GetType().GetMethod("_FA_AssetInfoCopyDialog_SelectedDataComplete", flags).Invoke(view, new object[] { picked.Tables[0].Select() });
+
+                var lines = (DataTable)view.GetType().GetField("dtFA_AssetDisposeDtl", flags).GetValue(view);
+                Assert.Equal(code, lines.Rows[0]["AssetInfoID"]); // NewAsset numbers the card as its bar code
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CheckPlanSavesTheDaysItShows()
+        {
+            string code = db.NewAsset();
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetCheckPlanList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.New(0);
+                var edit = (EditBaseForm)list.MainEdit;
+                var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                ((Control)edit.GetType().GetField("xfTxtBoxAssetCheckPlanName", flags).GetValue(edit)).Text = "月检";
+                ((Control)edit.GetType().GetField("xfTxtBoxAssetBarCode", flags).GetValue(edit)).Text = code;
+                ((dynamic)edit.GetType().GetField("xfTxtBtnInCheckTypeID", flags).GetValue(edit)).Key = 1;
+
+                Assert.True(edit.Save());
+                Assert.Equal(1, Convert.ToInt32(db.Scalar("select BeforeTipDay from FA_AssetCheckPlan where AssetBarCode='" + code + "'"))); // the box's Minimum, shown on a new plan
+                edit.Close();
+            }
+            finally
+            {
+                list.Dispose();
+            }
+        }
+
+        [Fact]
         public void CancellingAQuitCanBeConfirmedOnceAQuitAssetIsListed()
         {
             string code = db.NewAsset();
