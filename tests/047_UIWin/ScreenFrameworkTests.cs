@@ -718,6 +718,16 @@ namespace Tests.UIWin
         }
 
         [Fact]
+        public void BillsCodeStripOnATransparentScreenPaintsItsCheckBoxesOwnBackground()
+        {
+            // the bill screens make the strip Transparent; a transparent hosted check box gets the strip's items drawn over it under Mono
+            UCBarCode strip = new UCBarCode { BackColor = System.Drawing.Color.Transparent };
+
+            Assert.Equal(255, strip.checkBoxGift.BackColor.A);
+            Assert.Equal(255, strip.checkBoxOldBarCode.BackColor.A);
+        }
+
+        [Fact]
         public void GoodsScreenBeingModifiedCloses()
         {
             // its serial number box writes back on validation to an int column and is empty: closing validates it
