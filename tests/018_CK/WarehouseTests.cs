@@ -239,6 +239,25 @@ namespace Tests.CK
         }
 
         [Fact]
+        public void CodeFlowsAssemblyGridKeepsItsCaptionsAfterAQuery()
+        {
+            // 条码业务流向查询 opened for a code (as 消费者信息 opens it): the query gives the 生产装配 grid a new table
+            int outBill;
+            var view = new CK_CodeInfoView { CodeValue = CodeOnAnInAndASalesOutBill(out outBill) };
+            try
+            {
+                view.Show();
+                DataGridView grid = (DataGridView)view.Controls.Find("xfdgSC_FlowCardProcessScan", true)[0];
+                Assert.Equal("工序处理单", grid.Columns["FlowCardNo"].HeaderText);
+                Assert.Equal("主条码品名", grid.Columns["MainGoodsName"].HeaderText);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
         public void CodeFlowsPackagingGridGetsABoxCodeAndTheCodesPackedInIt()
         {
             // 条码业务流向查询's 包装关联码 grid (子条码, 父条码, 级别, 货品名称)

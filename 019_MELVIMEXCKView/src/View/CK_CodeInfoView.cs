@@ -115,6 +115,8 @@ namespace MELVIMEX.CK.View.View
             // first query.
             xfdgvOperation.DataSource = dtSelect;
             this.xfdgSC_FlowCardProcessScan.DataSource = this._SC_FlowCardManager.GetSCProcessingBarcodeTracing(barCode);//补交后加工条码追溯记录
+            // Mono makes the grid's columns anew for the new table (.NET keeps the columns of the same names): captions again
+            this.SetFlowCardProcessScanColumnCaption();
             // The goods panel text boxes bind through bsCodeInfo. They show the new row only after
             // the binding source below is switched to this table.
             dtCodeInfo = codeApply.GetGoodsInfo(barCode);
