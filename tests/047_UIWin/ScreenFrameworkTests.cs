@@ -721,10 +721,16 @@ namespace Tests.UIWin
         public void BillsCodeStripOnATransparentScreenPaintsItsCheckBoxesOwnBackground()
         {
             // the bill screens make the strip Transparent; a transparent hosted check box gets the strip's items drawn over it under Mono
-            UCBarCode strip = new UCBarCode { BackColor = System.Drawing.Color.Transparent };
+            UCBarCode strip = new UCBarCode { BackColor = System.Drawing.Color.Transparent, Width = 1000 };
+            using (Form screen = new Form { Width = 1200 })
+            {
+                screen.Controls.Add(strip);
+                screen.Show();
+                Application.DoEvents();
 
-            Assert.Equal(255, strip.checkBoxGift.BackColor.A);
-            Assert.Equal(255, strip.checkBoxOldBarCode.BackColor.A);
+                Assert.Equal(255, strip.checkBoxGift.BackColor.A);
+                Assert.Equal(255, strip.checkBoxOldBarCode.BackColor.A);
+            }
         }
 
         [Fact]

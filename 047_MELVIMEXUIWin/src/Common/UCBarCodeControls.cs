@@ -45,8 +45,8 @@ namespace MELVIMEX.UI.Win.Common
             checkBoxOldBarCode = new CheckBox();
             checkBoxOldBarCode.Text = "旧条码";
             checkBoxOldBarCode.AutoSize = true;
-            // the screens make the strip Transparent: Mono paints a transparent hosted control's background with the
-            // strip's own painting unshifted, drawing the strip's first items ("条码" and the box) over the check boxes
+            // the screens make the strip Transparent, which Mono hands on to the shown check boxes, and it paints a transparent
+            // hosted control's background with the strip's own painting unshifted ("条码" and the box over the check boxes)
             checkBoxGift.BackColor = checkBoxOldBarCode.BackColor = System.Drawing.SystemColors.Control;
             toolStrip1.Items.Add(new ToolStripControlHost(checkBoxGift));
             toolStrip1.Items.Add(new ToolStripControlHost(checkBoxOldBarCode));
