@@ -337,6 +337,7 @@ namespace TraceBackRecall
         public void InitSystem()
         {
             Visible = true;
+            WindowState = FormWindowState.Maximized; // as the designer sets it: Mono shows a form made visible again in its normal size
             timerNow.Enabled = true;
 
             tsStatusLblUser.Text = "操作员:" + UserInfo.UserName;
