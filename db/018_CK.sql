@@ -1261,8 +1261,8 @@ END;;
 -- GoodsID, GoodsName, BarCode, ShortName, Model, Spec, InGoodsTypeID).
 CREATE OR REPLACE PROCEDURE Proc_GetGoodsStock(p_Filter TEXT)
 BEGIN
-  CALL Sys_RunList('SELECT CK_GoodsStock.InCompanyID, CK_GoodsStock.InWareHouseID, w.WareHouseName, v_Base_Goods.InGoodsID,
-      v_Base_Goods.GoodsID, v_Base_Goods.GoodsName, v_Base_Goods.BarCode, v_Base_Goods.ShortName, v_Base_Goods.InGoodsTypeID,
+  CALL Sys_RunList('SELECT CK_GoodsStock.InCompanyID, CK_GoodsStock.InWareHouseID, w.WareHouseName AS `仓库`, v_Base_Goods.InGoodsID,
+      v_Base_Goods.GoodsID, v_Base_Goods.GoodsName, v_Base_Goods.BarCode, v_Base_Goods.ShortName,
       v_Base_Goods.GoodsTypeName, v_Base_Goods.InUnitID, v_Base_Goods.UnitName AS BaseUnitName, v_Base_Goods.UnitName,
       v_Base_Goods.Spec, v_Base_Goods.Model, v_Base_Goods.weight, v_Base_Goods.height, v_Base_Goods.Width, v_Base_Goods.Length,
       v_Base_Goods.MemoryCode, v_Base_Goods.StockMostCount, v_Base_Goods.StockLeastCount, v_Base_Goods.PassDays,
@@ -1287,10 +1287,10 @@ BEGIN
           AND IFNULL(d.IsSStop, 0) = 0 AND IFNULL(d.Quantity, 0) > IFNULL(d.FinishQuantity, 0)
         GROUP BY h.InComID, d.InGoodsID) so ON so.InComID = CK_GoodsStock.InCompanyID AND so.InGoodsID = CK_GoodsStock.InGoodsID
     WHERE IFNULL(v_Base_Goods.Dr, 0) <> 1
-    GROUP BY CK_GoodsStock.InCompanyID, CK_GoodsStock.InWareHouseID, v_Base_Goods.InGoodsID
+    GROUP BY CK_GoodsStock.InCompanyID, CK_GoodsStock.InWareHouseID, v_Base_Goods.InGoodsID, v_Base_Goods.InGoodsTypeID
     HAVING ((IFNULL(v_Base_Goods.StockLeastCount, 0) > 0 AND SUM(CK_GoodsStock.StockAmount) < v_Base_Goods.StockLeastCount)
         OR (IFNULL(v_Base_Goods.StockMostCount, 0) > 0 AND SUM(CK_GoodsStock.StockAmount) > v_Base_Goods.StockMostCount))',
-    p_Filter, '', 'ORDER BY GoodsID, WareHouseName');
+    p_Filter, '', 'ORDER BY GoodsID, `仓库`');
 END;;
 CREATE OR REPLACE PROCEDURE proc_GetPurchaseBatchBarcode(p_PurchaseBatch VARCHAR(200))
 BEGIN

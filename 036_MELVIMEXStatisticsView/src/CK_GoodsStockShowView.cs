@@ -638,6 +638,12 @@ namespace MELVIMEX.Statistics.View
             Company_xfCmbCompanyIDInit();
 
             LoadData();
+            SetColumnCaption();
+        }
+
+        /// <summary>captions and formats of the grid's columns (Init and 查询: Mono makes the columns anew for a query's new table)</summary>
+        private void SetColumnCaption()
+        {
 
             foreach (DataGridViewColumn dr in xfdgvGoodsStock.Columns)
             {
@@ -845,6 +851,7 @@ namespace MELVIMEX.Statistics.View
             }
 
             LoadData();
+            SetColumnCaption();
         }
 
         /// <summary>

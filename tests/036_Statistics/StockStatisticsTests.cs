@@ -90,6 +90,17 @@ namespace Tests.Statistics
             Assert.Equal(new[] { "SA1", "SA4" }, Ids(t));
         }
 
+        /// <summary>库存预警's columns as the screen captions them (its warehouse as 仓库, no raw type id) and its 货品类型 filter.</summary>
+        [Fact]
+        public void StockAlertColumnsAndGoodsTypeFilter()
+        {
+            int goods = Goods("ST1", 10, 0);
+            db.Execute("update Base_Goods set InGoodsTypeID = 7 where InGoodsID = " + goods);
+            DataTable t = new CK_GoodsStockManager().GetGoodsStockInfo(Company + " and  GoodsID like '%ST%' and InGoodsTypeID ='7'");
+            Assert.Equal(new[] { "ST1" }, Ids(t));
+            Assert.True(t.Columns.Contains("仓库") && !t.Columns.Contains("WareHouseName") && !t.Columns.Contains("InGoodsTypeID"));
+        }
+
         /// <summary>建议最低采购量 = 库存下限 + 销售未发货 - 采购未收货 - 库存量, open order lines of approved orders only.</summary>
         [Fact]
         public void SuggestedPurchaseCountsOpenOrders()
