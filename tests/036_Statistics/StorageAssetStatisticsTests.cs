@@ -57,6 +57,24 @@ namespace Tests.Statistics
             Assert.Empty(db.Report("[usp_GetStorageStatisticsAnalyseData]", 22, "CK_StorageInBillList", " and C.GoodsName = '无此货品'", UserInfo.InUserID).Rows);
         }
 
+        /// <summary>采购退货出库统计 by goods (type 32, the screen names no bill type): only the purchase-return out bills (type 8) count.</summary>
+        [Fact]
+        public void PurchaseReturnSummaryLeavesOutOtherOutBills()
+        {
+            db.Execute("delete from CK_StorageOutBillDtl");
+            db.Execute("delete from CK_StorageOutBill");
+            foreach (int type in new[] { 8, 14 })
+            {
+                db.Execute(string.Format("insert into CK_StorageOutBill (StorageOutBillID, InBillTypeID, RatifyState, StorageBillTime, InCompanyID, InComID, Dr) " +
+                    "values ('CK36', {0}, 3, getdate(), {1}, {2}, 0)", type, db.Supplier, UserInfo.InCompanyID));
+                db.Execute(string.Format("insert into CK_StorageOutBillDtl (InStorageOutBillID, InGoodsID, InWareHouseID, Quantity, TotalMoney, Dr) " +
+                    "values ({0}, {1}, 1, {2}, 10, 0)", db.Scalar("select max(InStorageOutBillID) from CK_StorageOutBill"), db.Goods, type));
+            }
+            DataTable t = db.Report("[usp_GetStorageStatisticsAnalyseData]", 32, "CK_StorageOutBillList", "", UserInfo.InUserID);
+            Assert.Single(t.Rows);
+            Assert.Equal(8m, Convert.ToDecimal(t.Rows[0]["数量"]));
+        }
+
         /// <summary>资产分类汇总表: a card quit in the period is 本期减少 and leaves 期末; its depreciation lowers 期末净值 while kept.</summary>
         [Fact]
         public void AssetSummaryCountsQuitAndDepreciation()
