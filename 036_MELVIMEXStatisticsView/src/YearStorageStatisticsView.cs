@@ -66,7 +66,7 @@ namespace MELVIMEX.Statistics.View
             // is selected.
             int year = DateTime.Now.Year;
             DataTable dt = new DataTable();
-            dt.Columns.Add("Year");
+            dt.Columns.Add("Year", typeof(int));
           
             DataRow dr0 = dt.NewRow();
             dr0["Year"] = year - 2;

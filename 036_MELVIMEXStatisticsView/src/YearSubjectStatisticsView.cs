@@ -75,7 +75,7 @@ namespace MELVIMEX.Statistics.View
             int currentYear =DateTime.Now.Year;
 
             DataTable dtYears = new DataTable();
-            dtYears.Columns.Add("Year");
+            dtYears.Columns.Add("Year", typeof(int));
             DataRow dr = dtYears.NewRow();
             dr["Year"] = currentYear - 2;
             dtYears.Rows.Add(dr);

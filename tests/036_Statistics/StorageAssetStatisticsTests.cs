@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 using MELVIMEX.SolveZa;
 using Xunit;
 
@@ -73,6 +74,25 @@ namespace Tests.Statistics
             DataTable t = db.Report("[usp_GetStorageStatisticsAnalyseData]", 32, "CK_StorageOutBillList", "", UserInfo.InUserID);
             Assert.Single(t.Rows);
             Assert.Equal(8m, Convert.ToDecimal(t.Rows[0]["数量"]));
+        }
+
+        /// <summary>年度出入库综合统计 opens on the current year (its year list holds the years as numbers): this month's out line shows.</summary>
+        [Fact]
+        public void YearStorageOpensOnTheCurrentYear()
+        {
+            db.Execute("delete from CK_StorageOutBillDtl");
+            db.Execute("delete from CK_StorageOutBill");
+            db.Execute(string.Format("insert into CK_StorageOutBill (StorageOutBillID, InBillTypeID, RatifyState, StorageBillTime, InCompanyID, InComID, Dr) " +
+                "values ('CK36', 14, 3, getdate(), {0}, {1}, 0)", db.Supplier, UserInfo.InCompanyID));
+            db.Execute(string.Format("insert into CK_StorageOutBillDtl (InStorageOutBillID, InGoodsID, InWareHouseID, Quantity, Dr) values ({0}, {1}, 1, 6, 0)",
+                db.Scalar("select max(InStorageOutBillID) from CK_StorageOutBill"), db.Goods));
+            using (var view = (Form)Activator.CreateInstance(Type.GetType("MELVIMEX.Statistics.View.YearStorageStatisticsView, MELVIMEX.Statistics.View", true)))
+            {
+                view.Show();
+                var grid = (DataGridView)view.GetType().GetField("xfDataGridView").GetValue(view);
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal(6m, Convert.ToDecimal(grid.Rows[0].Cells["出库_" + DateTime.Now.Month].Value));
+            }
         }
 
         /// <summary>资产分类汇总表: a card quit in the period is 本期减少 and leaves 期末; its depreciation lowers 期末净值 while kept.</summary>
