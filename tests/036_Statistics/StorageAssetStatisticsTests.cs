@@ -58,40 +58,41 @@ namespace Tests.Statistics
             Assert.Empty(db.Report("[usp_GetStorageStatisticsAnalyseData]", 22, "CK_StorageInBillList", " and C.GoodsName = '无此货品'", UserInfo.InUserID).Rows);
         }
 
-        /// <summary>采购退货出库统计 by goods (type 32, the screen names no bill type): only the purchase-return out bills (type 8) count.</summary>
-        [Fact]
-        public void PurchaseReturnSummaryLeavesOutOtherOutBills()
+        /// <summary>Approved out bills of this month, one per bill type, each with one line of that many of the goods.</summary>
+        void OutBill(params int[] types)
         {
             db.Execute("delete from CK_StorageOutBillDtl");
             db.Execute("delete from CK_StorageOutBill");
-            foreach (int type in new[] { 8, 14 })
+            foreach (int type in types)
             {
                 db.Execute(string.Format("insert into CK_StorageOutBill (StorageOutBillID, InBillTypeID, RatifyState, StorageBillTime, InCompanyID, InComID, Dr) " +
                     "values ('CK36', {0}, 3, getdate(), {1}, {2}, 0)", type, db.Supplier, UserInfo.InCompanyID));
                 db.Execute(string.Format("insert into CK_StorageOutBillDtl (InStorageOutBillID, InGoodsID, InWareHouseID, Quantity, TotalMoney, Dr) " +
                     "values ({0}, {1}, 1, {2}, 10, 0)", db.Scalar("select max(InStorageOutBillID) from CK_StorageOutBill"), db.Goods, type));
             }
+        }
+
+        /// <summary>采购退货出库统计 by goods (type 32, the screen names no bill type): only the purchase-return out bill (type 8, 8 pieces) counts, not the sales out bill (14).</summary>
+        [Fact]
+        public void PurchaseReturnSummaryLeavesOutOtherOutBills()
+        {
+            OutBill(8, 14);
             DataTable t = db.Report("[usp_GetStorageStatisticsAnalyseData]", 32, "CK_StorageOutBillList", "", UserInfo.InUserID);
             Assert.Single(t.Rows);
             Assert.Equal(8m, Convert.ToDecimal(t.Rows[0]["数量"]));
         }
 
-        /// <summary>年度出入库综合统计 opens on the current year (its year list holds the years as numbers): this month's out line shows.</summary>
+        /// <summary>年度出入库综合统计 opens on the current year (its year list holds the years as numbers): this month's out line (a sales out bill, 14 pieces) shows.</summary>
         [Fact]
         public void YearStorageOpensOnTheCurrentYear()
         {
-            db.Execute("delete from CK_StorageOutBillDtl");
-            db.Execute("delete from CK_StorageOutBill");
-            db.Execute(string.Format("insert into CK_StorageOutBill (StorageOutBillID, InBillTypeID, RatifyState, StorageBillTime, InCompanyID, InComID, Dr) " +
-                "values ('CK36', 14, 3, getdate(), {0}, {1}, 0)", db.Supplier, UserInfo.InCompanyID));
-            db.Execute(string.Format("insert into CK_StorageOutBillDtl (InStorageOutBillID, InGoodsID, InWareHouseID, Quantity, Dr) values ({0}, {1}, 1, 6, 0)",
-                db.Scalar("select max(InStorageOutBillID) from CK_StorageOutBill"), db.Goods));
+            OutBill(14);
             using (var view = (Form)Activator.CreateInstance(Type.GetType("MELVIMEX.Statistics.View.YearStorageStatisticsView, MELVIMEX.Statistics.View", true)))
             {
                 view.Show();
                 var grid = (DataGridView)view.GetType().GetField("xfDataGridView").GetValue(view);
                 Assert.Equal(2, grid.Rows.Count);
-                Assert.Equal(6m, Convert.ToDecimal(grid.Rows[0].Cells["出库_" + DateTime.Now.Month].Value));
+                Assert.Equal(14m, Convert.ToDecimal(grid.Rows[0].Cells["出库_" + DateTime.Now.Month].Value));
             }
         }
 
