@@ -491,7 +491,7 @@ namespace MELVIMEX.Statistics.View
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(867, 566);
-            this.Name = "CK_StorageOutBill_SalesOutDtlStatisticsView";
+            this.Name = "CK_StorageOutBill_SalesOut2DtlStatisticsView";
             this.Text = "销售出库明细";
             this.Controls.SetChildIndex(this.xfSplitContainer2, 0);
             this.xfSplitContainer2.Panel1.ResumeLayout(false);

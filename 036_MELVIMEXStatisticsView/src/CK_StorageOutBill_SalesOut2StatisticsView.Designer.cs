@@ -435,7 +435,7 @@ namespace MELVIMEX.Statistics.View
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(823, 566);
-            this.Name = "CK_StorageOutBill_SalesOutStatisticsView";
+            this.Name = "CK_StorageOutBill_SalesOut2StatisticsView";
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.Text = "销售出库统计";
             this.Controls.SetChildIndex(this.xfSplitContainer2, 0);

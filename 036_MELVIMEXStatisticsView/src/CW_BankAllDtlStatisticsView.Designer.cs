@@ -124,7 +124,7 @@ namespace MELVIMEX.Statistics.View
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(792, 566);
-            this.Name = "CW_CashChargeDtlStatisticsView";
+            this.Name = "CW_BankAllDtlStatisticsView";
             this.StartPosition = System.Windows.Forms.FormStartPosition.WindowsDefaultLocation;
             this.Text = "账务明细统计";
             this.Controls.SetChildIndex(this.xfSplitContainer2, 0);

@@ -96,6 +96,18 @@ namespace Tests.Statistics
             }
         }
 
+        /// <summary>The main form finds an open report by its Name = the menu row's FunctionID: a Name copied from another report
+        /// would bring that one to the front instead.</summary>
+        [Theory]
+        [InlineData("CK_StorageOutBill_SalesOut2StatisticsView")]
+        [InlineData("CK_StorageOutBill_SalesOut2DtlStatisticsView")]
+        [InlineData("CW_BankAllDtlStatisticsView")]
+        public void ReportFormIsNamedAsItsMenuRow(string functionID)
+        {
+            using (var view = (Form)Activator.CreateInstance(Type.GetType("MELVIMEX.Statistics.View." + functionID + ", MELVIMEX.Statistics.View", true)))
+                Assert.Equal(functionID, view.Name);
+        }
+
         /// <summary>资产分类汇总表: a card quit in the period is 本期减少 and leaves 期末; its depreciation lowers 期末净值 while kept.</summary>
         [Fact]
         public void AssetSummaryCountsQuitAndDepreciation()
