@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 using MELVIMEX.SolveZa;
+using MELVIMEX.UI.Win.Common;
 using Xunit;
 
 namespace Tests.Statistics
@@ -55,6 +57,68 @@ namespace Tests.Statistics
             Assert.Equal("RK36", t.Rows[0]["单号"]);
             Assert.Equal("华南原料", t.Rows[0]["供应商名称"]);
             Assert.Empty(db.Report("[usp_GetStorageStatisticsAnalyseData]", 22, "CK_StorageInBillList", " and C.GoodsName = '无此货品'", UserInfo.InUserID).Rows);
+        }
+
+        /// <summary>Approved out bills of this month, one per bill type, each with one line of that many of the goods.</summary>
+        void OutBill(params int[] types)
+        {
+            db.Execute("delete from CK_StorageOutBillDtl");
+            db.Execute("delete from CK_StorageOutBill");
+            foreach (int type in types)
+            {
+                db.Execute(string.Format("insert into CK_StorageOutBill (StorageOutBillID, InBillTypeID, RatifyState, StorageBillTime, InCompanyID, InComID, Dr) " +
+                    "values ('CK36', {0}, 3, getdate(), {1}, {2}, 0)", type, db.Supplier, UserInfo.InCompanyID));
+                db.Execute(string.Format("insert into CK_StorageOutBillDtl (InStorageOutBillID, InGoodsID, InWareHouseID, Quantity, TotalMoney, Dr) " +
+                    "values ({0}, {1}, 1, {2}, 10, 0)", db.Scalar("select max(InStorageOutBillID) from CK_StorageOutBill"), db.Goods, type));
+            }
+        }
+
+        /// <summary>采购退货出库统计 by goods (type 32, the screen names no bill type): only the purchase-return out bill (type 8, 8 pieces) counts, not the sales out bill (14).</summary>
+        [Fact]
+        public void PurchaseReturnSummaryLeavesOutOtherOutBills()
+        {
+            OutBill(8, 14);
+            DataTable t = db.Report("[usp_GetStorageStatisticsAnalyseData]", 32, "CK_StorageOutBillList", "", UserInfo.InUserID);
+            Assert.Single(t.Rows);
+            Assert.Equal(8m, Convert.ToDecimal(t.Rows[0]["数量"]));
+        }
+
+        /// <summary>年度出入库综合统计 opens on the current year (its year list holds the years as numbers): this month's out line (a sales out bill, 14 pieces) shows.</summary>
+        [Fact]
+        public void YearStorageOpensOnTheCurrentYear()
+        {
+            OutBill(14);
+            using (var view = (Form)Activator.CreateInstance(Type.GetType("MELVIMEX.Statistics.View.YearStorageStatisticsView, MELVIMEX.Statistics.View", true)))
+            {
+                view.Show();
+                var grid = (DataGridView)view.GetType().GetField("xfDataGridView").GetValue(view);
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal(14m, Convert.ToDecimal(grid.Rows[0].Cells["出库_" + DateTime.Now.Month].Value));
+            }
+        }
+
+        /// <summary>The main form finds an open report by its Name = the menu row's FunctionID: a Name copied from another report
+        /// would bring that one to the front instead.</summary>
+        [Theory]
+        [InlineData("CK_StorageOutBill_SalesOut2StatisticsView")]
+        [InlineData("CK_StorageOutBill_SalesOut2DtlStatisticsView")]
+        [InlineData("CW_BankAllDtlStatisticsView")]
+        public void ReportFormIsNamedAsItsMenuRow(string functionID)
+        {
+            using (var view = (Form)Activator.CreateInstance(Type.GetType("MELVIMEX.Statistics.View." + functionID + ", MELVIMEX.Statistics.View", true)))
+                Assert.Equal(functionID, view.Name);
+        }
+
+        /// <summary>现金费用单明细统计 puts its company box where 查询 stands: 查询 stays above it, so it can be seen and clicked.</summary>
+        [Fact]
+        public void SearchButtonStaysAboveTheCompanyBox()
+        {
+            using (var view = (SearchListStandard)Activator.CreateInstance(Type.GetType("MELVIMEX.Statistics.View.CW_CashChargeDtlStatisticsView, MELVIMEX.Statistics.View", true)))
+            {
+                Control panel = view.xfBtnSelect.Parent;
+                Assert.True(view.xfBtnSelect.Bounds.IntersectsWith(view.xfCmbCompanyID.Bounds));
+                Assert.True(panel.Controls.GetChildIndex(view.xfBtnSelect) < panel.Controls.GetChildIndex(view.xfCmbCompanyID));
+            }
         }
 
         /// <summary>资产分类汇总表: a card quit in the period is 本期减少 and leaves 期末; its depreciation lowers 期末净值 while kept.</summary>
