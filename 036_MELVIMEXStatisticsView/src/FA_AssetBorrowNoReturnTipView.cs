@@ -120,7 +120,9 @@ namespace MELVIMEX.Statistics.View
                 // kept, and one planned for the 12th gives 2 and is dropped.
                 filter += string.Format(@" and datediff(day,dbo.FormatDate('{0}'), dbo.FormatDate(FA_AssetBorrowDtl.PlanReturnDate))<=0 ", xfDatTimPicDoTime1.Value);
             }
-            _dtNoAssetReturnBack = _FA_AssetBorrowManager.GetFA_AssetBorrowNoReturnBackTip(filter);
+            // Mono makes the grid's columns anew for a new table (.NET keeps the columns of the same names): the rows go into the shown table
+            DataTable dt = _FA_AssetBorrowManager.GetFA_AssetBorrowNoReturnBackTip(filter);
+            if (_dtNoAssetReturnBack == null) _dtNoAssetReturnBack = dt; else { _dtNoAssetReturnBack.Clear(); _dtNoAssetReturnBack.Merge(dt); }
             this.xfdgvAssetReturnBack.DataSource = _dtNoAssetReturnBack;
         }
 

@@ -135,9 +135,9 @@ namespace MELVIMEX.Statistics.View
            {
                filter += string.Format(" and FA_AssetCheckPlan.InCheckTypeID = '{0}' ", this.xfTxtBtnInCheckTypeID.Key);
            }
-           // The field is replaced on every query, so DtNoAssetCheckPlan always returns the table
-           // most recently shown.
-           _dtNoAssetCheckPlan = _FA_AssetCheckPlanManager.GetFA_AssetCheckPlanTip(filter);
+           // Mono makes the grid's columns anew for a new table (.NET keeps the columns of the same names): the rows go into the shown table
+           DataTable dt = _FA_AssetCheckPlanManager.GetFA_AssetCheckPlanTip(filter);
+           if (_dtNoAssetCheckPlan == null) _dtNoAssetCheckPlan = dt; else { _dtNoAssetCheckPlan.Clear(); _dtNoAssetCheckPlan.Merge(dt); }
            this.xfdgvAssetCheckPlan.DataSource = _dtNoAssetCheckPlan;
        }
         private void xfdgvSalesBillProcess_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -144,9 +144,9 @@ namespace MELVIMEX.Statistics.View
                     , xfDatTimPicDoTime1.Value);
             }
           
-            // The table is replaced rather than refilled, so the grid is rebound right away and
-            // any reference to the old table stays stale.
-            _dtNoAssetReturnBack = this._FA_AssetUseManager.GetFA_AssetUseNoReturnBackTip(filter);
+            // Mono makes the grid's columns anew for a new table (.NET keeps the columns of the same names): the rows go into the shown table
+            DataTable dt = this._FA_AssetUseManager.GetFA_AssetUseNoReturnBackTip(filter);
+            if (_dtNoAssetReturnBack == null) _dtNoAssetReturnBack = dt; else { _dtNoAssetReturnBack.Clear(); _dtNoAssetReturnBack.Merge(dt); }
             this.xfdgvAssetReturnBack.DataSource = _dtNoAssetReturnBack;
         }
 

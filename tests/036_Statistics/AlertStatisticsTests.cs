@@ -240,6 +240,26 @@ namespace Tests.Statistics
             }
         }
 
+        /// <summary>到期领用未退还的资产预警: its 查询 gives the grid the new rows under the captions the screen set.</summary>
+        [Fact]
+        public void UseAlertKeepsItsCaptionsAfterAQuery()
+        {
+            BaseForm form = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.FA_AssetUseNoReturnTipView");
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                ((Button)form.Controls.Find("xfbtnSelect", true)[0]).PerformClick();
+                DataGridView grid = (DataGridView)form.Controls.Find("xfdgvAssetReturnBack", true)[0];
+                Assert.Equal("领用单号", grid.Columns["AssetUseID"].HeaderText);
+                Assert.False(grid.Columns["InAssetUseID"].Visible);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
         static DataRow DALFactoryRow(string sql) { return MELVIMEX.DataBaseAccess.DALFactory.GetDataAccess().GetDataTableBySQL(sql).Rows[0]; }
 
         [Fact]
