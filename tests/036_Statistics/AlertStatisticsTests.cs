@@ -260,6 +260,24 @@ namespace Tests.Statistics
             }
         }
 
+        /// <summary>资产借用已归还明细统计 (a SearchListStandard report): its 查询 keeps the captions the screen set when shown.</summary>
+        [Fact]
+        public void BorrowReturnedReportKeepsItsCaptionsAfterAQuery()
+        {
+            SearchListStandard form = (SearchListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.FA_AssetBorrowHasReturnStatisticsView");
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                form.xfBtnSelect.PerformClick();
+                Assert.Equal("资产条码", form.xfDataGridView.Columns["AssetBarCode"].HeaderText);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
         static DataRow DALFactoryRow(string sql) { return MELVIMEX.DataBaseAccess.DALFactory.GetDataAccess().GetDataTableBySQL(sql).Rows[0]; }
 
         [Fact]
