@@ -126,19 +126,8 @@ namespace MELVIMEX.UI.Win.Common
         public DataTable ListDataSource
         {
             get { return xfDataGridView.DataSource as DataTable; }
-            set
-            {
-                // Mono makes the grid's columns anew for a new table where .NET keeps the columns of the same names: their captions, visibility and formats stay
-                System.Collections.Hashtable kept = new System.Collections.Hashtable();
-                foreach (DataGridViewColumn c in xfDataGridView.Columns) kept[c.Name] = c;
-                xfDataGridView.DataSource = value;
-                foreach (DataGridViewColumn c in xfDataGridView.Columns)
-                {
-                    DataGridViewColumn old = kept[c.Name] as DataGridViewColumn;
-                    if (old == null || old == c) continue;
-                    c.HeaderText = old.HeaderText; c.Visible = old.Visible; c.DefaultCellStyle = old.DefaultCellStyle;
-                }
-            }
+            // Mono makes the grid's columns anew for a new table where .NET keeps the columns of the same names: the grid keeps their settings
+            set { xfDataGridView.SetDataSourceKeepingColumns(value); }
         }
 
         #endregion

@@ -287,6 +287,14 @@ namespace MELVIMEX.UI.Win.Common
             if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex >= 0 && e.NewIndex < this.Rows.Count) OnRowsAdded(new DataGridViewRowsAddedEventArgs(e.NewIndex, 1));
         }
 
+        /// <summary>换数据源(查询的新表): Mono 为新表重建列(.NET 保留同名的列), 重建的列同样取旧列的设置</summary>
+        internal void SetDataSourceKeepingColumns(object dataSource)
+        {
+            List<DataGridViewColumn> before = ColumnsByDisplayIndex();
+            this.DataSource = dataSource;
+            KeepColumnSettings(before);
+        }
+
         private List<DataGridViewColumn> ColumnsByDisplayIndex()
         {
             if (!OnMono || this.DataSource == null) return null;
