@@ -1188,26 +1188,48 @@ BEGIN
   SELECT p_InStockTakeID AS InStockTakeID;
 END;;
 
--- 组装 (60: parts out, the assembled goods in) / 拆卸 (62: the goods out, parts in); undone on cancel
+-- 组装 (60): the assembly in bill (55, numbered as the assembly, RelBillID = its number, approved: the assembled goods
+-- come in), the parts go out with the assembly out bill (56) made from it / 拆卸 (62: the goods out, parts in); undone on cancel
 CREATE OR REPLACE PROCEDURE CK_AssDisemblyStock(p_InAssDisemblyID INT, p_IsRatify TINYINT)
 BEGIN
   DECLARE done INT DEFAULT 0;
-  DECLARE t, c, g, w, hg, hw INT; DECLARE b, hb VARCHAR(200); DECLARE q, hq DECIMAL(18,4);
+  DECLARE t, c, g, w, hg, hw, inID, line INT; DECLARE b, hb, ano VARCHAR(200); DECLARE q, hq DECIMAL(18,4);
   DECLARE s INT DEFAULT IF(p_IsRatify, 1, -1);
   DECLARE cur CURSOR FOR SELECT d.InGoodsID, IFNULL(d.InWareHouseID, 0), d.PurchaseBatch, IFNULL(NULLIF(d.BaseQuantity, 0), d.Quantity)
     FROM CK_AssDisemblyDtl d WHERE d.InAssDisemblyID = p_InAssDisemblyID AND IFNULL(d.Dr, 0) <> 1;
   DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
-  SELECT InBillTypeID, InComID, InGoodsID, InWareHouseID, PurchaseBatch, Quantity INTO t, c, hg, hw, hb, hq
+  SELECT InBillTypeID, InComID, InGoodsID, InWareHouseID, PurchaseBatch, Quantity, AssDisemblyID INTO t, c, hg, hw, hb, hq, ano
     FROM CK_AssDisembly WHERE InAssDisemblyID = p_InAssDisemblyID;
   SET done = 0;
-  CALL CK_StockChange(c, hg, hw, hb, IF(t = 62, -1, 1) * s * IFNULL(hq, 0), 0);
-  OPEN cur;
-  l: LOOP
-    FETCH cur INTO g, w, b, q;
-    IF done THEN LEAVE l; END IF;
-    CALL CK_StockChange(c, g, IF(w = 0, hw, w), b, IF(t = 62, 1, -1) * s * IFNULL(q, 0), 0);
-  END LOOP;
-  CLOSE cur;
+  IF t = 60 AND p_IsRatify THEN
+    CALL CK_TakeIDs('CK_StorageInBill', 1, inID);
+    INSERT INTO CK_StorageInBill (InStorageInBillID, StorageInBillID, InBillTypeID, RatifyState, InDeptID, SaleUser, DoBillUser, DoBillDate,
+      Remark, StorageBillTime, TotalQuantity, TotalMainMoney, InComID, RelBillID, Dr)
+    SELECT inID, AssDisemblyID, 55, 3, InDeptID, AssDisemblyUser, DoBillUser, NOW(), Remark, NOW(), Quantity, TotalMoney, InComID, AssDisemblyID, 0
+    FROM CK_AssDisembly WHERE InAssDisemblyID = p_InAssDisemblyID;
+    CALL CK_TakeIDs('CK_StorageInBillDtl', 1, line);
+    INSERT INTO CK_StorageInBillDtl (SysNo, InStorageInBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, BaseQuantity,
+      TotalMoney, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
+    SELECT line, inID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, Quantity, TotalMoney, InAssDisemblyID,
+      InAssDisemblyID, AssDisemblyID, 'CK_AssDisembly', Remark, 0 FROM CK_AssDisembly WHERE InAssDisemblyID = p_InAssDisemblyID;
+    CALL CK_InBillStock(inID, 1);
+  ELSEIF t = 60 THEN
+    SELECT InStorageInBillID INTO inID FROM CK_StorageInBill WHERE RelBillID = ano AND InBillTypeID = 55 AND IFNULL(Dr, 0) <> 1 LIMIT 1;
+    IF inID IS NOT NULL THEN
+      CALL CK_InBillStock(inID, 0);
+      UPDATE CK_StorageInBillDtl SET Dr = 1 WHERE InStorageInBillID = inID;
+      UPDATE CK_StorageInBill SET Dr = 1 WHERE InStorageInBillID = inID;
+    END IF;
+  ELSE
+    CALL CK_StockChange(c, hg, hw, hb, IF(t = 62, -1, 1) * s * IFNULL(hq, 0), 0);
+    OPEN cur;
+    l: LOOP
+      FETCH cur INTO g, w, b, q;
+      IF done THEN LEAVE l; END IF;
+      CALL CK_StockChange(c, g, IF(w = 0, hw, w), b, IF(t = 62, 1, -1) * s * IFNULL(q, 0), 0);
+    END LOOP;
+    CLOSE cur;
+  END IF;
 END;;
 CREATE OR REPLACE PROCEDURE proc_CK_AssDisemblyStockDtl(p_InAssDisemblyID INT, p_IsRatify TINYINT)
 BEGIN
@@ -1822,10 +1844,27 @@ BEGIN
   CALL CK_NoFinishLines('CK_PlanIn', 'CK_PlanInDtl', IF(IFNULL(p_InPlanInID, 0) > 0, CONCAT(' AND h.InPlanInID = ', p_InPlanInID), ''),
     'g.InWareHouseID, g.WareHouseName,');
 END;;
+-- 生成组装出库单 (the bill's id) / 引用组装单 (0: every bill): the parts of 组装单 (60) not approved yet (their approval needs
+-- the out bill), with Quantity = what the assembly out bills (56) made from the bill take of the part already (the out
+-- bill takes virtualQuantity - Quantity); parts all taken are left out.
 CREATE OR REPLACE PROCEDURE proc_CK_AssDisemblyDtl_NoFinish(p_InAssDisemblyID INT)
 BEGIN
-  CALL CK_NoFinishLines('CK_AssDisembly', 'CK_AssDisemblyDtl', ' AND h.InBillTypeID = 60',
-    '(SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = d.InWareHouseID) AS WareHouseName,');
+  SELECT d.SysNo, d.InAssDisemblyID, d.InGoodsID, d.InUnitID, d.InWareHouseID,
+    (SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = d.InWareHouseID) AS WareHouseName, d.Rate, d.PurchaseBatch,
+    d.Price, d.virtualQuantity, d.Taken AS Quantity, d.TotalMoney, d.Remark, d.Length, d.Width, d.Height, d.Weight, d.SUserDefString,
+    d.SUserDefString1, d.SUserDefString2, d.SUserDefDateTime, d.SUserDefNumeric, d.SUserDefNumeric1, g.GoodsID, g.GoodsName, g.BarCode,
+    g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, bu.UnitName AS BaseUnitName, g.PassDays, g.MemoryCode, g.StockMostCount,
+    g.StockLeastCount, g.WorkOperationName, g.ProcessLineName, g.CostMethod, g.IsStorageFIFO, g.PurchasePrice, g.SalePrice, g.UserDef1,
+    g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10, g.UserDef11, g.UserDef12,
+    g.GoodsCustomAName, g.GoodsCustomBName, h.AssDisemblyID, IFNULL(d.virtualQuantity, 0) - d.Taken AS NoFinishQuantity
+  FROM (SELECT x.*, (SELECT IFNULL(SUM(IFNULL(NULLIF(o.virtualQuantity, 0), o.Quantity)), 0) FROM CK_StorageOutBillDtl o
+      JOIN CK_StorageOutBill b ON b.InStorageOutBillID = o.InStorageOutBillID WHERE b.InBillTypeID = 56 AND IFNULL(b.Dr, 0) <> 1
+        AND IFNULL(o.Dr, 0) <> 1 AND o.RelBillTableName = 'CK_AssDisembly' AND o.RelInBillID = x.InAssDisemblyID AND o.InGoodsID = x.InGoodsID) AS Taken
+    FROM CK_AssDisemblyDtl x) d JOIN CK_AssDisembly h ON h.InAssDisemblyID = d.InAssDisemblyID
+  JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID LEFT JOIN Base_Unit bu ON bu.InUnitID = g.InUnitID
+  WHERE h.InBillTypeID = 60 AND IFNULL(h.RatifyState, 1) <> 3 AND IFNULL(h.Dr, 0) <> 1 AND IFNULL(d.Dr, 0) <> 1
+    AND (IFNULL(p_InAssDisemblyID, 0) = 0 OR h.InAssDisemblyID = p_InAssDisemblyID) AND IFNULL(d.virtualQuantity, 0) > d.Taken
+  ORDER BY d.InAssDisemblyID, d.SysNo;
 END;;
 CREATE OR REPLACE PROCEDURE proc_CK_DisAssDisemblyDtl_NoFinish(p_InAssDisemblyID INT)
 BEGIN
