@@ -577,7 +577,9 @@ BEGIN
       (SELECT pd.WorkOperProcessingID FROM SC_ProcessingDtl pd WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS WorkOperProcessingID,
       (SELECT p.ProcessingID FROM SC_ProcessingDtl pd JOIN SC_Processing p ON p.InProcessingID = pd.InProcessingID WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS ProcessingID,
       (SELECT pd.BOMDtlSysNo FROM SC_ProcessingDtl pd WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS BOMDtlSysNo,
-      (SELECT b.InBOMID FROM SC_ProcessingDtl pd JOIN Base_BOMDtl b ON b.SysNo = pd.BOMDtlSysNo WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS InBOMID,
+      IFNULL((SELECT b.InBOMID FROM SC_ProcessingDtl pd JOIN Base_BOMDtl b ON b.SysNo = pd.BOMDtlSysNo WHERE pd.SysNo = t.SysNo_ProcessingDtl),
+        (SELECT o.InBOMID FROM SC_ProcessingDtl pd JOIN SC_Processing p ON p.InProcessingID = pd.InProcessingID JOIN Base_BOM o ON o.InGoodsID = p.InGoodsID
+          AND o.Versions = p.BOMVersions AND IFNULL(o.Dr, 0) <> 1 WHERE pd.SysNo = t.SysNo_ProcessingDtl ORDER BY o.InBOMID LIMIT 1)) AS InBOMID,
       (SELECT pd.Quantity FROM SC_ProcessingDtl pd WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS Quantity,
       (SELECT g.GoodsName FROM SC_ManArrange a JOIN Base_Goods g ON g.InGoodsID = a.InGoodsID WHERE a.InManArrangerID = t.InManArrangerID) AS GoodsName,
       g.GoodsID, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, g.InUnitID, g.MemoryCode, g.PassDays, g.StockMostCount, g.StockLeastCount, g.CostMethod, g.IsStorageFIFO, g.InWareHouseID, g.WareHouseName, g.ProcessLineName
@@ -636,7 +638,9 @@ BEGIN
       (SELECT pd.WorkOperProcessingID FROM SC_ProcessingDtl pd WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS WorkOperProcessingID,
       (SELECT p.ProcessingID FROM SC_ProcessingDtl pd JOIN SC_Processing p ON p.InProcessingID = pd.InProcessingID WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS ProcessingID,
       (SELECT pd.BOMDtlSysNo FROM SC_ProcessingDtl pd WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS BOMDtlSysNo,
-      (SELECT b.InBOMID FROM SC_ProcessingDtl pd JOIN Base_BOMDtl b ON b.SysNo = pd.BOMDtlSysNo WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS InBOMID,
+      IFNULL((SELECT b.InBOMID FROM SC_ProcessingDtl pd JOIN Base_BOMDtl b ON b.SysNo = pd.BOMDtlSysNo WHERE pd.SysNo = t.SysNo_ProcessingDtl),
+        (SELECT o.InBOMID FROM SC_ProcessingDtl pd JOIN SC_Processing p ON p.InProcessingID = pd.InProcessingID JOIN Base_BOM o ON o.InGoodsID = p.InGoodsID
+          AND o.Versions = p.BOMVersions AND IFNULL(o.Dr, 0) <> 1 WHERE pd.SysNo = t.SysNo_ProcessingDtl ORDER BY o.InBOMID LIMIT 1)) AS InBOMID,
       (SELECT pd.Quantity FROM SC_ProcessingDtl pd WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS Quantity,
       (SELECT g.GoodsName FROM SC_ManArrange a JOIN Base_Goods g ON g.InGoodsID = a.InGoodsID WHERE a.InManArrangerID = t.InManArrangerID) AS GoodsName,
       g.GoodsID, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, g.InUnitID, g.MemoryCode, g.PassDays, g.StockMostCount, g.StockLeastCount, g.CostMethod, g.IsStorageFIFO, g.InWareHouseID, g.WareHouseName, g.ProcessLineName
@@ -752,7 +756,9 @@ BEGIN
       (SELECT pd.WorkOperProcessingID FROM SC_ProcessingDtl pd WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS WorkOperProcessingID,
       (SELECT p.ProcessingID FROM SC_ProcessingDtl pd JOIN SC_Processing p ON p.InProcessingID = pd.InProcessingID WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS ProcessingID,
       (SELECT pd.BOMDtlSysNo FROM SC_ProcessingDtl pd WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS BOMDtlSysNo,
-      (SELECT b.InBOMID FROM SC_ProcessingDtl pd JOIN Base_BOMDtl b ON b.SysNo = pd.BOMDtlSysNo WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS InBOMID,
+      IFNULL((SELECT b.InBOMID FROM SC_ProcessingDtl pd JOIN Base_BOMDtl b ON b.SysNo = pd.BOMDtlSysNo WHERE pd.SysNo = t.SysNo_ProcessingDtl),
+        (SELECT o.InBOMID FROM SC_ProcessingDtl pd JOIN SC_Processing p ON p.InProcessingID = pd.InProcessingID JOIN Base_BOM o ON o.InGoodsID = p.InGoodsID
+          AND o.Versions = p.BOMVersions AND IFNULL(o.Dr, 0) <> 1 WHERE pd.SysNo = t.SysNo_ProcessingDtl ORDER BY o.InBOMID LIMIT 1)) AS InBOMID,
       (SELECT pd.Quantity FROM SC_ProcessingDtl pd WHERE pd.SysNo = t.SysNo_ProcessingDtl) AS Quantity,
       (SELECT g.GoodsName FROM SC_ManArrange a JOIN Base_Goods g ON g.InGoodsID = a.InGoodsID WHERE a.InManArrangerID = t.InManArrangerID) AS GoodsName
     FROM SC_TakeMaterials t WHERE IFNULL(t.Dr, 0) <> 1', IF(x > 0, CONCAT(' AND t.InComID = ', x), ''), ') AS SC_TakeMaterials

@@ -831,9 +831,11 @@ namespace MELVIMEX.PMS.View.View
                 drv["ProcessQuantity"] = QConvert.ToDecimal(dt.Rows[0]["Quantity"]) - QConvert.ToDecimal(dt.Rows[0]["ReleasedQuantity"]);
                 drv["InProcessLineID"] = dt.Rows[0]["InProcessLineID"];
                 drv.EndEdit();
-                // BOMVersions and quantity are copied into the controls because
+                // Goods, routing, BOMVersions and quantity are copied into the controls because
                 // GetProcessingDtlData reads the controls, not the row. Setting the quantity text
                 // also fires ProcessQuantity_TextChanged.
+                xfTxtBtnInGoodsID.Key = QConvert.ToInt32(drv["InGoodsID"]);
+                xfTxtBtnInProcessLineID.Key = QConvert.ToInt32(drv["InProcessLineID"]);
                 xfTxtBoxBOMVersions.Text = QConvert.ToString(drv["BOMVersions"]);
                 xfProcessQuantity.Text = QConvert.ToString(drv["ProcessQuantity"]);
 
