@@ -665,6 +665,10 @@ namespace MELVIMEX.CW.View.View
                     num += QConvert.ToDecimal(dr["Money"]);
                 }
             }
+            // The header row carries the total as well as the box (as SetPaymentDtlDataTotal does): the box's
+            // binding writes on validation only, which the box never gets, so Mono saved RealPay empty.
+            DataRowView current = bsCW_Payment.Current as DataRowView;
+            if (current != null) current["RealPay"] = num;
             xfTxtBoxRealPay.Text = num.ToString();
 
             dt = dtCW_PaymentBillDtl;
