@@ -1154,11 +1154,18 @@ BEGIN
   END IF;
 END;;
 
--- 领用退还: the assets are back (UseReturnState 0) and the use lines get their return date.
+-- 领用退还: the assets are back (UseReturnState 0) and the use lines get their return date. A line scanned or picked
+-- as a bare asset names no use line: it takes the asset's open one (as the PDA's scan does), which un-approving finds again.
 CREATE OR REPLACE TRIGGER trg_FA_AssetUseReturn_Ratify AFTER UPDATE ON FA_AssetUseReturn FOR EACH ROW
 BEGIN
   IF IFNULL(NEW.RatifyState, 0) = 3 AND IFNULL(OLD.RatifyState, 0) <> 3 THEN
     CALL FA_SetAssetState('FA_AssetUseReturnDtl', 'InAssetUseReturnID', NEW.InAssetUseReturnID, 'UseReturnState', 0, 0);
+    UPDATE FA_AssetUseReturnDtl d
+      SET d.RelSysNo = (SELECT MAX(u.SysNo) FROM FA_AssetUseDtl u JOIN FA_AssetUse h ON h.InAssetUseID = u.InAssetUseID
+          WHERE u.AssetBarCode = d.AssetBarCode AND IFNULL(u.NeedReturn, 0) = 1 AND u.DoReturnDate IS NULL AND h.RatifyState = 3
+            AND IFNULL(u.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1),
+        d.InAssetUseID = (SELECT u.InAssetUseID FROM FA_AssetUseDtl u WHERE u.SysNo = d.RelSysNo)
+      WHERE d.InAssetUseReturnID = NEW.InAssetUseReturnID AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(d.RelSysNo, 0) = 0 AND d.InAssetUseID IS NULL;
     UPDATE FA_AssetUseDtl u JOIN FA_AssetUseReturnDtl d
         ON (d.RelSysNo = u.SysNo OR (IFNULL(d.RelSysNo, 0) = 0 AND d.InAssetUseID = u.InAssetUseID AND d.AssetBarCode = u.AssetBarCode))
       SET u.DoReturnDate = IFNULL(NEW.UseReturnDate, NOW())
@@ -1182,11 +1189,17 @@ BEGIN
   END IF;
 END;;
 
--- 归还: BorrowState 0 and the borrow lines get their return date.
+-- 归还: BorrowState 0 and the borrow lines get their return date. A line that names no borrow line (scanned or picked
+-- as a bare asset) takes the asset's open one, as on 领用退还.
 CREATE OR REPLACE TRIGGER trg_FA_AssetReturn_Ratify AFTER UPDATE ON FA_AssetReturn FOR EACH ROW
 BEGIN
   IF IFNULL(NEW.RatifyState, 0) = 3 AND IFNULL(OLD.RatifyState, 0) <> 3 THEN
     CALL FA_SetAssetState('FA_AssetReturnDtl', 'InAssetReturnID', NEW.InAssetReturnID, 'BorrowState', 0, 0);
+    UPDATE FA_AssetReturnDtl d
+      SET d.RelSysNo = (SELECT MAX(b.SysNo) FROM FA_AssetBorrowDtl b JOIN FA_AssetBorrow h ON h.InAssetBorrowID = b.InAssetBorrowID
+          WHERE b.AssetBarCode = d.AssetBarCode AND b.DoReturnDate IS NULL AND h.RatifyState = 3 AND IFNULL(b.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1),
+        d.InAssetBorrowID = (SELECT b.InAssetBorrowID FROM FA_AssetBorrowDtl b WHERE b.SysNo = d.RelSysNo)
+      WHERE d.InAssetReturnID = NEW.InAssetReturnID AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(d.RelSysNo, 0) = 0 AND d.InAssetBorrowID IS NULL;
     UPDATE FA_AssetBorrowDtl b JOIN FA_AssetReturnDtl d
         ON (d.RelSysNo = b.SysNo OR (IFNULL(d.RelSysNo, 0) = 0 AND IFNULL(d.InAssetBorrowID, NEW.InAssetBorrowID) = b.InAssetBorrowID
             AND d.AssetBarCode = b.AssetBarCode))
