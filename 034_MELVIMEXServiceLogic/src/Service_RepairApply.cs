@@ -254,5 +254,17 @@ namespace MELVIMEX.Service.Logic
             return this.DataAccess.GetDataTableBySQL(sqlStr);
         }
         #endregion
+
+        /// <summary>
+        /// 更新维修申请单的处理状态
+        /// </summary>
+        /// <param name="inRepairApplyID">维修申请单内码</param>
+        /// <param name="isFinish">维修结果单是否审核 (1已处理  0未处理)</param>
+        public int UpdateService_RepairApplyState(int inRepairApplyID, bool isFinish)
+        {
+            return this.DataAccess.ExecuteSql("update Service_RepairApply set IsFinish=@IsFinish where InRepairApplyID=@InRepairApplyID",
+                new System.Data.Common.DbParameter[] { new System.Data.SqlClient.SqlParameter("@IsFinish", isFinish ? 1 : 0),
+                    new System.Data.SqlClient.SqlParameter("@InRepairApplyID", inRepairApplyID) });
+        }
 	}
 }

@@ -74,6 +74,14 @@ namespace MELVIMEX.Service.Logic
         }
 
         /// <summary>
+        /// 更新维修申请单的处理状态 (维修结果单审核/撤销审核)
+        /// </summary>
+        public int UpdateService_RepairApplyState(int inRepairApplyID, bool isFinish)
+        {
+            return _Service_RepairApply.UpdateService_RepairApplyState(inRepairApplyID, isFinish);
+        }
+
+        /// <summary>
         /// 取数服务
         /// </summary>
         /// <param name="condition">过滤条件</param>

@@ -218,6 +218,15 @@ namespace MELVIMEX.Service.View.View
             base.ToolStripControlsEnabledVisible();
             SetDataGridViewColumn.SetDgvAllowUserToDeleteRows(xfdgService_RepairResultDtl, OperationType); //是否允许删除行
         }
+
+        /// <summary>
+        /// 审核 变动维修申请单的处理状态
+        /// </summary>
+        public override void RatifyCompelete(bool isRatify)
+        {
+            base.RatifyCompelete(isRatify);
+            new MELVIMEX.Service.Logic.Service_RepairApplyManager().UpdateService_RepairApplyState(xfTxtBtnInRepairApplyID.Key, isRatify);
+        }
         #endregion
 
         #region 选择(检索源单)
