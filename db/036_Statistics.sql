@@ -464,7 +464,8 @@ BEGIN
 END;;
 
 -- 仓库统计分析 (CK_*StatisticsView): p_Type = eumStorageStatisticsAnalyseType, p_ListName = CK_StorageInBillList (采购入库
--- 11-24) or CK_StorageOutBillList (采购退货 31-43: the purchase-return out bills only, 销售出库 51-54, 61-64, 110-113). Approved (RatifyState 3), not deleted
+-- 11-24) or CK_StorageOutBillList (采购退货 31-43: the purchase-return out bills only, 销售出库 51-54, 61-64, 110-113; by client 51/61 without
+-- the purchase returns, whose company is a supplier). Approved (RatifyState 3), not deleted
 -- bills; 销售退货 71-73 / 81-83 and 委外加工入库 90-95 are in-bills too. The screens' filters name the bill, line and goods under letters that change from type to type; each letter they
 -- use stands for one row of bill + line + goods (InCompanyID = the bill's supplier/client), save the letter of the bill's
 -- own company (InCompanyID = InComID): D in the by-user sums (13/33/53/92), F in 71-73, E in the other sums, G in the details.
@@ -495,7 +496,8 @@ proc: BEGIN
       h.InCompanyID, h.InComID, g.GoodsID, g.GoodsName, g.ShortName, g.Spec, g.Model, g.UnitName, g.InGoodsTypeID
     FROM ', t, ' h JOIN ', t, 'Dtl d ON d.', k, ' = h.', k, ' AND IFNULL(d.Dr, 0) = 0
     LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0',
-    IF(p_Type BETWEEN 31 AND 43, ' AND h.InBillTypeID IN (SELECT InBillTypeID FROM Base_BillType WHERE FunctionID = ''CK_PurchaseReturnOutBillView'')', ''), ') ');
+    IF(p_Type BETWEEN 31 AND 43 OR p_Type IN (51, 61), CONCAT(' AND h.InBillTypeID ', IF(p_Type IN (51, 61), 'NOT ', ''),
+      'IN (SELECT InBillTypeID FROM Base_BillType WHERE FunctionID = ''CK_PurchaseReturnOutBillView'')'), ''), ') ');
   SET frm = ' FROM W A LEFT JOIN (SELECT InBillTypeID AS BT_ID, FunctionID, IsSysBill FROM Base_BillType) BT ON BT.BT_ID = A.InBillTypeID';
   WHILE i <= 8 DO
     SET c = CHAR(64 + i);

@@ -83,6 +83,17 @@ namespace Tests.Statistics
             Assert.Equal(8m, Convert.ToDecimal(t.Rows[0]["数量"]));
         }
 
+        /// <summary>仓库出库统计 by client (type 51, all the screen's types): the purchase return (8 pieces, its company a supplier) is no client's; the other out bill (14) counts.</summary>
+        [Fact]
+        public void OutSummaryByClientLeavesOutPurchaseReturns()
+        {
+            OutBill(8, 14);
+            DataTable t = db.Report("[usp_GetStorageStatisticsAnalyseData]", 51, "CK_StorageOutBillList",
+                "  and (A.inBillTypeID in(14,32,34,49,56,58,52,68,71,76,8,51,44)  OR (FunctionID='CK_StorageOutBillView' and IsSysBill =0)) ", UserInfo.InUserID);
+            Assert.Single(t.Rows);
+            Assert.Equal(14m, Convert.ToDecimal(t.Rows[0]["数量"]));
+        }
+
         /// <summary>年度出入库综合统计 opens on the current year (its year list holds the years as numbers): this month's out line (a sales out bill, 14 pieces) shows.</summary>
         [Fact]
         public void YearStorageOpensOnTheCurrentYear()
