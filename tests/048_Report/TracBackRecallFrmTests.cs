@@ -108,5 +108,31 @@ namespace Tests.Report
                 form.Dispose();
             }
         }
+
+        /// <summary>The grids caption their fields as the trace and recall screens do, and hide the bills' internal keys.</summary>
+        [Fact]
+        public void GridsShowCaptionsAndHideKeys()
+        {
+            BaseForm form = Function.GetInstance.GetBaseForm("MELVIMEX.Report.View", "MELVIMEX.Report.View.Frm.TracBackRecallFrm");
+            try
+            {
+                form.Init();
+                form.Show();
+                form.Controls.Find("xfTxtBoxBarCodeValue", true)[0].Text = ReportDatabase.Code;
+                ((Button)form.Controls.Find("xfBtnSelect", true)[0]).PerformClick();
+
+                DataGridView outBills = Grid(form, "CK_StorageOutBill");
+                Assert.False(outBills.Columns["InStorageOutBillID"].Visible);
+                Assert.Equal("客户", outBills.Columns["ClientName"].HeaderText);
+                DataGridView traces = Grid(form, "TraceManagement");
+                Assert.Equal("追溯编号", traces.Columns["TraceID"].HeaderText);
+                Assert.Equal("要求追溯人", traces.Columns["ClientName"].HeaderText);
+                Assert.Equal("召回结果单号", Grid(form, "Recall_Result").Columns["ResultID"].HeaderText);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
     }
 }

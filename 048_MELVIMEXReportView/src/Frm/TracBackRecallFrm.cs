@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using MELVIMEX.DataBaseAccess;
@@ -23,6 +24,30 @@ namespace MELVIMEX.Report.View.Frm
         private DataSet dsSupplier;
         private DataSet dsClient;
         private DataSet dsRecall;
+
+        /// <summary>列标题, 同追溯界面(040 Trace_*)和召回界面(031 Recall_*)对同一字段所给; "表名.字段" 优先于 "字段"</summary>
+        private static readonly Dictionary<string, string> ColumnCaptions = new Dictionary<string, string>
+        {
+            { "GoodsID", "货品编号" }, { "GoodsName", "货品名称" }, { "dtGoodsStock.GoodsName", "货品" }, { "GoodsTypeName", "货品类型" },
+            { "Spec", "规格" }, { "Model", "型号" }, { "UnitName", "计量单位" }, { "PassDays", "有效期" },
+            { "SupplierID", "供应商编号" }, { "SupplierName", "供应商名称" }, { "CG_PurchaseOrder.SupplierName", "供应商" },
+            { "Corporate", "法定代表人" }, { "RegionName", "销售区域" }, { "Base_Supplier.RegionName", "区域" }, { "Bank", "开户银行" },
+            { "BankNo", "银行账号" }, { "Address", "地址" }, { "PostCode", "邮政编号" }, { "WebSite", "网址" }, { "TaxNo", "税号" },
+            { "SaleUserName", "采购员" }, { "PurchaseOrderID", "采购订单号" }, { "OrderTime", "订单时间" }, { "SupContacter", "联系人" },
+            { "SupPhone", "固定电话" }, { "ContractNO", "合同号" }, { "DeptName", "部门" }, { "BuyUserName", "业务员" },
+            { "CG_PurchaseOrder.BuyUserName", "采购员" }, { "PurchaseBathNo", "采购批次号" }, { "StorageInBillID", "采购收货入库单号" },
+            { "BillTypeName", "单据类型" }, { "StorageBillTime", "开单日期" }, { "Contacter", "联系人" },
+            { "CK_StorageOutBill.Contacter", "客户联系人" }, { "Phone", "固定电话" }, { "Mobile", "移动电话" },
+            { "WareHouseName", "仓库" }, { "StockAmount", "库存量" }, { "CompanyName", "公司名称" }, { "SalesOrderID", "销售单号" },
+            { "CliContacter", "客户联系人" }, { "CliPhone", "固定电话" }, { "SalesUserName", "业务员" }, { "SendTime", "发货时间" },
+            { "ClientName", "客户" }, { "TraceManagement.ClientName", "要求追溯人" }, { "TransportName", "运输方式" },
+            { "StorageOutBillID", "销售单号" }, { "Quantity", "数量" }, { "Price", "销售价格" }, { "Discount", "折扣" },
+            { "DiscountPrice", "折扣额" }, { "TaxRate", "税率%" }, { "TaxMoney", "税额" }, { "TotalMoney", "总金额" },
+            { "TraceID", "追溯编号" }, { "TraceTime", "追溯时间" }, { "TraceNode", "追溯环节" }, { "TraceType", "追溯类型" },
+            { "TraceUserName", "业务员" }, { "TraceRemark", "备注" }, { "IsRecall", "召回" }, { "ApplyID", "召回申请单号" },
+            { "ApplyTime", "申请时间" }, { "RatifyState", "状态" }, { "ResultID", "召回结果单号" }, { "RecallTime", "召回时间" },
+            { "RecallUserName", "业务员" }, { "RecallResult", "召回结果" }
+        };
 
         public TracBackRecallFrm()
         {
@@ -146,11 +171,25 @@ namespace MELVIMEX.Report.View.Frm
                     DataGridView xfdgv = (DataGridView)page.Controls[0];
                     xfdgv.DataSource = null;
                     xfdgv.DataSource = page.Tag;
+                    SetColumnCaption(xfdgv, ((DataTable)page.Tag).TableName);
                 }
             }
             finally
             {
                 Cursor = Cursors.Default;
+            }
+        }
+
+        /// <summary>列标题; 内部号(In...ID, SysNo)不显示</summary>
+        private static void SetColumnCaption(DataGridView xfdgv, string tableName)
+        {
+            foreach (DataGridViewColumn column in xfdgv.Columns)
+            {
+                string caption;
+                if (ColumnCaptions.TryGetValue(tableName + "." + column.DataPropertyName, out caption) || ColumnCaptions.TryGetValue(column.DataPropertyName, out caption))
+                    column.HeaderText = caption;
+                else if (column.DataPropertyName == "SysNo" || (column.DataPropertyName.StartsWith("In") && column.DataPropertyName.EndsWith("ID")))
+                    column.Visible = false;
             }
         }
 
