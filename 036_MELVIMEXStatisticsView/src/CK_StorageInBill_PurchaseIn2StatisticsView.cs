@@ -404,7 +404,7 @@ namespace MELVIMEX.Statistics.View
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(833, 566);
-            this.Name = "CK_StorageInBill_PurchaseInStatisticsView";
+            this.Name = "CK_StorageInBill_PurchaseIn2StatisticsView";
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Show;
             this.Text = "采购入库统计";
             this.Controls.SetChildIndex(this.xfSplitContainer2, 0);

@@ -368,7 +368,7 @@ namespace MELVIMEX.Statistics.View
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(832, 566);
-            this.Name = "CK_StorageInBill_PurchaseInDtlStatisticsView";
+            this.Name = "CK_StorageInBill_PurchaseInDtl2StatisticsView";
             this.Text = "采购入库明细";
             this.Controls.SetChildIndex(this.xfSplitContainer2, 0);
             this.xfSplitContainer2.Panel1.ResumeLayout(false);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common;
@@ -118,6 +119,30 @@ namespace Tests.Statistics
         {
             using (var view = (Form)Activator.CreateInstance(Type.GetType("MELVIMEX.Statistics.View." + functionID + ", MELVIMEX.Statistics.View", true)))
                 Assert.Equal(functionID, view.Name);
+        }
+
+        /// <summary>With 采购入库统计 / 采购入库明细 open in the main window, the main form's look-up for 仓库入库统计 / 仓库入库明细统计
+        /// (by the menu row's FunctionID) finds no open screen, so their menu rows open them.</summary>
+        [Theory]
+        [InlineData("CK_StorageInBill_PurchaseIn2StatisticsView", "CK_StorageInBill_PurchaseInStatisticsView")]
+        [InlineData("CK_StorageInBill_PurchaseInDtl2StatisticsView", "CK_StorageInBill_PurchaseInDtlStatisticsView")]
+        public void OpenPurchaseReportLeavesTheWarehouseReportToOpen(string open, string functionID)
+        {
+            TraceBackRecall.MainForm main = TraceBackRecall.MainForm.GetInstance;
+            main.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, "MainForm_Shown");
+            try
+            {
+                main.Show();
+                ((BaseForm)Activator.CreateInstance(Type.GetType("MELVIMEX.Statistics.View." + open + ", MELVIMEX.Statistics.View", true))).Show(main.dockPanel);
+                Assert.True((bool)typeof(TraceBackRecall.MainForm).GetMethod("IsExistAndActiveForm", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(main, new object[] { functionID }));
+            }
+            finally
+            {
+                main.IsShowDialog = false;
+                main.Close();
+                main.Dispose();
+            }
         }
 
         /// <summary>现金费用单明细统计 puts its company box where 查询 stands: 查询 stays above it, so it can be seen and clicked.</summary>
