@@ -105,11 +105,7 @@ namespace EvriLia
         delegate void SelectPahtDelegate(string path);
         private void xfBtnSelPo_Click(object sender, EventArgs e)
         {
-            // FolderBrowserDialog needs a single-threaded apartment, so it runs on its own STA
-            // thread and this handler returns at once.
-            Thread thread = new Thread(SelectSelPo);
-            thread.ApartmentState = ApartmentState.STA;
-            thread.Start();
+            SelectSelPo(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         private void SelectSelPo()
@@ -119,7 +115,6 @@ namespace EvriLia
             if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
             {
                 SelectPahtDelegate d = new SelectPahtDelegate(SelectPathDelegate);
-                // Invoke hands the path back to the UI thread, which owns the text box.
                 this.Invoke(d, folderBrowserDialog.SelectedPath);
             }
         }
