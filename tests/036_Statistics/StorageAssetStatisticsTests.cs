@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common;
@@ -83,6 +84,17 @@ namespace Tests.Statistics
             Assert.Equal(8m, Convert.ToDecimal(t.Rows[0]["数量"]));
         }
 
+        /// <summary>仓库出库统计 by client (type 51, all the screen's types): the purchase return (8 pieces, its company a supplier) is no client's; the other out bill (14) counts.</summary>
+        [Fact]
+        public void OutSummaryByClientLeavesOutPurchaseReturns()
+        {
+            OutBill(8, 14);
+            DataTable t = db.Report("[usp_GetStorageStatisticsAnalyseData]", 51, "CK_StorageOutBillList",
+                "  and (A.inBillTypeID in(14,32,34,49,56,58,52,68,71,76,8,51,44)  OR (FunctionID='CK_StorageOutBillView' and IsSysBill =0)) ", UserInfo.InUserID);
+            Assert.Single(t.Rows);
+            Assert.Equal(14m, Convert.ToDecimal(t.Rows[0]["数量"]));
+        }
+
         /// <summary>年度出入库综合统计 opens on the current year (its year list holds the years as numbers): this month's out line (a sales out bill, 14 pieces) shows.</summary>
         [Fact]
         public void YearStorageOpensOnTheCurrentYear()
@@ -107,6 +119,30 @@ namespace Tests.Statistics
         {
             using (var view = (Form)Activator.CreateInstance(Type.GetType("MELVIMEX.Statistics.View." + functionID + ", MELVIMEX.Statistics.View", true)))
                 Assert.Equal(functionID, view.Name);
+        }
+
+        /// <summary>With 采购入库统计 / 采购入库明细 open in the main window, the main form's look-up for 仓库入库统计 / 仓库入库明细统计
+        /// (by the menu row's FunctionID) finds no open screen, so their menu rows open them.</summary>
+        [Theory]
+        [InlineData("CK_StorageInBill_PurchaseIn2StatisticsView", "CK_StorageInBill_PurchaseInStatisticsView")]
+        [InlineData("CK_StorageInBill_PurchaseInDtl2StatisticsView", "CK_StorageInBill_PurchaseInDtlStatisticsView")]
+        public void OpenPurchaseReportLeavesTheWarehouseReportToOpen(string open, string functionID)
+        {
+            TraceBackRecall.MainForm main = TraceBackRecall.MainForm.GetInstance;
+            main.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, "MainForm_Shown");
+            try
+            {
+                main.Show();
+                ((BaseForm)Activator.CreateInstance(Type.GetType("MELVIMEX.Statistics.View." + open + ", MELVIMEX.Statistics.View", true))).Show(main.dockPanel);
+                Assert.True((bool)typeof(TraceBackRecall.MainForm).GetMethod("IsExistAndActiveForm", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(main, new object[] { functionID }));
+            }
+            finally
+            {
+                main.IsShowDialog = false;
+                main.Close();
+                main.Dispose();
+            }
         }
 
         /// <summary>现金费用单明细统计 puts its company box where 查询 stands: 查询 stays above it, so it can be seen and clicked.</summary>
