@@ -989,6 +989,12 @@ BEGIN
     CALL CK_StockChange(c, g, w, b, IF(p_IsRatify, q, -q), IF(p_IsRatify, p, 0));
   END LOOP;
   CLOSE cur;
+  -- a purchase in-bill's supplier is the supplier of the stock it brings in (请选择批号 shows it, the out lines take it)
+  UPDATE CK_GoodsStock s JOIN CK_StorageInBillDtl d ON d.InGoodsID = s.InGoodsID AND IFNULL(d.InWareHouseID, 0) = IFNULL(s.InWareHouseID, 0)
+      AND IFNULL(d.PurchaseBatch, '') = IFNULL(s.PurchaseBatch, '')
+    JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID AND IFNULL(h.InComID, 0) = IFNULL(s.InComID, 0)
+  SET s.InSupplierID = h.InCompanyID
+  WHERE d.InStorageInBillID = p_InStorageInBillID AND h.InBillTypeID = 6 AND p_IsRatify AND IFNULL(d.Dr, 0) <> 1;
   DELETE FROM CK_GoodsAvailableStock WHERE TableName = 'CK_StorageInBill' AND InBillID = p_InStorageInBillID;
   -- the bill's scanned codes are in its lines' warehouses (taken out again when the approval is taken back)
   UPDATE Code_OperationInStorage c JOIN CK_StorageInBillBarCode bc ON bc.BarCodeValue = c.BarCodeValue
