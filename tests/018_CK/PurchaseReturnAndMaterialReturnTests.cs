@@ -64,5 +64,37 @@ namespace Tests.CK
                 dialog.Dispose();
             }
         }
+
+        [Fact]
+        public void PurchaseReturnTakesThePickedSuppliersContactIntoItsRow()
+        {
+            // 采购退货出库单: the supplier picker's choice (supplier, contact) fills the contact boxes, which the bill saves
+            var view = new CK_PurchaseReturnOutBillView();
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                var supplier = new DataTable();
+                foreach (string c in new[] { "InDeliveryTermsID", "InPaymentID", "InPaymentMethodID", "InTransportID", "InFreightID", "InPOClearID" })
+                    supplier.Columns.Add(c, typeof(int));
+                supplier.Rows.Add(0, 0, 0, 0, 0, 0);
+                var contact = new DataTable();
+                contact.Columns.Add("SysNo", typeof(int));
+                contact.Columns.Add("InSupplierID", typeof(int));
+                foreach (string c in new[] { "Contacter", "Phone", "Mobile", "Fax" }) contact.Columns.Add(c);
+                contact.Rows.Add(1, db.Supplier, "李四", "0571-3", "138", "0571-4");
+
+                typeof(CK_OutBillView).GetMethod("_Base_SupplierCopyDialog_SelectedDataComplete2", Own)
+                    .Invoke(view, new object[] { supplier.Rows[0], new[] { contact.Rows[0] } });
+
+                var bill = (DataRowView)view.bsCK_StorageOutBill.Current;
+                Assert.Equal("李四", bill["Contacter"]);
+                Assert.Equal("0571-3", bill["Phone"]);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
     }
 }

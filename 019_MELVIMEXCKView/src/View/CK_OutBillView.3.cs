@@ -366,6 +366,9 @@ namespace MELVIMEX.CK.View.View
             int day = poManager.GetPoClearDay( QConvert.ToInt32(rowMainCopy["InPOClearID"]));
             xfTxtBoxPoClearTime.Value = DateTime.Now.AddDays(day);
             xfTxtBoxDoPlace.Text = QConvert.ToString(sdac.GetColumnValueObject("InSupplierID", xfTxtBtnInCompanyID.Key, "Address", "Base_Supplier"));
+            // These boxes write back on validation, which text set here never gets under Mono (the contact was saved empty)
+            foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxContacter, xfTxtBoxPhone, xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxDoPlace })
+                c.DataBindings["Text"].WriteValue();
         }
 
         private void SeleteBase_Client()
