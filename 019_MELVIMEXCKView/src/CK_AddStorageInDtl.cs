@@ -84,8 +84,9 @@ namespace MELVIMEX.CK.View
                     if (Base_CompanyManager.JudgeIsGroupUser())
                     {
                         // Group users keep the warehouse from the source line instead of the
-                        // company default.
-                        rowNew["InWareHouseID"] = row["InWareHouseID"];
+                        // company default (a take-materials line naming none: its goods' warehouse,
+                        // the one its WareHouseName names).
+                        rowNew["InWareHouseID"] = row.Table.Columns.Contains("InWareHouseIDOfGoods") ? row["InWareHouseIDOfGoods"] : row["InWareHouseID"];
                         rowNew["WareHouseName"] = row["WareHouseName"]; 
                     }
                     else 

@@ -96,5 +96,40 @@ namespace Tests.CK
                 view.Dispose();
             }
         }
+
+        [Fact]
+        public void ApprovedMaterialReturnsInBillPutsTheLinesIntoTheWarehouseShown()
+        {
+            // 生产退料单 (22, its lines name no warehouse) approved; 单据处理 > 生成生产退料入库单 opens the in-bill as 029 does
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql("insert into Base_Goods (GoodsID, GoodsName, InUnitID, InWareHouseID, Dr) values ('G18M', '铜管', " + db.Unit + ", " + db.WareHouse + ", 0)");
+            int goods = Convert.ToInt32(db.Scalar("select max(InGoodsID) from Base_Goods"));
+            int id = Convert.ToInt32(db.Scalar("select isnull(max(InTakeMaterialsID), 0) + 1 from SC_TakeMaterials"));
+            da.ExecuteSql(string.Format("insert into SC_TakeMaterials (InTakeMaterialsID, TakeMaterialsID, InBillTypeID, TakeUser, DoBillUser, RatifyState, DoBillDate, TakeMaterialsDate, InDeptID, InComID, Dr) values ({0}, 'TL18-{0}', 22, 1, 1, 3, getdate(), getdate(), 1, 1, 0)", id));
+            da.ExecuteSql(string.Format("insert into SC_TakeMaterialsDtl (InTakeMaterialsID, InGoodsID, InUnitID, Quantity, FinishQuantity, Dr) values ({0}, {1}, {2}, 5, 0, 0)", id, goods, db.Unit));
+            var view = new CK_MaterialReturnInBillView();
+            view.BRO_StorMaterielBill = new BillRelObject { InObjectIDValue = id, ObjectIDValue = "TL18-" + id, InBillTypeIDValue = 53, ObjectTableName = "SC_TakeMaterials" };
+            view.FunctionID = "CK_StorageInBillView";
+            try
+            {
+                view.Init();
+                view.NewOpenBill();
+                view.EndEdit();
+                view.Show();
+                Application.DoEvents();
+                foreach (DataGridViewRow r in view.xfdgCK_StorageInBillDtl.Rows)
+                    if (!r.IsNewRow) r.Cells["Quantity"].Value = 5m; // 实际数量, as typed
+                Assert.True(view.Save());
+                int inBill = Convert.ToInt32(db.Scalar("select max(InStorageInBillID) from CK_StorageInBillDtl where InGoodsID = " + goods));
+
+                db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 3);
+
+                Assert.Equal(5m, Convert.ToDecimal(db.Scalar("select isnull(sum(StockAmount), 0) from CK_GoodsStock where InGoodsID = " + goods + " and InWareHouseID = " + db.WareHouse)));
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
     }
 }
