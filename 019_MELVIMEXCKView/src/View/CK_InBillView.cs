@@ -1721,6 +1721,11 @@ namespace MELVIMEX.CK.View.View
         private void xfdgCK_StorageInBillDtl_CellButtonClick(object sender, EventArgs e)
         {
             if (e == null || this.xfdgCK_StorageInBillDtl.CurrentCell == null || this.xfdgCK_StorageInBillDtl.CurrentRow == null) return;
+            if (this.xfdgCK_StorageInBillDtl.CurrentCell.OwningColumn.Name.Equals("GoodsName"))//货品：同在货品格输入，打开货品列表(空行也可选)
+            {
+                this.xfdgCK_StorageInBillDtl.BeginEdit(false);
+                return;
+            }
             if (QConvert.ToInt32(xfdgCK_StorageInBillDtl.CurrentRow.Cells["InGoodsID"].Value) == 0)
             {
                 MsgBox.ShowMsgOK("请先选择货品！");

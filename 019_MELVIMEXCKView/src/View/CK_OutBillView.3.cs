@@ -473,6 +473,11 @@ namespace MELVIMEX.CK.View.View
         {
             if (e == null || xfdgCK_StorageOutBillDtl.CurrentCell == null || xfdgCK_StorageOutBillDtl.CurrentRow == null)
                 return;
+            if (xfdgCK_StorageOutBillDtl.CurrentCell.OwningColumn.Name.Equals("GoodsName"))//货品：同在货品格输入，打开货品列表(空行也可选)
+            {
+                xfdgCK_StorageOutBillDtl.BeginEdit(false);
+                return;
+            }
             // Warehouse, batch and inbound bill picks all depend on the line's goods, so a line
             // without goods is refused.
             if (QConvert.ToInt32(xfdgCK_StorageOutBillDtl.CurrentRow.Cells["InGoodsID"].Value) == 0)

@@ -52,6 +52,7 @@ namespace MELVIMEX.UI.Win.Common
         private bool _IsEnterToTab = true;
         private bool _EditShowDropDownGoodsForm;
         private bool _IsUserDelete;
+        private bool pickPending;
 
         public XFDataGridView()
         {
@@ -390,9 +391,11 @@ namespace MELVIMEX.UI.Win.Common
             if (e.Cancel || !_EditShowDropDownGoodsForm || !_IsOpenGoods) return;
             string columnName = this.Columns[e.ColumnIndex].Name;
             if (!Contains(GOODS_COLUMNS, columnName) && !Contains(ASSET_COLUMNS, columnName)) return;
-            // 货品/资产列不直接输入，改为打开选择列表
+            // 货品/资产列不直接输入，改为打开选择列表；Mono 一次按键开始编辑两次(按下和字符)，列表只开一次
             e.Cancel = true;
-            this.BeginInvoke(new Action<string>(OpenPickList), columnName);
+            if (pickPending) return;
+            pickPending = true;
+            this.BeginInvoke(new Action<string>(delegate(string name) { try { OpenPickList(name); } finally { pickPending = false; } }), columnName);
         }
 
         /// <summary>按列打开货品或资产选择列表</summary>
