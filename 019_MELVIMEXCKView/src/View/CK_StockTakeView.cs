@@ -684,9 +684,10 @@ namespace MELVIMEX.CK.View.View
                 if (dr.RowState != DataRowState.Deleted && dr.RowState != DataRowState.Detached)
                 {
                     // Profit/loss is recomputed on every refresh as counted minus book. For
-                    // example, 8 counted against 10 on the books gives -2. TotalMoney is only
-                    // summed here, never recomputed.
+                    // example, 8 counted against 10 on the books gives -2, and at price 3 a
+                    // TotalMoney of -6.
                     dr["ProfitLossQuantity"] = QConvert.ToDecimal(dr["Quantity"]) - QConvert.ToDecimal(dr["PaperQuantity"]);
+                    dr["TotalMoney"] = QConvert.ToDecimal(dr["ProfitLossQuantity"]) * QConvert.ToDecimal(dr["Price"]);
                     _paperQuantity += QConvert.ToDecimal(dr["PaperQuantity"]);
                     _quantity += QConvert.ToDecimal(dr["Quantity"]);
                     _profitLossQuantity += QConvert.ToDecimal(dr["ProfitLossQuantity"]);
