@@ -52,6 +52,7 @@ namespace MELVIMEX.UI.Win.Common
         private bool _IsEnterToTab = true;
         private bool _EditShowDropDownGoodsForm;
         private bool _IsUserDelete;
+        private bool pickPending;
 
         public XFDataGridView()
         {
@@ -390,9 +391,11 @@ namespace MELVIMEX.UI.Win.Common
             if (e.Cancel || !_EditShowDropDownGoodsForm || !_IsOpenGoods) return;
             string columnName = this.Columns[e.ColumnIndex].Name;
             if (!Contains(GOODS_COLUMNS, columnName) && !Contains(ASSET_COLUMNS, columnName)) return;
-            // 货品/资产列不直接输入，改为打开选择列表
+            // 货品/资产列不直接输入，改为打开选择列表；Mono 一次按键开始编辑两次(按下和字符)，列表只开一次
             e.Cancel = true;
-            this.BeginInvoke(new Action<string>(OpenPickList), columnName);
+            if (pickPending) return;
+            pickPending = true;
+            this.BeginInvoke(new Action<string>(delegate(string name) { try { OpenPickList(name); } finally { pickPending = false; } }), columnName);
         }
 
         /// <summary>按列打开货品或资产选择列表</summary>
@@ -517,11 +520,17 @@ namespace MELVIMEX.UI.Win.Common
 
         /// <summary>
         /// 本行金额：原金额=单价*数量；折扣按十分制（0 或空为不打折），金额=折扣/10*数量*单价，
-        /// 折让=(10-折扣)/10*数量*单价；税额=金额*税率/100；价税合计=金额+税额
+        /// 折让=(10-折扣)/10*数量*单价；税额=金额*税率/100；价税合计=金额+税额。
+        /// 盘点单的行(有盈亏数量)不算：其盈亏数量、盈亏金额(TotalMoney)由盘点画面按实际数量-账面数量算，这里如 .NET 在行改变时引发 DataBindingComplete(Mono 不引发)让画面重算
         /// </summary>
         private void CalculateLine(DataGridViewRow row)
         {
             if (!this.Columns.Contains("Quantity") || !this.Columns.Contains("Price")) return;
+            if (this.Columns.Contains("ProfitLossQuantity"))
+            {
+                OnDataBindingComplete(new DataGridViewBindingCompleteEventArgs(ListChangedType.ItemChanged));
+                return;
+            }
             decimal quantity = CellDecimal(row, "Quantity");
             decimal price = CellDecimal(row, "Price");
             decimal discount = CellDecimal(row, "Discount");
