@@ -935,7 +935,12 @@ namespace MELVIMEX.CK.View.View
         {
             if (e == null || xfdgCK_StorageInBillDtl.CurrentCell == null || xfdgCK_StorageInBillDtl.CurrentRow == null)
                 return;
-            // Every pick dialog needs goods on the row first.
+            if (xfdgCK_StorageInBillDtl.CurrentCell.OwningColumn.Name.Equals("GoodsName"))//货品：同在货品格输入，打开货品列表(空行也可选)
+            {
+                xfdgCK_StorageInBillDtl.BeginEdit(false);
+                return;
+            }
+            // Every other pick dialog needs goods on the row first.
             if (QConvert.ToInt32(xfdgCK_StorageInBillDtl.CurrentRow.Cells["InGoodsID"].Value) == 0)
             {
                 MsgBox.ShowMsgOK("请先选择货品！");

@@ -1048,6 +1048,11 @@ namespace MELVIMEX.CK.View.View
             // Opens the picker that matches the clicked column. Each choice is written back to the
             // current row, so the row must still be current when the dialog returns.
             if (e == null || xfdgCK_StorageOutBillDtl.CurrentCell == null || xfdgCK_StorageOutBillDtl.CurrentRow == null) return;
+            if (xfdgCK_StorageOutBillDtl.CurrentCell.OwningColumn.Name.Equals("GoodsName"))//货品：同在货品格输入，打开货品列表(空行也可选)
+            {
+                xfdgCK_StorageOutBillDtl.BeginEdit(false);
+                return;
+            }
             if (QConvert.ToInt32(xfdgCK_StorageOutBillDtl.CurrentRow.Cells["InGoodsID"].Value) == 0)
             {
                 MsgBox.ShowMsgOK("请先选择货品！");
