@@ -47,7 +47,8 @@ BEGIN
 END;;
 
 -- 经销商追溯: where a code went. Five result sets, in the order of Trace_ClientView's dsTrace_Client:
--- dtGoods, XS_SalesOrder, XS_SalesOrderDtl, CK_StorageOutBill, CK_StorageOutBillDtl (out bills of the caller's company).
+-- dtGoods, XS_SalesOrder, XS_SalesOrderDtl, CK_StorageOutBill, CK_StorageOutBillDtl (out bills of the caller's company,
+-- save purchase returns: their company is a supplier, no client, and the screen opens its out bills as sales out bills).
 CREATE OR REPLACE PROCEDURE proc_TracBackRecallClient(p_BarCodeValue VARCHAR(200), p_InCompanyID INT)
 BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmp_TraceOutLine;
@@ -60,7 +61,8 @@ BEGIN
     WHERE o.BarCodeValue = p_BarCodeValue AND IFNULL(l.Dr, 0) = 0;
   DELETE t FROM tmp_TraceOutLine t JOIN CK_StorageOutBillDtl l ON l.SysNo = t.SysNo
     JOIN CK_StorageOutBill h ON h.InStorageOutBillID = l.InStorageOutBillID
-    WHERE IFNULL(h.Dr, 0) = 1 OR (IFNULL(p_InCompanyID, 0) <> 0 AND IFNULL(h.InComID, p_InCompanyID) <> p_InCompanyID);
+    WHERE IFNULL(h.Dr, 0) = 1 OR (IFNULL(p_InCompanyID, 0) <> 0 AND IFNULL(h.InComID, p_InCompanyID) <> p_InCompanyID)
+      OR h.InBillTypeID IN (SELECT InBillTypeID FROM Base_BillType WHERE FunctionID = 'CK_PurchaseReturnOutBillView');
 
   SELECT g.GoodsID, g.GoodsName, g.GoodsTypeName, g.Spec, g.UnitName, g.PassDays
   FROM V_Base_Goods_Info g
