@@ -73,6 +73,7 @@ namespace Tests.CG
         public void Dispose()
         {
             DALFactory.BusinessDatabase = before;
+            SqlConnection.ClearAllPools(); // the next class's fixture drops and attaches the database again
         }
     }
 

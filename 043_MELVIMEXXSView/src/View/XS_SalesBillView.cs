@@ -1177,6 +1177,9 @@ namespace MELVIMEX.XS.View.View
             // reads inCreditID and needPayMoney from this cache, not from fresh data.
             inCreditID = QConvert.ToInt32(clientManager.GetObject("CreditRatings", xfTxtBtnInClientID.Key));
             needPayMoney = QConvert.ToDecimal(clientManager.GetObject("needPayMoney", xfTxtBtnInClientID.Key));
+            // These boxes write back on validation, which text set here never gets under Mono (the mobile, fax and discount rate were saved empty)
+            foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxMobile, xfTxtBoxCliFax, xfTxtBoxTotalDiscount })
+                c.DataBindings["Text"].WriteValue();
         }
 
         #endregion

@@ -1,0 +1,54 @@
+using System.Data;
+using System.Windows.Forms;
+using MELVIMEX.CG.View.View;
+using Xunit;
+
+namespace Tests.CG
+{
+    /// <summary>
+    /// 采购收货通知单 (017 CG_PurchaseBillView): what the supplier picker fills in goes into the bill's row.
+    /// </summary>
+    [Collection("SysParameter")]
+    public class PurchaseNoticeSupplierTests : IClassFixture<PurchasingDatabase>
+    {
+        readonly PurchasingDatabase db;
+        const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+
+        public PurchaseNoticeSupplierTests(PurchasingDatabase db)
+        {
+            this.db = db;
+        }
+
+        [Fact]
+        public void NoticeTakesThePickedSuppliersMobileAndFaxIntoItsRow()
+        {
+            var view = new CG_PurchaseBillView();
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                var supplier = new DataTable();
+                foreach (string c in new[] { "InDeliveryTermsID", "InPaymentID", "InPaymentMethodID", "InTransportID", "InFreightID", "InPOClearID" })
+                    supplier.Columns.Add(c, typeof(int));
+                supplier.Rows.Add(0, 0, 0, 0, 0, 0);
+                var contact = new DataTable();
+                contact.Columns.Add("SysNo", typeof(int));
+                contact.Columns.Add("InSupplierID", typeof(int));
+                foreach (string c in new[] { "Contacter", "Phone", "Mobile", "Fax" }) contact.Columns.Add(c);
+                contact.Rows.Add(1, db.Supplier, "李四", "0571-3", "138", "0571-4");
+
+                typeof(CG_PurchaseBillView).GetMethod("_Base_SupplierCopyDialog_SelectedDataComplete2", Own)
+                    .Invoke(view, new object[] { supplier.Rows[0], new[] { contact.Rows[0] } });
+
+                var bill = (DataRowView)((BindingSource)typeof(CG_PurchaseBillView).GetField("bsCG_PurchaseBill", Own).GetValue(view)).Current;
+                Assert.Equal("0571-3", bill["SupPhone"]);
+                Assert.Equal("138", bill["SupMobile"]);
+                Assert.Equal("0571-4", bill["SupFax"]);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+    }
+}
