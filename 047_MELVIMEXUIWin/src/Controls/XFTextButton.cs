@@ -29,6 +29,7 @@ namespace MELVIMEX.UI.Win.Common.DataControls
         private Color _HotColor = Color.Blue;
         private Color _BorderColor = Color.FromArgb(127, 157, 185);
         private Color foreColorBeforeHot = Color.Empty;
+        private bool loadingKey;
 
         private readonly MELVIMEX.UI.Win.Controls.XFBindingDefer bindingDefer;
 
@@ -159,7 +160,16 @@ namespace MELVIMEX.UI.Win.Common.DataControls
                     objectNameValue = QConvert.ToString(dt.Rows[0][1]);
                 }
             }
+            loadingKey = true;
             this.Text = objectNameValue ?? "";
+            loadingKey = false;
+        }
+
+        /// <summary>文字清空即未选(Key 0)</summary>
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (!loadingKey && this.Text.Length == 0 && _Key != 0) this.Key = 0;
+            base.OnTextChanged(e);
         }
 
         private void btnSelect_Click(object sender, EventArgs e)
