@@ -125,7 +125,12 @@ namespace MELVIMEX.UI.Win.Common
             }
             XFPanelTop.Controls.Add(flow);
             XFSplitContainer.Panel1.Controls.Add(XFPanelTop);
+            // 自定义项占满控件的宽度, 列表里的自定义日期(及其勾选框)也在视野内
+            XFSplitContainer.Panel2Collapsed = true;
             Controls.Add(XFSplitContainer);
+            // 列表(ShowCheckBox)只在勾选时按自定义日期过滤: 起初不勾选; 显示短日期(长日期在框里看不到)
+            xfDTPMUserDefDateTime.Checked = false;
+            xfDTPMUserDefDateTime.Format = DateTimePickerFormat.Custom;
         }
 
         /// <summary>单据主表名(自定义项标签按它取)</summary>
