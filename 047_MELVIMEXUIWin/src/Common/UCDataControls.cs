@@ -214,17 +214,34 @@ namespace MELVIMEX.UI.Win.Common
         }
 
         private static decimal Get(TextBox box) { return QConvert.ToDecimal(box.Text); }
-        private static void Set(TextBox box, decimal value) { box.Text = QConvert.ToFormatNumber(value); }
 
-        public decimal TotalQuantity { get { return Get(txtQuantity); } set { Set(txtQuantity, value); } }
-        public decimal TotalVirtualQuantity { get { return Get(txtVirtual); } set { Set(txtVirtual, value); } }
-        public decimal TotalFinishQuantity { get { return Get(txtFinish); } set { Set(txtFinish, value); } }
-        public decimal TotalMainMoney { get { return Get(xfDecTxtBoxTotalMainMoney); } set { Set(xfDecTxtBoxTotalMainMoney, value); } }
-        public decimal TotalTaxMoney { get { return Get(xfDecTxtBoxTotalTaxMoney); } set { Set(xfDecTxtBoxTotalTaxMoney, value); } }
-        public decimal TotalAmountMoney { get { return Get(xfDeTxtBoxTotalAmountMoney); } set { Set(xfDeTxtBoxTotalAmountMoney, value); } }
-        public decimal TotalGiftMoney { get { return Get(txtGift); } set { Set(txtGift, value); } }
+        /// <summary>
+        /// 显示合计; 改变时引发 changed, 按 OnPropertyChanged 绑定的单据表头列随之写回。表头已是此值(绑定推来的)时不引发:
+        /// Mono 推值时也写回, 只是打开的单据会变成已修改
+        /// </summary>
+        private void Set(TextBox box, decimal value, string property, EventHandler changed)
+        {
+            string text = QConvert.ToFormatNumber(value);
+            if (box.Text == text) return;
+            box.Text = text;
+            Binding b = DataBindings[property];
+            DataRowView row = b != null && b.IsBinding && b.BindingManagerBase.Position >= 0 && b.BindingManagerBase.Position < b.BindingManagerBase.Count
+                ? b.BindingManagerBase.Current as DataRowView : null;
+            if (changed != null && (row == null || QConvert.ToDecimal(row[b.BindingMemberInfo.BindingField]) != value)) changed(this, EventArgs.Empty);
+        }
 
-        /// <summary>按明细表重算合计(有哪列算哪列; 赠品行的金额计入赠品金额)</summary>
+        public event EventHandler TotalQuantityChanged, TotalVirtualQuantityChanged, TotalFinishQuantityChanged, TotalMainMoneyChanged,
+            TotalTaxMoneyChanged, TotalAmountMoneyChanged, TotalGiftMoneyChanged;
+
+        public decimal TotalQuantity { get { return Get(txtQuantity); } set { Set(txtQuantity, value, "TotalQuantity", TotalQuantityChanged); } }
+        public decimal TotalVirtualQuantity { get { return Get(txtVirtual); } set { Set(txtVirtual, value, "TotalVirtualQuantity", TotalVirtualQuantityChanged); } }
+        public decimal TotalFinishQuantity { get { return Get(txtFinish); } set { Set(txtFinish, value, "TotalFinishQuantity", TotalFinishQuantityChanged); } }
+        public decimal TotalMainMoney { get { return Get(xfDecTxtBoxTotalMainMoney); } set { Set(xfDecTxtBoxTotalMainMoney, value, "TotalMainMoney", TotalMainMoneyChanged); } }
+        public decimal TotalTaxMoney { get { return Get(xfDecTxtBoxTotalTaxMoney); } set { Set(xfDecTxtBoxTotalTaxMoney, value, "TotalTaxMoney", TotalTaxMoneyChanged); } }
+        public decimal TotalAmountMoney { get { return Get(xfDeTxtBoxTotalAmountMoney); } set { Set(xfDeTxtBoxTotalAmountMoney, value, "TotalAmountMoney", TotalAmountMoneyChanged); } }
+        public decimal TotalGiftMoney { get { return Get(txtGift); } set { Set(txtGift, value, "TotalGiftMoney", TotalGiftMoneyChanged); } }
+
+        /// <summary>按明细表重算合计(有哪列算哪列; 金额为行的 AmountMoney, 价税合计为行的 TotalMoney; 赠品行的金额计入赠品金额)</summary>
         public void CalculateTotal(DataTable dtDtl)
         {
             decimal qty = 0, virtualQty = 0, finish = 0, money = 0, tax = 0, amount = 0, gift = 0;
@@ -241,7 +258,7 @@ namespace MELVIMEX.UI.Win.Common
                     if (isGift) gift += lineMoney;
                     else
                     {
-                        money += Sum(row, "Money");
+                        money += Sum(row, "AmountMoney");
                         tax += Sum(row, "TaxMoney");
                         amount += lineMoney;
                     }
