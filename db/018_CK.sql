@@ -1195,18 +1195,12 @@ BEGIN
 END;;
 
 -- 组装 (60): the assembly in bill (55, numbered as the assembly, RelBillID = its number, approved: the assembled goods
--- come in), the parts go out with the assembly out bill (56) made from it / 拆卸 (62: the goods out, parts in); undone on cancel
+-- come in), the parts go out with the assembly out bill (56) made from it; undone on cancel. 拆卸 (62): its approval moves
+-- no stock: the goods go out with the disassembly out bill (58) made before it, the parts come in with the in bill (57) after
 CREATE OR REPLACE PROCEDURE CK_AssDisemblyStock(p_InAssDisemblyID INT, p_IsRatify TINYINT)
 BEGIN
-  DECLARE done INT DEFAULT 0;
-  DECLARE t, c, g, w, hg, hw, inID, line INT; DECLARE b, hb, ano VARCHAR(200); DECLARE q, hq DECIMAL(18,4);
-  DECLARE s INT DEFAULT IF(p_IsRatify, 1, -1);
-  DECLARE cur CURSOR FOR SELECT d.InGoodsID, IFNULL(d.InWareHouseID, 0), d.PurchaseBatch, IFNULL(NULLIF(d.BaseQuantity, 0), d.Quantity)
-    FROM CK_AssDisemblyDtl d WHERE d.InAssDisemblyID = p_InAssDisemblyID AND IFNULL(d.Dr, 0) <> 1;
-  DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
-  SELECT InBillTypeID, InComID, InGoodsID, InWareHouseID, PurchaseBatch, Quantity, AssDisemblyID INTO t, c, hg, hw, hb, hq, ano
-    FROM CK_AssDisembly WHERE InAssDisemblyID = p_InAssDisemblyID;
-  SET done = 0;
+  DECLARE t, inID, line INT; DECLARE ano VARCHAR(200);
+  SELECT InBillTypeID, AssDisemblyID INTO t, ano FROM CK_AssDisembly WHERE InAssDisemblyID = p_InAssDisemblyID;
   IF t = 60 AND p_IsRatify THEN
     CALL CK_TakeIDs('CK_StorageInBill', 1, inID);
     INSERT INTO CK_StorageInBill (InStorageInBillID, StorageInBillID, InBillTypeID, RatifyState, InDeptID, SaleUser, DoBillUser, DoBillDate,
@@ -1226,15 +1220,6 @@ BEGIN
       UPDATE CK_StorageInBillDtl SET Dr = 1 WHERE InStorageInBillID = inID;
       UPDATE CK_StorageInBill SET Dr = 1 WHERE InStorageInBillID = inID;
     END IF;
-  ELSE
-    CALL CK_StockChange(c, hg, hw, hb, IF(t = 62, -1, 1) * s * IFNULL(hq, 0), 0);
-    OPEN cur;
-    l: LOOP
-      FETCH cur INTO g, w, b, q;
-      IF done THEN LEAVE l; END IF;
-      CALL CK_StockChange(c, g, IF(w = 0, hw, w), b, IF(t = 62, 1, -1) * s * IFNULL(q, 0), 0);
-    END LOOP;
-    CLOSE cur;
   END IF;
 END;;
 CREATE OR REPLACE PROCEDURE proc_CK_AssDisemblyStockDtl(p_InAssDisemblyID INT, p_IsRatify TINYINT)
@@ -1872,14 +1857,39 @@ BEGIN
     AND (IFNULL(p_InAssDisemblyID, 0) = 0 OR h.InAssDisemblyID = p_InAssDisemblyID) AND IFNULL(d.virtualQuantity, 0) > d.Taken
   ORDER BY d.InAssDisemblyID, d.SysNo;
 END;;
+-- 生成拆卸出库单 (the bill's id) / 引用拆卸单 (0: every bill): the goods of 拆卸单 (62) not approved yet (their approval needs
+-- the out bill), one row a bill, without SysNo (the out line relates to the bill); goods a disassembly out bill (58) made
+-- from the bill takes already are left out.
 CREATE OR REPLACE PROCEDURE proc_CK_DisAssDisemblyDtl_NoFinish(p_InAssDisemblyID INT)
 BEGIN
-  CALL CK_NoFinishLines('CK_AssDisembly', 'CK_AssDisemblyDtl', ' AND h.InBillTypeID = 62',
-    '(SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = d.InWareHouseID) AS WareHouseName,');
+  SELECT h.InAssDisemblyID, h.InGoodsID, h.InUnitID, h.InWareHouseID,
+    (SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = h.InWareHouseID) AS WareHouseName, NULL AS Rate, h.PurchaseBatch,
+    h.Price, h.virtualQuantity, h.Taken AS Quantity, h.TotalMoney, h.Remark, NULL AS Length, NULL AS Width, NULL AS Height, NULL AS Weight,
+    NULL AS SUserDefString, NULL AS SUserDefString1, NULL AS SUserDefString2, NULL AS SUserDefDateTime, NULL AS SUserDefNumeric,
+    NULL AS SUserDefNumeric1, g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName,
+    bu.UnitName AS BaseUnitName, g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount, g.WorkOperationName, g.ProcessLineName,
+    g.CostMethod, g.IsStorageFIFO, g.PurchasePrice, g.SalePrice, g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6,
+    g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10, g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName, h.AssDisemblyID,
+    IFNULL(h.virtualQuantity, 0) - h.Taken AS NoFinishQuantity
+  FROM (SELECT x.*, (SELECT IFNULL(SUM(IFNULL(NULLIF(o.virtualQuantity, 0), o.Quantity)), 0) FROM CK_StorageOutBillDtl o
+      JOIN CK_StorageOutBill b ON b.InStorageOutBillID = o.InStorageOutBillID WHERE b.InBillTypeID = 58 AND IFNULL(b.Dr, 0) <> 1
+        AND IFNULL(o.Dr, 0) <> 1 AND o.RelBillTableName = 'CK_AssDisembly' AND o.RelInBillID = x.InAssDisemblyID AND o.InGoodsID = x.InGoodsID) AS Taken
+    FROM CK_AssDisembly x) h
+  JOIN V_Base_Goods_Info g ON g.InGoodsID = h.InGoodsID LEFT JOIN Base_Unit bu ON bu.InUnitID = g.InUnitID
+  WHERE h.InBillTypeID = 62 AND IFNULL(h.RatifyState, 1) <> 3 AND IFNULL(h.Dr, 0) <> 1
+    AND (IFNULL(p_InAssDisemblyID, 0) = 0 OR h.InAssDisemblyID = p_InAssDisemblyID) AND IFNULL(h.virtualQuantity, 0) > h.Taken
+  ORDER BY h.InAssDisemblyID;
 END;;
+-- 生成拆卸入库单 (the bill's id) / 引用 (0: every bill): the parts of approved 拆卸单 (62); parts the disassembly in bills (57)
+-- made from the bill bring in already are left out.
 CREATE OR REPLACE PROCEDURE proc_CK_DisAssDisemblyDtlIn_NoFinish(p_InAssDisemblyID INT)
 BEGIN
-  CALL proc_CK_DisAssDisemblyDtl_NoFinish(p_InAssDisemblyID);
+  CALL CK_NoFinishLines('CK_AssDisembly', 'CK_AssDisemblyDtl', CONCAT(' AND h.InBillTypeID = 62',
+    IF(IFNULL(p_InAssDisemblyID, 0) > 0, CONCAT(' AND h.InAssDisemblyID = ', p_InAssDisemblyID), ''), ' AND NOT EXISTS (SELECT 1 FROM CK_StorageInBillDtl i
+      JOIN CK_StorageInBill b ON b.InStorageInBillID = i.InStorageInBillID WHERE b.InBillTypeID = 57 AND IFNULL(b.Dr, 0) <> 1 AND IFNULL(i.Dr, 0) <> 1
+      AND i.RelBillTableName = ''CK_AssDisembly'' AND i.RelSysNo = d.SysNo)'),
+    '(SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = d.InWareHouseID) AS WareHouseName, g.UserDef1, g.UserDef2, g.UserDef3,
+      g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10, g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName,');
 END;;
 
 -- A screen's filter given as a whole WHERE clause ("where ..."): the condition without the word
