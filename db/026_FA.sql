@@ -535,10 +535,7 @@ CREATE TABLE IF NOT EXISTS FA_AssetUseReturnDtl (
   Remark VARCHAR(500),
   Dr SMALLINT DEFAULT 0,
   InAssetUseID INT,
-  RelSysNo INT,
-  -- the lines' load selects FA_AssetUseReturnDtl.* and the asset type's name AS InAssetTypeID, which the data access
-  -- writes back with the line: kept here, left out of SELECT * so the two do not clash
-  InAssetTypeID VARCHAR(200) INVISIBLE
+  RelSysNo INT
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS FA_CheckType (
