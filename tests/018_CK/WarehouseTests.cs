@@ -82,6 +82,7 @@ namespace Tests.CK
         public void Dispose()
         {
             DALFactory.BusinessDatabase = before;
+            SqlConnection.ClearAllPools(); // the next class's fixture drops and attaches the database again
         }
     }
 

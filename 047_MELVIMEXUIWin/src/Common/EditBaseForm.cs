@@ -391,7 +391,7 @@ namespace MELVIMEX.UI.Win.Common
                     if (row.RowState != DataRowState.Deleted && row.HasVersion(DataRowVersion.Proposed)) row.EndEdit();
                 }
             }
-            if (MainRow != null && MainRow.RowState == DataRowState.Unchanged && _ObjectDataSet.HasChanges()) MainRow.SetModified(); // .NET 的 EndCurrentEdit 把表头控件值写回(行变 Modified), Mono 不写: 只改表身时表头照样保存(SaveBill 按表头行数判成败)
+            if (MainRow != null && MainRow.RowState == DataRowState.Unchanged) MainRow.SetModified(); // .NET 的 EndCurrentEdit 把表头控件值写回(行变 Modified), Mono 不写: 只改表身或什么都没改时表头照样保存(SaveBill 按表头行数判成败)
         }
 
         /// <summary>日期框显示而没有绑定来的日期(空、早于 MinDate)写回数据行</summary>
