@@ -25,6 +25,16 @@ namespace MELVIMEX.UI.Win.Common
             set { if (value != null || DockPanel == null) base.Parent = value; }
         }
 
+        /// <summary>
+        /// 设计时的字体尺寸(宋体 6x12, 缩放比例 1)。Mono 的字体是 7x14: 按字体缩放时继承来的画面在基类和子类的 InitializeComponent 里
+        /// 各缩放一次, 子类重设位置的字段只缩放一次, 表头字段错开重叠; 如设计时不缩放
+        /// </summary>
+        public new System.Drawing.SizeF AutoScaleDimensions
+        {
+            get { return base.AutoScaleDimensions; }
+            set { }
+        }
+
         private bool _IsInit = false;
         /// <summary>Init 是否已执行</summary>
         public bool IsInit

@@ -195,6 +195,12 @@ namespace MELVIMEX.UI.Win.Common
                 XFBindingNull.Attach(this, p, delegate { return 0m; });
         }
 
+        /// <summary>自动大小(画面设 AutoSize)时按其中的合计项: Mono 不计停靠填满的子控件, 合计条高 0 看不见</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return Controls[0].GetPreferredSize(proposedSize);
+        }
+
         private static XFPanel Item(Control parent, string text, out XFLable label, out XFDecimalTextBox box)
         {
             XFPanel panel = new XFPanel();
