@@ -1667,6 +1667,9 @@ namespace MELVIMEX.CK.View.View
 
             SqlDataAccess sqlAccess = new SqlDataAccess();
             this.xfTxtBoxDoPlace.Text = QConvert.ToString(sqlAccess.GetColumnValueObject("InClientID", xfTxtBtnInCompanyID.Key, "Address", "Base_Client"));
+            // These boxes write back on validation, which text set here never gets under Mono (the contact was saved empty)
+            foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxContacter, xfTxtBoxPhone, xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxDoPlace })
+                c.DataBindings["Text"].WriteValue();
         }
         /// <summary>
         /// 结算期限

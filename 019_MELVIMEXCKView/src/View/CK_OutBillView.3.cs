@@ -419,6 +419,9 @@ namespace MELVIMEX.CK.View.View
             else
                 xfTxtBoxDoPlace.Text =address;
             #endregion
+            // These boxes write back on validation, which text set here never gets under Mono (the contact was saved empty)
+            foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxContacter, xfTxtBoxPhone, xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxDoPlace, xfTxtBoxTotalDiscount })
+                c.DataBindings["Text"].WriteValue();
 
 
         }
