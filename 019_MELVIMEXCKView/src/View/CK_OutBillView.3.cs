@@ -369,6 +369,7 @@ namespace MELVIMEX.CK.View.View
             // These boxes write back on validation, which text set here never gets under Mono (the contact was saved empty)
             foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxContacter, xfTxtBoxPhone, xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxDoPlace })
                 c.DataBindings["Text"].WriteValue();
+            xfTxtBoxContacter.DataBindings["Tag"].WriteValue(); // the contact's SysNo (InContactorID)
         }
 
         private void SeleteBase_Client()
@@ -422,6 +423,7 @@ namespace MELVIMEX.CK.View.View
             // These boxes write back on validation, which text set here never gets under Mono (the contact was saved empty)
             foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxContacter, xfTxtBoxPhone, xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxDoPlace, xfTxtBoxTotalDiscount })
                 c.DataBindings["Text"].WriteValue();
+            xfTxtBoxContacter.DataBindings["Tag"].WriteValue(); // the contact's SysNo (InContactorID)
 
 
         }
