@@ -60,6 +60,7 @@ namespace Tests.UIWin
                 Assert.Equal(4m, Convert.ToDecimal(view.MainRow["TotalQuantity"]));
                 Assert.Equal(10m, Convert.ToDecimal(view.MainRow["TotalMainMoney"]));
                 Assert.Equal(10m, Convert.ToDecimal(view.MainRow["TotalAmountMoney"]));
+                Assert.Equal(0m, view.MainRow["TotalFinishQuantity"]); // a total of 0 is saved as 0, not NULL (未完成 compares it)
             }
             finally
             {

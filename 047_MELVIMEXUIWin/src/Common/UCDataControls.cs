@@ -223,18 +223,21 @@ namespace MELVIMEX.UI.Win.Common
 
         /// <summary>
         /// 显示合计; 改变时引发 changed, 按 OnPropertyChanged 绑定的单据表头列随之写回。表头已是此值(绑定推来的)时不引发:
-        /// Mono 推值时也写回, 只是打开的单据会变成已修改
+        /// Mono 推值时也写回, 只是打开的单据会变成已修改。按明细重算时表头为空(新单据)也写回, 合计 0 存为 0
         /// </summary>
         private void Set(TextBox box, decimal value, string property, EventHandler changed)
         {
             string text = QConvert.ToFormatNumber(value);
-            if (box.Text == text) return;
+            bool shown = box.Text == text;
+            if (shown && !calculating) return;
             box.Text = text;
             Binding b = DataBindings[property];
             DataRowView row = b != null && b.IsBinding && b.BindingManagerBase.Position >= 0 && b.BindingManagerBase.Position < b.BindingManagerBase.Count
                 ? b.BindingManagerBase.Current as DataRowView : null;
-            if (changed != null && (row == null || QConvert.ToDecimal(row[b.BindingMemberInfo.BindingField]) != value)) changed(this, EventArgs.Empty);
+            object held = row == null ? null : row[b.BindingMemberInfo.BindingField];
+            if (changed != null && (row == null ? !shown : QConvert.ToDecimal(held) != value || calculating && held is DBNull)) changed(this, EventArgs.Empty);
         }
+        private bool calculating;
 
         public event EventHandler TotalQuantityChanged, TotalVirtualQuantityChanged, TotalFinishQuantityChanged, TotalMainMoneyChanged,
             TotalTaxMoneyChanged, TotalAmountMoneyChanged, TotalGiftMoneyChanged;
@@ -270,13 +273,18 @@ namespace MELVIMEX.UI.Win.Common
                     }
                 }
             }
-            TotalQuantity = qty;
-            TotalVirtualQuantity = virtualQty;
-            TotalFinishQuantity = finish;
-            TotalMainMoney = money;
-            TotalTaxMoney = tax;
-            TotalAmountMoney = amount;
-            TotalGiftMoney = gift;
+            calculating = true;
+            try
+            {
+                TotalQuantity = qty;
+                TotalVirtualQuantity = virtualQty;
+                TotalFinishQuantity = finish;
+                TotalMainMoney = money;
+                TotalTaxMoney = tax;
+                TotalAmountMoney = amount;
+                TotalGiftMoney = gift;
+            }
+            finally { calculating = false; }
         }
 
         private static decimal Sum(DataRow row, string column)
