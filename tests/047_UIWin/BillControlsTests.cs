@@ -114,5 +114,26 @@ namespace Tests.UIWin
                 list.Dispose();
             }
         }
+
+        [Fact]
+        public void PickBoxOverATextColumnKeepsItsChoice()
+        {
+            // 员工信息: 上级领导 (HigherUp, a text column, "" on a new row) is a pick box; the picked user is what the row holds
+            EditBaseForm view = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.BaseInfo.View", "MELVIMEX.BaseInfo.View.View.Base_UserView");
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                Application.DoEvents();
+                Field<XFTextButton>(view, "xfTxtBtnHigherUp").Key = 1;
+                view.EndEdit();
+
+                Assert.Equal("1", view.MainRow["HigherUp"]);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
     }
 }

@@ -18,7 +18,7 @@ namespace MELVIMEX.UI.Win.Controls
                 if (binding == null || e.Action != CollectionChangeAction.Add || binding.PropertyName != propertyName) return;
                 binding.Format += delegate(object s, ConvertEventArgs c)
                 {
-                    if (c.Value == null || c.Value == DBNull.Value) c.Value = nullValue();
+                    if (c.Value == null || c.Value == DBNull.Value || "".Equals(c.Value)) c.Value = nullValue(); // 文本列的 "" (如员工的上级领导)同空值: Mono 推值时转换失败, 绑定不再写回
                     // Mono 在数据集尚未初始化完时会把列表对象本身当作值推过来（找不到字段）: 不是值的对象同样取给定值
                     else if (c.DesiredType != null && c.DesiredType.IsValueType && !c.DesiredType.IsInstanceOfType(c.Value) && !(c.Value is IConvertible)) c.Value = nullValue();
                 };
@@ -53,7 +53,7 @@ namespace MELVIMEX.UI.Win.Controls
             System.Data.DataRowView row = b != null && b.IsBinding && b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged
                 && b.BindingManagerBase.Position >= 0 && b.BindingManagerBase.Position < b.BindingManagerBase.Count ? b.BindingManagerBase.Current as System.Data.DataRowView : null;
             string field = b == null ? null : b.BindingMemberInfo.BindingField;
-            bool held = row != null && row.Row.Table.Columns.Contains(field) && (row[field] is DBNull ? 0 : Convert.ToInt32(row[field])) == key;
+            bool held = row != null && row.Row.Table.Columns.Contains(field) && MELVIMEX.SolveZa.QConvert.ToInt32(row[field]) == key; // 文本列(如员工的上级领导)的 "" 也算 0
             if (held) b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
             try { keyChanged(control, EventArgs.Empty); }
             finally { if (held) b.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged; }
