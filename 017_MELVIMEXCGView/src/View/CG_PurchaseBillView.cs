@@ -1141,9 +1141,7 @@ namespace MELVIMEX.CG.View.View
                 Base_SupplierManager bsMgr = new Base_SupplierManager();
                 isUseAdvPay = bsMgr.GetIsUseAdvPay(xfTxtBtnInSupplierID.Key);
                 balance = bsMgr.GetBalance(xfTxtBtnInSupplierID.Key);
-                // These boxes write back on validation, which text set here never gets under Mono (the mobile and fax were saved empty)
-                foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxAOGPlace })
-                    c.DataBindings["Text"].WriteValue();
+                WriteTextBack(xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxAOGPlace);
             }
         }
 

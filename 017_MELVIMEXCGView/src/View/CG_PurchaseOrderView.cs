@@ -849,9 +849,7 @@ namespace MELVIMEX.CG.View.View
             // The settlement date is counted from today, not from the order date. Example: a
             // 30-day term picked today gives today + 30.
             xfTxtBoxPoClearTime.Value = DateTime.Now.AddDays(poCleaerDay);
-            // These boxes write back on validation, which text set here never gets under Mono (the mobile and fax were saved empty)
-            foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxAOGPlace })
-                c.DataBindings["Text"].WriteValue();
+            WriteTextBack(xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxAOGPlace);
         }
 
         private void xfTxtBoxPoClear_ButtonClick(object sender, EventArgs e)

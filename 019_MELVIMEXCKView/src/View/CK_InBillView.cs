@@ -1627,9 +1627,7 @@ namespace MELVIMEX.CK.View.View
 
             SqlDataAccess sqlAccess = new SqlDataAccess();
             this.xfTxtBoxDoPlace.Text = QConvert.ToString(sqlAccess.GetColumnValueObject("InSupplierID", xfTxtBtnInCompanyID.Key, "Address", "Base_Supplier"));
-            // These boxes write back on validation, which text set here never gets under Mono (the contact was saved empty)
-            foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxContacter, xfTxtBoxPhone, xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxDoPlace })
-                c.DataBindings["Text"].WriteValue();
+            WriteTextBack(xfTxtBoxContacter, xfTxtBoxPhone, xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxDoPlace);
         }
         /// <summary>
         /// 选择客户
@@ -1667,9 +1665,7 @@ namespace MELVIMEX.CK.View.View
 
             SqlDataAccess sqlAccess = new SqlDataAccess();
             this.xfTxtBoxDoPlace.Text = QConvert.ToString(sqlAccess.GetColumnValueObject("InClientID", xfTxtBtnInCompanyID.Key, "Address", "Base_Client"));
-            // These boxes write back on validation, which text set here never gets under Mono (the contact was saved empty)
-            foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxContacter, xfTxtBoxPhone, xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxDoPlace })
-                c.DataBindings["Text"].WriteValue();
+            WriteTextBack(xfTxtBoxContacter, xfTxtBoxPhone, xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxDoPlace);
         }
         /// <summary>
         /// 结算期限

@@ -366,9 +366,7 @@ namespace MELVIMEX.CK.View.View
             int day = poManager.GetPoClearDay( QConvert.ToInt32(rowMainCopy["InPOClearID"]));
             xfTxtBoxPoClearTime.Value = DateTime.Now.AddDays(day);
             xfTxtBoxDoPlace.Text = QConvert.ToString(sdac.GetColumnValueObject("InSupplierID", xfTxtBtnInCompanyID.Key, "Address", "Base_Supplier"));
-            // These boxes write back on validation, which text set here never gets under Mono (the contact was saved empty)
-            foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxContacter, xfTxtBoxPhone, xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxDoPlace })
-                c.DataBindings["Text"].WriteValue();
+            WriteTextBack(xfTxtBoxContacter, xfTxtBoxPhone, xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxDoPlace);
             xfTxtBoxContacter.DataBindings["Tag"].WriteValue(); // the contact's SysNo (InContactorID)
         }
 
@@ -420,9 +418,7 @@ namespace MELVIMEX.CK.View.View
             else
                 xfTxtBoxDoPlace.Text =address;
             #endregion
-            // These boxes write back on validation, which text set here never gets under Mono (the contact was saved empty)
-            foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxContacter, xfTxtBoxPhone, xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxDoPlace, xfTxtBoxTotalDiscount })
-                c.DataBindings["Text"].WriteValue();
+            WriteTextBack(xfTxtBoxContacter, xfTxtBoxPhone, xfTxtBoxMobile, xfTxtBoxFax, xfTxtBoxDoPlace, xfTxtBoxTotalDiscount);
             xfTxtBoxContacter.DataBindings["Tag"].WriteValue(); // the contact's SysNo (InContactorID)
 
 

@@ -1177,9 +1177,7 @@ namespace MELVIMEX.XS.View.View
             // reads inCreditID and needPayMoney from this cache, not from fresh data.
             inCreditID = QConvert.ToInt32(clientManager.GetObject("CreditRatings", xfTxtBtnInClientID.Key));
             needPayMoney = QConvert.ToDecimal(clientManager.GetObject("needPayMoney", xfTxtBtnInClientID.Key));
-            // These boxes write back on validation, which text set here never gets under Mono (the mobile, fax and discount rate were saved empty)
-            foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxMobile, xfTxtBoxCliFax, xfTxtBoxTotalDiscount })
-                c.DataBindings["Text"].WriteValue();
+            WriteTextBack(xfTxtBoxMobile, xfTxtBoxCliFax, xfTxtBoxTotalDiscount);
         }
 
         #endregion

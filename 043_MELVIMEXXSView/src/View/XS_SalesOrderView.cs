@@ -2323,10 +2323,7 @@ namespace MELVIMEX.XS.View.View
             // client address is empty.
             if (Address == "") xfTxtBoxSendPlace.Text = rowSubCopy[0]["SAddress"].ToString();
             else xfTxtBoxSendPlace.Text = Address;
-            // These boxes write back on validation, which text set here never gets under Mono (the
-            // discount rate was saved empty and zeroed the lines on reopening): write them back now.
-            foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { xfTxtBoxMobile, xfTxtBoxCliFax, xfTxtBoxTotalDiscount, xfTxtBoxSendPlace })
-                c.DataBindings["Text"].WriteValue();
+            WriteTextBack(xfTxtBoxMobile, xfTxtBoxCliFax, xfTxtBoxTotalDiscount, xfTxtBoxSendPlace); // (the discount rate was saved empty and zeroed the lines on reopening)
         }
 
         /// <summary>

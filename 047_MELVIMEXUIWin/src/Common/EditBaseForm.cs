@@ -394,6 +394,12 @@ namespace MELVIMEX.UI.Win.Common
             if (MainRow != null && MainRow.RowState == DataRowState.Unchanged) MainRow.SetModified(); // .NET 的 EndCurrentEdit 把表头控件值写回(行变 Modified), Mono 不写: 只改表身或什么都没改时表头照样保存(SaveBill 按表头行数判成败)
         }
 
+        /// <summary>代码里给这些框设的文本写回数据行: 它们按校验写回, 而 Mono 不校验代码设的文本(如选供应商、客户后的联系人、电话; .NET 保存时写回)</summary>
+        protected static void WriteTextBack(params Control[] boxes)
+        {
+            foreach (Control c in boxes) c.DataBindings["Text"].WriteValue();
+        }
+
         /// <summary>日期框显示而没有绑定来的日期(空、早于 MinDate)写回数据行</summary>
         private static void WriteShownDates(Control parent)
         {
