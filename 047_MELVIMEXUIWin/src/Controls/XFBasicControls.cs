@@ -19,6 +19,24 @@ namespace MELVIMEX.UI.Win.Controls
             };
         }
         public XFLable(IContainer container) : this() { container.Add(this); }
+
+        /// <summary>
+        /// 设计时 12、13 高(宋体一行 12)的标签: Mono 的字体一行(9 磅)15 高, Mono 的 Label 只画整行(LineLimit), 就什么也不显示。
+        /// 不自动大小的标签至少一行高, 上下各加一半(字仍在原处)
+        /// </summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            int line = AutoSize ? 0 : TextRenderer.MeasureText("国", Font).Height;
+            if (height < line) { y -= (line - height) / 2; height = line; }
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
+        /// <summary>字体随父控件变大时同样加高</summary>
+        protected override void OnFontChanged(System.EventArgs e)
+        {
+            base.OnFontChanged(e);
+            Height = Height;
+        }
     }
 
     public class XFButton : Button
