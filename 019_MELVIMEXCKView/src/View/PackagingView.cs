@@ -54,7 +54,8 @@ namespace MELVIMEX.CK.View.View
             bsPackaging.DataMember = "Packaging";
 
             TableLayoutPanel layout = new TableLayoutPanel();
-            layout.Dock = DockStyle.Fill;
+            layout.Dock = DockStyle.Top; // Mono 把表格多出的高度全给最后一行(.NET 的行只按其中的控件高), 其中居中的标签落到画面下方
+            layout.AutoSize = true;
             layout.ColumnCount = 4;
             xfTxtBoxPackagingID.ReadOnly = true;
             xfNumPackagingLayer.Minimum = 1;
