@@ -464,9 +464,10 @@ BEGIN
 END;;
 
 -- 仓库统计分析 (CK_*StatisticsView): p_Type = eumStorageStatisticsAnalyseType, p_ListName = CK_StorageInBillList (采购入库
--- 11-24) or CK_StorageOutBillList (采购退货 31-43: the purchase-return out bills only, 销售出库 51-54, 61-64, 110-113; by client 51/61 without
--- the purchase returns, whose company is a supplier). Approved (RatifyState 3), not deleted
--- bills; 销售退货 71-73 / 81-83 and 委外加工入库 90-95 are in-bills too. The screens' filters name the bill, line and goods under letters that change from type to type; each letter they
+-- 11-24; by supplier 11/21 without the in-bills whose company is a client (销售退货, 日常退还, 维修入库) or a 委外企业) or
+-- CK_StorageOutBillList (采购退货 31-43: the purchase-return out bills only, 销售出库 51-54, 61-64, 110-113; by client 51/61 without
+-- the out bills whose company is a supplier (采购退货, 维修出库) or a 委外企业). Approved (RatifyState 3), not deleted
+-- bills; 销售退货 71-73 / 81-83 (the sales-return in-bills only) and 委外加工入库 90-95 (the 委外 in-bills only) are in-bills too. The screens' filters name the bill, line and goods under letters that change from type to type; each letter they
 -- use stands for one row of bill + line + goods (InCompanyID = the bill's supplier/client), save the letter of the bill's
 -- own company (InCompanyID = InComID): D in the by-user sums (13/33/53/92), F in 71-73, E in the other sums, G in the details.
 -- FunctionID/IsSysBill (unqualified in the filters) are the bill type's. 毛利 55-58, 调拨 84-89, 日常领用 96-101, 领料 102-109
@@ -480,6 +481,10 @@ proc: BEGIN
   DECLARE k VARCHAR(64) DEFAULT CONCAT('In', SUBSTRING(t, 4), 'ID');
   DECLARE comp CHAR(1) DEFAULT CASE WHEN p_Type IN (13, 33, 53, 92) THEN 'D' WHEN p_Type IN (11, 12, 14, 31, 32, 51, 52, 54, 90, 91, 110, 111) THEN 'E'
     WHEN p_Type IN (71, 72, 73) THEN 'F' ELSE 'G' END;
+  DECLARE kind TEXT DEFAULT CASE WHEN p_Type BETWEEN 31 AND 43 THEN 'IN (''CK_PurchaseReturnOutBillView'')'
+    WHEN p_Type IN (51, 61) THEN 'NOT IN (''CK_PurchaseReturnOutBillView'', ''CK_RepairOutBillView'', ''CK_OutSourceOutBillView'')'
+    WHEN p_Type IN (11, 21) THEN 'NOT IN (''CK_SalesReturnInBillView'', ''CK_DailyReturnInBillView'', ''CK_RepairInBillView'', ''CK_OutSourceInBillView'')'
+    WHEN p_Type BETWEEN 71 AND 83 THEN 'IN (''CK_SalesReturnInBillView'')' WHEN p_Type BETWEEN 90 AND 95 THEN 'IN (''CK_OutSourceInBillView'')' END;
   DECLARE c CHAR(1);
   DECLARE i INT DEFAULT 2;
   IF p_Type BETWEEN 55 AND 58 OR p_Type BETWEEN 84 AND 89 OR p_Type BETWEEN 96 AND 109 OR p_Type BETWEEN 122 AND 143 THEN
@@ -496,8 +501,7 @@ proc: BEGIN
       h.InCompanyID, h.InComID, g.GoodsID, g.GoodsName, g.ShortName, g.Spec, g.Model, g.UnitName, g.InGoodsTypeID
     FROM ', t, ' h JOIN ', t, 'Dtl d ON d.', k, ' = h.', k, ' AND IFNULL(d.Dr, 0) = 0
     LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) = 0',
-    IF(p_Type BETWEEN 31 AND 43 OR p_Type IN (51, 61), CONCAT(' AND h.InBillTypeID ', IF(p_Type IN (51, 61), 'NOT ', ''),
-      'IN (SELECT InBillTypeID FROM Base_BillType WHERE FunctionID = ''CK_PurchaseReturnOutBillView'')'), ''), ') ');
+    IF(kind IS NULL, '', CONCAT(' AND h.InBillTypeID ', REPLACE(kind, '(', '(SELECT InBillTypeID FROM Base_BillType WHERE FunctionID IN ('), ')')), ') ');
   SET frm = ' FROM W A LEFT JOIN (SELECT InBillTypeID AS BT_ID, FunctionID, IsSysBill FROM Base_BillType) BT ON BT.BT_ID = A.InBillTypeID';
   WHILE i <= 8 DO
     SET c = CHAR(64 + i);

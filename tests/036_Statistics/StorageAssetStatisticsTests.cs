@@ -24,10 +24,10 @@ namespace Tests.Statistics
             db.Execute("delete from CK_StorageInBill");
         }
 
-        void InBill(int ratifyState, decimal quantity, decimal money)
+        void InBill(int ratifyState, decimal quantity, decimal money, int type = 23)
         {
             db.Execute(string.Format("insert into CK_StorageInBill (StorageInBillID, InBillTypeID, RatifyState, SaleUser, StorageBillTime, InCompanyID, InComID, Dr) " +
-                "values ('RK36', 23, {0}, {1}, getdate(), {2}, {3}, 0)", ratifyState, UserInfo.InUserID, db.Supplier, UserInfo.InCompanyID));
+                "values ('RK36', {4}, {0}, {1}, getdate(), {2}, {3}, 0)", ratifyState, UserInfo.InUserID, db.Supplier, UserInfo.InCompanyID, type));
             int bill = Convert.ToInt32(db.Scalar("select max(InStorageInBillID) from CK_StorageInBill"));
             db.Execute(string.Format("insert into CK_StorageInBillDtl (InStorageInBillID, InGoodsID, InWareHouseID, Quantity, AmountMoney, TotalMoney, Dr) " +
                 "values ({0}, {1}, 1, {2}, {3}, {3}, 0)", bill, db.Goods, quantity, money));
@@ -46,6 +46,22 @@ namespace Tests.Statistics
             Assert.Equal(db.Supplier, Convert.ToInt32(t.Rows[0]["供应商INID"]));
             Assert.Equal(8m, Convert.ToDecimal(t.Rows[0]["数量"]));
             Assert.Equal(80m, Convert.ToDecimal(t.Rows[0]["价税合计"]));
+        }
+
+        /// <summary>销售退货入库明细 by client (type 81, the screen names no bill type) lists the sales return (15, 4 pieces) only;
+        /// 仓库入库统计 by supplier (type 11, the screen's types) counts the purchase in-bill (6, 9 pieces) only.</summary>
+        [Fact]
+        public void InReportsByCompanyTakeTheirOwnKindOfBills()
+        {
+            InBill(3, 9, 90, 6);
+            InBill(3, 4, 40, 15);
+            DataTable t = db.Report("[usp_GetStorageStatisticsAnalyseData]", 81, "CK_StorageInBillList", "", UserInfo.InUserID);
+            Assert.Single(t.Rows);
+            Assert.Equal(4m, Convert.ToDecimal(t.Rows[0]["Quantity"]));
+            t = db.Report("[usp_GetStorageStatisticsAnalyseData]", 11, "CK_StorageInBillList",
+                "  and (A.InBillTypeID in  (23,6,31,33,55,57,48,53,72,75,45,50,15) OR ( FunctionID='CK_StorageInBillView' and IsSysBill =0))", UserInfo.InUserID);
+            Assert.Single(t.Rows);
+            Assert.Equal(9m, Convert.ToDecimal(t.Rows[0]["数量"]));
         }
 
         /// <summary>采购入库明细 by goods (type 22): one row per line, G the company; a goods filter that matches nothing gives none.</summary>
