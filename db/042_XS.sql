@@ -845,8 +845,7 @@ VALUES
  ('XS_SalesBillList', '销售发货通知单', 'XS', 4030, 1, 'MELVIMEX.XS.View', 'MELVIMEX.XS.View.View.XS_SalesBillList', NULL, 'XS_SalesBill', 1, 0),
  ('XS_SalesBillView', '销售发货通知单编辑', 'XS', 4031, 0, 'MELVIMEX.XS.View', 'MELVIMEX.XS.View.View.XS_SalesBillView', NULL, 'XS_SalesBill', 1, 0),
  ('XS_PromotionSetList', '促销方案', 'XS', 4040, 1, 'MELVIMEX.XS.View', 'MELVIMEX.XS.View.View.XS_PromotionSetList', NULL, 'XS_PromotionSet', 1, 0),
- ('XS_PromotionSetView', '促销方案编辑', 'XS', 4041, 0, 'MELVIMEX.XS.View', 'MELVIMEX.XS.View.View.XS_PromotionSetView', NULL, 'XS_PromotionSet', 1, 0),
- ('XS_Gathering', '销售收银', 'XS', 4050, 1, 'MELVIMEX.XS.View', 'MELVIMEX.XS.View.View.XS_Gathering', NULL, 'CK_StorageOutBill', 1, 0)
+ ('XS_PromotionSetView', '促销方案编辑', 'XS', 4041, 0, 'MELVIMEX.XS.View', 'MELVIMEX.XS.View.View.XS_PromotionSetView', NULL, 'XS_PromotionSet', 1, 0)
 ON DUPLICATE KEY UPDATE Description = VALUES(Description), ParentFunctionID = VALUES(ParentFunctionID),
   Sequence = VALUES(Sequence), Visible = VALUES(Visible), Library = VALUES(Library), ClassName = VALUES(ClassName),
   ShortcutKey = VALUES(ShortcutKey), MainTableName = VALUES(MainTableName);
