@@ -337,7 +337,7 @@ namespace MELVIMEX.UI.Win.Common
                 edit.Show(DockPanel);
             else
                 edit.Show();
-            edit.Activate();
+            ((Form)edit).Activate(); // 同主菜单的再次点击, 用 Form 的 Activate: DockContent 的 Activate 在 Mono 下不把窗体提到前面
         }
 
         /// <summary>树的表名等在 base.Init() 之后才设(多数复制窗体如此)时, 显示前再绑定一次树</summary>

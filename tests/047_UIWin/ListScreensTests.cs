@@ -1,0 +1,56 @@
+using System.Windows.Forms;
+using MELVIMEX.UI.Win.Common;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+
+namespace Tests.UIWin
+{
+    /// <summary>
+    /// A list (ListStandard) brings its edit screen, already open behind it, to the front when it opens a bill.
+    /// </summary>
+    public class ListScreensTests
+    {
+        class Edit : EditBaseForm
+        {
+            public override void OpenCurrentBill(int inObjectID) { Text = "单据" + inObjectID; }
+        }
+
+        /// <summary>打开 from a list brought back (窗口 menu) in front of its open edit screen shows the edit screen in front.</summary>
+        [Fact]
+        public void OpeningFromTheListBringsTheOpenEditScreenToTheFront()
+        {
+            using (var main = new Form { IsMdiContainer = true, Width = 800, Height = 600 })
+            {
+                var dock = new DockPanel { Dock = DockStyle.Fill, DocumentStyle = DocumentStyle.DockingMdi };
+                dock.Theme = (ThemeBase)System.Activator.CreateInstance(typeof(TraceBackRecall.MainForm).Assembly.GetType("TraceBackRecall.DockTheme"), true);
+                var windows = new ToolStripMenuItem("窗口");
+                var menu = new MenuStrip { MdiWindowListItem = windows };
+                menu.Items.Add(windows);
+                main.Controls.AddRange(new Control[] { dock, menu });
+                main.MainMenuStrip = menu;
+                main.Show();
+                var edit = new Edit();
+                var list = new ListStandard { MainEdit = edit, Text = "列表" };
+                try
+                {
+                    list.Show(dock);
+                    list.Open(1);
+                    windows.ShowDropDown();
+                    Application.DoEvents();
+                    foreach (ToolStripItem item in windows.DropDownItems) if (item.Text.EndsWith("列表")) item.PerformClick();
+                    windows.HideDropDown();
+                    Assert.Same(list, main.ActiveMdiChild);
+                    list.Open(2);
+                    Application.DoEvents();
+                    Assert.Same(edit, main.ActiveMdiChild);
+                    Assert.Equal("单据2", edit.Text);
+                }
+                finally
+                {
+                    edit.Close();
+                    list.Close();
+                }
+            }
+        }
+    }
+}
