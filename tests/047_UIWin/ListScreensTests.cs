@@ -1,3 +1,4 @@
+using System.Data;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using WeifenLuo.WinFormsUI.Docking;
@@ -6,13 +7,41 @@ using Xunit;
 namespace Tests.UIWin
 {
     /// <summary>
-    /// A list (ListStandard) brings its edit screen, already open behind it, to the front when it opens a bill.
+    /// A statistics screen (SearchListStandard) takes a row into its search boxes only to open the row's detail, and a
+    /// list (ListStandard) brings its edit screen, already open behind it, to the front when it opens a bill.
     /// </summary>
     public class ListScreensTests
     {
+        class Report : SearchListStandard
+        {
+            public string Log = "";
+            public override void Init() { } // no company list: no account
+            public override void UpdateSearchFormVarle() { Log += "U" + xfDataGridView.CurrentRow.Index; }
+            public override void Open2() { Log += "O"; }
+        }
+
         class Edit : EditBaseForm
         {
             public override void OpenCurrentBill(int inObjectID) { Text = "单据" + inObjectID; }
+        }
+
+        /// <summary>The first row selected by a load does not narrow the next 查询; 打开 (as a double click) carries the row.</summary>
+        [Fact]
+        public void LoadedRowsLeaveTheSearchAloneAndOpeningADetailCarriesTheRow()
+        {
+            using (var screen = new Report { ListFormType = 1 })
+            {
+                screen.Show();
+                DataTable t = new DataTable();
+                t.Columns.Add("货品INID", typeof(int));
+                t.Rows.Add(21); t.Rows.Add(22);
+                screen.ListDataSource = t;
+                Application.DoEvents();
+                Assert.Equal("", screen.Log);
+                screen.xfDataGridView.CurrentCell = screen.xfDataGridView.Rows[1].Cells[0];
+                screen.tsBtn_Open.PerformClick();
+                Assert.Equal("U1O", screen.Log);
+            }
         }
 
         /// <summary>打开 from a list brought back (窗口 menu) in front of its open edit screen shows the edit screen in front.</summary>

@@ -371,6 +371,7 @@ namespace MELVIMEX.UI.Win.Common
                 if (c is TextBox) ((TextBox)c).Text = "";
                 else if (c is CheckBox) ((CheckBox)c).Checked = false;
                 else if (c is ComboBox && ((ComboBox)c).Items.Count > 0) ((ComboBox)c).SelectedIndex = 0;
+                else if (c is UCGoodsID) ((UCGoodsID)c).Clear();
                 else if (c.HasChildren && !(c is UserControl)) ClearInputs(c);
             }
         }

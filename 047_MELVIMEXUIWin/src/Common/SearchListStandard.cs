@@ -86,7 +86,6 @@ namespace MELVIMEX.UI.Win.Common
             tsBtn_Export.Click += delegate { ExportToExcel(); };
             xfDataGridView.CellDoubleClick += delegate(object sender, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) OpenCurrent(); };
             xfDataGridView.CellFormatting += delegate(object sender, DataGridViewCellFormattingEventArgs e) { CellFormatting(e); };
-            xfDataGridView.SelectionChanged += delegate { if (xfDataGridView.CurrentRow != null) UpdateSearchFormVarle(); };
         }
 
         private static XFLable NewLabel(string text, int x)
@@ -174,7 +173,7 @@ namespace MELVIMEX.UI.Win.Common
             if (DockPanel != null) form.Show(DockPanel); else form.Show();
         }
 
-        /// <summary>选中行变化时更新查询条件控件</summary>
+        /// <summary>下钻(Open2)前把当前行的值写进查询条件控件</summary>
         public virtual void UpdateSearchFormVarle()
         {
         }
@@ -236,6 +235,7 @@ namespace MELVIMEX.UI.Win.Common
         {
             if (ListFormType == 1)
             {
+                if (xfDataGridView.CurrentRow != null) UpdateSearchFormVarle();
                 Open2();
                 return;
             }
