@@ -186,7 +186,7 @@ namespace MELVIMEX.Statistics.View
             {
                 case "按供应商统计":
                     // The supplier ID column must exist in the result grid before the current row
-                    // is read; selecting a result row then sets the supplier filter.
+                    // is read.
                     if (this.xfDataGridView.Columns.Contains("供应商INID"))
                         this.xfTxtBtnInSupplierID.Key = QConvert.ToInt32(this.xfDataGridView.CurrentRow.Cells["供应商INID"].Value);                    
                     break;
