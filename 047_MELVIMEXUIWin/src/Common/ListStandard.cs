@@ -337,7 +337,7 @@ namespace MELVIMEX.UI.Win.Common
                 edit.Show(DockPanel);
             else
                 edit.Show();
-            edit.Activate();
+            ((Form)edit).Activate(); // 同主菜单的再次点击, 用 Form 的 Activate: DockContent 的 Activate 在 Mono 下不把窗体提到前面
         }
 
         /// <summary>树的表名等在 base.Init() 之后才设(多数复制窗体如此)时, 显示前再绑定一次树</summary>
@@ -371,6 +371,7 @@ namespace MELVIMEX.UI.Win.Common
                 if (c is TextBox) ((TextBox)c).Text = "";
                 else if (c is CheckBox) ((CheckBox)c).Checked = false;
                 else if (c is ComboBox && ((ComboBox)c).Items.Count > 0) ((ComboBox)c).SelectedIndex = 0;
+                else if (c is UCGoodsID) ((UCGoodsID)c).Clear();
                 else if (c.HasChildren && !(c is UserControl)) ClearInputs(c);
             }
         }
