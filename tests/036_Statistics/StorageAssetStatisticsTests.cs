@@ -76,6 +76,21 @@ namespace Tests.Statistics
             Assert.Empty(db.Report("[usp_GetStorageStatisticsAnalyseData]", 22, "CK_StorageInBillList", " and C.GoodsName = '无此货品'", UserInfo.InUserID).Rows);
         }
 
+        /// <summary>仓库入库明细 by goods (type 22, bills of every kind): each line names its bill's company from the table of its kind,
+        /// the purchase (6) a supplier, the sales return (15) a client, the 委外 in-bill (36) a 委外企业.</summary>
+        [Fact]
+        public void InLinesNameEachBillsOwnCompany()
+        {
+            InBill(3, 1, 10, 6);
+            InBill(3, 2, 20, 15);
+            InBill(3, 3, 30, 36);
+            db.Execute("insert into Base_FactoryCompany (FactoryCompanyID, FactoryCompanyName, Dr) values ('F36', '外协加工厂', 0)");
+            db.Execute("update CK_StorageInBill set InCompanyID = (select max(InClientID) from Base_Client where ClientID = '零售客户') where InBillTypeID = 15");
+            db.Execute("update CK_StorageInBill set InCompanyID = (select max(InFactoryCompanyID) from Base_FactoryCompany) where InBillTypeID = 36");
+            DataTable t = db.Report("[usp_GetStorageStatisticsAnalyseData]", 22, "CK_StorageInBillList", "", UserInfo.InUserID);
+            Assert.Equal(new object[] { "华南原料", "零售客户", "外协加工厂" }, new object[] { t.Rows[0]["供应商名称"], t.Rows[1]["供应商名称"], t.Rows[2]["供应商名称"] });
+        }
+
         /// <summary>Approved out bills of this month, one per bill type, each with one line of that many of the goods.</summary>
         void OutBill(params int[] types)
         {
