@@ -470,7 +470,7 @@ END;;
 -- bills; 销售退货 71-73 / 81-83 (the sales-return in-bills only) and 委外加工入库 90-95 (the 委外 in-bills only) are in-bills too. The screens' filters name the bill, line and goods under letters that change from type to type; each letter they
 -- use stands for one row of bill + line + goods (InCompanyID = the bill's supplier/client), save the letter of the bill's
 -- own company (InCompanyID = InComID): D in the by-user sums (13/33/53/92), F in 71-73, E in the other sums, G in the details.
--- The details name each bill's company (供应商名称 / 客户名称) from the table of its bill type's kind, as the bill screens pick it:
+-- The details name each bill's company (供应商名称 in 21-43, 委外企业名称 in 93-95, 客户名称 in the others) from the table of its bill type's kind, as the bill screens pick it:
 -- 委外 Base_FactoryCompany, 销售退货/日常退还/维修入库 and the out bills but 采购退货/维修出库 Base_Client, the others Base_Supplier.
 -- FunctionID/IsSysBill (unqualified in the filters) are the bill type's. 毛利 55-58, 调拨 84-89, 日常领用 96-101, 领料 102-109
 -- and 检验 122-143: CK_StorageStatisticsMore above. The out-bill details (41-43, 61-64, 112/113) carry profit = AmountMoney - CK_OutLineCost
@@ -537,7 +537,7 @@ proc: BEGIN
       CASE WHEN BT.FunctionID LIKE ''CK_OutSource%'' THEN (SELECT s.FactoryCompanyName FROM Base_FactoryCompany s WHERE s.InFactoryCompanyID = A.InCompanyID)
         WHEN BT.FunctionID IN (''CK_SalesReturnInBillView'', ''CK_DailyReturnInBillView'', ''CK_RepairInBillView'')', IF(t = 'CK_StorageOutBill',
         ' OR BT.FunctionID NOT IN (''CK_PurchaseReturnOutBillView'', ''CK_RepairOutBillView'')', ''), ' THEN (SELECT s.ClientName FROM Base_Client s WHERE s.InClientID = A.InCompanyID)
-        ELSE (SELECT s.SupplierName FROM Base_Supplier s WHERE s.InSupplierID = A.InCompanyID) END AS ', IF(p_Type < 50 OR p_Type >= 90, '供应商名称', '客户名称'), ',
+        ELSE (SELECT s.SupplierName FROM Base_Supplier s WHERE s.InSupplierID = A.InCompanyID) END AS ', CASE WHEN p_Type BETWEEN 90 AND 95 THEN '委外企业名称' WHEN p_Type < 50 THEN '供应商名称' ELSE '客户名称' END, ',
       (SELECT u.UserName FROM Base_User u WHERE u.InUserID = A.SaleUser) AS 业务员,
       (SELECT x.WareHouseName FROM Base_WareHouse x WHERE x.InWareHouseID = A.InWareHouseID) AS 仓库名称, ',
       IF(t = 'CK_StorageOutBill', 'IFNULL(A.AmountMoney, 0) - CK_OutLineCost(A.SysNo) AS profit, ', ''), 'A.*', frm,
