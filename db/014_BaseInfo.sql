@@ -1368,15 +1368,21 @@ BEGIN
   SET @Base_Price = NULL;
 END;;
 
--- The warehouses of a company set for a goods (Base_GoodsWareHouse).
+-- The warehouses of a company set for a goods (Base_GoodsWareHouse), with the figures of the bills' 存储量 check:
+-- WareHouseQty the warehouse's 最大存储量, StockAmount the goods' stock in it, AvailableQuantity the room left (the
+-- goods' MaxQuantity less that stock; for a goods without one, the warehouse's less all the warehouse's stock).
 CREATE OR REPLACE PROCEDURE proc_GetBase_GoodsCompanyWareHouse(p_InGoodsID INT, p_InCompanyID INT)
 BEGIN
-  SELECT gw.*, c.CompanyName, w.WareHouseID, w.WareHouseName
-  FROM Base_GoodsWareHouse gw
-  JOIN Base_WareHouse w ON w.InWareHouseID = gw.InWareHouseID
-  LEFT JOIN Base_Company c ON c.InCompanyID = gw.InCompanyID
-  WHERE gw.InGoodsID = p_InGoodsID AND gw.InCompanyID = p_InCompanyID AND IFNULL(gw.Dr, 0) <> 1
-  ORDER BY gw.IsDefualt DESC, w.WareHouseID;
+  DECLARE k TINYINT(1) DEFAULT Base_TableExists('CK_GoodsStock');
+  EXECUTE IMMEDIATE CONCAT('SELECT t.*, IF(IFNULL(t.MaxQuantity, 0) > 0, t.MaxQuantity - t.StockAmount, t.WareHouseQty - t.AllStock) AS AvailableQuantity
+    FROM (SELECT gw.*, c.CompanyName, w.WareHouseID, w.WareHouseName, IFNULL(w.MaxQuantity, 0) AS WareHouseQty,
+      IFNULL(', IF(k, '(SELECT SUM(s.StockAmount) FROM CK_GoodsStock s WHERE s.InWareHouseID = gw.InWareHouseID AND s.InGoodsID = gw.InGoodsID)', 'NULL'), ', 0) AS StockAmount,
+      IFNULL(', IF(k, '(SELECT SUM(s.StockAmount) FROM CK_GoodsStock s WHERE s.InWareHouseID = gw.InWareHouseID)', 'NULL'), ', 0) AS AllStock
+    FROM Base_GoodsWareHouse gw
+    JOIN Base_WareHouse w ON w.InWareHouseID = gw.InWareHouseID
+    LEFT JOIN Base_Company c ON c.InCompanyID = gw.InCompanyID
+    WHERE gw.InGoodsID = ? AND gw.InCompanyID = ? AND IFNULL(gw.Dr, 0) <> 1) t
+    ORDER BY t.IsDefualt DESC, t.WareHouseID') USING p_InGoodsID, p_InCompanyID;
 END;;
 
 CREATE OR REPLACE PROCEDURE proc_GoodsIsExistWareHouse(p_inGoodsID INT, p_inCompanyID INT, OUT p_exist TINYINT(1))
