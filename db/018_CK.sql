@@ -1489,13 +1489,18 @@ CREATE OR REPLACE PROCEDURE proc_RatifyBill_StorageOutBill_JudgeStockQty(p_InSto
 BEGIN
   CALL proc_WhenBillRatiySaveJudgeOutQty(p_InStorageOutBillID, '');
 END;;
--- 未激活的销售出库单 (sales out bills whose codes are not active yet: approved, some code not activated)
+-- 未激活的销售出库单 (sales out bills whose codes are not active yet: approved, some code of a line not activated, as
+-- proc_FW_ActiveByInOutID activates them), with the columns of 019 CK_StorageOutBillCopyDialog
 CREATE OR REPLACE PROCEDURE Proc_CK_StorageOutBill_NoAcitve(p_InCompanyID INT)
 BEGIN
-  SELECT h.InStorageOutBillID, h.StorageOutBillID, h.StorageBillTime, h.InCompanyID,
-         (SELECT c.ClientName FROM Base_Client c WHERE c.InClientID = h.InCompanyID) AS ClientName, h.TotalQuantity, h.Remark
+  SELECT h.InStorageOutBillID, h.StorageOutBillID, h.InBillTypeID,
+         (SELECT b.BillTypeName FROM Base_BillType b WHERE b.InBillTypeID = h.InBillTypeID) AS BillTypeName, h.StorageBillTime, h.InCompanyID,
+         (SELECT c.ClientName FROM Base_Client c WHERE c.InClientID = h.InCompanyID) AS ClientName, h.Phone, h.Contacter, h.RatifyState,
+         h.SaleUser, (SELECT u.UserName FROM Base_User u WHERE u.InUserID = h.SaleUser) AS SaleUserName, h.TotalQuantity, h.Remark
   FROM CK_StorageOutBill h
   WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) <> 1 AND h.InBillTypeID = 14 AND (IFNULL(p_InCompanyID, 0) = 0 OR h.InComID = p_InCompanyID)
+    AND EXISTS (SELECT 1 FROM CK_StorageOutBillDtl d JOIN Code_OperationOutStorage c ON c.InSaleOutStoID = d.SysNo
+                WHERE d.InStorageOutBillID = h.InStorageOutBillID AND IFNULL(c.State, 0) NOT IN (1, 2))
   ORDER BY h.StorageBillTime DESC;
 END;;
 
