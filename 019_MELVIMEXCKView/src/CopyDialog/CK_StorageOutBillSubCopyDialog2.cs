@@ -72,7 +72,7 @@ namespace MELVIMEX.CK.View.CopyDialog
             this.TagColumName = "InBillTypeID";
             this.ParentColumnName = "ParentBillTypeID"; 
             this.RootCaption = "单据类型"; 
-            this.SubObjectName = "CK_StorageOutBillDtl";
+            this.SubObjectName = "V_CK_StorageOutBillDtl";
             ((CheckBox)xfCheBoxDoBillDate).Checked = true;
             LoadData();
         }
@@ -126,7 +126,7 @@ namespace MELVIMEX.CK.View.CopyDialog
                 ((DataGridView)xfDataGridView).Columns["Phone"].HeaderText = "固定电话";
                 ((DataGridView)xfDataGridView).Columns["TotalQuantity"].HeaderText = "总数量";
                 ((DataGridView)xfDataGridView).Columns["TotalTaxMoney"].HeaderText = "税额";
-                ((DataGridView)xfDataGridView).Columns["FreightNO"].HeaderText = "";
+                ((DataGridView)xfDataGridView).Columns["FreightNo"].HeaderText = "";
                 ((DataGridView)xfDataGridView).Columns["OtherMoney"].HeaderText = "其他金额";
                 ((DataGridView)xfDataGridView).Columns["TotalMainMoney"].HeaderText = "总金额";
                 ((DataGridView)xfDataGridView).Columns["TotalAmountMoney"].HeaderText = "实际金额";
