@@ -527,6 +527,13 @@ FROM SC_ManArrangeDtl d LEFT JOIN SC_TeamsGroups g ON g.InTeamsGroupsID = d.InTe
 LEFT JOIN Base_User u ON u.InUserID = d.WorkUser
 WHERE IFNULL(d.Dr, 0) <> 1;
 
+-- A route's steps with their work operation (SC_ProcessLineCopyDialog's lines: the goods' and BOM's 工艺路线), as the
+-- route's own line query (SC_ProcessLine.LoadDataByInObjectIDSql) gives them
+CREATE OR REPLACE VIEW v_SC_ProcessLineDtl AS
+SELECT d.SysNo, d.SeqNo, d.InProcessLineID, d.InWorkOperationID, o.WorkOperationName
+FROM SC_ProcessLineDtl d LEFT JOIN SC_WorkOperation o ON o.InWorkOperationID = d.InWorkOperationID
+WHERE IFNULL(d.Dr, 0) <> 1;
+
 -- A team's members with their work post (the team copy dialog's lines, SC_TeamsGroupsCopyDialog)
 CREATE OR REPLACE VIEW v_SC_TeamsGroupsDtl AS
 SELECT d.SysNo, d.InTeamsGroupsID, d.InWorkPostID, p.WorkPostName, d.InUserID, IFNULL(u.UserName, d.UserName) AS UserName
