@@ -1370,11 +1370,12 @@ END;;
 
 -- The warehouses of a company set for a goods (Base_GoodsWareHouse), with the figures of the bills' 存储量 check:
 -- WareHouseQty the warehouse's 最大存储量, StockAmount the goods' stock in it, AvailableQuantity the room left (the
--- goods' MaxQuantity less that stock; for a goods without one, the warehouse's less all the warehouse's stock).
+-- goods' MaxQuantity less that stock; for a goods without one, the warehouse's less all the warehouse's stock; 0 where
+-- neither is set, which CK_InBillView reads as 未设置存储量).
 CREATE OR REPLACE PROCEDURE proc_GetBase_GoodsCompanyWareHouse(p_InGoodsID INT, p_InCompanyID INT)
 BEGIN
   DECLARE k TINYINT(1) DEFAULT Base_TableExists('CK_GoodsStock');
-  EXECUTE IMMEDIATE CONCAT('SELECT t.*, IF(IFNULL(t.MaxQuantity, 0) > 0, t.MaxQuantity - t.StockAmount, t.WareHouseQty - t.AllStock) AS AvailableQuantity
+  EXECUTE IMMEDIATE CONCAT('SELECT t.*, IF(IFNULL(t.MaxQuantity, 0) > 0, t.MaxQuantity - t.StockAmount, IF(t.WareHouseQty > 0, t.WareHouseQty - t.AllStock, 0)) AS AvailableQuantity
     FROM (SELECT gw.*, c.CompanyName, w.WareHouseID, w.WareHouseName, IFNULL(w.MaxQuantity, 0) AS WareHouseQty,
       IFNULL(', IF(k, '(SELECT SUM(s.StockAmount) FROM CK_GoodsStock s WHERE s.InWareHouseID = gw.InWareHouseID AND s.InGoodsID = gw.InGoodsID)', 'NULL'), ', 0) AS StockAmount,
       IFNULL(', IF(k, '(SELECT SUM(s.StockAmount) FROM CK_GoodsStock s WHERE s.InWareHouseID = gw.InWareHouseID)', 'NULL'), ', 0) AS AllStock
