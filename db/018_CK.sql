@@ -972,13 +972,16 @@ BEGIN
   END IF;
 END;;
 
--- 入库单审核 (1) / 撤销审核 (0): every line's base quantity into (out of) its warehouse and batch
+-- 入库单审核 (1) / 撤销审核 (0): every line's base quantity into (out of) its warehouse and batch; a transfer's in bill (50)
+-- brings its goods in at the cost its out bill's line (51, the same transfer line) took them out at
 CREATE OR REPLACE PROCEDURE CK_InBillStock(p_InStorageInBillID INT, p_IsRatify TINYINT)
 BEGIN
   DECLARE done INT DEFAULT 0;
   DECLARE c, g, w INT; DECLARE b VARCHAR(200); DECLARE q, p DECIMAL(18,4);
   DECLARE cur CURSOR FOR SELECT h.InComID, d.InGoodsID, d.InWareHouseID, d.PurchaseBatch,
-      IF(IFNULL(d.BaseQuantity, 0) <> 0, d.BaseQuantity, d.Quantity), d.Price
+      IF(IFNULL(d.BaseQuantity, 0) <> 0, d.BaseQuantity, d.Quantity), IF(h.InBillTypeID = 50, IFNULL((SELECT o.CostPrice
+        FROM CK_StorageOutBillDtl o JOIN CK_StorageOutBill oh ON oh.InStorageOutBillID = o.InStorageOutBillID WHERE oh.InBillTypeID = 51
+        AND oh.RelBillID = h.RelBillID AND o.RelSysNo = d.RelSysNo AND IFNULL(oh.Dr, 0) <> 1 AND IFNULL(o.Dr, 0) <> 1 LIMIT 1), d.Price), d.Price)
     FROM CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID
     WHERE d.InStorageInBillID = p_InStorageInBillID AND IFNULL(d.Dr, 0) <> 1;
   DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
@@ -996,6 +999,15 @@ BEGIN
   SET s.InSupplierID = h.InCompanyID
   WHERE d.InStorageInBillID = p_InStorageInBillID AND h.InBillTypeID = 6 AND p_IsRatify AND IFNULL(d.Dr, 0) <> 1;
   DELETE FROM CK_GoodsAvailableStock WHERE TableName = 'CK_StorageInBill' AND InBillID = p_InStorageInBillID;
+  -- a transfer's in bill finishes the transfer's lines (taking the approval back, they are transferred out only)
+  UPDATE CK_TransferDtl t JOIN CK_StorageInBillDtl d ON d.RelSysNo = t.SysNo AND d.RelBillTableName = 'CK_Transfer'
+    JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID AND h.InBillTypeID = 50
+  SET t.FinishQuantity = IF(p_IsRatify, t.Quantity, 0)
+  WHERE d.InStorageInBillID = p_InStorageInBillID AND IFNULL(d.Dr, 0) <> 1;
+  UPDATE CK_Transfer t JOIN CK_StorageInBill h ON h.RelBillID = t.TransferID AND h.InBillTypeID = 50
+  SET t.TotalFinishQuantity = (SELECT SUM(IFNULL(FinishQuantity, 0)) FROM CK_TransferDtl WHERE InTransferID = t.InTransferID AND IFNULL(Dr, 0) <> 1),
+    t.TransferState = IF(p_IsRatify, '已完成', '已调出未调入')
+  WHERE h.InStorageInBillID = p_InStorageInBillID;
   -- the bill's scanned codes are in its lines' warehouses (taken out again when the approval is taken back)
   UPDATE Code_OperationInStorage c JOIN CK_StorageInBillBarCode bc ON bc.BarCodeValue = c.BarCodeValue
     JOIN CK_StorageInBillDtl d ON d.SysNo = bc.ParentSysNo
@@ -1019,16 +1031,22 @@ END;;
 CREATE OR REPLACE PROCEDURE CK_OutBillStock(p_InStorageOutBillID INT, p_IsRatify TINYINT)
 BEGIN
   DECLARE done INT DEFAULT 0;
-  DECLARE c, g, w INT; DECLARE b VARCHAR(200); DECLARE q DECIMAL(18,4);
-  DECLARE cur CURSOR FOR SELECT h.InComID, d.InGoodsID, d.InWareHouseID, d.PurchaseBatch,
+  DECLARE k, c, g, w INT; DECLARE b VARCHAR(200); DECLARE q DECIMAL(18,4);
+  DECLARE cur CURSOR FOR SELECT d.SysNo, h.InComID, d.InGoodsID, d.InWareHouseID, d.PurchaseBatch,
       IF(IFNULL(d.BaseQuantity, 0) <> 0, d.BaseQuantity, d.Quantity)
     FROM CK_StorageOutBillDtl d JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID
     WHERE d.InStorageOutBillID = p_InStorageOutBillID AND IFNULL(d.Dr, 0) <> 1;
   DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
   OPEN cur;
   l: LOOP
-    FETCH cur INTO c, g, w, b, q;
+    FETCH cur INTO k, c, g, w, b, q;
     IF done THEN LEAVE l; END IF;
+    -- the line keeps the cost its goods leave at (the stock row it is taken from, the line's batch first: 销售毛利统计 reads it)
+    IF p_IsRatify THEN
+      UPDATE CK_StorageOutBillDtl SET CostPrice = IFNULL((SELECT s.CostPrice FROM CK_GoodsStock s WHERE IFNULL(s.InComID, 0) = IFNULL(c, 0)
+          AND s.InGoodsID = g AND IFNULL(s.InWareHouseID, 0) = IFNULL(w, 0) ORDER BY IFNULL(s.PurchaseBatch, '') = IFNULL(b, '') DESC, s.SysNo LIMIT 1), 0),
+        CostMoney = CostPrice * q WHERE SysNo = k;
+    END IF;
     CALL CK_StockChange(c, g, w, b, IF(p_IsRatify, -q, q), 0);
   END LOOP;
   CLOSE cur;
@@ -1056,6 +1074,9 @@ BEGIN
     DELETE c FROM Code_OperationOutStorage c JOIN CK_StorageOutBillDtl d ON d.SysNo = c.InSaleOutStoID
     WHERE d.InStorageOutBillID = p_InStorageOutBillID AND IFNULL(c.State, 0) = 0;
   END IF;
+  -- a transfer's out bill (51) transfers its goods out
+  UPDATE CK_Transfer t JOIN CK_StorageOutBill h ON h.RelBillID = t.TransferID AND h.InBillTypeID = 51
+  SET t.TransferState = IF(p_IsRatify, '已调出未调入', '申请未调出') WHERE h.InStorageOutBillID = p_InStorageOutBillID;
 END;;
 CREATE OR REPLACE PROCEDURE proc_CKStorageOutBillStock(p_InStorageOutBillID INT, p_IsRatify TINYINT)
 BEGIN
@@ -1156,12 +1177,13 @@ BEGIN
       CALL CK_TakeIDs('CK_StorageInBillDtl', n, firstLine);
       SET @ck_line = firstLine - 1;
       INSERT INTO CK_StorageInBillDtl (SysNo, InStorageInBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, BaseQuantity,
-        TotalMoney, ManuDate, ValidityDate, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
+        AmountMoney, TotalMoney, ManuDate, ValidityDate, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
       SELECT (@ck_line := @ck_line + 1), billID, d.InGoodsID, d.InUnitID, h.InWareHouseID, d.PurchaseBatch, d.Price, d.ProfitLossQuantity,
-        d.ProfitLossQuantity, d.ProfitLossQuantity * IFNULL(d.Price, 0), d.ManuDate, d.ValidityDate, d.SysNo, h.InStockTakeID, h.StockTakeID,
-        'CK_StockTake', d.Remark, 0
+        d.ProfitLossQuantity, d.ProfitLossQuantity * IFNULL(d.Price, 0), d.ProfitLossQuantity * IFNULL(d.Price, 0), d.ManuDate, d.ValidityDate,
+        d.SysNo, h.InStockTakeID, h.StockTakeID, 'CK_StockTake', d.Remark, 0
       FROM CK_StockTakeDtl d JOIN CK_StockTake h ON h.InStockTakeID = d.InStockTakeID
       WHERE d.InStockTakeID = p_InStockTakeID AND IFNULL(d.Dr, 0) <> 1 AND d.ProfitLossQuantity > 0 ORDER BY d.SysNo;
+      CALL CK_BillTotals(1, billID);
     END IF;
     SET n = (SELECT COUNT(*) FROM CK_StockTakeDtl WHERE InStockTakeID = p_InStockTakeID AND IFNULL(Dr, 0) <> 1 AND ProfitLossQuantity < 0);
     IF n > 0 THEN
@@ -1174,12 +1196,13 @@ BEGIN
       CALL CK_TakeIDs('CK_StorageOutBillDtl', n, firstLine);
       SET @ck_line = firstLine - 1;
       INSERT INTO CK_StorageOutBillDtl (SysNo, InStorageOutBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, BaseQuantity,
-        TotalMoney, ManuDate, ValidityDate, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
+        AmountMoney, TotalMoney, ManuDate, ValidityDate, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
       SELECT (@ck_line := @ck_line + 1), billID, d.InGoodsID, d.InUnitID, h.InWareHouseID, d.PurchaseBatch, d.Price, -d.ProfitLossQuantity,
-        -d.ProfitLossQuantity, -d.ProfitLossQuantity * IFNULL(d.Price, 0), d.ManuDate, d.ValidityDate, d.SysNo, h.InStockTakeID, h.StockTakeID,
-        'CK_StockTake', d.Remark, 0
+        -d.ProfitLossQuantity, -d.ProfitLossQuantity * IFNULL(d.Price, 0), -d.ProfitLossQuantity * IFNULL(d.Price, 0), d.ManuDate, d.ValidityDate,
+        d.SysNo, h.InStockTakeID, h.StockTakeID, 'CK_StockTake', d.Remark, 0
       FROM CK_StockTakeDtl d JOIN CK_StockTake h ON h.InStockTakeID = d.InStockTakeID
       WHERE d.InStockTakeID = p_InStockTakeID AND IFNULL(d.Dr, 0) <> 1 AND d.ProfitLossQuantity < 0 ORDER BY d.SysNo;
+      CALL CK_BillTotals(0, billID);
     END IF;
   ELSE
     UPDATE CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID SET d.Dr = 1, h.Dr = 1
@@ -1209,9 +1232,10 @@ BEGIN
     FROM CK_AssDisembly WHERE InAssDisemblyID = p_InAssDisemblyID;
     CALL CK_TakeIDs('CK_StorageInBillDtl', 1, line);
     INSERT INTO CK_StorageInBillDtl (SysNo, InStorageInBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, BaseQuantity,
-      TotalMoney, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
-    SELECT line, inID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, Quantity, TotalMoney, InAssDisemblyID,
+      AmountMoney, TotalMoney, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
+    SELECT line, inID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, Quantity, TotalMoney, TotalMoney, InAssDisemblyID,
       InAssDisemblyID, AssDisemblyID, 'CK_AssDisembly', Remark, 0 FROM CK_AssDisembly WHERE InAssDisemblyID = p_InAssDisemblyID;
+    CALL CK_BillTotals(1, inID);
     CALL CK_InBillStock(inID, 1);
   ELSEIF t = 60 THEN
     SELECT InStorageInBillID INTO inID FROM CK_StorageInBill WHERE RelBillID = ano AND InBillTypeID = 55 AND IFNULL(Dr, 0) <> 1 LIMIT 1;
@@ -1739,6 +1763,21 @@ BEGIN
   END IF;
 END;;
 
+-- A bill made by an approval gets the totals its screen gives (UCBillQtyMoney.CalculateTotal): 金额 = the lines' AmountMoney,
+-- 税额 = their TaxMoney, 价税合计 = their TotalMoney.
+CREATE OR REPLACE PROCEDURE CK_BillTotals(p_In TINYINT, p_BillID INT)
+BEGIN
+  IF p_In THEN
+    UPDATE CK_StorageInBill h JOIN (SELECT SUM(IFNULL(AmountMoney, 0)) m, SUM(IFNULL(TaxMoney, 0)) t, SUM(IFNULL(TotalMoney, 0)) a
+      FROM CK_StorageInBillDtl WHERE InStorageInBillID = p_BillID AND IFNULL(Dr, 0) <> 1) s
+    SET h.TotalMainMoney = s.m, h.TotalTaxMoney = s.t, h.TotalAmountMoney = s.a WHERE h.InStorageInBillID = p_BillID;
+  ELSE
+    UPDATE CK_StorageOutBill h JOIN (SELECT SUM(IFNULL(AmountMoney, 0)) m, SUM(IFNULL(TaxMoney, 0)) t, SUM(IFNULL(TotalMoney, 0)) a
+      FROM CK_StorageOutBillDtl WHERE InStorageOutBillID = p_BillID AND IFNULL(Dr, 0) <> 1) s
+    SET h.TotalMainMoney = s.m, h.TotalTaxMoney = s.t, h.TotalAmountMoney = s.a WHERE h.InStorageOutBillID = p_BillID;
+  END IF;
+END;;
+
 -- 调拨单审核: the transfer's out bill (51, out of its warehouse) and in bill (50, into its second warehouse) are made,
 -- with the transfer's lines, RelBillID = the transfer's number (ids from the tables' counters, as the screens take
 -- them); cancelling deletes them (while not approved).
@@ -1758,11 +1797,12 @@ BEGIN
       CALL CK_TakeIDs('CK_StorageOutBillDtl', n, firstLine);
       SET @ck_line = firstLine - 1;
       INSERT INTO CK_StorageOutBillDtl (SysNo, InStorageOutBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, BaseQuantity,
-        TotalMoney, ManuDate, ValidityDate, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
+        AmountMoney, TotalMoney, ManuDate, ValidityDate, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
       SELECT (@ck_line := @ck_line + 1), outID, d.InGoodsID, d.InUnitID, h.InWareHouseID, d.PurchaseBatch, d.Price, d.Quantity, d.BaseQuantity,
-        d.TotalMoney, d.ManuDate, d.ValidityDate, d.SysNo, h.InTransferID, h.TransferID, 'CK_Transfer', d.Remark, 0
+        d.TotalMoney, d.TotalMoney, d.ManuDate, d.ValidityDate, d.SysNo, h.InTransferID, h.TransferID, 'CK_Transfer', d.Remark, 0
       FROM CK_TransferDtl d JOIN CK_Transfer h ON h.InTransferID = d.InTransferID
       WHERE d.InTransferID = p_InTransferID AND IFNULL(d.Dr, 0) <> 1 ORDER BY d.SysNo;
+      CALL CK_BillTotals(0, outID);
       CALL CK_TakeIDs('CK_StorageInBill', 1, inID);
       INSERT INTO CK_StorageInBill (InStorageInBillID, StorageInBillID, InBillTypeID, RatifyState, InDeptID, SaleUser, DoBillUser, DoBillDate,
         Remark, StorageBillTime, InTransportID, TotalQuantity, TotalMainMoney, InComID, RelBillID, Dr)
@@ -1771,11 +1811,12 @@ BEGIN
       CALL CK_TakeIDs('CK_StorageInBillDtl', n, firstLine);
       SET @ck_line = firstLine - 1;
       INSERT INTO CK_StorageInBillDtl (SysNo, InStorageInBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, Quantity, BaseQuantity,
-        TotalMoney, ManuDate, ValidityDate, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
+        AmountMoney, TotalMoney, ManuDate, ValidityDate, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Remark, Dr)
       SELECT (@ck_line := @ck_line + 1), inID, d.InGoodsID, d.InUnitID, h.InWareHouseID_1, d.PurchaseBatch, d.Price, d.Quantity, d.BaseQuantity,
-        d.TotalMoney, d.ManuDate, d.ValidityDate, d.SysNo, h.InTransferID, h.TransferID, 'CK_Transfer', d.Remark, 0
+        d.TotalMoney, d.TotalMoney, d.ManuDate, d.ValidityDate, d.SysNo, h.InTransferID, h.TransferID, 'CK_Transfer', d.Remark, 0
       FROM CK_TransferDtl d JOIN CK_Transfer h ON h.InTransferID = d.InTransferID
       WHERE d.InTransferID = p_InTransferID AND IFNULL(d.Dr, 0) <> 1 ORDER BY d.SysNo;
+      CALL CK_BillTotals(1, inID);
     END IF;
   ELSE
     UPDATE CK_StorageOutBillDtl d JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID SET d.Dr = 1
@@ -1940,11 +1981,11 @@ BEGIN
   ELSEIF OLD.RatifyState = 3 AND IFNULL(NEW.RatifyState, 0) <> 3 THEN CALL CK_OutBillStock(NEW.InStorageOutBillID, 0);
   END IF;
 END;;
--- a transfer's approval makes its out and in bills (approving those moves the stock); its state says so
+-- a transfer's approval makes its out and in bills (approving those moves the stock and the state on: 已调出未调入, 已完成);
+-- made or taken back, nothing is transferred out yet
 CREATE OR REPLACE TRIGGER tr_CK_Transfer_State BEFORE UPDATE ON CK_Transfer FOR EACH ROW
 BEGIN
-  IF IFNULL(OLD.RatifyState, 0) <> 3 AND NEW.RatifyState = 3 THEN SET NEW.TransferState = '已生成出入库单';
-  ELSEIF OLD.RatifyState = 3 AND IFNULL(NEW.RatifyState, 0) <> 3 THEN SET NEW.TransferState = NULL;
+  IF (IFNULL(OLD.RatifyState, 0) = 3) <> (IFNULL(NEW.RatifyState, 0) = 3) THEN SET NEW.TransferState = '申请未调出';
   END IF;
 END;;
 CREATE OR REPLACE TRIGGER tr_CK_Transfer_Ratify AFTER UPDATE ON CK_Transfer FOR EACH ROW
