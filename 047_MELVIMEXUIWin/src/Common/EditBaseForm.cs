@@ -383,6 +383,7 @@ namespace MELVIMEX.UI.Win.Common
         {
             Validate();
             WriteShownDates(this);
+            WriteShownValues(this);
             if (_ObjectDataSet == null) return;
             foreach (DataTable dt in _ObjectDataSet.Tables)
             {
@@ -400,12 +401,40 @@ namespace MELVIMEX.UI.Win.Common
             foreach (Control c in boxes) c.DataBindings["Text"].WriteValue();
         }
 
-        /// <summary>日期框显示而没有绑定来的日期(空、早于 MinDate)写回数据行</summary>
+        private static readonly System.Reflection.MethodInfo FormatData = typeof(Binding).GetMethod("FormatData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        /// <summary>
+        /// 控件显示的值与数据行的值(按绑定格式化后)不同的绑定写回数据行: .NET 的 EndCurrentEdit 把改过的绑定控件值都写回(代码设的文本、合计,
+        /// 如申购单的合计、引用来的采购批次), Mono 不写。与行值相同的不写(打开而没改的单据不变); 日期框见 WriteShownDates, 列表框的值不在列表中时显示为空, 不写
+        /// </summary>
+        private static void WriteShownValues(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is DateTimePicker || c is ListControl) continue;
+                foreach (Binding b in c.DataBindings)
+                {
+                    BindingManagerBase bm = b.IsBinding && b.DataSourceUpdateMode != DataSourceUpdateMode.Never ? b.BindingManagerBase : null;
+                    DataRowView row = bm != null && bm.Position >= 0 && bm.Position < bm.Count ? bm.Current as DataRowView : null;
+                    if (row == null || !row.Row.Table.Columns.Contains(b.BindingMemberInfo.BindingField)) continue;
+                    object held = row[b.BindingMemberInfo.BindingField];
+                    if (held == DBNull.Value && b.NullValue != null) held = b.NullValue;
+                    object shown = System.ComponentModel.TypeDescriptor.GetProperties(c)[b.PropertyName].GetValue(c);
+                    try { if (Equals(shown, FormatData.Invoke(b, new object[] { held }))) continue; }
+                    catch (System.Reflection.TargetInvocationException) { continue; } // 行值不能显示(推值同样失败)
+                    try { b.WriteValue(); } catch (FormatException) { } catch (InvalidCastException) { } // 不能转换的不写回(.NET 同样)
+                }
+                WriteShownValues(c);
+            }
+        }
+
+        /// <summary>日期框显示而没有绑定来的日期(空、早于 MinDate)写回数据行; 明细改变后还没重算的合计重算</summary>
         private static void WriteShownDates(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
                 XFDateTimePicker picker = c as XFDateTimePicker;
+                if (c is XFDataGridView) ((XFDataGridView)c).CalculatePendingTotal();
                 if (picker != null) picker.WriteShownDate(); else WriteShownDates(c);
             }
         }

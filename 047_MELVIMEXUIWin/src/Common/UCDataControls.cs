@@ -235,7 +235,11 @@ namespace MELVIMEX.UI.Win.Common
             DataRowView row = b != null && b.IsBinding && b.BindingManagerBase.Position >= 0 && b.BindingManagerBase.Position < b.BindingManagerBase.Count
                 ? b.BindingManagerBase.Current as DataRowView : null;
             object held = row == null ? null : row[b.BindingMemberInfo.BindingField];
-            if (changed != null && (row == null ? !shown : QConvert.ToDecimal(held) != value || calculating && held is DBNull)) changed(this, EventArgs.Empty);
+            if (changed != null && (row == null ? !shown : QConvert.ToDecimal(held) != value || calculating && held is DBNull))
+            {
+                changed(this, EventArgs.Empty);
+                if (row != null && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) b.WriteValue(); // 按校验绑定的(申购单、采购计划单)同样写回: 只读的合计框不校验
+            }
         }
         private bool calculating;
 

@@ -97,8 +97,9 @@ namespace MELVIMEX.UI.Win.Common
         public Size XFPanelTopSize { get; set; }
         /// <summary>单据自定义项</summary>
         public UCBillDefItems UCBillDefItems { get; set; }
-        /// <summary>单据数量金额合计，修改明细后重算</summary>
-        public UCBillQtyMoney UCBillQtyMoney { get; set; }
+        /// <summary>单据数量金额合计，明细改变后重算</summary>
+        private UCBillQtyMoney _UCBillQtyMoney;
+        public UCBillQtyMoney UCBillQtyMoney { get { return _UCBillQtyMoney; } set { _UCBillQtyMoney = value; WatchLines(); } }
 
         [DefaultValue(true)]
         public bool IsOpenGoods { get { return _IsOpenGoods; } set { _IsOpenGoods = value; } }
@@ -546,8 +547,55 @@ namespace MELVIMEX.UI.Win.Common
 
         private void CalculateTotal()
         {
+            WatchLines();
             DataTable dtSub = GetSubTable();
             if (UCBillQtyMoney != null && dtSub != null) UCBillQtyMoney.CalculateTotal(dtSub);
+        }
+
+        /// <summary>
+        /// 明细行不论怎么来的(引用、扫码、画面代码加的行或改的金额, 如表头折扣率)合计都随之重算, 不只在输入、选货品后:
+        /// 明细表改变后(加载、引用完)重算一次; 保存前还没重算的在 EditBaseForm.EndEdit 里重算
+        /// </summary>
+        private DataTable watchedLines;
+        private bool totalPending;
+
+        private void WatchLines()
+        {
+            DataTable dtSub = UCBillQtyMoney == null ? null : GetSubTable();
+            if (dtSub == watchedLines) return;
+            if (watchedLines != null)
+            {
+                watchedLines.RowChanged -= LinesChanged;
+                watchedLines.ColumnChanged -= LinesChanged;
+                watchedLines.RowDeleted -= LinesChanged;
+                watchedLines.TableCleared -= LinesChanged;
+            }
+            watchedLines = dtSub;
+            if (watchedLines == null) return;
+            watchedLines.RowChanged += LinesChanged;
+            watchedLines.ColumnChanged += LinesChanged;
+            watchedLines.RowDeleted += LinesChanged;
+            watchedLines.TableCleared += LinesChanged;
+        }
+
+        private void LinesChanged(object sender, EventArgs e)
+        {
+            if (totalPending) return;
+            totalPending = true;
+            if (IsHandleCreated) BeginInvoke(new MethodInvoker(CalculatePendingTotal)); else CalculatePendingTotal();
+        }
+
+        internal void CalculatePendingTotal()
+        {
+            if (!totalPending) return;
+            totalPending = false;
+            CalculateTotal();
+        }
+
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            base.OnDataBindingComplete(e);
+            WatchLines();
         }
         #endregion
 
