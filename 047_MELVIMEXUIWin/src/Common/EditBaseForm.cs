@@ -383,7 +383,7 @@ namespace MELVIMEX.UI.Win.Common
         {
             Validate();
             WriteShownDates(this);
-            WriteShownValues(this);
+            WriteShownValues();
             if (_ObjectDataSet == null) return;
             foreach (DataTable dt in _ObjectDataSet.Tables)
             {
@@ -402,29 +402,49 @@ namespace MELVIMEX.UI.Win.Common
         }
 
         private static readonly System.Reflection.MethodInfo FormatData = typeof(Binding).GetMethod("FormatData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        private static readonly object Pulled = new object();
+        /// <summary>每个绑定上次推给控件的行值(写回过的为 Pulled)</summary>
+        private readonly System.Collections.Generic.Dictionary<Binding, object> _Pushed = new System.Collections.Generic.Dictionary<Binding, object>();
 
-        /// <summary>
-        /// 控件显示的值与数据行的值(按绑定格式化后)不同的绑定写回数据行: .NET 的 EndCurrentEdit 把改过的绑定控件值都写回(代码设的文本、合计,
-        /// 如申购单的合计、引用来的采购批次), Mono 不写。与行值相同的不写(打开而没改的单据不变); 日期框见 WriteShownDates, 列表框的值不在列表中时显示为空, 不写
-        /// </summary>
-        private static void WriteShownValues(Control parent)
+        /// <summary>记下各绑定推给控件的行值, 每次推值(Format)、写回(Parse)后重记(日期框见 WriteShownDates; 列表框的值不在列表中时显示为空, 不算改过)</summary>
+        private void WatchBindings(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
-                if (c is DateTimePicker || c is ListControl) continue;
-                foreach (Binding b in c.DataBindings)
-                {
-                    BindingManagerBase bm = b.IsBinding && b.DataSourceUpdateMode != DataSourceUpdateMode.Never ? b.BindingManagerBase : null;
-                    DataRowView row = bm != null && bm.Position >= 0 && bm.Position < bm.Count ? bm.Current as DataRowView : null;
-                    if (row == null || !row.Row.Table.Columns.Contains(b.BindingMemberInfo.BindingField)) continue;
-                    object held = row[b.BindingMemberInfo.BindingField];
-                    if (held == DBNull.Value && b.NullValue != null) held = b.NullValue;
-                    object shown = System.ComponentModel.TypeDescriptor.GetProperties(c)[b.PropertyName].GetValue(c);
-                    try { if (Equals(shown, FormatData.Invoke(b, new object[] { held }))) continue; }
-                    catch (System.Reflection.TargetInvocationException) { continue; } // 行值不能显示(推值同样失败)
-                    try { b.WriteValue(); } catch (FormatException) { } catch (InvalidCastException) { } // 不能转换的不写回(.NET 同样)
-                }
-                WriteShownValues(c);
+                if (!(c is DateTimePicker || c is ListControl))
+                    foreach (Binding b in c.DataBindings)
+                    {
+                        _Pushed[b] = HeldValue(b);
+                        b.Format += delegate(object sender, ConvertEventArgs e) { _Pushed[(Binding)sender] = HeldValue((Binding)sender); };
+                        b.Parse += delegate(object sender, ConvertEventArgs e) { _Pushed[(Binding)sender] = Pulled; };
+                    }
+                WatchBindings(c);
+            }
+        }
+
+        /// <summary>绑定的当前行的值(没有当前行时为 null)</summary>
+        private static object HeldValue(Binding b)
+        {
+            BindingManagerBase bm = b.IsBinding ? b.BindingManagerBase : null;
+            DataRowView row = bm != null && bm.Position >= 0 && bm.Position < bm.Count ? bm.Current as DataRowView : null;
+            return row != null && row.Row.Table.Columns.Contains(b.BindingMemberInfo.BindingField) ? row[b.BindingMemberInfo.BindingField] : null;
+        }
+
+        /// <summary>
+        /// 控件显示的值与行值(按绑定格式化)不同的绑定写回数据行: .NET 的 EndCurrentEdit 把改过的绑定控件值都写回(代码设的文本, 如引用采购订单后的采购批次),
+        /// Mono 只写焦点所在控件的。相同的不写(打开而没改的单据不变); 推值后代码直接改了行值的不写(Mono 不重推, 控件显示的是旧值)
+        /// </summary>
+        private void WriteShownValues()
+        {
+            foreach (Binding b in new System.Collections.Generic.List<Binding>(_Pushed.Keys))
+            {
+                object held = HeldValue(b), pushed = _Pushed[b];
+                if (held == null || b.DataSourceUpdateMode == DataSourceUpdateMode.Never || pushed != Pulled && !Equals(held, pushed)) continue;
+                object shown;
+                try { shown = FormatData.Invoke(b, new object[] { held == DBNull.Value && b.NullValue != null ? b.NullValue : held }); }
+                catch (System.Reflection.TargetInvocationException) { continue; } // 行值不能显示(推值同样失败)
+                if (Equals(System.ComponentModel.TypeDescriptor.GetProperties(b.Control)[b.PropertyName].GetValue(b.Control), shown)) continue;
+                try { b.WriteValue(); } catch (FormatException) { } catch (InvalidCastException) { } // 不能转换的不写回(.NET 同样)
             }
         }
 
@@ -499,6 +519,7 @@ namespace MELVIMEX.UI.Win.Common
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            WatchBindings(this);
             ToolStripControlsEnabledVisible();
         }
 
