@@ -425,7 +425,7 @@ namespace MELVIMEX.UI.Win.Common
         /// <summary>绑定的当前行的值(没有当前行时为 null)</summary>
         private static object HeldValue(Binding b)
         {
-            BindingManagerBase bm = b.IsBinding ? b.BindingManagerBase : null;
+            BindingManagerBase bm = b.BindingManagerBase;
             DataRowView row = bm != null && bm.Position >= 0 && bm.Position < bm.Count ? bm.Current as DataRowView : null;
             return row != null && row.Row.Table.Columns.Contains(b.BindingMemberInfo.BindingField) ? row[b.BindingMemberInfo.BindingField] : null;
         }
