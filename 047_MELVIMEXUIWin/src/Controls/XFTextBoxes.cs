@@ -32,7 +32,8 @@ namespace MELVIMEX.UI.Win.Controls
     /// <summary>只能输入数字（整数）的文本框</summary>
     public class XFTextBoxNumber : TextBox
     {
-        public XFTextBoxNumber() { }
+        /// <summary>空文本写回空值(同 XFTextBox): Mono 推新行的空值时 "" 转 int 失败, 异常中断其余控件的推值(维修申请单新建后条码、故障原因仍是上一单的)</summary>
+        public XFTextBoxNumber() { XFBindingNull.ParseEmptyAsNull(this); }
         public XFTextBoxNumber(IContainer container) : this() { container.Add(this); }
 
         protected override void OnKeyPress(KeyPressEventArgs e)

@@ -1,0 +1,52 @@
+using System.Reflection;
+using System.Windows.Forms;
+using MELVIMEX.UI.Win.Common;
+using Xunit;
+
+namespace Tests.UIWin
+{
+    /// <summary>
+    /// 新建 after a saved bill: the bound boxes show the new row's empty values (维修申请单, 035).
+    /// </summary>
+    [Collection("SysParameter")]
+    public class NewBillAfterSaveTests : IClassFixture<ScreenAccount>
+    {
+        public NewBillAfterSaveTests(ScreenAccount db)
+        {
+        }
+
+        static Control Box(Form form, string field)
+        {
+            return (Control)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void NewBillAfterASavedOneShowsTheNewRowsEmptyValues()
+        {
+            EditBaseForm edit = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.Service.View", "MELVIMEX.Service.View.View.Service_RepairApplyView");
+            try
+            {
+                edit.Show();
+                edit.NewOpenBill();
+                Application.DoEvents();
+                // the code, the warranty days (as 获取信息 sets them) and the fault, then 保存 and 新建
+                Control code = Box(edit, "xfTxtBoxBarCodeValue"), days = Box(edit, "xfFactoryPassDays"), reason = Box(edit, "xfMulTxtBoxRepairReason");
+                code.Text = "RB-047";
+                days.Text = "365";
+                reason.Focus();
+                reason.Text = "不开机";
+                Assert.True(edit.Save());
+                edit.NewOpenBill();
+                Application.DoEvents();
+
+                Assert.Equal("", code.Text);
+                Assert.Equal("", days.Text);
+                Assert.Equal("", reason.Text);
+            }
+            finally
+            {
+                edit.Dispose();
+            }
+        }
+    }
+}
