@@ -565,6 +565,8 @@ namespace MELVIMEX.UI.Win.Common
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             if (_IsEnterToTab && e.KeyData == Keys.Enter) return this.ProcessTabKey(Keys.Tab);
+            // Delete 删除选中的行同删除行(.NET 同样引发 UserDeletingRow): Mono 删了数据行, 当前单元格却留在删掉的行上
+            if (e.KeyData == Keys.Delete && this.SelectedRows.Count > 0 && !this.IsCurrentCellInEditMode) { tsmi_Delete_Click(this, EventArgs.Empty); return true; }
             return base.ProcessDataGridViewKey(e);
         }
 
@@ -601,12 +603,16 @@ namespace MELVIMEX.UI.Win.Common
             List<DataGridViewRow> rows = new List<DataGridViewRow>();
             foreach (DataGridViewRow row in this.SelectedRows) rows.Add(row);
             if (rows.Count == 0 && this.CurrentRow != null) rows.Add(this.CurrentRow);
+            // 当前单元格先离开要删的行: 否则 Mono 把它留在删掉的行的位置(新行), 为它又加一空行
+            if (rows.Contains(this.CurrentRow) && !this.CurrentRow.IsNewRow) this.CurrentCell = null;
             foreach (DataGridViewRow row in rows)
             {
                 if (row.IsNewRow) continue;
                 object sysNo = SubInIDValue(row);
                 if (sysNo != null && sysNo != DBNull.Value) deletingSysNos.Add(QConvert.ToInt32(sysNo));
-                this.Rows.Remove(row);
+                // 绑定的行从数据中删除(.NET 的 Rows.Remove 同样): Mono 的 Rows.Remove 只去掉表格行, 数据行留着并照样保存
+                DataRowView item = row.DataBoundItem as DataRowView;
+                if (item != null) item.Delete(); else this.Rows.Remove(row);
             }
             RaiseDeleteDGVData();
         }
