@@ -582,6 +582,11 @@ namespace MELVIMEX.CK.View.View
         private void xfdgCK_TransferDtl_CellButtonClick(object sender, EventArgs e)
         {
             if (e == null || xfdgCK_TransferDtl.CurrentCell == null) return;
+            if (xfdgCK_TransferDtl.CurrentCell.OwningColumn.Name.Equals("GoodsName"))//货品：同在货品格输入，打开货品列表(空行也可选)
+            {
+                xfdgCK_TransferDtl.BeginEdit(false);
+                return;
+            }
             if (xfdgCK_TransferDtl.CurrentCell.OwningColumn.Name.Equals("PurchaseBatch"))
             {
                 int Rows = xfdgCK_TransferDtl.CurrentCell.RowIndex;
