@@ -182,6 +182,8 @@ namespace MELVIMEX.Recall.View.View
                     returnValue = false;
                     return returnValue;
                 }
+                // 选择失败留下的空行(没有货品)不保存: 这个表格不能删除行
+                SetDataGridViewColumn.RemoveDataGridViewNullRow(xfdgRecall_ApplyDtl, "InGoodsID");
                 int rowCount = xfdgRecall_ApplyDtl.Rows.Count;
 
                 // A grid holding just one row whose InGoodsID is 0 has no real goods, so saving is
