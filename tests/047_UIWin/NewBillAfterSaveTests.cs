@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests.UIWin
 {
     /// <summary>
-    /// 新建 after a saved bill: the bound boxes show the new row's empty values (维修申请单, 035).
+    /// 新建 after a saved bill: the bound boxes show the new row's empty values (维修申请单, 035; 窜货查询单's 查询结果 list, 009).
     /// </summary>
     [Collection("SysParameter")]
     public class NewBillAfterSaveTests : IClassFixture<ScreenAccount>
@@ -42,6 +42,29 @@ namespace Tests.UIWin
                 Assert.Equal("", code.Text);
                 Assert.Equal("", days.Text);
                 Assert.Equal("", reason.Text);
+            }
+            finally
+            {
+                edit.Dispose();
+            }
+        }
+
+        [Fact]
+        public void NewBillShowsNoResultOfTheLastOne()
+        {
+            EditBaseForm edit = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.AntiChannelConflict.View", "MELVIMEX.AntiChannelConflict.View.View.CH_SelectChannelView");
+            try
+            {
+                edit.Show();
+                edit.NewOpenBill();
+                Application.DoEvents();
+                ComboBox result = (ComboBox)Box(edit, "xfCmbBoxResult");
+                result.SelectedIndex = 1; // 正品窜货
+                edit.NewOpenBill();
+                Application.DoEvents();
+
+                Assert.Equal("", result.Text);
+                Assert.True(edit.MainRow.IsNull("Result"));
             }
             finally
             {

@@ -423,7 +423,24 @@ namespace MELVIMEX.UI.Win.Common
                 if (row.Table.Columns.Contains("DoBillUser") && row.IsNull("DoBillUser")) row["DoBillUser"] = UserInfo.InUserID;
                 if (row.Table.Columns.Contains("DoBillDate") && row.IsNull("DoBillDate")) row["DoBillDate"] = DateTime.Now;
             }
+            ClearEmptyLists(this);
             EndInit();
+        }
+
+        /// <summary>文本绑定到新行空值的下拉列表框(DropDownList)不选任何项: Mono 推来的 "" 不取消选中项, 窜货查询单新建后仍显示上一单的查询结果而保存为空</summary>
+        private static void ClearEmptyLists(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                ComboBox list = c as ComboBox;
+                Binding b = list == null || list.DropDownStyle != ComboBoxStyle.DropDownList ? null : list.DataBindings["Text"];
+                DataRowView row = b != null && b.IsBinding ? b.BindingManagerBase.Current as DataRowView : null;
+                if (row == null || list.SelectedIndex < 0 || QConvert.ToString(row[b.BindingMemberInfo.BindingField]).Length > 0) { ClearEmptyLists(c); continue; }
+                DataSourceUpdateMode mode = b.DataSourceUpdateMode;
+                b.DataSourceUpdateMode = DataSourceUpdateMode.Never; // 行里的空值不改写为 ""
+                list.SelectedIndex = -1;
+                b.DataSourceUpdateMode = mode;
+            }
         }
 
         public virtual void OpenComplete()
