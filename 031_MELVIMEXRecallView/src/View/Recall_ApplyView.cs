@@ -182,7 +182,8 @@ namespace MELVIMEX.Recall.View.View
                     returnValue = false;
                     return returnValue;
                 }
-                // 选择失败留下的空行(没有货品)不保存: 这个表格不能删除行
+                // 选择失败留下的空行(没有货品)不保存: 这个表格不能删除行; 当前单元格先离开它(否则 Mono 在它删掉后又开始一新行, 保存时提交)
+                xfdgRecall_ApplyDtl.CurrentCell = null;
                 SetDataGridViewColumn.RemoveDataGridViewNullRow(xfdgRecall_ApplyDtl, "InGoodsID");
                 int rowCount = xfdgRecall_ApplyDtl.Rows.Count;
 
