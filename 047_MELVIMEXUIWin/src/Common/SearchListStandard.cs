@@ -92,6 +92,7 @@ namespace MELVIMEX.UI.Win.Common
         {
             XFLable label = new XFLable();
             label.Text = text;
+            label.AutoSize = true;
             label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             label.SetBounds(x, 6, 50, 21);
             return label;
