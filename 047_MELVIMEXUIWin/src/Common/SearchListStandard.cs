@@ -68,9 +68,9 @@ namespace MELVIMEX.UI.Win.Common
             xfDatTimPicEndTime = new XFDateTimePicker();
             xfDatTimPicEndTime.Format = DateTimePickerFormat.Short;
             xfDatTimPicEndTime.SetBounds(444, 6, 100, 21);
-            xfBtnSelect = NewButton("查询", 556);
-            xfBtnReSet = NewButton("重置", 636);
-            xfbtnClose = NewButton("关闭", 716);
+            xfBtnSelect = NewButton("查询", 648);
+            xfBtnReSet = NewButton("重置", 697);
+            xfbtnClose = NewButton("关闭", 748);
             xfSplitContainer2.Panel1.Controls.AddRange(new Control[] { xfLblInCmpID, xfCmbCompanyID, xfChbIsWithTime, xfLblStart,
                 xfDatTimPicStartDate, xfLblEnd, xfDatTimPicEndTime, xfBtnSelect, xfBtnReSet, xfbtnClose });
             // Screens that move the company box onto the buttons' place still show (and click) 查询, 重置 and 关闭 above it.
@@ -102,7 +102,7 @@ namespace MELVIMEX.UI.Win.Common
         {
             XFButton button = new XFButton();
             button.Text = text;
-            button.SetBounds(x, 5, 75, 23);
+            button.SetBounds(x, 5, 45, 23);
             return button;
         }
 
