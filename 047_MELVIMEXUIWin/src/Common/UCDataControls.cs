@@ -117,7 +117,7 @@ namespace MELVIMEX.UI.Win.Common
                 labels[i] = new XFLable();
                 labels[i].Text = "自定义" + (i + 1);
                 labels[i].AutoSize = false;
-                labels[i].Size = new Size(70, 21);
+                labels[i].Size = new Size(64, 21);
                 labels[i].TextAlign = ContentAlignment.MiddleRight;
                 inputs[i].Width = 120;
                 flow.Controls.Add(labels[i]);

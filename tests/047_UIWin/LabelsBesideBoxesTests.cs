@@ -1,0 +1,39 @@
+using System.Drawing;
+using System.Windows.Forms;
+using MELVIMEX.UI.Win.Common;
+using Xunit;
+
+namespace Tests.UIWin
+{
+    /// <summary>
+    /// Labels and buttons where the screens' designers put them: 销售收款统计 (a report that moves 结束 and 查询 only) shows
+    /// 结束 beside its date and its three buttons apart; a bill's 自定义 labels share their row with their boxes.
+    /// </summary>
+    public class LabelsBesideBoxesTests
+    {
+        [Fact]
+        public void ReportShowsEndBesideItsDateAndItsButtonsApart()
+        {
+            using (var form = (SearchListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CW_GatheringStatisticsView"))
+            {
+                Assert.True(form.xfLblEnd.Right <= form.xfDatTimPicEndTime.Left, "结束 covers its date");
+                Assert.True(form.xfBtnSelect.Right <= form.xfBtnReSet.Left, "重置 covers 查询");
+                Assert.True(form.xfBtnReSet.Right <= form.xfbtnClose.Left, "关闭 covers 重置");
+            }
+        }
+
+        [Fact]
+        public void EachDefItemLabelSharesItsRowWithItsBox()
+        {
+            using (var form = new Form { Width = 900, Height = 200 })
+            {
+                var items = new UCBillDefItems { Size = new Size(792, 84) }; // as the bills' designers size it
+                form.Controls.Add(items);
+                form.Show();
+                Control flow = items.XFPanelTop.Controls[0];
+                for (int i = 0; i < flow.Controls.Count; i += 2)
+                    Assert.InRange(flow.Controls[i + 1].Top, flow.Controls[i].Top, flow.Controls[i].Bottom - 1); // the box starts in its label's row
+            }
+        }
+    }
+}
