@@ -134,7 +134,7 @@ namespace DIYClient
             this.lblServerName.ForeColor = Color.Black;
             this.lblServerName.Location = new Point(21, 32);
             this.lblServerName.Name = "lblServerName";
-            this.lblServerName.Size = new Size(47, 12);
+            this.lblServerName.Size = new Size(47, 15);
             this.lblServerName.TabIndex = 23;
             this.lblServerName.Text = "服务器";
             this.lblServerName.TextAlign = ContentAlignment.MiddleRight;
@@ -146,7 +146,7 @@ namespace DIYClient
             this.lblAccSet.ForeColor = Color.Black;
             this.lblAccSet.Location = new Point(21, 62);
             this.lblAccSet.Name = "lblAccSet";
-            this.lblAccSet.Size = new Size(47, 12);
+            this.lblAccSet.Size = new Size(47, 15);
             this.lblAccSet.TabIndex = 17;
             this.lblAccSet.Text = "账  套";
             this.lblAccSet.TextAlign = ContentAlignment.MiddleRight;

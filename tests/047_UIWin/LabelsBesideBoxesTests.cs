@@ -7,7 +7,8 @@ namespace Tests.UIWin
 {
     /// <summary>
     /// Labels and buttons where the screens' designers put them: 销售收款统计 (a report that moves 结束 and 查询 only) shows
-    /// 结束 beside its date and its three buttons apart; a bill's 自定义 labels share their row with their boxes.
+    /// 结束 beside its date and its three buttons apart; a bill's 自定义 labels share their row with their boxes; the DIY
+    /// client's login (003, plain labels in 宋体 9) draws 服务器 and 账套.
     /// </summary>
     public class LabelsBesideBoxesTests
     {
@@ -34,6 +35,25 @@ namespace Tests.UIWin
                 for (int i = 0; i < flow.Controls.Count; i += 2)
                     Assert.InRange(flow.Controls[i + 1].Top, flow.Controls[i].Top, flow.Controls[i].Bottom - 1); // the box starts in its label's row
             }
+        }
+
+        [Fact]
+        public void DIYClientLoginDrawsServerAndAccountLabels()
+        {
+            using (var form = new DIYClient.frmMain())
+                foreach (string name in new[] { "lblServerName", "lblAccSet" })
+                {
+                    Control label = form.Controls.Find(name, true)[0];
+                    int dark = 0;
+                    using (var bitmap = new Bitmap(label.Width, label.Height))
+                    {
+                        label.DrawToBitmap(bitmap, new Rectangle(Point.Empty, label.Size));
+                        for (int x = 0; x < bitmap.Width; x++)
+                            for (int y = 0; y < bitmap.Height; y++)
+                                if (bitmap.GetPixel(x, y).GetBrightness() < 0.5f) dark++;
+                    }
+                    Assert.True(dark > 0, name + " drew nothing");
+                }
         }
     }
 }
