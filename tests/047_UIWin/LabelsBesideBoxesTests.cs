@@ -7,7 +7,8 @@ namespace Tests.UIWin
 {
     /// <summary>
     /// Labels and buttons where the screens' designers put them: 销售收款统计 (a report that moves 结束 and 查询 only) shows
-    /// 结束 beside its date and its three buttons apart; a bill's 自定义 labels share their row with their boxes; the DIY
+    /// 结束 beside its date and its three buttons apart; the filter controls a report's designer leaves where the base puts them
+    /// clear the ones it moves; a bill's 自定义 labels share their row with their boxes; the DIY
     /// client's login (003, plain labels in 宋体 9) draws 服务器 and 账套.
     /// </summary>
     public class LabelsBesideBoxesTests
@@ -20,6 +21,21 @@ namespace Tests.UIWin
                 Assert.True(form.xfLblEnd.Right <= form.xfDatTimPicEndTime.Left, "结束 covers its date");
                 Assert.True(form.xfBtnSelect.Right <= form.xfBtnReSet.Left, "重置 covers 查询");
                 Assert.True(form.xfBtnReSet.Right <= form.xfbtnClose.Left, "关闭 covers 重置");
+            }
+        }
+
+        [Theory]
+        [InlineData("CW_SupPaymentStatisticsView")] // 预付款单统计 moves 开始 and its date only
+        [InlineData("CG_ApplyDtlStatisticsView")]   // 申购明细统计 moves 结束 but not 开始
+        public void ReportFilterControlsTheDesignerLeavesDoNotOverlap(string view)
+        {
+            using (var form = (SearchListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View." + view))
+            {
+                Control[] controls = { form.xfLblInCmpID, form.xfCmbCompanyID, form.xfChbIsWithTime, form.xfLblStart, form.xfDatTimPicStartDate,
+                    form.xfLblEnd, form.xfDatTimPicEndTime, form.xfBtnSelect, form.xfBtnReSet, form.xfbtnClose };
+                for (int i = 0; i < controls.Length; i++)
+                    for (int j = i + 1; j < controls.Length; j++)
+                        Assert.False(controls[i].Bounds.IntersectsWith(controls[j].Bounds), controls[i].Text + "/" + i + " overlaps " + controls[j].Text + "/" + j);
             }
         }
 

@@ -53,21 +53,21 @@ namespace MELVIMEX.UI.Win.Common
             xfSplitContainer2.FixedPanel = FixedPanel.Panel1;
             xfDataGridView = CopyMulitDataBase.NewGrid("xfDataGridView");
             xfSplitContainer2.Panel2.Controls.Add(xfDataGridView);
-            xfLblInCmpID = NewLabel("公司", 8);
+            xfLblInCmpID = NewLabel("公司", 430);
             xfCmbCompanyID = new XFComboBox();
             xfCmbCompanyID.DropDownStyle = ComboBoxStyle.DropDownList;
-            xfCmbCompanyID.SetBounds(60, 6, 150, 21);
+            xfCmbCompanyID.SetBounds(489, 6, 142, 21);
             xfChbIsWithTime = new XFCheckBox();
-            xfChbIsWithTime.SetBounds(220, 8, 15, 14);
-            xfLblStart = NewLabel("开始", 238);
+            xfChbIsWithTime.SetBounds(8, 8, 15, 14);
+            xfLblStart = NewLabel("开始", 26);
             xfDatTimPicStartDate = new XFDateTimePicker();
             xfDatTimPicStartDate.Format = DateTimePickerFormat.Short;
-            xfDatTimPicStartDate.SetBounds(290, 6, 100, 21);
+            xfDatTimPicStartDate.SetBounds(76, 6, 100, 21);
             xfDatTimPicStartDate.Value = DateTime.Today.AddDays(-SysParameter.SelectDays);
-            xfLblEnd = NewLabel("结束", 392);
+            xfLblEnd = NewLabel("结束", 245);
             xfDatTimPicEndTime = new XFDateTimePicker();
             xfDatTimPicEndTime.Format = DateTimePickerFormat.Short;
-            xfDatTimPicEndTime.SetBounds(444, 6, 100, 21);
+            xfDatTimPicEndTime.SetBounds(276, 6, 100, 21);
             xfBtnSelect = NewButton("查询", 648);
             xfBtnReSet = NewButton("重置", 697);
             xfbtnClose = NewButton("关闭", 748);
@@ -94,7 +94,7 @@ namespace MELVIMEX.UI.Win.Common
             label.Text = text;
             label.AutoSize = true;
             label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            label.SetBounds(x, 6, 50, 21);
+            label.SetBounds(x, 9, 50, 21);
             return label;
         }
 
