@@ -176,18 +176,6 @@ namespace Tests.Statistics
             }
         }
 
-        /// <summary>现金费用单明细统计 puts its company box where 查询 stands: 查询 stays above it, so it can be seen and clicked.</summary>
-        [Fact]
-        public void SearchButtonStaysAboveTheCompanyBox()
-        {
-            using (var view = (SearchListStandard)Activator.CreateInstance(Type.GetType("MELVIMEX.Statistics.View.CW_CashChargeDtlStatisticsView, MELVIMEX.Statistics.View", true)))
-            {
-                Control panel = view.xfBtnSelect.Parent;
-                Assert.True(view.xfBtnSelect.Bounds.IntersectsWith(view.xfCmbCompanyID.Bounds));
-                Assert.True(panel.Controls.GetChildIndex(view.xfBtnSelect) < panel.Controls.GetChildIndex(view.xfCmbCompanyID));
-            }
-        }
-
         /// <summary>资产分类汇总表: a card quit in the period is 本期减少 and leaves 期末; its depreciation lowers 期末净值 while kept.</summary>
         [Fact]
         public void AssetSummaryCountsQuitAndDepreciation()

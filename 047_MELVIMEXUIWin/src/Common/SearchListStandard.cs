@@ -73,8 +73,6 @@ namespace MELVIMEX.UI.Win.Common
             xfbtnClose = NewButton("关闭", 748);
             xfSplitContainer2.Panel1.Controls.AddRange(new Control[] { xfLblInCmpID, xfCmbCompanyID, xfChbIsWithTime, xfLblStart,
                 xfDatTimPicStartDate, xfLblEnd, xfDatTimPicEndTime, xfBtnSelect, xfBtnReSet, xfbtnClose });
-            // Screens that move the company box onto the buttons' place still show (and click) 查询, 重置 and 关闭 above it.
-            foreach (Control button in new Control[] { xfBtnSelect, xfBtnReSet, xfbtnClose }) button.BringToFront();
             Controls.Add(xfSplitContainer2);
             Controls.Add(tbrSearch);
 
