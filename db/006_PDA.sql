@@ -1331,12 +1331,10 @@ BEGIN
   IF NOT EXISTS (SELECT 1 FROM SC_FlowCard WHERE InFlowCardID = p_InFlowCardID AND IFNULL(Dr, 0) <> 1) THEN
     SELECT 0 AS SysNo, '工序处理单不存在' AS Message;
   ELSE
-    INSERT INTO SC_FlowCardSend (SendID, InFlowCardID, DoDate, DealUser, Next_InWorkOperationID, WorkOperationName,
+    INSERT INTO SC_FlowCardSend (SendID, InFlowCardID, DoDate, DealUser, Next_InWorkOperationID,
       Quantity_Y, Quantity_N, SendType, Dr, IsStorage)
     VALUES (p_SendID, p_InFlowCardID, NOW(), p_DealUser,
       p_Next_InWorkOperationID,
-      IF(p_SendType = 2, (SELECT WareHouseName FROM Base_WareHouse WHERE InWareHouseID = p_Next_InWorkOperationID),
-        (SELECT WorkOperationName FROM SC_WorkOperation WHERE InWorkOperationID = p_Next_InWorkOperationID)),
       0, 0, p_SendType, 0, 0);
     SELECT LAST_INSERT_ID() AS SysNo, '' AS Message;
   END IF;
@@ -1461,7 +1459,9 @@ BEGIN
       AND TABLE_NAME IN ('SC_FlowCardSend', 'SC_FlowCard', 'SC_WorkOperation', 'Base_Goods')) = 4 THEN
     EXECUTE IMMEDIATE 'CREATE OR REPLACE VIEW v_SC_FlowCardSend AS
 SELECT s.SysNo, s.SendID, s.InFlowCardID, f.FlowCardID, f.InWorkOperationID AS Pre_InWorkOperationID,
-  o.WorkOperationName AS Pre_WorkOperationName, f.InGoodsID, g.GoodsName, s.WorkOperationName, s.Quantity_Y, s.Quantity_N,
+  o.WorkOperationName AS Pre_WorkOperationName, f.InGoodsID, g.GoodsName,
+  IF(s.SendType = 2, (SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = s.Next_InWorkOperationID),
+    (SELECT n.WorkOperationName FROM SC_WorkOperation n WHERE n.InWorkOperationID = s.Next_InWorkOperationID)) AS WorkOperationName, s.Quantity_Y, s.Quantity_N,
   s.DoDate, (SELECT u.UserName FROM Base_User u WHERE u.InUserID = s.DealUser) AS UserName, s.Next_InWorkOperationID, s.SendType
 FROM SC_FlowCardSend s JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID
 LEFT JOIN SC_WorkOperation o ON o.InWorkOperationID = f.InWorkOperationID

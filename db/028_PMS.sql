@@ -304,7 +304,6 @@ CREATE TABLE IF NOT EXISTS SC_FlowCardSend (
   DoDate DATETIME,
   DealUser INT,
   Next_InWorkOperationID INT,
-  WorkOperationName VARCHAR(200),
   Quantity_Y DECIMAL(18,4),
   Quantity_N DECIMAL(18,4),
   Remark VARCHAR(100),
@@ -333,9 +332,10 @@ CREATE TABLE IF NOT EXISTS SC_FlowCardProcessScan (
   SubInGoodsID INT,
   Dr TINYINT(1) DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
--- SC_FlowCard.cs's load selects the user, goods and post names unqualified from its joins: the tables don't hold them.
+-- SC_FlowCard.cs's load selects the user, goods and post names unqualified from its joins, and a send's next step or
+-- warehouse as WorkOperationName: the tables don't hold them.
 ALTER TABLE SC_FlowCardAccept DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS GoodsName;
-ALTER TABLE SC_FlowCardSend DROP COLUMN IF EXISTS UserName;
+ALTER TABLE SC_FlowCardSend DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS WorkOperationName;
 ALTER TABLE SC_FlowCardProcessScan DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS WorkPostName, DROP COLUMN IF EXISTS MainGoodsName, DROP COLUMN IF EXISTS SubGoodsName;
 
 CREATE TABLE IF NOT EXISTS SC_TakeMaterials (
@@ -512,6 +512,21 @@ CREATE OR REPLACE VIEW v_SC_FlowCardSendStorage AS
 SELECT s.*, f.FlowCardID, f.FlowCardNo, f.InGoodsID, f.InMPSID, f.InManArrangerID, f.InWorkOperationID AS FlowCardInWorkOperationID
 FROM SC_FlowCardSend s JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID
 WHERE IFNULL(s.Dr, 0) <> 1 AND IFNULL(f.Dr, 0) <> 1;
+-- 生产入库 > 引用加工流程卡 (029 SC_FlowCardCopyDialog's lines, read by the card's InFlowCardID; 019 CK_ManufactureInBillView
+-- puts the chosen one on the bill): a card's sends to a warehouse (SendType 2, the warehouse in Next_InWorkOperationID) that
+-- no live in-bill line has taken yet (RelBillTableName 'SC_FlowCard', RelSysNo, as the dialog's condition on the cards).
+CREATE OR REPLACE VIEW SC_FlowCardSendStorage AS
+SELECT s.SysNo, s.SendID, s.InFlowCardID, s.DoDate, s.DealUser, u.UserName, s.Next_InWorkOperationID AS InWareHouseID, w.WareHouseName,
+  s.Quantity_Y, s.Quantity_N, s.Remark, s.SendType, f.InGoodsID, g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.GoodsTypeName,
+  g.Spec, g.Model, g.PassDays, g.InUnitID, g.UnitName, g.MemoryCode, g.weight, g.height, g.Width, g.Length, g.StockMostCount,
+  g.StockLeastCount, g.IsStorageFIFO, g.PurchasePrice, g.CostMethod, g.InGoodsCustomAID, g.InGoodsCustomBID, g.ProcessLineName,
+  g.WorkOperationName
+FROM SC_FlowCardSend s JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID
+LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = f.InGoodsID
+LEFT JOIN Base_User u ON u.InUserID = s.DealUser
+LEFT JOIN Base_WareHouse w ON w.InWareHouseID = s.Next_InWorkOperationID
+WHERE s.SendType = 2 AND IFNULL(s.Dr, 0) <> 1 AND IFNULL(f.Dr, 0) <> 1
+  AND NOT EXISTS (SELECT 1 FROM CK_StorageInBillDtl d WHERE d.RelBillTableName = 'SC_FlowCard' AND d.RelSysNo = s.SysNo AND IFNULL(d.Dr, 0) <> 1);
 
 -- A processing bill's lines with the bill's plan, flow card and BOM version (SC_ProcessingCopyDialog's lines: 派工单, 生产领料单)
 CREATE OR REPLACE VIEW v_SC_ProcessingDtl AS
@@ -927,13 +942,17 @@ BEGIN
   ORDER BY s.ScanDate, s.SysNo;
 END;;
 
--- Flow-card send lines (send type 入库) not yet in stock; p_Filter: T-SQL condition
+-- Flow cards with sends to a warehouse not yet taken in (SC_FlowCardSendStorage), as 029 SC_FlowCardCopyDialog lists them;
+-- p_Filter: T-SQL condition on SC_FlowCard
 CREATE OR REPLACE PROCEDURE proc_GetNeedStorageFlowCard(p_Filter TEXT)
 BEGIN
-  CALL Sys_RunList('SELECT * FROM (SELECT v.*, g.GoodsID, g.GoodsName, g.Spec, g.Model, g.UnitName, g.InUnitID
-    FROM v_SC_FlowCardSendStorage v LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = v.InGoodsID
-    WHERE IFNULL(v.IsStorage, 0) = 0 AND IFNULL(v.Quantity_Y, 0) - IFNULL(v.FinishQuantity, 0) > 0) AS SC_FlowCard WHERE 1=1',
-    p_Filter, '', 'ORDER BY DoDate DESC');
+  CALL Sys_RunList('SELECT * FROM (SELECT f.InFlowCardID, f.FlowCardID, f.FlowCardNo, f.InManArrangerID,
+      (SELECT a.ManArrangerID FROM SC_ManArrange a WHERE a.InManArrangerID = f.InManArrangerID) AS ManArrangerID, f.InWorkOperationID,
+      (SELECT o.WorkOperationName FROM SC_WorkOperation o WHERE o.InWorkOperationID = f.InWorkOperationID) AS WorkOperationName,
+      f.InGoodsID, (SELECT g.GoodsName FROM Base_Goods g WHERE g.InGoodsID = f.InGoodsID) AS GoodsName, f.IsFinish, f.Remark,
+      f.DoBillUser, (SELECT u.UserName FROM Base_User u WHERE u.InUserID = f.DoBillUser) AS DoBillUserName, f.DoBillDate
+    FROM SC_FlowCard f WHERE IFNULL(f.Dr, 0) <> 1 AND f.InFlowCardID IN (SELECT InFlowCardID FROM SC_FlowCardSendStorage)) AS SC_FlowCard WHERE 1=1',
+    p_Filter, '', 'ORDER BY DoBillDate DESC, FlowCardID DESC');
 END;;
 
 -- 单据是否被引用 (029 SC_FlowCardView, before deleting a send or an accept line): the number of live rows that use the
