@@ -1332,10 +1332,10 @@ BEGIN
     SELECT 0 AS SysNo, '工序处理单不存在' AS Message;
   ELSE
     INSERT INTO SC_FlowCardSend (SendID, InFlowCardID, DoDate, DealUser, Next_InWorkOperationID,
-      Quantity_Y, Quantity_N, SendType, Dr, IsStorage)
+      Quantity_Y, Quantity_N, SendType, Dr)
     VALUES (p_SendID, p_InFlowCardID, NOW(), p_DealUser,
       p_Next_InWorkOperationID,
-      0, 0, p_SendType, 0, 0);
+      0, 0, p_SendType, 0);
     SELECT LAST_INSERT_ID() AS SysNo, '' AS Message;
   END IF;
 END;;

@@ -309,8 +309,7 @@ CREATE TABLE IF NOT EXISTS SC_FlowCardSend (
   Remark VARCHAR(100),
   SendType VARCHAR(200),
   FinishQuantity DECIMAL(18,4),
-  Dr TINYINT(1) DEFAULT 0,
-  IsStorage TINYINT(1) DEFAULT 0
+  Dr TINYINT(1) DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS SC_FlowCardSendBarCode (
@@ -333,9 +332,9 @@ CREATE TABLE IF NOT EXISTS SC_FlowCardProcessScan (
   Dr TINYINT(1) DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
 -- SC_FlowCard.cs's load selects the user, goods and post names unqualified from its joins, and a send's next step or
--- warehouse as WorkOperationName: the tables don't hold them.
+-- warehouse as WorkOperationName: the tables don't hold them. Nor does a send hold IsStorage, which no code reads.
 ALTER TABLE SC_FlowCardAccept DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS GoodsName;
-ALTER TABLE SC_FlowCardSend DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS WorkOperationName;
+ALTER TABLE SC_FlowCardSend DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS WorkOperationName, DROP COLUMN IF EXISTS IsStorage;
 ALTER TABLE SC_FlowCardProcessScan DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS WorkPostName, DROP COLUMN IF EXISTS MainGoodsName, DROP COLUMN IF EXISTS SubGoodsName;
 
 CREATE TABLE IF NOT EXISTS SC_TakeMaterials (
