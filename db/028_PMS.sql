@@ -506,7 +506,7 @@ LEFT JOIN Base_GoodsCustomB b ON b.InGoodsCustomBID = g.InGoodsCustomBID
 LEFT JOIN SC_WorkOperation o ON o.InWorkOperationID = g.InWorkOperationID
 LEFT JOIN SC_ProcessLine l ON l.InProcessLineID = g.InProcessLineID;
 
--- Flow-card send lines not yet put in stock (CK 生产入库 copies them)
+-- Flow-card send lines with their card (Get_SCFlowdCardSend reads one by SysNo for a 生产入库单 019 makes from it)
 CREATE OR REPLACE VIEW v_SC_FlowCardSendStorage AS
 SELECT s.*, f.FlowCardID, f.FlowCardNo, f.InGoodsID, f.InMPSID, f.InManArrangerID, f.InWorkOperationID AS FlowCardInWorkOperationID
 FROM SC_FlowCardSend s JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID
