@@ -521,7 +521,7 @@ namespace MELVIMEX.UI.Win.Common
 
         /// <summary>
         /// 本行金额：原金额=单价*数量；折扣按十分制（0 或空为不打折），金额=折扣/10*数量*单价，
-        /// 折让=(10-折扣)/10*数量*单价；税额=金额*税率/100；价税合计=金额+税额。
+        /// 折让=(10-折扣)/10*数量*单价；税额=金额*税率/100；价税合计=金额+税额；实际价=价税合计/数量(数量大于0时，如表头折扣率)。
         /// 盘点单的行(有盈亏数量)不算：其盈亏数量、盈亏金额(TotalMoney)由盘点画面按实际数量-账面数量算，这里如 .NET 在行改变时引发 DataBindingComplete(Mono 不引发)让画面重算
         /// </summary>
         private void CalculateLine(DataGridViewRow row)
@@ -543,6 +543,7 @@ namespace MELVIMEX.UI.Win.Common
             SetCell(row, "AmountMoney", amount);
             if (this.Columns.Contains("TaxRate")) SetCell(row, "TaxMoney", tax);
             SetCell(row, "TotalMoney", amount + tax);
+            if (quantity > 0) SetCell(row, "RealPrice", (amount + tax) / quantity);
         }
 
         private void CalculateTotal()
