@@ -57,6 +57,8 @@ namespace MELVIMEX.UI.Win.Common
             tsBtn_Execute = new ToolStripDropDownButton("单据处理");
             tsBtn_Execute.Name = "tsBtn_Execute";
             tsBtn_Execute.Visible = false;
+            // 画面加了单据处理的菜单项就显示(流程卡在 Init 里先查有无菜单项再加)
+            tsBtn_Execute.DropDown.ItemAdded += delegate { tsBtn_Execute.Visible = true; tsSepExecuteHeader.Visible = true; };
             tsBtn_Report = NewButton("tsBtn_Report", "打印");
             tsBtn_Exit = NewButton("tsBtn_Exit", "关闭");
             tbrEditBase.Items.AddRange(new ToolStripItem[] { tsBtn_New, tsBtn_Modify, tsBtn_Save, tsBtn_Delete, tsBtn_Copy,

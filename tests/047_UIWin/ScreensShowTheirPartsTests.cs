@@ -1,0 +1,36 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using MELVIMEX.UI.Win.Common;
+using Xunit;
+
+namespace Tests.UIWin
+{
+    /// <summary>
+    /// Parts the framework shows on the screens: the flow card's 单据处理 (its items added in its Init), the 已审核 stamp off the
+    /// title of a bill whose designer gives it no place, the totals strip's caption as the grid's, and 注册软件's buttons.
+    /// </summary>
+    [Collection("SysParameter")]
+    public class ScreensShowTheirPartsTests : IClassFixture<ScreenAccount>
+    {
+        public ScreensShowTheirPartsTests(ScreenAccount db) { }
+
+        [Fact]
+        public void FlowCardOffersBillProcessingWithItsSends()
+        {
+            // 生产 > 生产流转卡: SetBillMeun checks for items before it adds 接收上工序半成品, 报送入库 ...
+            var view = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.View.SC_FlowCardView");
+            try
+            {
+                view.Init();
+
+                Assert.True(view.tsBtn_Execute.Available, "单据处理 hidden");
+                Assert.Contains("报送入库", view.tsBtn_Execute.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+    }
+}
