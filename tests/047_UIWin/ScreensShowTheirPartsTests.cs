@@ -32,5 +32,30 @@ namespace Tests.UIWin
                 view.Dispose();
             }
         }
+
+        static Rectangle InPanel(Control control, Control panel)
+        {
+            Rectangle r = control.Bounds;
+            for (Control c = control.Parent; c != panel; c = c.Parent) r.Offset(c.Location);
+            return r;
+        }
+
+        [Theory]
+        [InlineData("MELVIMEX.CW.View", "MELVIMEX.CW.View.View.CW_PaymentView")]   // 采购付款单
+        [InlineData("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetServiceView")] // 资产维修单
+        public void ApprovalStampLeavesTheTitleClear(string library, string className)
+        {
+            var view = (EditStardardForm)Function.GetInstance.GetBaseForm(library, className);
+            try
+            {
+                Control title = view.pnlBaseInfo.Controls.Find("xfLblTitle", true)[0];
+
+                Assert.False(InPanel(view.xfPicBoxRatifState, view.pnlBaseInfo).IntersectsWith(InPanel(title, view.pnlBaseInfo)), "已审核 on " + title.Text);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
     }
 }

@@ -26,6 +26,7 @@ namespace MELVIMEX.UI.Win.Common
         {
             xfPicBoxRatifState = new PictureBox();
             xfPicBoxRatifState.Name = "xfPicBoxRatifState";
+            xfPicBoxRatifState.Location = new System.Drawing.Point(176, 5); // 不设位置的画面: 放在设位置的画面最常放的地方, 标题右边
             xfPicBoxRatifState.Size = new System.Drawing.Size(90, 40);
             xfPicBoxRatifState.BackColor = System.Drawing.Color.Transparent;
             xfPicBoxRatifState.Visible = false;
