@@ -57,5 +57,24 @@ namespace Tests.UIWin
                 view.Dispose();
             }
         }
+
+        [Fact]
+        public void OutBillTotalsStripNamesTheBillQuantityAsItsGrid()
+        {
+            // 销售发货出库单: the grid calls virtualQuantity 单据数量 (and Quantity 实际数量)
+            var view = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.CK.View", "MELVIMEX.CK.View.View.CK_StorageOutBillView");
+            try
+            {
+                view.Init();
+                var grid = (DataGridView)view.Controls.Find("xfdgCK_StorageOutBillDtl", true)[0];
+                var strip = (UCBillQtyMoney)view.Controls.Find("ucBillQtyMoney1", true)[0];
+
+                Assert.Equal(grid.Columns["virtualQuantity"].HeaderText, strip.xfLblTotalVirtualQuantity.Text);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
     }
 }

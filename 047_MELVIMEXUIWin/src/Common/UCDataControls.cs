@@ -183,7 +183,7 @@ namespace MELVIMEX.UI.Win.Common
             flow.Dock = DockStyle.Fill;
             XFLable lbl;
             xfPanelTotalQuantity = Item(flow, "总数量", out lbl, out txtQuantity);
-            xfPanelTotalVirtualQuantity = Item(flow, "实际数量", out xfLblTotalVirtualQuantity, out txtVirtual);
+            xfPanelTotalVirtualQuantity = Item(flow, "单据数量", out xfLblTotalVirtualQuantity, out txtVirtual);
             xfPanelFinishQuantity = Item(flow, "完成数量", out lbl, out txtFinish);
             xfPanelTotalMainMoney = Item(flow, "金额", out xfLblTotalMainMoney, out xfDecTxtBoxTotalMainMoney);
             xfPanelTotalTaxMoney = Item(flow, "税额", out xfLblTotalTaxMoney, out xfDecTxtBoxTotalTaxMoney);
