@@ -121,9 +121,9 @@ namespace TraceBackRecall
             // 
             this.xfBtnRegister.Enabled = false;
             this.xfBtnRegister.Font = new Font("宋体", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.xfBtnRegister.Location = new Point(173, 420);
+            this.xfBtnRegister.Location = new Point(173, 418);
             this.xfBtnRegister.Name = "xfBtnRegister";
-            this.xfBtnRegister.Size = new Size(94, 23);
+            this.xfBtnRegister.Size = new Size(94, 27);
             this.xfBtnRegister.TabIndex = 11;
             this.xfBtnRegister.Text = "注册";
             this.xfBtnRegister.UseVisualStyleBackColor = true;
@@ -132,9 +132,9 @@ namespace TraceBackRecall
             // xfBtnCancel
             // 
             this.xfBtnCancel.Font = new Font("宋体", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.xfBtnCancel.Location = new Point(311, 420);
+            this.xfBtnCancel.Location = new Point(311, 418);
             this.xfBtnCancel.Name = "xfBtnCancel";
-            this.xfBtnCancel.Size = new Size(94, 23);
+            this.xfBtnCancel.Size = new Size(94, 27);
             this.xfBtnCancel.TabIndex = 12;
             this.xfBtnCancel.Text = "关闭";
             this.xfBtnCancel.UseVisualStyleBackColor = true;

@@ -76,5 +76,25 @@ namespace Tests.UIWin
                 view.Dispose();
             }
         }
+
+        [Fact]
+        public void RegisterDrawsItsButtonsText()
+        {
+            // 帮助 > 注册软件: 注册 and 关闭 in 宋体 11.25
+            using (var form = new TraceBackRecall.Register())
+                foreach (string name in new[] { "xfBtnRegister", "xfBtnCancel" })
+                {
+                    Control button = form.Controls.Find(name, true)[0];
+                    int dark = 0;
+                    using (var bitmap = new Bitmap(button.Width, button.Height))
+                    {
+                        button.DrawToBitmap(bitmap, new Rectangle(Point.Empty, button.Size));
+                        for (int x = 4; x < bitmap.Width - 4; x++)
+                            for (int y = 4; y < bitmap.Height - 4; y++)
+                                if (bitmap.GetPixel(x, y).GetBrightness() < 0.7f) dark++; // 注册 is disabled: grey text
+                    }
+                    Assert.True(dark > 0, name + " drew no text");
+                }
+        }
     }
 }
