@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
+using MELVIMEX.CK.View.View;
 using MELVIMEX.UI.Win.Common;
 using Xunit;
 
@@ -11,7 +12,8 @@ namespace Tests.UIWin
     [Collection("SysParameter")]
     public class BillTotalsFollowLinesTests : IClassFixture<ScreenAccount>
     {
-        public BillTotalsFollowLinesTests(ScreenAccount db) { }
+        readonly ScreenAccount db;
+        public BillTotalsFollowLinesTests(ScreenAccount db) { this.db = db; }
 
         static T Field<T>(Form form, string name)
         {
@@ -66,6 +68,36 @@ namespace Tests.UIWin
                 Assert.Equal(4m, Field<UCBillQtyMoney>(view, "ucBillQtyMoney1").TotalQuantity);
                 Assert.Equal(4m, Convert.ToDecimal(view.MainRow["TotalQuantity"]));
                 Assert.Equal(10m, Convert.ToDecimal(view.MainRow["TotalAmountMoney"]));
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void InBillMadeBeforeShownTakesItsLinesTotals()
+        {
+            // 导出码 > 生成采购收货入库单: the bill's line and totals are made before the screen is shown (4 codes x 55)
+            db.Run(ScreenAccount.Name, "update Base_Goods set PurchasePrice=55 where InGoodsID=701");
+            db.Run(ScreenAccount.Name, "insert into Code_ApplyBarCode (InApplyBarCodeID, ApplyBarCodeID, InGoodsID, Dr) values (951, 'A951', 701, 0)");
+            for (int i = 1; i <= 4; i++)
+                db.Run(ScreenAccount.Name, "insert into Code_OperationInStorage (BarCodeValue, Layer, Quantity, InGoodsID, InApplyBarCodeID) values (@c, 1, 1, 701, 951)", "@c", "C951" + i);
+            CK_StorageInBillView view = new CK_StorageInBillView();
+            try
+            {
+                view.FunctionID = "CK_StorageInBillView";
+                view.InApplyBarCodeID = 951;
+                view.Init();
+                view.NewOpenBill();
+                view.EndEdit();
+                view.Show();
+                Application.DoEvents();
+                view.EndEdit();
+
+                Assert.Equal(220m, ((UCBillQtyMoney)typeof(CK_InBillView).GetField("ucBillQtyMoney1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TotalAmountMoney);
+                Assert.Equal(4m, Convert.ToDecimal(view.MainRow["TotalQuantity"]));
+                Assert.Equal(220m, Convert.ToDecimal(view.MainRow["TotalAmountMoney"]));
             }
             finally
             {

@@ -223,7 +223,8 @@ namespace MELVIMEX.UI.Win.Common
 
         /// <summary>
         /// 显示合计; 改变时引发 changed, 按 OnPropertyChanged 绑定的单据表头列随之写回。表头已是此值(绑定推来的)时不引发:
-        /// Mono 推值时也写回, 只是打开的单据会变成已修改。按明细重算时表头为空(新单据)也写回, 合计 0 存为 0
+        /// Mono 推值时也写回, 只是打开的单据会变成已修改。按明细重算时表头为空(新单据)也写回, 合计 0 存为 0;
+        /// 绑定还没生效(画面显示前代码做的单据, 如导出码生成的采购收货入库单)时直接写进表头行, 否则显示时表头的 0 推回合计条
         /// </summary>
         private void Set(TextBox box, decimal value, string property, EventHandler changed)
         {
@@ -232,9 +233,10 @@ namespace MELVIMEX.UI.Win.Common
             if (shown && !calculating) return;
             box.Text = text;
             Binding b = DataBindings[property];
-            DataRowView row = b != null && b.IsBinding && b.BindingManagerBase.Position >= 0 && b.BindingManagerBase.Position < b.BindingManagerBase.Count
-                ? b.BindingManagerBase.Current as DataRowView : null;
+            BindingManagerBase bm = b == null ? null : b.IsBinding ? b.BindingManagerBase : calculating && BindingContext != null ? BindingContext[b.DataSource, b.BindingMemberInfo.BindingPath] : null;
+            DataRowView row = bm != null && bm.Position >= 0 && bm.Position < bm.Count ? bm.Current as DataRowView : null;
             object held = row == null ? null : row[b.BindingMemberInfo.BindingField];
+            if (row != null && !b.IsBinding) { if (QConvert.ToDecimal(held) != value || held is DBNull) row[b.BindingMemberInfo.BindingField] = value; return; }
             if (changed != null && (row == null ? !shown : QConvert.ToDecimal(held) != value || calculating && held is DBNull))
             {
                 changed(this, EventArgs.Empty);
