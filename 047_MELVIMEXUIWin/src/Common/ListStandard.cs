@@ -40,6 +40,7 @@ namespace MELVIMEX.UI.Win.Common
 
         public ListStandard()
         {
+            ClientSize = new System.Drawing.Size(792, 566); // 设计器中的大小: 各列表的树宽(SplitterDistance)按此宽度设, 随窗体按比例伸缩
             tbrList = new System.Windows.Forms.ToolStrip();
             tsBtn_New = NewButton("tsBtn_New", "新建");
             tsBtn_Open = NewButton("tsBtn_Open", "打开");
