@@ -34,6 +34,7 @@ namespace MELVIMEX.UI.Win.Common
 
         public EditBaseForm()
         {
+            ClientSize = new System.Drawing.Size(792, 566); // 设计器中的大小: 不设 pnlBaseInfo 大小的单据按此宽度摆放靠右的控件
             tbrEditBase = new System.Windows.Forms.ToolStrip();
             tsBtn_New = NewButton("tsBtn_New", "新建");
             tsBtn_Modify = NewButton("tsBtn_Modify", "修改");
