@@ -241,7 +241,7 @@ namespace MELVIMEX.UI.Win.Common
         {
             xfBtnImport = new Button();
             xfBtnImport.Text = "导入条码";
-            xfBtnImport.Dock = DockStyle.Fill;
+            xfBtnImport.SetBounds(391, 30, 75, 23); // 不铺满: 窗体放在本控件上的链接(下载条码采集文件模板)不被盖住
             xfBtnImport.Click += new EventHandler(xfBtnImport_Click);
             Controls.Add(xfBtnImport);
         }
