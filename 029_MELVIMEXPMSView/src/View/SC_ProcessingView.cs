@@ -493,6 +493,15 @@ namespace MELVIMEX.PMS.View.View
 
             SetDataGridViewColumn.SetDgvAllowUserToDeleteRows(this.xfdgSC_ProcessingDtl, OperationType);
         }
+
+        /// <summary>
+        /// 审核后生产计划单的已下达数量加上加工数量, 撤销审核后减去
+        /// </summary>
+        public override void RatifyCompelete(bool isRatify)
+        {
+            _SC_ProcessingControl.SC_ProcessingManager.UpdateMPSQuantity(QConvert.ToDecimal(MainRow["ProcessQuantity"]), QConvert.ToInt32(MainRow["InMPSID"]), isRatify);
+            base.RatifyCompelete(isRatify);
+        }
         #endregion
         #region 6.窗体中方法
         private void xfTxtBtnInMPSID_ButtonClick(object sender, EventArgs e)
