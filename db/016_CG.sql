@@ -725,8 +725,15 @@ BEGIN
     UPDATE CG_PurchaseOrder SET TotalFinishQuantity = (SELECT SUM(IFNULL(FinishQuantity, 0)) FROM CG_PurchaseOrderDtl
       WHERE InPurchaseOrderID = h AND IFNULL(Dr, 0) <> 1) WHERE InPurchaseOrderID = h;
   ELSEIF p_RelTable = 'CG_PurchaseBill' THEN
-    -- a return notice made from a purchase bill: the bill's lines (its head is the table being changed)
     UPDATE CG_PurchaseBillDtl SET FinishQuantity = q WHERE SysNo = p_RelSysNo;
+    SET h = (SELECT InPurchaseBillID FROM CG_PurchaseBillDtl WHERE SysNo = p_RelSysNo);
+    -- a warehouse in/out bill made from a purchase bill: its head too; a return notice made from a purchase bill: its lines only
+    -- (its head is the table being changed, which MariaDB refuses to change again: 1442)
+    BEGIN
+      DECLARE CONTINUE HANDLER FOR 1442 BEGIN END;
+      UPDATE CG_PurchaseBill SET TotalFinishQuantity = (SELECT SUM(IFNULL(FinishQuantity, 0)) FROM CG_PurchaseBillDtl
+        WHERE InPurchaseBillID = h AND IFNULL(Dr, 0) <> 1) WHERE InPurchaseBillID = h;
+    END;
   END IF;
 END;;
 

@@ -312,12 +312,14 @@ namespace Tests.CG
 
             db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 3);
             Assert.Equal(5m, Convert.ToDecimal(da.GetObject("select FinishQuantity from CG_PurchaseBillDtl where InPurchaseBillID=" + bill)));
+            Assert.Equal(5m, Convert.ToDecimal(da.GetObject("select TotalFinishQuantity from CG_PurchaseBill where InPurchaseBillID=" + bill))); // 未完成 lists it no more
             Assert.Equal(5m, Convert.ToDecimal(da.GetObject("select sum(StockAmount) from CK_GoodsStock where PurchaseBatch='P16F'")));
             Assert.Equal(0, manager.GetNoFinishCG_PurchaseBillDtl(bill, "4", true).Rows.Count);
 
             // approval taken back: the notice's line is open again
             db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 1);
             Assert.Equal(0m, Convert.ToDecimal(da.GetObject("select FinishQuantity from CG_PurchaseBillDtl where InPurchaseBillID=" + bill)));
+            Assert.Equal(0m, Convert.ToDecimal(da.GetObject("select TotalFinishQuantity from CG_PurchaseBill where InPurchaseBillID=" + bill)));
             Assert.Equal(5m, Convert.ToDecimal(manager.GetNoFinishCG_PurchaseBillDtl(bill, "4", true).Rows[0]["NoFinishQuantity"]));
         }
 
