@@ -118,6 +118,7 @@ DELIMITER ;
 -- own scan screens put it (CK_StorageInBillBarCode / CK_StorageOutBillBarCode / CK_StockTakeBarCode, ParentSysNo =
 -- the line), the line's Quantity, BaseQuantity and BarCodeCount counting it; Code_OperationInStorage records the bill
 -- (InBillTypeID, BillTableName, InBillID), its warehouse moves on approval (018's CK_InBillStock / CK_OutBillStock).
+-- New lines and code rows take their SysNo from the counters the client takes them from (018's CK_TakeIDs, Sys_BillInIDValue).
 -- A scan answers one row: Result 1 done / 0 refused, Message (what the handheld shows), InGoodsID, GoodsName, SysNo
 -- (the line), Quantity and BarCodeCount of the line.
 -- ---------------------------------------------------------------------------------------------
@@ -277,7 +278,7 @@ END;;
 CREATE OR REPLACE PROCEDURE PDA_ScanOnlyCode_StorageIn(p_BarCodeValue VARCHAR(200), p_InStorageInBillID INT, p_BillType INT,
   p_InWareHouseID INT, p_CanAddNewDtl INT, p_Proof INT, p_InUserID INT, p_IsOldBarCode TINYINT, p_InGoodsID_Dtl INT, p_IsGift TINYINT)
 BEGIN
-  DECLARE g, w, st, n INT DEFAULT NULL;
+  DECLARE g, w, st, n, b INT DEFAULT NULL;
   DECLARE q DECIMAL(18,4);
   DECLARE rs INT DEFAULT (SELECT IFNULL(RatifyState, 1) FROM CK_StorageInBill WHERE InStorageInBillID = p_InStorageInBillID AND IFNULL(Dr, 0) <> 1);
   -- 007's packaging call hands the box code over quoted ('code').
@@ -304,11 +305,12 @@ BEGIN
     CALL PDA_ScanAnswer(0, '单据中没有该货品!', NULL, NULL, g);
   ELSE
     IF n IS NULL THEN
-      INSERT INTO CK_StorageInBillDtl (InStorageInBillID, InGoodsID, InUnitID, InWareHouseID, Quantity, BaseQuantity, BarCodeCount, IsGift, Dr)
-      SELECT p_InStorageInBillID, g, InUnitID, NULLIF(p_InWareHouseID, 0), 0, 0, 0, IFNULL(p_IsGift, 0), 0 FROM Base_Goods WHERE InGoodsID = g;
-      SET n = LAST_INSERT_ID();
+      CALL CK_TakeIDs('CK_StorageInBillDtl', 1, n);
+      INSERT INTO CK_StorageInBillDtl (SysNo, InStorageInBillID, InGoodsID, InUnitID, InWareHouseID, Quantity, BaseQuantity, BarCodeCount, IsGift, Dr)
+      SELECT n, p_InStorageInBillID, g, InUnitID, NULLIF(p_InWareHouseID, 0), 0, 0, 0, IFNULL(p_IsGift, 0), 0 FROM Base_Goods WHERE InGoodsID = g;
     END IF;
-    INSERT INTO CK_StorageInBillBarCode (ParentSysNo, InGoodsID, BarCodeValue, Dr) VALUES (n, g, p_BarCodeValue, 0);
+    CALL CK_TakeIDs('CK_StorageInBillBarCode', 1, b);
+    INSERT INTO CK_StorageInBillBarCode (SysNo, ParentSysNo, InGoodsID, BarCodeValue, Dr) VALUES (b, n, g, p_BarCodeValue, 0);
     UPDATE CK_StorageInBillDtl SET Quantity = IFNULL(Quantity, 0) + q, BaseQuantity = IFNULL(BaseQuantity, 0) + q,
       BarCodeCount = IFNULL(BarCodeCount, 0) + 1, InWareHouseID = IFNULL(InWareHouseID, NULLIF(p_InWareHouseID, 0)) WHERE SysNo = n;
     UPDATE CK_StorageInBill SET TotalQuantity = IFNULL(TotalQuantity, 0) + q WHERE InStorageInBillID = p_InStorageInBillID;
@@ -367,9 +369,9 @@ BEGIN
     CALL PDA_ScanAnswer(0, '单据中没有该货品!', NULL, NULL, g);
   ELSE
     IF n IS NULL THEN
-      INSERT INTO CK_StorageInBillDtl (InStorageInBillID, InGoodsID, InUnitID, InWareHouseID, Quantity, BaseQuantity, BarCodeCount, IsGift, Dr)
-      SELECT p_InStorageInBillID, g, InUnitID, NULLIF(p_InWareHouseID, 0), 0, 0, 0, IFNULL(p_IsGift, 0), 0 FROM Base_Goods WHERE InGoodsID = g;
-      SET n = LAST_INSERT_ID();
+      CALL CK_TakeIDs('CK_StorageInBillDtl', 1, n);
+      INSERT INTO CK_StorageInBillDtl (SysNo, InStorageInBillID, InGoodsID, InUnitID, InWareHouseID, Quantity, BaseQuantity, BarCodeCount, IsGift, Dr)
+      SELECT n, p_InStorageInBillID, g, InUnitID, NULLIF(p_InWareHouseID, 0), 0, 0, 0, IFNULL(p_IsGift, 0), 0 FROM Base_Goods WHERE InGoodsID = g;
     END IF;
     UPDATE CK_StorageInBillDtl SET Quantity = IFNULL(Quantity, 0) + p_Qty, BaseQuantity = IFNULL(BaseQuantity, 0) + p_Qty,
       InWareHouseID = IFNULL(InWareHouseID, NULLIF(p_InWareHouseID, 0)) WHERE SysNo = n;
@@ -385,7 +387,7 @@ END;;
 CREATE OR REPLACE PROCEDURE PDA_ScanOnlyCode_StorageOut(p_BarCodeValue VARCHAR(200), p_InStorageOutBillID INT, p_BillType INT,
   p_CanAddNewDtl INT, p_Proof INT, p_IsTip TINYINT, p_SelectPurchaseBatch VARCHAR(200), p_InCompanyID INT, p_IsGift TINYINT)
 BEGIN
-  DECLARE g, w, st, n INT DEFAULT NULL;
+  DECLARE g, w, st, n, b INT DEFAULT NULL;
   DECLARE q DECIMAL(18,4);
   DECLARE bt VARCHAR(200) DEFAULT NULLIF(TRIM(p_SelectPurchaseBatch), '');
   DECLARE rs INT DEFAULT (SELECT IFNULL(RatifyState, 1) FROM CK_StorageOutBill WHERE InStorageOutBillID = p_InStorageOutBillID AND IFNULL(Dr, 0) <> 1);
@@ -408,11 +410,12 @@ BEGIN
     CALL PDA_ScanAnswer(0, '单据中没有该货品!', NULL, NULL, g);
   ELSE
     IF n IS NULL THEN
-      INSERT INTO CK_StorageOutBillDtl (InStorageOutBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Quantity, BaseQuantity, BarCodeCount, IsGift, Dr)
-      SELECT p_InStorageOutBillID, g, InUnitID, w, bt, 0, 0, 0, IFNULL(p_IsGift, 0), 0 FROM Base_Goods WHERE InGoodsID = g;
-      SET n = LAST_INSERT_ID();
+      CALL CK_TakeIDs('CK_StorageOutBillDtl', 1, n);
+      INSERT INTO CK_StorageOutBillDtl (SysNo, InStorageOutBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Quantity, BaseQuantity, BarCodeCount, IsGift, Dr)
+      SELECT n, p_InStorageOutBillID, g, InUnitID, w, bt, 0, 0, 0, IFNULL(p_IsGift, 0), 0 FROM Base_Goods WHERE InGoodsID = g;
     END IF;
-    INSERT INTO CK_StorageOutBillBarCode (ParentSysNo, InGoodsID, BarCodeValue, Dr) VALUES (n, g, p_BarCodeValue, 0);
+    CALL CK_TakeIDs('CK_StorageOutBillBarCode', 1, b);
+    INSERT INTO CK_StorageOutBillBarCode (SysNo, ParentSysNo, InGoodsID, BarCodeValue, Dr) VALUES (b, n, g, p_BarCodeValue, 0);
     UPDATE CK_StorageOutBillDtl SET Quantity = IFNULL(Quantity, 0) + q, BaseQuantity = IFNULL(BaseQuantity, 0) + q,
       BarCodeCount = IFNULL(BarCodeCount, 0) + 1, InWareHouseID = IFNULL(InWareHouseID, w) WHERE SysNo = n;
     UPDATE CK_StorageOutBill SET TotalQuantity = IFNULL(TotalQuantity, 0) + q WHERE InStorageOutBillID = p_InStorageOutBillID;
@@ -466,9 +469,9 @@ BEGIN
     CALL PDA_ScanAnswer(0, '单据中没有该货品!', NULL, NULL, g);
   ELSE
     IF n IS NULL THEN
-      INSERT INTO CK_StorageOutBillDtl (InStorageOutBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Quantity, BaseQuantity, BarCodeCount, IsGift, Dr)
-      SELECT p_InStorageOutBillID, g, InUnitID, NULLIF(p_InWareHouseID, 0), bt, 0, 0, 0, IFNULL(p_IsGift, 0), 0 FROM Base_Goods WHERE InGoodsID = g;
-      SET n = LAST_INSERT_ID();
+      CALL CK_TakeIDs('CK_StorageOutBillDtl', 1, n);
+      INSERT INTO CK_StorageOutBillDtl (SysNo, InStorageOutBillID, InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Quantity, BaseQuantity, BarCodeCount, IsGift, Dr)
+      SELECT n, p_InStorageOutBillID, g, InUnitID, NULLIF(p_InWareHouseID, 0), bt, 0, 0, 0, IFNULL(p_IsGift, 0), 0 FROM Base_Goods WHERE InGoodsID = g;
     END IF;
     UPDATE CK_StorageOutBillDtl SET Quantity = IFNULL(Quantity, 0) + p_Qty, BaseQuantity = IFNULL(BaseQuantity, 0) + p_Qty,
       InWareHouseID = IFNULL(InWareHouseID, NULLIF(p_InWareHouseID, 0)) WHERE SysNo = n;
@@ -484,7 +487,7 @@ END;;
 CREATE OR REPLACE PROCEDURE PDA_ScanOnlyCode_StockTake(p_BarCodeValue VARCHAR(200), p_InStockTakeID INT, p_CanAddNewDtl INT, p_Proof INT,
   p_YesNo INT, p_ScanType INT, p_InCompanyID INT)
 BEGIN
-  DECLARE g, w, st, n, hw INT DEFAULT NULL;
+  DECLARE g, w, st, n, hw, b INT DEFAULT NULL;
   DECLARE q DECIMAL(18,4);
   DECLARE rs INT DEFAULT (SELECT IFNULL(RatifyState, 1) FROM CK_StockTake WHERE InStockTakeID = p_InStockTakeID AND IFNULL(Dr, 0) <> 1);
   SELECT InWareHouseID INTO hw FROM CK_StockTake WHERE InStockTakeID = p_InStockTakeID;
@@ -504,11 +507,12 @@ BEGIN
     CALL PDA_ScanAnswer(0, '单据中没有该货品!', NULL, NULL, g);
   ELSE
     IF n IS NULL THEN
-      INSERT INTO CK_StockTakeDtl (InStockTakeID, InGoodsID, InUnitID, PaperQuantity, Quantity, ProfitLossQuantity, BaseQuantity, BarCodeCount, Dr)
-      SELECT p_InStockTakeID, g, InUnitID, 0, 0, 0, 0, 0, 0 FROM Base_Goods WHERE InGoodsID = g;
-      SET n = LAST_INSERT_ID();
+      CALL CK_TakeIDs('CK_StockTakeDtl', 1, n);
+      INSERT INTO CK_StockTakeDtl (SysNo, InStockTakeID, InGoodsID, InUnitID, PaperQuantity, Quantity, ProfitLossQuantity, BaseQuantity, BarCodeCount, Dr)
+      SELECT n, p_InStockTakeID, g, InUnitID, 0, 0, 0, 0, 0, 0 FROM Base_Goods WHERE InGoodsID = g;
     END IF;
-    INSERT INTO CK_StockTakeBarCode (ParentSysNo, InGoodsID, BarCodeValue, ScanType, Dr) VALUES (n, g, p_BarCodeValue, p_ScanType, 0);
+    CALL CK_TakeIDs('CK_StockTakeBarCode', 1, b);
+    INSERT INTO CK_StockTakeBarCode (SysNo, ParentSysNo, InGoodsID, BarCodeValue, ScanType, Dr) VALUES (b, n, g, p_BarCodeValue, p_ScanType, 0);
     UPDATE CK_StockTakeDtl SET Quantity = IFNULL(Quantity, 0) + q, BaseQuantity = IFNULL(BaseQuantity, 0) + q,
       ProfitLossQuantity = IFNULL(Quantity, 0) - IFNULL(PaperQuantity, 0), BarCodeCount = IFNULL(BarCodeCount, 0) + 1 WHERE SysNo = n;
     CALL PDA_ScanAnswer(1, '采集成功', 'CK_StockTakeDtl', n, g);
@@ -554,9 +558,9 @@ BEGIN
     CALL PDA_ScanAnswer(0, '单据中没有该货品!', NULL, NULL, g);
   ELSE
     IF n IS NULL THEN
-      INSERT INTO CK_StockTakeDtl (InStockTakeID, InGoodsID, InUnitID, PurchaseBatch, PaperQuantity, Quantity, ProfitLossQuantity, BaseQuantity, BarCodeCount, Dr)
-      SELECT p_InStockTakeID, g, InUnitID, bt, 0, 0, 0, 0, 0, 0 FROM Base_Goods WHERE InGoodsID = g;
-      SET n = LAST_INSERT_ID();
+      CALL CK_TakeIDs('CK_StockTakeDtl', 1, n);
+      INSERT INTO CK_StockTakeDtl (SysNo, InStockTakeID, InGoodsID, InUnitID, PurchaseBatch, PaperQuantity, Quantity, ProfitLossQuantity, BaseQuantity, BarCodeCount, Dr)
+      SELECT n, p_InStockTakeID, g, InUnitID, bt, 0, 0, 0, 0, 0, 0 FROM Base_Goods WHERE InGoodsID = g;
     END IF;
     UPDATE CK_StockTakeDtl SET Quantity = IFNULL(Quantity, 0) + p_Qty, BaseQuantity = IFNULL(BaseQuantity, 0) + p_Qty,
       ProfitLossQuantity = IFNULL(Quantity, 0) - IFNULL(PaperQuantity, 0) WHERE SysNo = n;
@@ -635,7 +639,7 @@ END;;
 
 CREATE OR REPLACE PROCEDURE PDA_ScanOnlyCode_Transfer(p_BarCodeValue VARCHAR(200), p_InTransferID INT, p_CanAddNewDtl INT, p_Proof INT)
 BEGIN
-  DECLARE g, w, st, n, fw INT DEFAULT NULL;
+  DECLARE g, w, st, n, fw, b INT DEFAULT NULL;
   DECLARE q DECIMAL(18,4);
   DECLARE rs INT DEFAULT (SELECT IFNULL(RatifyState, 1) FROM CK_Transfer WHERE InTransferID = p_InTransferID AND IFNULL(Dr, 0) <> 1);
   SELECT InWareHouseID INTO fw FROM CK_Transfer WHERE InTransferID = p_InTransferID;
@@ -654,11 +658,12 @@ BEGIN
     CALL PDA_TransferAnswer(0, '单据中没有该货品!', NULL, g);
   ELSE
     IF n IS NULL THEN
-      INSERT INTO CK_TransferDtl (InTransferID, InGoodsID, InUnitID, Quantity, BaseQuantity, Dr)
-      SELECT p_InTransferID, g, InUnitID, 0, 0, 0 FROM Base_Goods WHERE InGoodsID = g;
-      SET n = LAST_INSERT_ID();
+      CALL CK_TakeIDs('CK_TransferDtl', 1, n);
+      INSERT INTO CK_TransferDtl (SysNo, InTransferID, InGoodsID, InUnitID, Quantity, BaseQuantity, Dr)
+      SELECT n, p_InTransferID, g, InUnitID, 0, 0, 0 FROM Base_Goods WHERE InGoodsID = g;
     END IF;
-    INSERT INTO CK_TransferBarCode (ParentSysNo, InGoodsID, BarCodeValue, Dr) VALUES (n, g, p_BarCodeValue, 0);
+    CALL CK_TakeIDs('CK_TransferBarCode', 1, b);
+    INSERT INTO CK_TransferBarCode (SysNo, ParentSysNo, InGoodsID, BarCodeValue, Dr) VALUES (b, n, g, p_BarCodeValue, 0);
     UPDATE CK_TransferDtl SET Quantity = IFNULL(Quantity, 0) + q, BaseQuantity = IFNULL(BaseQuantity, 0) + q WHERE SysNo = n;
     UPDATE CK_Transfer SET TotalQuantity = IFNULL(TotalQuantity, 0) + q WHERE InTransferID = p_InTransferID;
     CALL PDA_TransferAnswer(1, '采集成功', n, g);
@@ -702,9 +707,9 @@ BEGIN
     CALL PDA_TransferAnswer(0, '单据中没有该货品!', NULL, g);
   ELSE
     IF n IS NULL THEN
-      INSERT INTO CK_TransferDtl (InTransferID, InGoodsID, InUnitID, Quantity, BaseQuantity, Dr)
-      SELECT p_InTransferID, g, InUnitID, 0, 0, 0 FROM Base_Goods WHERE InGoodsID = g;
-      SET n = LAST_INSERT_ID();
+      CALL CK_TakeIDs('CK_TransferDtl', 1, n);
+      INSERT INTO CK_TransferDtl (SysNo, InTransferID, InGoodsID, InUnitID, Quantity, BaseQuantity, Dr)
+      SELECT n, p_InTransferID, g, InUnitID, 0, 0, 0 FROM Base_Goods WHERE InGoodsID = g;
     END IF;
     UPDATE CK_TransferDtl SET Quantity = IFNULL(Quantity, 0) + p_Qty, BaseQuantity = IFNULL(BaseQuantity, 0) + p_Qty WHERE SysNo = n;
     UPDATE CK_Transfer SET TotalQuantity = IFNULL(TotalQuantity, 0) + p_Qty WHERE InTransferID = p_InTransferID;

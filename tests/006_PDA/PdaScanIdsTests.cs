@@ -1,0 +1,53 @@
+using System;
+using System.Data;
+using MELVIMEX.CK.Logic;
+using MELVIMEX.DataBaseAccess;
+using Tests.CK;
+using Xunit;
+
+namespace Tests.PDA
+{
+    /// <summary>
+    /// Lines a handheld scans into a bill (db/006_PDA.sql, called as 007's Service calls them) and the client's own
+    /// bills (018's managers) number their rows from the same counters.
+    /// </summary>
+    [Collection("SysParameter")]
+    public class PdaScanIdsTests : IClassFixture<WarehouseDatabase>
+    {
+        readonly WarehouseDatabase db;
+
+        public PdaScanIdsTests(WarehouseDatabase db)
+        {
+            this.db = db;
+        }
+
+        [Fact]
+        public void ClientSavesItsNextInBillAfterAHandheldScan()
+        {
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql("insert into Code_OperationInStorage (BarCodeValue, Layer, Quantity, InGoodsID, StoreState) values ('PDA51-0001', 1, 1, " + db.Goods + ", 0)");
+            DataTable id = da.GetDataTableByProc("proc_GetBillIDValue", new object[] { "CK_StorageInBill", 1, 0, "" });
+            int pdaBill = Convert.ToInt32(id.Rows[0]["InBillID"]);
+            da.GetDataTableByProc("PDA_Create_CK_StorageInBill", new object[] { pdaBill, id.Rows[0]["BillID"], 33, "", "", "", 0, 0, 0, "PDA", 1, "" });
+            Assert.Equal(1, Convert.ToInt32(da.GetDataTableByProc("PDA_ScanOnlyCode_StorageIn",
+                new object[] { "PDA51-0001", pdaBill, 33, db.WareHouse, 1, 1, 1, false, 0, false }).Rows[0]["Result"]));
+
+            // 其它入库单 新建 → 保存: the line gets its SysNo on saving
+            var manager = new CK_StorageInBillManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            DataRow line = ds.Tables["CK_StorageInBillDtl"].NewRow();
+            line["SysNo"] = 0;
+            line["InStorageInBillID"] = ds.Tables["CK_StorageInBill"].Rows[0]["InStorageInBillID"];
+            line["InGoodsID"] = db.Goods;
+            line["InUnitID"] = db.Unit;
+            line["InWareHouseID"] = db.WareHouse;
+            line["Quantity"] = 1;
+            ds.Tables["CK_StorageInBillDtl"].Rows.Add(line);
+
+            Assert.True(manager.SaveBill());
+            Assert.Equal(2, Convert.ToInt32(db.Scalar("select count(*) from CK_StorageInBillDtl")));
+        }
+    }
+}
