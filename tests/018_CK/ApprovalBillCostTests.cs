@@ -21,8 +21,9 @@ namespace Tests.CK
             this.db = db;
         }
 
-        /// <summary>A saved bill of the manager with one line of the goods in the batch; price null when not given.</summary>
-        int Save(dynamic manager, string table, string key, int type, int company, int wareHouse, string batch, decimal quantity, decimal? price)
+        /// <summary>A saved bill of the manager with one line of the goods in the batch; price (and the cost a return came back at) null when not given.</summary>
+        int Save(dynamic manager, string table, string key, int type, int company, int wareHouse, string batch, decimal quantity, decimal? price,
+            decimal? saleBackCost = null)
         {
             var ds = new DataSet();
             manager.LoadBill(0, ds);
@@ -48,6 +49,7 @@ namespace Tests.CK
                 line["TotalMoney"] = quantity * price;
                 if (lines.Columns.Contains("AmountMoney")) line["AmountMoney"] = quantity * price;
             }
+            if (saleBackCost != null) line["SaleBackCostPrice"] = saleBackCost;
             lines.Rows.Add(line);
             Assert.True(Convert.ToBoolean(manager.SaveBill()));
             return Convert.ToInt32(head[key]);
@@ -89,6 +91,21 @@ namespace Tests.CK
             Assert.Equal(3m, Convert.ToDecimal(db.Scalar("select CostPrice from CK_GoodsStock where PurchaseBatch = 'T5' and InWareHouseID = " + db.WareHouse2)));
             Assert.Equal(4m, Convert.ToDecimal(db.Scalar("select TotalFinishQuantity from CK_Transfer where InTransferID = " + id)));
             Assert.Equal("已完成", db.Scalar("select TransferState from CK_Transfer where InTransferID = " + id));
+        }
+
+        [Fact]
+        public void ReturnMadeFromItsOutBillEntersStockAtTheCostTheGoodsLeftAt()
+        {
+            InStock("R4", 10, 4);
+            int sale = Save(new CK_StorageOutBillManager(), "CK_StorageOutBill", "InStorageOutBillID", 14, db.Client, db.WareHouse, "R4", 5, 10);
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", sale, 3);
+            // CK_InBillView gives a line made from the out bill the cost its goods left at
+            decimal left = Convert.ToDecimal(db.Scalar("select CostPrice from CK_StorageOutBillDtl where InStorageOutBillID = " + sale));
+
+            int back = Save(new CK_StorageInBillManager(), "CK_StorageInBill", "InStorageInBillID", 15, db.Client, db.WareHouse, "R4", 5, 7, left);
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", back, 3);
+
+            Assert.Equal(4m, Convert.ToDecimal(db.Scalar("select CostPrice from CK_GoodsStock where PurchaseBatch = 'R4' and InWareHouseID = " + db.WareHouse)));
         }
 
         [Fact]
