@@ -1519,9 +1519,9 @@ END;;
 CREATE OR REPLACE PROCEDURE Proc_CK_StorageOutBill_NoAcitve(p_InCompanyID INT)
 BEGIN
   SELECT h.InStorageOutBillID, h.StorageOutBillID, h.InBillTypeID,
-         (SELECT b.BillTypeName FROM Base_BillType b WHERE b.InBillTypeID = h.InBillTypeID) AS BillTypeName, h.StorageBillTime, h.InCompanyID,
+         (SELECT b.BillTypeName FROM Base_BillType b WHERE b.InBillTypeID = h.InBillTypeID) AS BillTypeName, h.StorageBillTime,
          (SELECT c.ClientName FROM Base_Client c WHERE c.InClientID = h.InCompanyID) AS ClientName, h.Phone, h.Contacter, h.RatifyState,
-         h.SaleUser, (SELECT u.UserName FROM Base_User u WHERE u.InUserID = h.SaleUser) AS SaleUserName, h.TotalQuantity, h.Remark
+         h.SaleUser, (SELECT u.UserName FROM Base_User u WHERE u.InUserID = h.SaleUser) AS SaleUserName
   FROM CK_StorageOutBill h
   WHERE h.RatifyState = 3 AND IFNULL(h.Dr, 0) <> 1 AND h.InBillTypeID = 14 AND (IFNULL(p_InCompanyID, 0) = 0 OR h.InComID = p_InCompanyID)
     AND EXISTS (SELECT 1 FROM CK_StorageOutBillDtl d JOIN Code_OperationOutStorage c ON c.InSaleOutStoID = d.SysNo

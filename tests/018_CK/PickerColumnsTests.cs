@@ -68,6 +68,8 @@ namespace Tests.CK
                 Application.DoEvents();
                 Assert.Equal("单据类型", dialog.xfDataGridView.Columns["BillTypeName"].HeaderText);
                 Assert.Equal("业务员", dialog.xfDataGridView.Columns["SaleUserName"].HeaderText);
+                foreach (DataGridViewColumn column in dialog.xfDataGridView.Columns)
+                    Assert.False(column.Visible && column.HeaderText == column.DataPropertyName, column.DataPropertyName + " shows its raw title");
                 Assert.Single(dialog.ListDataSource.Select("InStorageOutBillID=" + bill));
 
                 int count;
