@@ -12,7 +12,9 @@ namespace Tests.UIWin
     [Collection("SysParameter")]
     public class LineRealPriceTests : IClassFixture<ScreenAccount>
     {
-        public LineRealPriceTests(ScreenAccount db) { }
+        readonly ScreenAccount db;
+
+        public LineRealPriceTests(ScreenAccount db) { this.db = db; }
 
         [Fact]
         public void TypedLineTakesItsRealPrice()
@@ -41,6 +43,34 @@ namespace Tests.UIWin
 
                 Assert.Equal(19.8m, Convert.ToDecimal(line["TotalMoney"]));
                 Assert.Equal(9.9m, Convert.ToDecimal(line["RealPrice"]));
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void PickedLineTakesItsRealPrice()
+        {
+            // 销售单: goods 702 (售价 10, 销售限价 8) picked into a line of quantity 1; the screen prices it, 实际价 follows
+            db.Run(ScreenAccount.Name, "update Base_Goods set SalePrice=10, LowerSalePrice=8 where InGoodsID=702");
+            EditBaseForm view = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.View.XS_SalesBillView");
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                Application.DoEvents();
+                XFDataGridView grid = (XFDataGridView)view.GetType().GetField("xfdgXS_SalesBillDtl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                DataTable goods = new DataTable();
+                goods.Columns.Add("InGoodsID", typeof(int));
+                goods.Columns.Add("LowerSalePrice", typeof(decimal));
+                goods.Rows.Add(702, 8m);
+                typeof(XFDataGridView).GetMethod("dialog_SelectedDataComplete", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { goods.Select() });
+
+                DataRow line = view.ObjectDataSet.Tables["XS_SalesBillDtl"].Select("InGoodsID=702").Single();
+                Assert.Equal(10m, Convert.ToDecimal(line["TotalMoney"]));
+                Assert.Equal(10m, Convert.ToDecimal(line["RealPrice"]));
             }
             finally
             {

@@ -448,9 +448,11 @@ namespace MELVIMEX.UI.Win.Common
             }
 
             List<int> sysNos = new List<int>();
+            List<DataRow> picked = new List<DataRow>();
             foreach (DataRow source in rowCopy)
             {
                 DataRow row = current ?? dtSub.NewRow();
+                picked.Add(row);
                 foreach (DataColumn column in dtSub.Columns)
                 {
                     string name = column.ColumnName;
@@ -473,6 +475,9 @@ namespace MELVIMEX.UI.Win.Common
                 current = null;
             }
             if (SelectDataComplete != null) SelectDataComplete(this, sysNos);
+            // 画面按选中的货品定了金额: 实际价=价税合计/数量(同 CalculateLine)
+            foreach (DataRow row in picked)
+                if (dtSub.Columns.Contains("RealPrice") && dtSub.Columns.Contains("TotalMoney") && QConvert.ToDecimal(row["Quantity"]) > 0) row["RealPrice"] = QConvert.ToDecimal(row["TotalMoney"]) / QConvert.ToDecimal(row["Quantity"]);
             CalculateTotal();
         }
         #endregion
