@@ -16,6 +16,15 @@ namespace Tests.UIWin
 
         public LineRealPriceTests(ScreenAccount db) { this.db = db; }
 
+        /// <summary>Shows the bill screen with a new bill; its lines grid</summary>
+        static XFDataGridView NewBillGrid(EditBaseForm view, string gridField)
+        {
+            view.Show();
+            view.NewOpenBill();
+            Application.DoEvents();
+            return (XFDataGridView)view.GetType().GetField(gridField, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+        }
+
         [Fact]
         public void TypedLineTakesItsRealPrice()
         {
@@ -23,10 +32,7 @@ namespace Tests.UIWin
             EditBaseForm view = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.View.XS_SalesPlanView");
             try
             {
-                view.Show();
-                view.NewOpenBill();
-                Application.DoEvents();
-                XFDataGridView grid = (XFDataGridView)view.GetType().GetField("xfdgXS_SalesPlanDtl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                XFDataGridView grid = NewBillGrid(view, "xfdgXS_SalesPlanDtl");
                 DataTable lines = view.ObjectDataSet.Tables["XS_SalesPlanDtl"];
                 DataRow line = lines.NewRow();
                 line["SysNo"] = 1;
@@ -58,10 +64,7 @@ namespace Tests.UIWin
             EditBaseForm view = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.View.XS_SalesBillView");
             try
             {
-                view.Show();
-                view.NewOpenBill();
-                Application.DoEvents();
-                XFDataGridView grid = (XFDataGridView)view.GetType().GetField("xfdgXS_SalesBillDtl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                XFDataGridView grid = NewBillGrid(view, "xfdgXS_SalesBillDtl");
                 DataTable goods = new DataTable();
                 goods.Columns.Add("InGoodsID", typeof(int));
                 goods.Columns.Add("LowerSalePrice", typeof(decimal));
