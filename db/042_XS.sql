@@ -683,8 +683,15 @@ BEGIN
     UPDATE XS_SalesOrder SET TotalFinishQuantity = (SELECT SUM(IFNULL(FinishQuantity, 0)) FROM XS_SalesOrderDtl
       WHERE InSalesOrderID = h AND IFNULL(Dr, 0) <> 1) WHERE InSalesOrderID = h;
   ELSEIF p_RelTable = 'XS_SalesBill' THEN
-    -- a return notice made from a sales bill: the bill's lines (its head is the table being changed)
     UPDATE XS_SalesBillDtl SET FinishQuantity = q WHERE SysNo = p_RelSysNo;
+    SET h = (SELECT InSalesBillID FROM XS_SalesBillDtl WHERE SysNo = p_RelSysNo);
+    -- a warehouse out/in bill made from a sales bill: its head too; a return notice made from a sales bill: its lines only
+    -- (its head is the table being changed, which MariaDB refuses to change again: 1442)
+    BEGIN
+      DECLARE CONTINUE HANDLER FOR 1442 BEGIN END;
+      UPDATE XS_SalesBill SET TotalFinishQuantity = (SELECT SUM(IFNULL(FinishQuantity, 0)) FROM XS_SalesBillDtl
+        WHERE InSalesBillID = h AND IFNULL(Dr, 0) <> 1) WHERE InSalesBillID = h;
+    END;
   END IF;
 END;;
 

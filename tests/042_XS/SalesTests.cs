@@ -423,6 +423,7 @@ namespace Tests.XS
 
             db.Ratify("CK_StorageOutBill", "InStorageOutBillID", outBill, 3);
             Assert.Equal(4m, Convert.ToDecimal(db.Scalar("select FinishQuantity from XS_SalesBillDtl where InSalesBillID=" + bill)));
+            Assert.Equal(4m, Convert.ToDecimal(db.Scalar("select TotalFinishQuantity from XS_SalesBill where InSalesBillID=" + bill))); // 未完成 lists it no more
             Assert.Equal(before - 4m, Convert.ToDecimal(db.Scalar(stock)));
             Assert.Equal(0, manager.GetNoFinishXS_SalesBillDtl(bill, 12, true).Rows.Count);
             Assert.Empty(da.GetDataTableByProc("proc_CK_PlanOut", "").Select("InSalesBillID=" + bill));
@@ -430,6 +431,7 @@ namespace Tests.XS
             // approval taken back: the notice is open again and listed in 出库计划
             db.Ratify("CK_StorageOutBill", "InStorageOutBillID", outBill, 1);
             Assert.Equal(0m, Convert.ToDecimal(db.Scalar("select FinishQuantity from XS_SalesBillDtl where InSalesBillID=" + bill)));
+            Assert.Equal(0m, Convert.ToDecimal(db.Scalar("select TotalFinishQuantity from XS_SalesBill where InSalesBillID=" + bill)));
             Assert.Single(da.GetDataTableByProc("proc_CK_PlanOut", "").Select("InSalesBillID=" + bill));
         }
     }
