@@ -872,7 +872,9 @@ CALL CK_EnsureGoodsInfoColumns();;
 CREATE OR REPLACE VIEW V_CK_StorageOutBillDtl AS
 SELECT d.*, b.StorageOutBillID, g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName,
        u.UnitName, g.UnitName AS BaseUnitName, w.WareHouseName, g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount,
-       g.WorkOperationName, g.ProcessLineName, g.PurchasePrice, g.SalePrice, g.CostMethod, g.IsStorageFIFO
+       g.WorkOperationName, g.ProcessLineName, g.PurchasePrice, g.SalePrice, g.CostMethod, g.IsStorageFIFO,
+       g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10,
+       g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName
 FROM CK_StorageOutBillDtl d JOIN CK_StorageOutBill b ON b.InStorageOutBillID = d.InStorageOutBillID
 LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
 LEFT JOIN Base_Unit u ON u.InUnitID = d.InUnitID
@@ -2421,4 +2423,32 @@ FROM (SELECT 'CKAD56' AS BillDisposeID, 'CK_AssDisemblyView' AS FunctionID, 56 A
       UNION ALL SELECT 'CKSC13', 'CK_StorageCheckOutView', 13, 16, '引用销售退货通知单'
       UNION ALL SELECT 'CKSC15', 'CK_StorageCheckOutView', 15, 16, '生成销售退货入库单'
       UNION ALL SELECT 'CKSC17', 'CK_StorageCheckOutView', 17, 24, '引用委外加工单') s
+WHERE NOT EXISTS (SELECT 1 FROM Base_BillDispose d WHERE d.FunctionID = s.FunctionID AND d.InBillTypeID = s.InBillTypeID);
+
+-- 单据处理 of the in/out bill screens (subclasses of CK_InBillView / CK_OutBillView, read by their own Name) that pick
+-- lines from or make another bill, one row per case of their BillDispose: 销售发货出库 14 makes the 销售退货入库单 (15);
+-- 销售退货入库 15 picks a 销售发货出库单 (14), a sales order (9) or sales bill (12); 采购收货入库 6 picks an order (1) or
+-- 收货通知单 (4) and makes the 采购退货出库单 (8); 采购退货出库 8 picks 1, 4 or an 采购收货入库单 (6); 其它出库 34 picks an
+-- in-bill (33); 委外生产入库 36 picks a 委外加工单 (36) or 委外加工出库单 (68); 委外加工出库 68 picks a 委外加工单 (17);
+-- 日常领用出库 44 picks a 领用单 (46) and makes the 退还入库单 (45); 日常退还入库 45 picks a 退还单 (47).
+INSERT INTO Base_BillDispose (BillDisposeID, FunctionID, InBillTypeID, UseInBillTypeID, BillName, DoBillUser, DoBillDate,
+  draterex3000J, draterex3000F, draterex3000Z, Dr)
+SELECT s.BillDisposeID, s.FunctionID, s.InBillTypeID, s.UseInBillTypeID, s.BillName, 1, NOW(), 1, 1, 1, 0
+FROM (SELECT 'CKSO15' AS BillDisposeID, 'CK_StorageOutBillView' AS FunctionID, 15 AS InBillTypeID, 14 AS UseInBillTypeID, '生成销售退货入库单' AS BillName
+      UNION ALL SELECT 'CKSR14', 'CK_SalesReturnInBillView', 14, 15, '引用销售发货出库单'
+      UNION ALL SELECT 'CKSR09', 'CK_SalesReturnInBillView', 9, 15, '引用销售订单'
+      UNION ALL SELECT 'CKSR12', 'CK_SalesReturnInBillView', 12, 15, '引用销售发货通知单'
+      UNION ALL SELECT 'CKSI01', 'CK_StorageInBillView', 1, 6, '引用采购订单'
+      UNION ALL SELECT 'CKSI04', 'CK_StorageInBillView', 4, 6, '引用采购收货通知单'
+      UNION ALL SELECT 'CKSI08', 'CK_StorageInBillView', 8, 6, '生成采购退货出库单'
+      UNION ALL SELECT 'CKPR01', 'CK_PurchaseReturnOutBillView', 1, 8, '引用采购订单'
+      UNION ALL SELECT 'CKPR04', 'CK_PurchaseReturnOutBillView', 4, 8, '引用采购收货通知单'
+      UNION ALL SELECT 'CKPR06', 'CK_PurchaseReturnOutBillView', 6, 8, '引用采购收货入库单'
+      UNION ALL SELECT 'CKOO33', 'CK_OtherOutBillView', 33, 34, '引用其它入库单'
+      UNION ALL SELECT 'CKWI36', 'CK_OutSourceInBillView', 36, 36, '引用委外加工单'
+      UNION ALL SELECT 'CKWI68', 'CK_OutSourceInBillView', 68, 36, '引用委外加工出库单'
+      UNION ALL SELECT 'CKWO17', 'CK_OutSourceOutBillView', 17, 68, '引用委外加工单'
+      UNION ALL SELECT 'CKDU46', 'CK_DailyReceiveOutBillView', 46, 44, '引用日常领用单'
+      UNION ALL SELECT 'CKDU45', 'CK_DailyReceiveOutBillView', 45, 44, '生成日常退还入库单'
+      UNION ALL SELECT 'CKDT47', 'CK_DailyReturnInBillView', 47, 45, '引用日常退还单') s
 WHERE NOT EXISTS (SELECT 1 FROM Base_BillDispose d WHERE d.FunctionID = s.FunctionID AND d.InBillTypeID = s.InBillTypeID);

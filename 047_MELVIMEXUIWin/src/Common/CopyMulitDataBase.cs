@@ -516,8 +516,9 @@ namespace MELVIMEX.UI.Win.Common
 
         internal virtual void RaiseSelected(DataRow[] mains, DataRow[] lines)
         {
-            // 主表或明细窗体(码规则、班组、工艺路线…)交选中的主表行, 调用者读主表字段; 单主表多明细、只复制明细的窗体交选中的明细
-            bool givesLines = this is CopyOneMainAndMulitSubDataBase || this is CopyOnlyMulitSubDataBase;
+            // 主表或明细窗体(码规则、班组、工艺路线…)交选中的主表行, 调用者读主表字段; 单主表多明细、只复制明细的窗体
+            // 及调用者标记 DataSign = "S"(明细, 如引用销售发货出库单)的窗体交选中的明细
+            bool givesLines = this is CopyOneMainAndMulitSubDataBase || this is CopyOnlyMulitSubDataBase || _DataSign == "S";
             OnSelectedBase(givesLines && lines.Length > 0 ? lines : mains);
             RaiseSelected2(mains[0], lines);
         }
