@@ -2428,9 +2428,10 @@ WHERE NOT EXISTS (SELECT 1 FROM Base_BillDispose d WHERE d.FunctionID = s.Functi
 -- 单据处理 of the in/out bill screens (subclasses of CK_InBillView / CK_OutBillView, read by their own Name) that pick
 -- lines from or make another bill, one row per case of their BillDispose: 销售发货出库 14 makes the 销售退货入库单 (15);
 -- 销售退货入库 15 picks a 销售发货出库单 (14), a sales order (9) or sales bill (12); 采购收货入库 6 picks an order (1) or
--- 收货通知单 (4) and makes the 采购退货出库单 (8); 采购退货出库 8 picks 1, 4 or an 采购收货入库单 (6); 其它出库 34 picks an
--- in-bill (33); 委外生产入库 36 picks a 委外加工单 (36) or 委外加工出库单 (68); 委外加工出库 68 picks a 委外加工单 (17);
--- 日常领用出库 44 picks a 领用单 (46) and makes the 退还入库单 (45); 日常退还入库 45 picks a 退还单 (47).
+-- 收货通知单 (4) and makes the 采购退货出库单 (8); 采购退货出库 8 picks 1, 4 or an 采购收货入库单 (6); 委外生产入库 36 picks
+-- a 委外加工单 (36) or 委外加工出库单 (68); 委外加工出库 68 picks a 委外加工单 (17); 日常领用出库 44 picks a 领用单 (46) and
+-- makes the 退还入库单 (45); 日常退还入库 45 picks a 退还单 (47). (其它出库's 33, 按入库单出库, is left out: its pick's list
+-- reads Base_BillType.FunctionID, which pro_CK_StorageInBill does not give.)
 INSERT INTO Base_BillDispose (BillDisposeID, FunctionID, InBillTypeID, UseInBillTypeID, BillName, DoBillUser, DoBillDate,
   draterex3000J, draterex3000F, draterex3000Z, Dr)
 SELECT s.BillDisposeID, s.FunctionID, s.InBillTypeID, s.UseInBillTypeID, s.BillName, 1, NOW(), 1, 1, 1, 0
@@ -2444,7 +2445,6 @@ FROM (SELECT 'CKSO15' AS BillDisposeID, 'CK_StorageOutBillView' AS FunctionID, 1
       UNION ALL SELECT 'CKPR01', 'CK_PurchaseReturnOutBillView', 1, 8, '引用采购订单'
       UNION ALL SELECT 'CKPR04', 'CK_PurchaseReturnOutBillView', 4, 8, '引用采购收货通知单'
       UNION ALL SELECT 'CKPR06', 'CK_PurchaseReturnOutBillView', 6, 8, '引用采购收货入库单'
-      UNION ALL SELECT 'CKOO33', 'CK_OtherOutBillView', 33, 34, '引用其它入库单'
       UNION ALL SELECT 'CKWI36', 'CK_OutSourceInBillView', 36, 36, '引用委外加工单'
       UNION ALL SELECT 'CKWI68', 'CK_OutSourceInBillView', 68, 36, '引用委外加工出库单'
       UNION ALL SELECT 'CKWO17', 'CK_OutSourceOutBillView', 17, 68, '引用委外加工单'
