@@ -585,9 +585,12 @@ BEGIN
       0, p_Quantity, IFNULL(NULLIF(p_InDeptID, 0), u.InDeptID), p_DoBillUser, 1, p_DoBillUser, NOW(), p_Remark, p_Versions,
       p_OnlyAssemblyBarCode, u.InCompanyID, 0
     FROM (SELECT 1 AS x) one LEFT JOIN Base_User u ON u.InUserID = p_DoBillUser;
-    INSERT INTO CK_AssDisemblyDtl (InAssDisemblyID, InGoodsID, InUnitID, Rate, StockAmount, NeedQty, virtualQuantity, Quantity, CurQty,
+    CALL CK_TakeIDs('CK_AssDisemblyDtl', (SELECT COUNT(*) FROM Base_BOMDtl WHERE InBOMID = b AND IFNULL(Dr, 0) <> 1
+      AND IFNULL(ParentSysNo, '') IN ('', '0')), @pda_line);
+    SET @pda_line = @pda_line - 1;
+    INSERT INTO CK_AssDisemblyDtl (SysNo, InAssDisemblyID, InGoodsID, InUnitID, Rate, StockAmount, NeedQty, virtualQuantity, Quantity, CurQty,
       BaseQuantity, BarCodeCount, InWareHouseID, Dr)
-    SELECT p_InAssDisemblyID, d.InGoodsID, g.InUnitID, d.Quantity,
+    SELECT (@pda_line := @pda_line + 1), p_InAssDisemblyID, d.InGoodsID, g.InUnitID, d.Quantity,
       (SELECT IFNULL(SUM(s.StockAmount), 0) FROM CK_GoodsStock s WHERE s.InGoodsID = d.InGoodsID AND s.InWareHouseID = p_InWareHouseID),
       d.Quantity * p_Quantity, d.Quantity * p_Quantity, 0, 0, 0, 0, p_InWareHouseID, 0
     FROM Base_BOMDtl d LEFT JOIN Base_Goods g ON g.InGoodsID = d.InGoodsID
@@ -827,9 +830,13 @@ BEGIN
         SELECT ?, ?, ?, 1, u.InDeptID, ?, ?, NOW(), NOW(), ?, IFNULL(?, u.InCompanyID), ?, 0, 0
         FROM (SELECT 1 AS x) one LEFT JOIN Base_User u ON u.InUserID = ?')
         USING v_ID, v_No, p_InBillTypeID, p_InUserID, p_InUserID, @pda_com, @pda_comid, @pda_no, p_InUserID;
-      EXECUTE IMMEDIATE CONCAT('INSERT INTO ', t, 'Dtl (', k, ', InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, virtualQuantity,
+      EXECUTE IMMEDIATE CONCAT('SELECT COUNT(*) INTO @pda_n FROM ', p_Src, 'Dtl d WHERE d.In', n, 'ID = ? AND IFNULL(d.Dr, 0) <> 1
+        AND IFNULL(d.Quantity, 0) > IFNULL(d.FinishQuantity, 0)') USING p_SrcID;
+      CALL CK_TakeIDs(CONCAT(t, 'Dtl'), @pda_n, @pda_line);
+      SET @pda_line = @pda_line - 1;
+      EXECUTE IMMEDIATE CONCAT('INSERT INTO ', t, 'Dtl (SysNo, ', k, ', InGoodsID, InUnitID, InWareHouseID, PurchaseBatch, Price, virtualQuantity,
         Quantity, BaseQuantity, BarCodeCount, IsGift, RelSysNo, RelInBillID, RelBillID, RelBillTableName, Dr)
-        SELECT ?, d.InGoodsID, d.InUnitID, ', p_WareHouse, ', ', p_Batch, ', d.Price, IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0),
+        SELECT (@pda_line := @pda_line + 1), ?, d.InGoodsID, d.InUnitID, ', p_WareHouse, ', ', p_Batch, ', d.Price, IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0),
           0, 0, 0, IFNULL(', p_Gift, ', 0), d.SysNo, d.In', n, 'ID, ?, ''', p_Src, ''', 0
         FROM ', p_Src, 'Dtl d', IF(p_WareHouse LIKE 'h.%', CONCAT(' JOIN ', p_Src, ' h ON h.In', n, 'ID = d.In', n, 'ID'), ''), '
         WHERE d.In', n, 'ID = ? AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(d.Quantity, 0) > IFNULL(d.FinishQuantity, 0) ORDER BY d.SysNo')
@@ -1005,11 +1012,12 @@ BEGIN
     USING IFNULL(p_InBillID, 0), p_BillNo;
   SET n = @pda_fa_n;
   IF n = 0 AND IFNULL(TRIM(p_BillNo), '') <> '' THEN
+    SET p_NewID = p_InBillID;
+    IF IFNULL(p_InBillID, 0) <= 0 THEN CALL CK_TakeIDs(CONCAT('FA_', p_Bill), 1, p_NewID); END IF;
     EXECUTE IMMEDIATE CONCAT('INSERT INTO FA_', p_Bill, ' (In', p_Bill, 'ID, ', p_Bill, 'ID, ', p_DateCol,
       ', InComID, InDeptID, InUserID, DoBillUser, DoBillDate, RatifyState, Dr) VALUES (?, ?, NOW(), ?, ?, ?, ?, NOW(), 1, 0)')
-      USING NULLIF(p_InBillID, 0), p_BillNo, IFNULL(com, p_InComID), IFNULL(dept, p_InDeptID), p_InUserID,
+      USING p_NewID, p_BillNo, IFNULL(com, p_InComID), IFNULL(dept, p_InDeptID), p_InUserID,
         IFNULL(NULLIF(p_DoBillUser, 0), p_InUserID);
-    SET p_NewID = IF(IFNULL(p_InBillID, 0) > 0, p_InBillID, LAST_INSERT_ID());
     -- the id counter (proc_GetBillIDValue) never hands out an id taken here
     INSERT INTO Sys_BillInIDValue (TableName, InBillIDValue) VALUES (CONCAT('FA_', p_Bill), p_NewID)
       ON DUPLICATE KEY UPDATE InBillIDValue = GREATEST(IFNULL(InBillIDValue, 0), p_NewID);
@@ -1145,9 +1153,10 @@ BEGIN
     EXECUTE IMMEDIATE CONCAT('DELETE FROM FA_', p_Bill, 'Dtl WHERE SysNo = ?') USING v_no;
     SELECT 1 AS ReturnValue, '已取消' AS Message, v_no AS SysNo, p_AssetBarCode AS AssetBarCode;
   ELSE
-    EXECUTE IMMEDIATE CONCAT('INSERT INTO FA_', p_Bill, 'Dtl (In', p_Bill, 'ID, AssetBarCode, Dr) VALUES (?, ?, 0)')
-      USING p_InBillID, p_AssetBarCode;
-    SET v_no = LAST_INSERT_ID(), @pda_fa_added = v_no;
+    CALL CK_TakeIDs(CONCAT('FA_', p_Bill, 'Dtl'), 1, v_no);
+    EXECUTE IMMEDIATE CONCAT('INSERT INTO FA_', p_Bill, 'Dtl (SysNo, In', p_Bill, 'ID, AssetBarCode, Dr) VALUES (?, ?, ?, 0)')
+      USING v_no, p_InBillID, p_AssetBarCode;
+    SET @pda_fa_added = v_no;
     IF p_Bill = 'AssetUseReturn' THEN
       SELECT u.SysNo, u.InAssetUseID INTO rel, relbill FROM FA_AssetUseDtl u JOIN FA_AssetUse h ON h.InAssetUseID = u.InAssetUseID
         WHERE u.AssetBarCode = p_AssetBarCode AND IFNULL(u.NeedReturn, 0) = 1 AND u.DoReturnDate IS NULL AND h.RatifyState = 3
@@ -1228,9 +1237,9 @@ BEGIN
     SELECT 0 AS ReturnValue, msg AS Message, v_no AS SysNo, p_AssetBarCode AS AssetBarCode, v_type AS DoType;
   ELSE
     IF v_no IS NULL THEN
-      INSERT INTO FA_AssetTakeStockDtl (InAssetTakeStockID, AssetBarCode, DoType, Remark, Dr)
-        VALUES (p_InAssetTakeStockID, p_AssetBarCode, '已盘', '盘盈', 0);
-      SET v_no = LAST_INSERT_ID();
+      CALL CK_TakeIDs('FA_AssetTakeStockDtl', 1, v_no);
+      INSERT INTO FA_AssetTakeStockDtl (SysNo, InAssetTakeStockID, AssetBarCode, DoType, Remark, Dr)
+        VALUES (v_no, p_InAssetTakeStockID, p_AssetBarCode, '已盘', '盘盈', 0);
     ELSE
       UPDATE FA_AssetTakeStockDtl SET DoType = IF(cancel, '未盘', '已盘') WHERE SysNo = v_no;
     END IF;
@@ -1333,15 +1342,17 @@ END;;
 CREATE OR REPLACE PROCEDURE PDA_Create_SC_FlowCardSend(p_InFlowCardID INT, p_SendID VARCHAR(200), p_Next_InWorkOperationID INT,
   p_DealUser INT, p_SendType INT)
 BEGIN
+  DECLARE s INT;
   IF NOT EXISTS (SELECT 1 FROM SC_FlowCard WHERE InFlowCardID = p_InFlowCardID AND IFNULL(Dr, 0) <> 1) THEN
     SELECT 0 AS SysNo, '工序处理单不存在' AS Message;
   ELSE
-    INSERT INTO SC_FlowCardSend (SendID, InFlowCardID, DoDate, DealUser, Next_InWorkOperationID,
+    CALL CK_TakeIDs('SC_FlowCardSend', 1, s);
+    INSERT INTO SC_FlowCardSend (SysNo, SendID, InFlowCardID, DoDate, DealUser, Next_InWorkOperationID,
       Quantity_Y, Quantity_N, SendType, Dr)
-    VALUES (p_SendID, p_InFlowCardID, NOW(), p_DealUser,
+    VALUES (s, p_SendID, p_InFlowCardID, NOW(), p_DealUser,
       p_Next_InWorkOperationID,
       0, 0, p_SendType, 0);
-    SELECT LAST_INSERT_ID() AS SysNo, '' AS Message;
+    SELECT s AS SysNo, '' AS Message;
   END IF;
 END;;
 
@@ -1349,18 +1360,20 @@ END;;
 CREATE OR REPLACE PROCEDURE PDA_Create_SC_FlowCardAccept(p_InFlowCardID INT, p_AcceptID VARCHAR(200), p_Pre_InFlowCardID INT,
   p_Pre_InWorkOperationID INT, p_Pre_InGoodsID INT, p_ParentSysNo INT, p_DealUser INT)
 BEGIN
+  DECLARE s INT;
   IF NOT EXISTS (SELECT 1 FROM SC_FlowCardSend WHERE SysNo = p_ParentSysNo AND IFNULL(Dr, 0) <> 1) THEN
     SELECT 0 AS SysNo, '上工序报送记录不存在' AS Message;
   ELSEIF EXISTS (SELECT 1 FROM SC_FlowCardAccept WHERE ParentSysNo = p_ParentSysNo AND IFNULL(Dr, 0) <> 1) THEN
     SELECT 0 AS SysNo, '该报送已接收' AS Message;
   ELSE
-    INSERT INTO SC_FlowCardAccept (AcceptID, InFlowCardID, DoDate, DealUser, Pre_InGoodsID,
+    CALL CK_TakeIDs('SC_FlowCardAccept', 1, s);
+    INSERT INTO SC_FlowCardAccept (SysNo, AcceptID, InFlowCardID, DoDate, DealUser, Pre_InGoodsID,
       Pre_InWorkOperationID, WorkOperationName, Pre_InFlowCardID, FlowCardID, Quantity_Y, Quantity_N, ParentSysNo, Dr)
-    VALUES (p_AcceptID, p_InFlowCardID, NOW(), p_DealUser,
+    VALUES (s, p_AcceptID, p_InFlowCardID, NOW(), p_DealUser,
       p_Pre_InGoodsID,
       p_Pre_InWorkOperationID, (SELECT WorkOperationName FROM SC_WorkOperation WHERE InWorkOperationID = p_Pre_InWorkOperationID),
       p_Pre_InFlowCardID, (SELECT FlowCardID FROM SC_FlowCard WHERE InFlowCardID = p_Pre_InFlowCardID), 0, 0, p_ParentSysNo, 0);
-    SELECT LAST_INSERT_ID() AS SysNo, '' AS Message;
+    SELECT s AS SysNo, '' AS Message;
   END IF;
 END;;
 
@@ -1408,8 +1421,9 @@ BEGIN
       IF p_Accept THEN DELETE FROM SC_FlowCardAcceptBarCode WHERE SysNo = line;
       ELSE DELETE FROM SC_FlowCardSendBarCode WHERE SysNo = line; END IF;
     ELSEIF p_Unique THEN
-      IF p_Accept THEN INSERT INTO SC_FlowCardAcceptBarCode (BarCodeValue, ParentSysNo, Dr) VALUES (p_BarCodeValue, p_SysNo, 0);
-      ELSE INSERT INTO SC_FlowCardSendBarCode (BarCodeValue, ParentSysNo, Dr) VALUES (p_BarCodeValue, p_SysNo, 0); END IF;
+      CALL CK_TakeIDs(IF(p_Accept, 'SC_FlowCardAcceptBarCode', 'SC_FlowCardSendBarCode'), 1, line);
+      IF p_Accept THEN INSERT INTO SC_FlowCardAcceptBarCode (SysNo, BarCodeValue, ParentSysNo, Dr) VALUES (line, p_BarCodeValue, p_SysNo, 0);
+      ELSE INSERT INTO SC_FlowCardSendBarCode (SysNo, BarCodeValue, ParentSysNo, Dr) VALUES (line, p_BarCodeValue, p_SysNo, 0); END IF;
     END IF;
     SET q = IF(p_Cancel, -q, q);
     IF p_Accept THEN

@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.DataBaseAccess;
+using MELVIMEX.FA.Logic;
+using MELVIMEX.SystemSet.Logic;
 using Tests.CK;
 using Xunit;
 
@@ -9,7 +11,7 @@ namespace Tests.PDA
 {
     /// <summary>
     /// Lines a handheld scans into a bill (db/006_PDA.sql, called as 007's Service calls them) and the client's own
-    /// bills (018's managers) number their rows from the same counters.
+    /// bills (018's and 026's managers) number their rows from the same counters.
     /// </summary>
     [Collection("SysParameter")]
     public class PdaScanIdsTests : IClassFixture<WarehouseDatabase>
@@ -48,6 +50,33 @@ namespace Tests.PDA
 
             Assert.True(manager.SaveBill());
             Assert.Equal(2, Convert.ToInt32(db.Scalar("select count(*) from CK_StorageInBillDtl")));
+        }
+
+        [Fact]
+        public void ClientSavesItsNextAssetUseAfterAHandheldAssetScan()
+        {
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql("insert into FA_AssetInfo (InAssetInfoID, AssetInfoID, AssetInfoName, AssetBarCode, InCompanyID, Dr) values (" +
+                Sys_BillInIDValueManager.GetBillInIDValue("FA_AssetInfo") + ", 'PDA51-A', '叉车', 'PDA51-A', 1, 0)");
+            DataTable id = da.GetDataTableByProc("proc_GetBillIDValue", new object[] { "FA_AssetUse", 1, 0, "" });
+            int pdaBill = Convert.ToInt32(id.Rows[0]["InBillID"]);
+            da.GetDataTableByProc("PDA_Create_FA_AssetUse", new object[] { pdaBill, id.Rows[0]["BillID"], 1, 1, 1, 1 });
+            Assert.Equal(1, Convert.ToInt32(da.GetDataTableByProc("PDA_ScanAssetBarCode_FA_AssetUse",
+                new object[] { "PDA51-A", pdaBill, false, DateTime.Now, "", 1 }).Rows[0]["ReturnValue"]));
+
+            // 资产领用单 新建 → 保存: its line gets its SysNo on saving
+            var manager = new FA_AssetUseManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            DataRow line = ds.Tables["FA_AssetUseDtl"].NewRow();
+            line["SysNo"] = 0;
+            line["InAssetUseID"] = ds.Tables["FA_AssetUse"].Rows[0]["InAssetUseID"];
+            line["AssetBarCode"] = "PDA51-A";
+            ds.Tables["FA_AssetUseDtl"].Rows.Add(line);
+
+            Assert.True(manager.SaveBill());
+            Assert.Equal(2, Convert.ToInt32(db.Scalar("select count(*) from FA_AssetUseDtl")));
         }
     }
 }
