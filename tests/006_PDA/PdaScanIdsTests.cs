@@ -34,21 +34,14 @@ namespace Tests.PDA
             Assert.Equal(1, Convert.ToInt32(da.GetDataTableByProc("PDA_ScanOnlyCode_StorageIn",
                 new object[] { "PDA51-0001", pdaBill, 33, db.WareHouse, 1, 1, 1, false, 0, false }).Rows[0]["Result"]));
 
-            // 其它入库单 新建 → 保存: the line gets its SysNo on saving
-            var manager = new CK_StorageInBillManager();
-            var ds = new DataSet();
-            manager.LoadBill(0, ds);
-            manager.NewBill(ds);
-            DataRow line = ds.Tables["CK_StorageInBillDtl"].NewRow();
-            line["SysNo"] = 0;
-            line["InStorageInBillID"] = ds.Tables["CK_StorageInBill"].Rows[0]["InStorageInBillID"];
-            line["InGoodsID"] = db.Goods;
-            line["InUnitID"] = db.Unit;
-            line["InWareHouseID"] = db.WareHouse;
-            line["Quantity"] = 1;
-            ds.Tables["CK_StorageInBillDtl"].Rows.Add(line);
-
-            Assert.True(manager.SaveBill());
+            // 其它入库单 新建 → 保存
+            Assert.True(SaveNewBill(new CK_StorageInBillManager(), "CK_StorageInBill", "InStorageInBillID", line =>
+            {
+                line["InGoodsID"] = db.Goods;
+                line["InUnitID"] = db.Unit;
+                line["InWareHouseID"] = db.WareHouse;
+                line["Quantity"] = 1;
+            }));
             Assert.Equal(2, Convert.ToInt32(db.Scalar("select count(*) from CK_StorageInBillDtl")));
         }
 
@@ -64,19 +57,23 @@ namespace Tests.PDA
             Assert.Equal(1, Convert.ToInt32(da.GetDataTableByProc("PDA_ScanAssetBarCode_FA_AssetUse",
                 new object[] { "PDA51-A", pdaBill, false, DateTime.Now, "", 1 }).Rows[0]["ReturnValue"]));
 
-            // 资产领用单 新建 → 保存: its line gets its SysNo on saving
-            var manager = new FA_AssetUseManager();
+            // 资产领用单 新建 → 保存
+            Assert.True(SaveNewBill(new FA_AssetUseManager(), "FA_AssetUse", "InAssetUseID", line => line["AssetBarCode"] = "PDA51-A"));
+            Assert.Equal(2, Convert.ToInt32(db.Scalar("select count(*) from FA_AssetUseDtl")));
+        }
+
+        /// <summary>A new bill of one line saved through its manager as its screen does; the line gets its SysNo on saving.</summary>
+        static bool SaveNewBill(dynamic manager, string table, string key, Action<DataRow> fill)
+        {
             var ds = new DataSet();
             manager.LoadBill(0, ds);
             manager.NewBill(ds);
-            DataRow line = ds.Tables["FA_AssetUseDtl"].NewRow();
+            DataRow line = ds.Tables[table + "Dtl"].NewRow();
             line["SysNo"] = 0;
-            line["InAssetUseID"] = ds.Tables["FA_AssetUse"].Rows[0]["InAssetUseID"];
-            line["AssetBarCode"] = "PDA51-A";
-            ds.Tables["FA_AssetUseDtl"].Rows.Add(line);
-
-            Assert.True(manager.SaveBill());
-            Assert.Equal(2, Convert.ToInt32(db.Scalar("select count(*) from FA_AssetUseDtl")));
+            line[key] = ds.Tables[table].Rows[0][key];
+            fill(line);
+            ds.Tables[table + "Dtl"].Rows.Add(line);
+            return manager.SaveBill();
         }
     }
 }

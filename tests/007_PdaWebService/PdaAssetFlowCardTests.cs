@@ -239,7 +239,9 @@ namespace Tests.PdaWebService
         {
             _site.Execute("insert into FA_AssetTakeStock (AssetTakeStockID, TakeStockDate, InComID, RatifyState, Dr) values ('PD26B-1', getdate(), 1, 1, 0)");
             int sheet = Convert.ToInt32(_site.Scalar("select InAssetTakeStockID from FA_AssetTakeStock where AssetTakeStockID='PD26B-1'"));
-            _site.Execute("insert into FA_AssetTakeStockDtl (InAssetTakeStockID, AssetBarCode, DoType, Dr) values (" + sheet + ", 'ZC26B0001-1', N'未盘', 0)");
+            // the sheet's line numbered from its counter, as the client's 资产盘点 numbers it
+            _site.Execute("insert into Sys_BillInIDValue (TableName, InBillIDValue) values ('FA_AssetTakeStockDtl', 1)");
+            _site.Execute("insert into FA_AssetTakeStockDtl (SysNo, InAssetTakeStockID, AssetBarCode, DoType, Dr) values (1, " + sheet + ", 'ZC26B0001-1', N'未盘', 0)");
             Func<string, bool, string> scan = (code, more) => _site.Soap("PDA_ScanAssetBarCode_FA_AssetTakeStock", "AssetBarCode", code,
                 "InAssetTakeStockID", sheet.ToString(), "AddCancel", "Add", "inUserID", "1", "isMore", more ? "true" : "false");
 
