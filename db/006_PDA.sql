@@ -1368,11 +1368,11 @@ BEGIN
   ELSE
     CALL CK_TakeIDs('SC_FlowCardAccept', 1, s);
     INSERT INTO SC_FlowCardAccept (SysNo, AcceptID, InFlowCardID, DoDate, DealUser, Pre_InGoodsID,
-      Pre_InWorkOperationID, WorkOperationName, Pre_InFlowCardID, FlowCardID, Quantity_Y, Quantity_N, ParentSysNo, Dr)
+      Pre_InWorkOperationID, Pre_InFlowCardID, Quantity_Y, Quantity_N, ParentSysNo, Dr)
     VALUES (s, p_AcceptID, p_InFlowCardID, NOW(), p_DealUser,
       p_Pre_InGoodsID,
-      p_Pre_InWorkOperationID, (SELECT WorkOperationName FROM SC_WorkOperation WHERE InWorkOperationID = p_Pre_InWorkOperationID),
-      p_Pre_InFlowCardID, (SELECT FlowCardID FROM SC_FlowCard WHERE InFlowCardID = p_Pre_InFlowCardID), 0, 0, p_ParentSysNo, 0);
+      p_Pre_InWorkOperationID,
+      p_Pre_InFlowCardID, 0, 0, p_ParentSysNo, 0);
     SELECT s AS SysNo, '' AS Message;
   END IF;
 END;;

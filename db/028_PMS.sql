@@ -280,9 +280,7 @@ CREATE TABLE IF NOT EXISTS SC_FlowCardAccept (
   DealUser INT,
   Pre_InGoodsID INT,
   Pre_InWorkOperationID INT,
-  WorkOperationName VARCHAR(200),
   Pre_InFlowCardID INT,
-  FlowCardID VARCHAR(200),
   Quantity_Y DECIMAL(18,4),
   Quantity_N DECIMAL(18,4),
   Remark VARCHAR(100),
@@ -331,9 +329,11 @@ CREATE TABLE IF NOT EXISTS SC_FlowCardProcessScan (
   SubInGoodsID INT,
   Dr TINYINT(1) DEFAULT 0
 ) DEFAULT CHARSET=utf8mb4;
--- SC_FlowCard.cs's load selects the user, goods and post names unqualified from its joins, and a send's next step or
--- warehouse as WorkOperationName: the tables don't hold them. Nor does a send hold IsStorage, which no code reads.
-ALTER TABLE SC_FlowCardAccept DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS GoodsName;
+-- SC_FlowCard.cs's load selects the user, goods and post names unqualified from its joins, a send's next step or
+-- warehouse as WorkOperationName, and an accept's previous card and step as FlowCardID and WorkOperationName: the tables
+-- don't hold them. Nor does a send hold IsStorage, which no code reads.
+ALTER TABLE SC_FlowCardAccept DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS GoodsName, DROP COLUMN IF EXISTS WorkOperationName,
+  DROP COLUMN IF EXISTS FlowCardID;
 ALTER TABLE SC_FlowCardSend DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS WorkOperationName, DROP COLUMN IF EXISTS IsStorage;
 ALTER TABLE SC_FlowCardProcessScan DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS WorkPostName, DROP COLUMN IF EXISTS MainGoodsName, DROP COLUMN IF EXISTS SubGoodsName;
 

@@ -33,11 +33,17 @@ namespace Tests.PMS
         public void SendDetailNamesTheWarehouseAsNextStep()
         {
             CardWithStockSend(9852, 3);
+            db.Exec("insert into SC_WorkOperation (InWorkOperationID, WorkOperationID, WorkOperationName, Dr) values (9855, 'GX9855', '冲压', 0)");
+            db.Exec("insert into SC_FlowCard (InFlowCardID, FlowCardID, InWorkOperationID, InGoodsID, Dr) values (9854, 'LZK9854', 9855, 9001, 0)");
+            // 接收上工序半成品 as 029 SC_AcceptGoodsCopyDialog writes it: card 9854's send taken into card 9852
+            db.Exec("insert into SC_FlowCardAccept(SysNo,AcceptID,InFlowCardID,Pre_InFlowCardID,Pre_InWorkOperationID,Pre_InGoodsID,Quantity_Y,Quantity_N,DealUser,DoDate,Remark,ParentSysNo) values(9852,'JS9852',9852,9854,9855,9001,2,0,1,getdate(),'',9854)");
             var ds = new DataSet();
             new SC_FlowCardManager().LoadBill(9852, ds);
             DataTable sends = ds.Tables["SC_FlowCardSend"];
             Assert.False(sends.Columns.Contains("WorkOperationName1"));
             Assert.Equal("成品仓", sends.Rows[0]["WorkOperationName"]);
+            DataRow accept = ds.Tables["SC_FlowCardAccept"].Rows[0]; // 接收明细: 上工序, 上工序处理单
+            Assert.Equal(new object[] { "冲压", "LZK9854", false }, new object[] { accept["WorkOperationName"], accept["FlowCardID"], accept.Table.Columns.Contains("FlowCardID1") });
         }
 
         [Fact]
