@@ -267,6 +267,7 @@ namespace MELVIMEX.UI.Win.Common
             // which is the state of a form just opened: its first bill is made anyway.
             if (!ExecuteToolStripCommand(ToolStrip.NEW) && MainRow == null && _ViewControl != null)
                 _ViewControl.ExecuteToolStripCommand(ToolStrip.NEW);
+            ToolStripControlsEnabledVisible(); // 画面在 ExecuteToolStripCommandComplete 的 base 之后才给新行设的单据类型(出入库单的单据处理), 同刚打开时的 OnLoad
         }
 
         /// <summary>新建单据(工具栏)</summary>

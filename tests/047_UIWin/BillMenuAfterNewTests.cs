@@ -1,0 +1,41 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MELVIMEX.UI.Win.Common;
+using Xunit;
+
+namespace Tests.UIWin
+{
+    /// <summary>
+    /// Two framework faults on the issue-51 paths: 新建 on a shown 销售退货入库单 greyed its 单据处理 (019 stamps the bill type
+    /// after the framework set the toolbar), and 条码激活's 选择 pick showed the bill-type tree its Init collapses.
+    /// </summary>
+    [Collection("SysParameter")]
+    public class BillMenuAfterNewTests : IClassFixture<ScreenAccount>
+    {
+        public BillMenuAfterNewTests(ScreenAccount db)
+        {
+        }
+
+        [Fact]
+        public void NewOnAShownReturnKeepsItsBillMenu()
+        {
+            EditBaseForm view = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.CK.View", "MELVIMEX.CK.View.View.CK_SalesReturnInBillView");
+            try
+            {
+                // as the list's 新建 opens it, then the screen's own 新建
+                view.Init();
+                view.NewOpenBill();
+                view.Show();
+                Assert.True(view.tsBtn_Execute.Enabled);
+                view.tsBtn_New.PerformClick();
+                Assert.True(view.tsBtn_Execute.Enabled);
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
+    }
+}
