@@ -37,5 +37,33 @@ namespace Tests.UIWin
                 view.Dispose();
             }
         }
+
+        [Fact]
+        public void ActivationsOutBillPickHidesItsTree()
+        {
+            Form screen = Function.GetInstance.GetBaseForm("MELVIMEX.AntiCounterfeit.View", "MELVIMEX.AntiCounterfeit.View.View.FW_SelectActiveList");
+            bool? collapsed = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var dialog = Application.OpenForms.OfType<CopyMulitDataBase>().FirstOrDefault();
+                if (dialog == null) return;
+                timer.Stop();
+                collapsed = dialog.xfSplitContainer1.Panel1Collapsed;
+                dialog.Close();
+            };
+            try
+            {
+                screen.Show();
+                timer.Start();
+                ((Button)screen.GetType().GetField("xfBtnSelect", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick(); // 选择
+                Assert.True(collapsed);
+            }
+            finally
+            {
+                timer.Dispose();
+                screen.Dispose();
+            }
+        }
     }
 }

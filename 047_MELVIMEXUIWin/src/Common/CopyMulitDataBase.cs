@@ -257,7 +257,7 @@ namespace MELVIMEX.UI.Win.Common
         {
             base.Init();
             xfDataGridView.MultiSelect = _IsCanMultiSelect;
-            TreeDataBind();
+            TreeDataBind(false);
         }
 
         /// <summary>载入数据: 树的数据没有给定时从 TableOrViewName 读取(子类的 LoadData 在 base.LoadData() 之后按它过滤列表)</summary>
@@ -380,19 +380,19 @@ namespace MELVIMEX.UI.Win.Common
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            if (xfTreeView.Nodes.Count == 0) TreeDataBind();
+            if (xfTreeView.Nodes.Count == 0) TreeDataBind(true);
         }
 
-        private void TreeDataBind()
+        /// <summary>没有树的数据时收起树(Init 时画面多半还没设树的表名: 显示时再看); 画面自己收起的树不再展开</summary>
+        private void TreeDataBind(bool shown)
         {
             xfTreeView.Nodes.Clear();
             DataTable dt = _TreeDataSource ?? ReadTreeData();
             if (dt == null)
             {
-                xfSplitContainer1.Panel1Collapsed = true;
+                if (shown) xfSplitContainer1.Panel1Collapsed = true;
                 return;
             }
-            xfSplitContainer1.Panel1Collapsed = false;
             TreeNode root = xfTreeView.Nodes.Add(_RootCaption);
             ListTreeBuilder.Fill(root, dt, _TextColumnName, _TagColumName, _ParentColumnName);
             root.Expand();
