@@ -1864,20 +1864,29 @@ BEGIN
     IFNULL(p_Where, ''), ' ORDER BY d.', k, ', d.SysNo');
   EXECUTE IMMEDIATE q;
 END;;
+-- 引用日常领用单 / 引用日常退还单 (the out / in bill's copy dialog, 0: every bill) and 生成 from one bill (its id): the lines of
+-- 日常领用单 (46) and 日常退还单 (47) not finished yet; BackQuantity as below (the dialog hides it), and the goods' fields the
+-- screens copy into their lines.
 CREATE OR REPLACE PROCEDURE proc_CK_DailyReceiveDtl_NoFinish(p_InDailyReceiveID INT)
 BEGIN
-  CALL CK_NoFinishLines('CK_DailyReceive', 'CK_DailyReceiveDtl', ' AND h.InBillTypeID = 46',
-    '(SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = h.InWareHouseID) AS WareHouseName, h.InWareHouseID,');
+  CALL CK_NoFinishLines('CK_DailyReceive', 'CK_DailyReceiveDtl', IF(IFNULL(p_InDailyReceiveID, 0) > 0, CONCAT(' AND h.InDailyReceiveID = ', p_InDailyReceiveID), ''),
+    '(SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = h.InWareHouseID) AS WareHouseName, h.InWareHouseID,
+      (SELECT IFNULL(SUM(x.Quantity), 0) FROM CK_DailyReceiveDtl x JOIN CK_DailyReceive b ON b.InDailyReceiveID = x.InDailyReceiveID
+      WHERE b.InBillTypeID = 47 AND IFNULL(b.Dr, 0) <> 1 AND IFNULL(x.Dr, 0) <> 1 AND x.RelSysNo = d.SysNo) AS BackQuantity,
+      g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10,
+      g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName,');
 END;;
--- 引用日常领用单 (the give-back bill's copy dialog): requisition (46) lines not all given back yet; BackQuantity = the lines of
--- give-back bills (47) made from the line.
+-- 引用日常领用单 (the give-back bill's copy dialog, 0: every bill) and 生成日常退还单 (the bill's id): requisition (46) lines not all
+-- given back yet; BackQuantity = the lines of give-back bills (47) made from the line; the goods' fields the screen copies.
 CREATE OR REPLACE PROCEDURE proc_CK_DailyReceiveBackDtl_NoFinish(p_InDailyReceiveID INT)
 BEGIN
   DECLARE back TEXT DEFAULT '(SELECT IFNULL(SUM(x.Quantity), 0) FROM CK_DailyReceiveDtl x JOIN CK_DailyReceive b ON b.InDailyReceiveID = x.InDailyReceiveID
       WHERE b.InBillTypeID = 47 AND IFNULL(b.Dr, 0) <> 1 AND IFNULL(x.Dr, 0) <> 1 AND x.RelSysNo = d.SysNo)';
-  CALL CK_NoFinishLines('CK_DailyReceive', 'CK_DailyReceiveDtl', CONCAT(' AND h.InBillTypeID = 46 AND IFNULL(d.Quantity, 0) > ', back),
+  CALL CK_NoFinishLines('CK_DailyReceive', 'CK_DailyReceiveDtl', CONCAT(' AND h.InBillTypeID = 46 AND IFNULL(d.Quantity, 0) > ', back,
+      IF(IFNULL(p_InDailyReceiveID, 0) > 0, CONCAT(' AND h.InDailyReceiveID = ', p_InDailyReceiveID), '')),
     CONCAT('(SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = h.InWareHouseID) AS WareHouseName, h.InWareHouseID, ',
-      back, ' AS BackQuantity,'));
+      back, ' AS BackQuantity, g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9,
+      g.UserDef10, g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName,'));
 END;;
 CREATE OR REPLACE PROCEDURE proc_CK_PlanInDtl_NoFinish(p_InPlanInID INT)
 BEGIN
