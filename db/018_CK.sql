@@ -1866,15 +1866,19 @@ BEGIN
 END;;
 -- 引用日常领用单 / 引用日常退还单 (the out / in bill's copy dialog, 0: every bill) and 生成 from one bill (its id): the lines of
 -- 日常领用单 (46) and 日常退还单 (47) not finished yet; BackQuantity as below (the dialog hides it), and the goods' fields the
--- screens copy into their lines.
+-- screens copy into their lines; the warehouse (the in bill names it): the bill's (the screens set none), else the one the
+-- 日常领用出库单 (44) took the goods of the 领用单's line out of, else the goods' own.
 CREATE OR REPLACE PROCEDURE proc_CK_DailyReceiveDtl_NoFinish(p_InDailyReceiveID INT)
 BEGIN
+  DECLARE wh TEXT DEFAULT 'IFNULL(h.InWareHouseID, IFNULL((SELECT o.InWareHouseID FROM CK_StorageOutBillDtl o JOIN CK_StorageOutBill oh
+      ON oh.InStorageOutBillID = o.InStorageOutBillID WHERE oh.InBillTypeID = 44 AND IFNULL(oh.Dr, 0) <> 1 AND IFNULL(o.Dr, 0) <> 1
+      AND o.RelBillTableName = ''CK_DailyReceive'' AND o.RelSysNo = IFNULL(d.RelSysNo, d.SysNo) ORDER BY o.SysNo LIMIT 1), g.InWareHouseID))';
   CALL CK_NoFinishLines('CK_DailyReceive', 'CK_DailyReceiveDtl', IF(IFNULL(p_InDailyReceiveID, 0) > 0, CONCAT(' AND h.InDailyReceiveID = ', p_InDailyReceiveID), ''),
-    '(SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = h.InWareHouseID) AS WareHouseName, h.InWareHouseID,
+    CONCAT('(SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = ', wh, ') AS WareHouseName, ', wh, ' AS InWareHouseID,
       (SELECT IFNULL(SUM(x.Quantity), 0) FROM CK_DailyReceiveDtl x JOIN CK_DailyReceive b ON b.InDailyReceiveID = x.InDailyReceiveID
       WHERE b.InBillTypeID = 47 AND IFNULL(b.Dr, 0) <> 1 AND IFNULL(x.Dr, 0) <> 1 AND x.RelSysNo = d.SysNo) AS BackQuantity,
       g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10,
-      g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName,');
+      g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName,'));
 END;;
 -- 引用日常领用单 (the give-back bill's copy dialog, 0: every bill) and 生成日常退还单 (the bill's id): requisition (46) lines not all
 -- given back yet; BackQuantity = the lines of give-back bills (47) made from the line; the goods' fields the screen copies.

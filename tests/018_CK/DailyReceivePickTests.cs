@@ -12,7 +12,7 @@ namespace Tests.CK
     /// <summary>
     /// 日常退还入库单 (019 CK_DailyReturnInBillView) → 单据处理 → 引用日常退还单 (the seeded item, db/018_CK.sql): the pick
     /// (CK_DailyReceiveCopyDialogAllDtl, lines from proc_CK_DailyReceiveDtl_NoFinish) lists the bill's lines captioned, and 确定
-    /// puts them on the in bill.
+    /// puts them on the in bill, into a warehouse.
     /// </summary>
     [Collection("SysParameter")]
     public class DailyReceivePickTests : IClassFixture<WarehouseDatabase>
@@ -28,8 +28,9 @@ namespace Tests.CK
         public void ReturnInBillTakesThePickedGiveBackBillsLines()
         {
             IDataAccess da = DALFactory.GetDataAccess();
-            da.ExecuteSql("insert into CK_DailyReceive (InDailyReceiveID, DailyReceiveID, InBillTypeID, RatifyState, InComID, InWareHouseID, "
-                + "ReceiveDate, TotalQuantity, Dr) values (9851, 'LY9851', 47, 3, 1, " + db.WareHouse + ", now(), 4, 0)");
+            da.ExecuteSql("update Base_Goods set InWareHouseID = " + db.WareHouse + " where InGoodsID = " + db.Goods);
+            da.ExecuteSql("insert into CK_DailyReceive (InDailyReceiveID, DailyReceiveID, InBillTypeID, RatifyState, InComID, ReceiveDate, "
+                + "TotalQuantity, Dr) values (9851, 'LY9851', 47, 3, 1, now(), 4, 0)");
             da.ExecuteSql("insert into CK_DailyReceiveDtl (SysNo, InDailyReceiveID, InGoodsID, InUnitID, Quantity, BaseQuantity, Dr) values (9851, 9851, "
                 + db.Goods + ", " + db.Unit + ", 4, 4, 0)");
 
@@ -66,6 +67,7 @@ namespace Tests.CK
                 Assert.Equal(db.Goods, Convert.ToInt32(line["InGoodsID"]));
                 Assert.Equal(4m, Convert.ToDecimal(line["VirtualQuantity"]));
                 Assert.Equal("LY9851", line["RelBillID"]);
+                Assert.Equal(db.WareHouse, Convert.ToInt32(line["InWareHouseID"])); // the screens give the bill no warehouse: the goods
             }
             finally
             {
