@@ -266,6 +266,7 @@ CREATE TABLE IF NOT EXISTS SC_FlowCard (
   InMPSID INT,
   SysNo_ProcessingDtl INT,
   ProcessingCount DECIMAL(18,4),
+  TotalFinishQuantity DECIMAL(18,4),
   InComID INT,
   InDeptID INT,
   InUserID INT,
@@ -336,6 +337,8 @@ ALTER TABLE SC_FlowCardAccept DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXI
   DROP COLUMN IF EXISTS FlowCardID;
 ALTER TABLE SC_FlowCardSend DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS WorkOperationName, DROP COLUMN IF EXISTS IsStorage;
 ALTER TABLE SC_FlowCardProcessScan DROP COLUMN IF EXISTS UserName, DROP COLUMN IF EXISTS WorkPostName, DROP COLUMN IF EXISTS MainGoodsName, DROP COLUMN IF EXISTS SubGoodsName;
+-- 029 SC_SendGoodsCopyDialog adds a send's good pieces to the card's TotalFinishQuantity, SC_FlowCardView takes them off when the send is deleted.
+ALTER TABLE SC_FlowCard ADD COLUMN IF NOT EXISTS TotalFinishQuantity DECIMAL(18,4) AFTER ProcessingCount;
 
 CREATE TABLE IF NOT EXISTS SC_TakeMaterials (
   InTakeMaterialsID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
