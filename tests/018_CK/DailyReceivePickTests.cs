@@ -76,5 +76,48 @@ namespace Tests.CK
                 view.Dispose();
             }
         }
+
+        /// <summary>日常领用出库单 → 引用日常领用单 lists what its filter allows: approved 领用单 (46) with a line left; not a 退还单 (47),
+        /// an unapproved 领用单 or one fully taken out (CopyMulitDataBase.FilterCondition joins the caller's AddFilter).</summary>
+        [Fact]
+        public void ReceiveOutBillPickListsOnlyApprovedRequisitionsWithLinesLeft()
+        {
+            IDataAccess da = DALFactory.GetDataAccess();
+            foreach (int[] b in new[] { new[] { 9861, 46, 3, 0 }, new[] { 9862, 46, 1, 0 }, new[] { 9863, 47, 3, 0 }, new[] { 9864, 46, 3, 4 } })
+            {
+                da.ExecuteSql(string.Format("insert into CK_DailyReceive (InDailyReceiveID, DailyReceiveID, InBillTypeID, RatifyState, InComID, "
+                    + "ReceiveDate, TotalQuantity, Dr) values ({0}, 'LY{0}', {1}, {2}, 1, now(), 4, 0)", b[0], b[1], b[2]));
+                da.ExecuteSql(string.Format("insert into CK_DailyReceiveDtl (SysNo, InDailyReceiveID, InGoodsID, InUnitID, Quantity, FinishQuantity, Dr) "
+                    + "values ({0}, {0}, {1}, {2}, 4, {3}, 0)", b[0], db.Goods, db.Unit, b[3]));
+            }
+
+            var view = new CK_DailyReceiveOutBillView();
+            int[] listed = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var dialog = Application.OpenForms.OfType<CK_DailyReceiveCopyDialogAllDtl>().FirstOrDefault();
+                if (dialog == null) return;
+                timer.Stop();
+                listed = dialog.ListDataSource.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["InDailyReceiveID"])).ToArray();
+                dialog.Close();
+            };
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                timer.Start();
+                view.tsBtn_Execute.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "引用日常领用单").PerformClick();
+
+                Assert.Contains(9861, listed);
+                Assert.Empty(listed.Intersect(new[] { 9862, 9863, 9864 }));
+            }
+            finally
+            {
+                timer.Dispose();
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
     }
 }

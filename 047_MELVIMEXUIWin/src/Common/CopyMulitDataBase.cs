@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
@@ -138,14 +139,20 @@ namespace MELVIMEX.UI.Win.Common
         }
 
         private string _FilterCondition = "";
-        /// <summary>过滤条件(勾选制单日期时加上最近天数的条件)</summary>
+        /// <summary>过滤条件(以 and 接上调用者追加的条件 AddFilter, 已接上的不再接; 勾选制单日期时加上最近天数的条件)</summary>
         public string FilterCondition
         {
             get
             {
-                if (!xfCheBoxDoBillDate.Checked) return _FilterCondition;
-                if (_FilterCondition.Trim().Length == 0) return SysParameter.FilterCondition;
-                return _FilterCondition + " and " + SysParameter.FilterCondition;
+                string filter = _FilterCondition, add = Regex.Replace(_AddFilter, @"^\s*and\s", "", RegexOptions.IgnoreCase).Trim();
+                if (add.Length > 0 && !filter.Contains(add))
+                {
+                    filter = Regex.Replace(filter, @"(^|\s)and\s*$", "", RegexOptions.IgnoreCase);
+                    filter = filter.Trim().Length == 0 ? " " + add + " " : filter + " and " + add;
+                }
+                if (!xfCheBoxDoBillDate.Checked) return filter;
+                if (filter.Trim().Length == 0) return SysParameter.FilterCondition;
+                return filter + " and " + SysParameter.FilterCondition;
             }
             set { _FilterCondition = value ?? ""; }
         }
