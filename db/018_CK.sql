@@ -974,6 +974,25 @@ BEGIN
   END IF;
 END;;
 
+-- 日常领用出库单 / 日常退还入库单 made from a 日常领用单 / 日常退还单 (lines RelBillTableName CK_DailyReceive, RelSysNo its line):
+-- the source lines' FinishQuantity is the quantity of the approved out and in lines made from them, their head's
+-- TotalFinishQuantity the sum (the picks offer what is left); called on approval and 撤销审核 of the out / in bill
+CREATE OR REPLACE PROCEDURE CK_DailyReceiveFinish(p_InStorageOutBillID INT, p_InStorageInBillID INT)
+BEGIN
+  UPDATE CK_DailyReceiveDtl r SET r.FinishQuantity =
+      IFNULL((SELECT SUM(d.Quantity) FROM CK_StorageOutBillDtl d JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID
+        WHERE d.RelBillTableName = 'CK_DailyReceive' AND d.RelSysNo = r.SysNo AND h.RatifyState = 3 AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0)
+    + IFNULL((SELECT SUM(d.Quantity) FROM CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID
+        WHERE d.RelBillTableName = 'CK_DailyReceive' AND d.RelSysNo = r.SysNo AND h.RatifyState = 3 AND IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1), 0)
+  WHERE r.SysNo IN (SELECT RelSysNo FROM CK_StorageOutBillDtl WHERE InStorageOutBillID = p_InStorageOutBillID AND RelBillTableName = 'CK_DailyReceive'
+    UNION SELECT RelSysNo FROM CK_StorageInBillDtl WHERE InStorageInBillID = p_InStorageInBillID AND RelBillTableName = 'CK_DailyReceive');
+  UPDATE CK_DailyReceive t SET t.TotalFinishQuantity = (SELECT SUM(IFNULL(FinishQuantity, 0)) FROM CK_DailyReceiveDtl
+      WHERE InDailyReceiveID = t.InDailyReceiveID AND IFNULL(Dr, 0) <> 1)
+    WHERE t.InDailyReceiveID IN (SELECT r.InDailyReceiveID FROM CK_DailyReceiveDtl r WHERE r.SysNo IN (SELECT RelSysNo FROM CK_StorageOutBillDtl
+      WHERE InStorageOutBillID = p_InStorageOutBillID AND RelBillTableName = 'CK_DailyReceive' UNION SELECT RelSysNo FROM CK_StorageInBillDtl
+      WHERE InStorageInBillID = p_InStorageInBillID AND RelBillTableName = 'CK_DailyReceive'));
+END;;
+
 -- 入库单审核 (1) / 撤销审核 (0): every line's base quantity into (out of) its warehouse and batch; a transfer's in bill (50)
 -- brings its goods in at the cost its out bill's line (51, the same transfer line) took them out at, a line made from an out
 -- bill (a return) at the cost it left at (SaleBackCostPrice)
@@ -1011,6 +1030,7 @@ BEGIN
   SET t.TotalFinishQuantity = (SELECT SUM(IFNULL(FinishQuantity, 0)) FROM CK_TransferDtl WHERE InTransferID = t.InTransferID AND IFNULL(Dr, 0) <> 1),
     t.TransferState = IF(p_IsRatify, '已完成', '已调出未调入')
   WHERE h.InStorageInBillID = p_InStorageInBillID;
+  CALL CK_DailyReceiveFinish(NULL, p_InStorageInBillID); -- a 日常退还入库单 finishes the 日常退还单's lines it is made from
   -- the bill's scanned codes are in its lines' warehouses (taken out again when the approval is taken back)
   UPDATE Code_OperationInStorage c JOIN CK_StorageInBillBarCode bc ON bc.BarCodeValue = c.BarCodeValue
     JOIN CK_StorageInBillDtl d ON d.SysNo = bc.ParentSysNo
@@ -1080,6 +1100,7 @@ BEGIN
   -- a transfer's out bill (51) transfers its goods out
   UPDATE CK_Transfer t JOIN CK_StorageOutBill h ON h.RelBillID = t.TransferID AND h.InBillTypeID = 51
   SET t.TransferState = IF(p_IsRatify, '已调出未调入', '申请未调出') WHERE h.InStorageOutBillID = p_InStorageOutBillID;
+  CALL CK_DailyReceiveFinish(p_InStorageOutBillID, NULL); -- a 日常领用出库单 finishes the 日常领用单's lines it is made from
 END;;
 CREATE OR REPLACE PROCEDURE proc_CKStorageOutBillStock(p_InStorageOutBillID INT, p_IsRatify TINYINT)
 BEGIN

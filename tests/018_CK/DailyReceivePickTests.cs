@@ -119,5 +119,52 @@ namespace Tests.CK
                 view.Dispose();
             }
         }
+
+        /// <summary>A 日常退还入库单 made from a 日常退还单 by 引用日常退还单 and saved: its approval finishes the 退还单's line (FinishQuantity,
+        /// the head's TotalFinishQuantity), so the pick no longer offers it; 撤销审核 opens it again.</summary>
+        [Fact]
+        public void ApprovingTheReturnInBillFinishesTheGiveBackBillsLine()
+        {
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql("update Base_Goods set InWareHouseID = " + db.WareHouse + " where InGoodsID = " + db.Goods);
+            da.ExecuteSql("insert into CK_DailyReceive (InDailyReceiveID, DailyReceiveID, InBillTypeID, RatifyState, InComID, ReceiveDate, "
+                + "TotalQuantity, Dr) values (9871, 'LY9871', 47, 3, 1, now(), 4, 0)");
+            da.ExecuteSql("insert into CK_DailyReceiveDtl (SysNo, InDailyReceiveID, InGoodsID, InUnitID, Quantity, BaseQuantity, Dr) values (9871, 9871, "
+                + db.Goods + ", " + db.Unit + ", 4, 4, 0)");
+
+            var view = new CK_DailyReturnInBillView();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var dialog = Application.OpenForms.OfType<CK_DailyReceiveCopyDialogAllDtl>().FirstOrDefault();
+                if (dialog == null) return;
+                timer.Stop();
+                dialog.BillList.Position = dialog.BillList.Find("InDailyReceiveID", 9871);
+                Application.DoEvents();
+                dialog.xfBtnOK.PerformClick();
+            };
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                timer.Start();
+                view.tsBtn_Execute.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "引用日常退还单").PerformClick();
+                DataRow line = view.ObjectDataSet.Tables["CK_StorageInBillDtl"].Rows.Cast<DataRow>().Single(r => r["RelBillID"].Equals("LY9871"));
+                line["Quantity"] = line["BaseQuantity"] = 4m; // 实际数量
+                view.Save();
+                int id = Convert.ToInt32(view.ObjectDataSet.Tables["CK_StorageInBill"].Rows[0]["InStorageInBillID"]);
+
+                db.Ratify("CK_StorageInBill", "InStorageInBillID", id, 3);
+                Assert.Equal(4m, Convert.ToDecimal(db.Scalar("select FinishQuantity from CK_DailyReceiveDtl where SysNo = 9871")));
+                Assert.Equal(4m, Convert.ToDecimal(db.Scalar("select TotalFinishQuantity from CK_DailyReceive where InDailyReceiveID = 9871")));
+                db.Ratify("CK_StorageInBill", "InStorageInBillID", id, 1);
+                Assert.Equal(0m, Convert.ToDecimal(db.Scalar("select FinishQuantity from CK_DailyReceiveDtl where SysNo = 9871")));
+            }
+            finally
+            {
+                timer.Dispose();
+                view.Dispose();
+            }
+        }
     }
 }
