@@ -148,7 +148,7 @@ namespace MELVIMEX.UI.Win.Common
                 if (add.Length > 0 && !filter.Contains(add))
                 {
                     filter = Regex.Replace(filter, @"(^|\s)and\s*$", "", RegexOptions.IgnoreCase);
-                    filter = filter.Trim().Length == 0 ? " " + add + " " : filter + " and " + add;
+                    filter = (filter.Trim().Length == 0 ? " " : filter + " and ") + add + " ";
                 }
                 if (!xfCheBoxDoBillDate.Checked) return filter;
                 if (filter.Trim().Length == 0) return SysParameter.FilterCondition;
