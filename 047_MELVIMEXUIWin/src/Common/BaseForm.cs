@@ -138,6 +138,7 @@ namespace MELVIMEX.UI.Win.Common
                     Binding again = new Binding(b.PropertyName, b.DataSource, b.BindingMemberInfo.BindingMember, b.FormattingEnabled,
                         b.DataSourceUpdateMode, b.NullValue, b.FormatString, b.FormatInfo);
                     c.DataBindings.Remove(b);
+                    b.DataSourceUpdateMode = DataSourceUpdateMode.Never; // Mono 拿掉的绑定仍在控件校验、值改变时写回
                     if (b.BindingManagerBase != null && b.PropertyName == "Text" && bs.Count == 0) c.Text = ""; // the old list's item type name
                     c.DataBindings.Add(again);
                 }

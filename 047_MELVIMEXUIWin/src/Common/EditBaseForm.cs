@@ -406,11 +406,26 @@ namespace MELVIMEX.UI.Win.Common
         /// <summary>每个绑定上次推给控件的行值(写回过的为 Pulled)</summary>
         private readonly System.Collections.Generic.Dictionary<Binding, object> _Pushed = new System.Collections.Generic.Dictionary<Binding, object>();
 
+        /// <summary>每个绑定推值后控件显示的值(推值后空闲时记下, 见 RecordShown; 关闭时的校验不写回仍显示它的控件)</summary>
+        private readonly System.Collections.Generic.Dictionary<Binding, object> _Shown = new System.Collections.Generic.Dictionary<Binding, object>();
+        private readonly System.Collections.Generic.List<Binding> _Unshown = new System.Collections.Generic.List<Binding>();
+
+        private void RecordShown(object sender, EventArgs e)
+        {
+            foreach (Binding b in _Unshown) _Shown[b] = ShownValue(b);
+            _Unshown.Clear();
+        }
+
         /// <summary>记下各绑定推给控件的行值, 每次推值(Format)、写回(Parse)后重记(日期框见 WriteShownDates; 列表框的值不在列表中时显示为空, 不算改过)</summary>
         private void WatchBindings(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
+                foreach (Binding b in c.DataBindings)
+                {
+                    _Shown[b] = ShownValue(b);
+                    b.Format += delegate(object sender, ConvertEventArgs e) { _Unshown.Add((Binding)sender); };
+                }
                 if (!(c is DateTimePicker || c is ListControl))
                     foreach (Binding b in c.DataBindings)
                     {
@@ -420,6 +435,23 @@ namespace MELVIMEX.UI.Win.Common
                     }
                 WatchBindings(c);
             }
+        }
+
+        private static object ShownValue(Binding b)
+        {
+            return System.ComponentModel.TypeDescriptor.GetProperties(b.Control)[b.PropertyName].GetValue(b.Control);
+        }
+
+        /// <summary>Mono 关闭窗体时校验全部控件, 每个绑定都把控件值写回行(空值写成 "", 10.0000 写成 10.00, 空日期写成显示的日期), 没改过的单据也问还没有保存:
+        /// 仍显示推来的值的控件这时不写回(.NET 只写回改过的)</summary>
+        public override bool ValidateChildren()
+        {
+            RecordShown(null, EventArgs.Empty);
+            System.Collections.Generic.Dictionary<Binding, DataSourceUpdateMode> held = new System.Collections.Generic.Dictionary<Binding, DataSourceUpdateMode>();
+            foreach (System.Collections.Generic.KeyValuePair<Binding, object> shown in _Shown)
+                if (Equals(ShownValue(shown.Key), shown.Value)) { held[shown.Key] = shown.Key.DataSourceUpdateMode; shown.Key.DataSourceUpdateMode = DataSourceUpdateMode.Never; }
+            try { return base.ValidateChildren(); }
+            finally { foreach (System.Collections.Generic.KeyValuePair<Binding, DataSourceUpdateMode> mode in held) mode.Key.DataSourceUpdateMode = mode.Value; }
         }
 
         /// <summary>绑定的当前行的值(没有当前行时为 null)</summary>
@@ -537,6 +569,8 @@ namespace MELVIMEX.UI.Win.Common
         {
             base.OnLoad(e);
             WatchBindings(this);
+            Application.Idle += RecordShown;
+            Disposed += delegate { Application.Idle -= RecordShown; };
             ToolStripControlsEnabledVisible();
         }
 
@@ -588,10 +622,21 @@ namespace MELVIMEX.UI.Win.Common
             return RightControl.HasRight(functionID, rightColumn);
         }
 
+        /// <summary>还在编辑中的行改过的值: 单据打开后才显示时 Mono 的 CurrencyManager 对表头行 BeginEdit, 表头输入写进行的编辑(行状态仍是 Unchanged, HasChanges 看不到)</summary>
+        private bool HasPendingEdit()
+        {
+            foreach (DataTable dt in _ObjectDataSet.Tables)
+                foreach (DataRow row in dt.Rows)
+                    if (row.HasVersion(DataRowVersion.Proposed) && row.HasVersion(DataRowVersion.Current))
+                        foreach (DataColumn col in dt.Columns)
+                            if (!Equals(row[col, DataRowVersion.Proposed], row[col, DataRowVersion.Current])) return true;
+            return false;
+        }
+
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing && (_OperationType == "NEW" || _OperationType == "MOFIFY")
-                && _ObjectDataSet != null && _ObjectDataSet.HasChanges())
+                && _ObjectDataSet != null && (_ObjectDataSet.HasChanges() || HasPendingEdit()))
             {
                 if (MsgBox.ShowMsgYesNo("单据还没有保存，确定要关闭吗?") != DialogResult.Yes)
                 {
