@@ -442,15 +442,15 @@ namespace MELVIMEX.UI.Win.Common
             return System.ComponentModel.TypeDescriptor.GetProperties(b.Control)[b.PropertyName].GetValue(b.Control);
         }
 
-        /// <summary>Mono 关闭窗体时校验全部控件, 每个绑定都把控件值写回行(空值写成 "", 10.0000 写成 10.00, 空日期写成显示的日期), 没改过的单据也问还没有保存:
-        /// 仍显示推来的值的控件这时不写回(.NET 只写回改过的)</summary>
+        /// <summary>Mono 关闭窗体时校验全部控件(.NET 只校验当前控件), 每个绑定都把控件值写回行(空值写成 "", 空的键写成 0), 小数框把空改成 0.00(销售订单的折扣率因此把各行重算为 0 折),
+        /// 没改过的单据也问还没有保存: 这里如 .NET 只校验当前控件, 仍显示推来的值的控件不写回</summary>
         public override bool ValidateChildren()
         {
             RecordShown(null, EventArgs.Empty);
             System.Collections.Generic.Dictionary<Binding, DataSourceUpdateMode> held = new System.Collections.Generic.Dictionary<Binding, DataSourceUpdateMode>();
             foreach (System.Collections.Generic.KeyValuePair<Binding, object> shown in _Shown)
                 if (Equals(ShownValue(shown.Key), shown.Value)) { held[shown.Key] = shown.Key.DataSourceUpdateMode; shown.Key.DataSourceUpdateMode = DataSourceUpdateMode.Never; }
-            try { return base.ValidateChildren(); }
+            try { return Validate(); }
             finally { foreach (System.Collections.Generic.KeyValuePair<Binding, DataSourceUpdateMode> mode in held) mode.Key.DataSourceUpdateMode = mode.Value; }
         }
 
