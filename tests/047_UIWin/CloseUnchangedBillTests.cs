@@ -8,8 +8,8 @@ using Xunit;
 namespace Tests.UIWin
 {
     /// <summary>
-    /// 修改 then 关闭 on a saved 采购订单: Mono's close validates every box, and boxes still showing the bill's values write
-    /// nothing back, so only a bill with a change asks 单据还没有保存，确定要关闭吗?
+    /// 关闭 on a 采购订单 just made by 新建, or saved and then 修改: boxes still showing the bill's values write nothing back on
+    /// the close, so only a bill with a change asks 单据还没有保存，确定要关闭吗?
     /// </summary>
     [Collection("SysParameter")]
     public class CloseUnchangedBillTests : IClassFixture<ScreenAccount>
@@ -54,7 +54,7 @@ namespace Tests.UIWin
         }
 
         [Fact]
-        public void SavedBillClosesWithoutAskingUnlessABoxWasChanged()
+        public void UnchangedBillClosesWithoutAskingAChangedOneAsks()
         {
             db.Run(ScreenAccount.Name, "insert into Base_Supplier (InSupplierID, SupplierID, SupplierName, Dr) values (1301, 'S1301', N'华北五金', 0)");
             db.Run(ScreenAccount.Name, "insert into CG_PurchaseOrder (InPurchaseOrderID, PurchaseOrderID, InSupplierID, OrderTime, TotalQuantity, TotalAmountMoney, TotalTaxMoney, TotalMainMoney, TotalFinishQuantity, TotalGiftMoney, InDeptID, BuyerUser, DoBillUser, RatifyState, InComID, IsMStop, Dr) " +
@@ -65,8 +65,15 @@ namespace Tests.UIWin
             try
             {
                 list.Show();
+                // 新建 with nothing entered
+                list.New(0);
+                EditBaseForm edit = (EditBaseForm)list.MainEdit;
+                Application.DoEvents();
+                Application.RaiseIdle(System.EventArgs.Empty);
+                Assert.Empty(CloseAnsweringYes(edit));
+
                 // 保存 then 修改 again (the rows are no longer in an edit of their own, so every write-back counts)
-                EditBaseForm edit = OpenForModify(list);
+                edit = OpenForModify(list);
                 Assert.True(edit.Save());
                 edit.ModifyBill();
                 Application.DoEvents();

@@ -414,6 +414,35 @@ namespace MELVIMEX.UI.Win.Common
         {
             foreach (Binding b in _Unshown) _Shown[b] = ShownValue(b);
             _Unshown.Clear();
+            if (_OperationType == "NEW" && _ObjectDataSet != null && MainRow != _MadeRow) { _MadeRow = MainRow; _MadeValues = RowValues(); }
+        }
+
+        /// <summary>新单据显示出来时(第一次空闲)各行的值: 关闭时没改过的新单据不问</summary>
+        private System.Collections.Generic.List<object[]> _MadeValues;
+        private DataRow _MadeRow;
+
+        private System.Collections.Generic.List<object[]> RowValues()
+        {
+            System.Collections.Generic.List<object[]> values = new System.Collections.Generic.List<object[]>();
+            foreach (DataTable dt in _ObjectDataSet.Tables)
+                foreach (DataRow row in dt.Rows)
+                    values.Add(row.RowState == DataRowState.Deleted ? new object[0] : row.ItemArray);
+            return values;
+        }
+
+        /// <summary>新单据各行的值与显示出来时一样</summary>
+        private bool NewBillAsMade()
+        {
+            if (_MadeRow == null || _MadeRow != MainRow) return false;
+            System.Collections.Generic.List<object[]> values = RowValues();
+            if (values.Count != _MadeValues.Count) return false;
+            for (int i = 0; i < values.Count; i++)
+            {
+                if (values[i].Length != _MadeValues[i].Length) return false;
+                for (int j = 0; j < values[i].Length; j++)
+                    if (!Equals(values[i][j], _MadeValues[i][j])) return false;
+            }
+            return true;
         }
 
         /// <summary>记下各绑定推给控件的行值, 每次推值(Format)、写回(Parse)后重记(日期框见 WriteShownDates; 列表框的值不在列表中时显示为空, 不算改过)</summary>
@@ -636,7 +665,7 @@ namespace MELVIMEX.UI.Win.Common
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing && (_OperationType == "NEW" || _OperationType == "MOFIFY")
-                && _ObjectDataSet != null && (_ObjectDataSet.HasChanges() || HasPendingEdit()))
+                && _ObjectDataSet != null && (_OperationType == "NEW" ? !NewBillAsMade() : _ObjectDataSet.HasChanges() || HasPendingEdit()))
             {
                 if (MsgBox.ShowMsgYesNo("单据还没有保存，确定要关闭吗?") != DialogResult.Yes)
                 {
