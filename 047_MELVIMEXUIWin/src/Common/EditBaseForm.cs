@@ -433,7 +433,6 @@ namespace MELVIMEX.UI.Win.Common
         /// <summary>新单据各行的值与显示出来时一样</summary>
         private bool NewBillAsMade()
         {
-            if (_MadeRow == null || _MadeRow != MainRow) return false;
             System.Collections.Generic.List<object[]> values = RowValues();
             if (values.Count != _MadeValues.Count) return false;
             for (int i = 0; i < values.Count; i++)
@@ -665,7 +664,7 @@ namespace MELVIMEX.UI.Win.Common
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing && (_OperationType == "NEW" || _OperationType == "MOFIFY")
-                && _ObjectDataSet != null && (_OperationType == "NEW" ? !NewBillAsMade() : _ObjectDataSet.HasChanges() || HasPendingEdit()))
+                && _ObjectDataSet != null && (_OperationType == "NEW" && _MadeRow != null && _MadeRow == MainRow ? !NewBillAsMade() : _ObjectDataSet.HasChanges() || HasPendingEdit()))
             {
                 if (MsgBox.ShowMsgYesNo("单据还没有保存，确定要关闭吗?") != DialogResult.Yes)
                 {
