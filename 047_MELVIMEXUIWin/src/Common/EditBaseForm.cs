@@ -410,11 +410,54 @@ namespace MELVIMEX.UI.Win.Common
         /// <summary>每个绑定上次推给控件的行值(写回过的为 Pulled)</summary>
         private readonly System.Collections.Generic.Dictionary<Binding, object> _Pushed = new System.Collections.Generic.Dictionary<Binding, object>();
 
+        /// <summary>每个绑定推值后控件显示的值(推值后空闲时记下, 见 RecordShown; 关闭时的校验不写回仍显示它的控件)</summary>
+        private readonly System.Collections.Generic.Dictionary<Binding, object> _Shown = new System.Collections.Generic.Dictionary<Binding, object>();
+        private readonly System.Collections.Generic.List<Binding> _Unshown = new System.Collections.Generic.List<Binding>();
+
+        private void RecordShown(object sender, EventArgs e)
+        {
+            foreach (Binding b in _Unshown) _Shown[b] = ShownValue(b);
+            _Unshown.Clear();
+            if (_OperationType == "NEW" && _ObjectDataSet != null && MainRow != _MadeRow) { _MadeRow = MainRow; _MadeValues = RowValues(); }
+        }
+
+        /// <summary>新单据显示出来时(第一次空闲)各行的值: 关闭时没改过的新单据不问</summary>
+        private System.Collections.Generic.List<object[]> _MadeValues;
+        private DataRow _MadeRow;
+
+        private System.Collections.Generic.List<object[]> RowValues()
+        {
+            System.Collections.Generic.List<object[]> values = new System.Collections.Generic.List<object[]>();
+            foreach (DataTable dt in _ObjectDataSet.Tables)
+                foreach (DataRow row in dt.Rows)
+                    values.Add(row.RowState == DataRowState.Deleted ? new object[0] : row.ItemArray);
+            return values;
+        }
+
+        /// <summary>新单据各行的值与显示出来时一样</summary>
+        private bool NewBillAsMade()
+        {
+            System.Collections.Generic.List<object[]> values = RowValues();
+            if (values.Count != _MadeValues.Count) return false;
+            for (int i = 0; i < values.Count; i++)
+            {
+                if (values[i].Length != _MadeValues[i].Length) return false;
+                for (int j = 0; j < values[i].Length; j++)
+                    if (!Equals(values[i][j], _MadeValues[i][j])) return false;
+            }
+            return true;
+        }
+
         /// <summary>记下各绑定推给控件的行值, 每次推值(Format)、写回(Parse)后重记(日期框见 WriteShownDates; 列表框的值不在列表中时显示为空, 不算改过)</summary>
         private void WatchBindings(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
+                foreach (Binding b in c.DataBindings)
+                {
+                    _Shown[b] = ShownValue(b);
+                    b.Format += delegate(object sender, ConvertEventArgs e) { _Unshown.Add((Binding)sender); };
+                }
                 if (!(c is DateTimePicker || c is ListControl))
                     foreach (Binding b in c.DataBindings)
                     {
@@ -424,6 +467,23 @@ namespace MELVIMEX.UI.Win.Common
                     }
                 WatchBindings(c);
             }
+        }
+
+        private static object ShownValue(Binding b)
+        {
+            return System.ComponentModel.TypeDescriptor.GetProperties(b.Control)[b.PropertyName].GetValue(b.Control);
+        }
+
+        /// <summary>Mono 关闭窗体时校验全部控件(.NET 只校验当前控件), 每个绑定都把控件值写回行(空值写成 "", 空的键写成 0), 小数框把空改成 0.00(销售订单的折扣率因此把各行重算为 0 折),
+        /// 没改过的单据也问还没有保存: 这里如 .NET 只校验当前控件, 仍显示推来的值的控件不写回</summary>
+        public override bool ValidateChildren()
+        {
+            RecordShown(null, EventArgs.Empty);
+            System.Collections.Generic.Dictionary<Binding, DataSourceUpdateMode> held = new System.Collections.Generic.Dictionary<Binding, DataSourceUpdateMode>();
+            foreach (System.Collections.Generic.KeyValuePair<Binding, object> shown in _Shown)
+                if (Equals(ShownValue(shown.Key), shown.Value)) { held[shown.Key] = shown.Key.DataSourceUpdateMode; shown.Key.DataSourceUpdateMode = DataSourceUpdateMode.Never; }
+            try { return Validate(); }
+            finally { foreach (System.Collections.Generic.KeyValuePair<Binding, DataSourceUpdateMode> mode in held) mode.Key.DataSourceUpdateMode = mode.Value; }
         }
 
         /// <summary>绑定的当前行的值(没有当前行时为 null)</summary>
@@ -541,6 +601,8 @@ namespace MELVIMEX.UI.Win.Common
         {
             base.OnLoad(e);
             WatchBindings(this);
+            Application.Idle += RecordShown;
+            Disposed += delegate { Application.Idle -= RecordShown; };
             ToolStripControlsEnabledVisible();
         }
 
@@ -592,10 +654,21 @@ namespace MELVIMEX.UI.Win.Common
             return RightControl.HasRight(functionID, rightColumn);
         }
 
+        /// <summary>还在编辑中的行改过的值: 单据打开后才显示时 Mono 的 CurrencyManager 对表头行 BeginEdit, 表头输入写进行的编辑(行状态仍是 Unchanged, HasChanges 看不到)</summary>
+        private bool HasPendingEdit()
+        {
+            foreach (DataTable dt in _ObjectDataSet.Tables)
+                foreach (DataRow row in dt.Rows)
+                    if (row.HasVersion(DataRowVersion.Proposed) && row.HasVersion(DataRowVersion.Current))
+                        foreach (DataColumn col in dt.Columns)
+                            if (!Equals(row[col, DataRowVersion.Proposed], row[col, DataRowVersion.Current])) return true;
+            return false;
+        }
+
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing && (_OperationType == "NEW" || _OperationType == "MOFIFY")
-                && _ObjectDataSet != null && _ObjectDataSet.HasChanges())
+                && _ObjectDataSet != null && (_OperationType == "NEW" && _MadeRow != null && _MadeRow == MainRow ? !NewBillAsMade() : _ObjectDataSet.HasChanges() || HasPendingEdit()))
             {
                 if (MsgBox.ShowMsgYesNo("单据还没有保存，确定要关闭吗?") != DialogResult.Yes)
                 {
