@@ -509,10 +509,17 @@ LEFT JOIN Base_GoodsCustomB b ON b.InGoodsCustomBID = g.InGoodsCustomBID
 LEFT JOIN SC_WorkOperation o ON o.InWorkOperationID = g.InWorkOperationID
 LEFT JOIN SC_ProcessLine l ON l.InProcessLineID = g.InProcessLineID;
 
--- Flow-card send lines with their card (Get_SCFlowdCardSend reads one by SysNo for a 生产入库单 019 makes from it)
+-- Flow-card send lines with their card (Get_SCFlowdCardSend reads one by SysNo for a 生产入库单 019 makes from it), with
+-- the card's goods and the send's warehouse as SC_FlowCardSendStorage gives them, which 019 CK_AddStorageInDtl copies into the line
 CREATE OR REPLACE VIEW v_SC_FlowCardSendStorage AS
-SELECT s.*, f.FlowCardID, f.FlowCardNo, f.InGoodsID, f.InMPSID, f.InManArrangerID, f.InWorkOperationID AS FlowCardInWorkOperationID
+SELECT s.*, f.FlowCardID, f.FlowCardNo, f.InGoodsID, f.InMPSID, f.InManArrangerID, f.InWorkOperationID AS FlowCardInWorkOperationID,
+  s.Next_InWorkOperationID AS InWareHouseID, w.WareHouseName, g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.GoodsTypeName, g.Spec,
+  g.Model, g.PassDays, g.InUnitID, g.UnitName, g.MemoryCode, g.StockMostCount, g.StockLeastCount, g.IsStorageFIFO, g.PurchasePrice,
+  g.CostMethod, g.ProcessLineName, g.WorkOperationName, g.GoodsCustomAName, g.GoodsCustomBName, g.UserDef1, g.UserDef2, g.UserDef3,
+  g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10, g.UserDef11, g.UserDef12
 FROM SC_FlowCardSend s JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID
+LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = f.InGoodsID
+LEFT JOIN Base_WareHouse w ON w.InWareHouseID = s.Next_InWorkOperationID
 WHERE IFNULL(s.Dr, 0) <> 1 AND IFNULL(f.Dr, 0) <> 1;
 -- 生产入库 > 引用加工流程卡 (029 SC_FlowCardCopyDialog's lines, read by the card's InFlowCardID; 019 CK_ManufactureInBillView
 -- puts the chosen one on the bill): a card's sends to a warehouse (SendType 2, the warehouse in Next_InWorkOperationID) that

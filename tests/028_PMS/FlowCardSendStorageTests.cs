@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using MELVIMEX.CK.View.View;
 using MELVIMEX.PMS.Logic;
+using MELVIMEX.SolveZa;
 using MELVIMEX.UI.Win.Common;
 using Xunit;
 
@@ -84,6 +85,36 @@ namespace Tests.PMS
             finally
             {
                 dialog.Dispose();
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void MadeFromTheSelectedSendTheManufactureInBillTakesItsGoodsWarehouseAndQuantity()
+        {
+            CardWithStockSend(9856, 5);
+            // 生产流转卡 > 单据处理 > 生成生产入库单 on the send, as 029 SC_FlowCardView.tsmItemSCStockBill_Click opens the bill
+            var view = new CK_ManufactureInBillView();
+            try
+            {
+                view.FunctionID = "CK_ManufactureInBillView";
+                view.Sc_SysNO = 9856;
+                view.SC_FlowdCardBill = new BillRelObject { InObjectIDValue = 9856, ObjectIDValue = "LZK9856", ObjectTableName = "SC_FlowCard", InBillTypeIDValue = 23 };
+                view.Init();
+                view.NewOpenBill();
+                view.EndEdit();
+                view.Show();
+
+                DataRow line = view.dtCK_StorageInBillDtl.Select("RelSysNo = 9856")[0];
+                Assert.Equal(new object[] { 9001, "钢板", 9851, "成品仓", 5m },
+                    new object[] { Convert.ToInt32(line["InGoodsID"]), line["GoodsName"], Convert.ToInt32(line["InWareHouseID"]), line["WareHouseName"], Convert.ToDecimal(line["VirtualQuantity"]) });
+                foreach (DataGridViewRow r in view.xfdgCK_StorageInBillDtl.Rows)
+                    if (!r.IsNewRow) r.Cells["Quantity"].Value = 5m; // 实际数量, as typed
+                Assert.True(view.Save());
+                Assert.NotEqual(0, new SC_FlowCardManager().isAlreadyStorageFlowdCardSysNo(9856)); // 生成 again: 此报送单已经生成生产入库单
+            }
+            finally
+            {
                 view.Dispose();
             }
         }
