@@ -1020,6 +1020,11 @@ BEGIN
     JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID AND IFNULL(h.InComID, 0) = IFNULL(s.InComID, 0)
   SET s.InSupplierID = h.InCompanyID
   WHERE d.InStorageInBillID = p_InStorageInBillID AND h.InBillTypeID = 6 AND p_IsRatify AND IFNULL(d.Dr, 0) <> 1;
+  -- what is owed (NeedPayMoney): a purchase in-bill's money to its supplier, a sales return's off what its client owes
+  UPDATE Base_Supplier s JOIN CK_StorageInBill h ON h.InCompanyID = s.InSupplierID AND h.InBillTypeID = 6
+  SET s.NeedPayMoney = IFNULL(s.NeedPayMoney, 0) + IF(p_IsRatify, 1, -1) * IFNULL(h.TotalMainMoney, 0) WHERE h.InStorageInBillID = p_InStorageInBillID;
+  UPDATE Base_Client c JOIN CK_StorageInBill h ON h.InCompanyID = c.InClientID AND h.InBillTypeID = 15
+  SET c.NeedPayMoney = IFNULL(c.NeedPayMoney, 0) - IF(p_IsRatify, 1, -1) * IFNULL(h.TotalMainMoney, 0) WHERE h.InStorageInBillID = p_InStorageInBillID;
   DELETE FROM CK_GoodsAvailableStock WHERE TableName = 'CK_StorageInBill' AND InBillID = p_InStorageInBillID;
   -- a transfer's in bill finishes the transfer's lines (taking the approval back, they are transferred out only)
   UPDATE CK_TransferDtl t JOIN CK_StorageInBillDtl d ON d.RelSysNo = t.SysNo AND d.RelBillTableName = 'CK_Transfer'
@@ -1073,6 +1078,11 @@ BEGIN
     CALL CK_StockChange(c, g, w, b, IF(p_IsRatify, -q, q), 0);
   END LOOP;
   CLOSE cur;
+  -- what is owed (NeedPayMoney): a sales out-bill's money by its client, a purchase return's off what is owed to its supplier
+  UPDATE Base_Client c JOIN CK_StorageOutBill h ON h.InCompanyID = c.InClientID AND h.InBillTypeID = 14
+  SET c.NeedPayMoney = IFNULL(c.NeedPayMoney, 0) + IF(p_IsRatify, 1, -1) * IFNULL(h.TotalMainMoney, 0) WHERE h.InStorageOutBillID = p_InStorageOutBillID;
+  UPDATE Base_Supplier s JOIN CK_StorageOutBill h ON h.InCompanyID = s.InSupplierID AND h.InBillTypeID = 8
+  SET s.NeedPayMoney = IFNULL(s.NeedPayMoney, 0) - IF(p_IsRatify, 1, -1) * IFNULL(h.TotalMainMoney, 0) WHERE h.InStorageOutBillID = p_InStorageOutBillID;
   DELETE FROM CK_GoodsAvailableStock WHERE TableName = 'CK_StorageOutBill' AND InBillID = p_InStorageOutBillID;
   -- the bill's scanned codes leave stock (back into their warehouse when the approval is taken back)
   UPDATE Code_OperationInStorage c JOIN CK_StorageOutBillBarCode bc ON bc.BarCodeValue = c.BarCodeValue

@@ -8,7 +8,8 @@
 -- Approving a bill (RatifyState -> 3) books it, taking back the approval (3 -> other) unbooks it (triggers below):
 -- account balances CW_AccountantSubject.TotalMoney, paid part of opening balances CW_InitialNOPayMoney.PayTotalMoney,
 -- written-off part of warehouse bills CK_StorageOutBill/CK_StorageInBill.ChargeOffMoney, advance balances Base_Client/
--- Base_Supplier.Balance. What a warehouse bill has been paid is summed from the receipt/payment lines (GetNeedSalesMoney,
+-- Base_Supplier.Balance and what they owe (NeedPayMoney, which approved sales/purchase bills and returns move in 018's
+-- CK_OutBillStock / CK_InBillStock). What a warehouse bill has been paid is summed from the receipt/payment lines (GetNeedSalesMoney,
 -- GetNeedCGMoney).
 -- Loaded after system.sql, 014_BaseInfo.sql, 016_CG.sql and 018_CK.sql; sales tables (042) are looked up at run time.
 
@@ -879,14 +880,16 @@ END;;
 
 -- Receipts (40) put the account lines' money into the accounts, refunds (41) take it out; lines of 预收款 (10) draw on
 -- the client's advance balance (a refund's put it back, as the screen's hint says); bill lines on opening
--- receivables (Type 2) count as received on them.
+-- receivables (Type 2) count as received on them. What the client owes (NeedPayMoney) falls by a receipt's money and
+-- rises by a refund's.
 CREATE OR REPLACE PROCEDURE CW_BookGathering(p_ID INT, p_Sign INT)
 BEGIN
   DECLARE k INT DEFAULT p_Sign * IF((SELECT InBillTypeID FROM CW_Gathering WHERE InGatheringID = p_ID) = 41, -1, 1);
   UPDATE CW_AccountantSubject s JOIN (SELECT InSubjectID, SUM(Money) AS m FROM CW_GatheringDtl WHERE InGatheringID = p_ID GROUP BY InSubjectID) d
     ON d.InSubjectID = s.InSubjectID SET s.TotalMoney = IFNULL(s.TotalMoney, 0) + k * IFNULL(d.m, 0);
   UPDATE Base_Client c JOIN CW_Gathering g ON g.InCompanyID = c.InClientID
-    SET c.Balance = IFNULL(c.Balance, 0) - k * (SELECT IFNULL(SUM(Money), 0) FROM CW_GatheringDtl WHERE InGatheringID = p_ID AND InSubjectID = 10)
+    SET c.Balance = IFNULL(c.Balance, 0) - k * (SELECT IFNULL(SUM(Money), 0) FROM CW_GatheringDtl WHERE InGatheringID = p_ID AND InSubjectID = 10),
+      c.NeedPayMoney = IFNULL(c.NeedPayMoney, 0) - k * (SELECT IFNULL(SUM(Money), 0) FROM CW_GatheringDtl WHERE InGatheringID = p_ID)
     WHERE g.InGatheringID = p_ID;
   UPDATE CW_InitialNOPayMoney o JOIN (SELECT InSalesBillID, SUM(GatheringMoney) AS m FROM CW_GatheringBillDtl WHERE InGatheringID = p_ID AND Type = 2 GROUP BY InSalesBillID) d
     ON d.InSalesBillID = o.InCliSupID SET o.PayTotalMoney = IFNULL(o.PayTotalMoney, 0) + k * IFNULL(d.m, 0);
@@ -894,14 +897,16 @@ END;;
 
 -- Payments (42) take the account lines' money out of the accounts and count as paid on the purchase in-bills
 -- (BillPaySumMoney) and opening payables (Type 2); refunds (43) put it back into the accounts. Lines of 预付款 (9)
--- draw on the supplier's advance balance (a refund's put it back, as the screen's hint says).
+-- draw on the supplier's advance balance (a refund's put it back, as the screen's hint says). What is owed to the supplier
+-- (NeedPayMoney) falls by a payment's money and rises by a refund's.
 CREATE OR REPLACE PROCEDURE CW_BookPayment(p_ID INT, p_Sign INT)
 BEGIN
   DECLARE v_Back INT DEFAULT (SELECT InBillTypeID FROM CW_Payment WHERE InPaymentID = p_ID) = 43;
   UPDATE CW_AccountantSubject s JOIN (SELECT InSubjectID, SUM(Money) AS m FROM CW_PaymentDtl WHERE InPaymentID = p_ID GROUP BY InSubjectID) d
     ON d.InSubjectID = s.InSubjectID SET s.TotalMoney = IFNULL(s.TotalMoney, 0) + p_Sign * IF(v_Back, 1, -1) * IFNULL(d.m, 0);
   UPDATE Base_Supplier b JOIN CW_Payment p ON p.InCompanyID = b.InSupplierID
-    SET b.Balance = IFNULL(b.Balance, 0) + p_Sign * IF(v_Back, 1, -1) * (SELECT IFNULL(SUM(Money), 0) FROM CW_PaymentDtl WHERE InPaymentID = p_ID AND InSubjectID = 9)
+    SET b.Balance = IFNULL(b.Balance, 0) + p_Sign * IF(v_Back, 1, -1) * (SELECT IFNULL(SUM(Money), 0) FROM CW_PaymentDtl WHERE InPaymentID = p_ID AND InSubjectID = 9),
+      b.NeedPayMoney = IFNULL(b.NeedPayMoney, 0) + p_Sign * IF(v_Back, 1, -1) * (SELECT IFNULL(SUM(Money), 0) FROM CW_PaymentDtl WHERE InPaymentID = p_ID)
     WHERE p.InPaymentID = p_ID;
   IF NOT v_Back THEN
     UPDATE CK_StorageInBill b JOIN (SELECT InPurchaseBillID, SUM(PaymentMoney) AS m FROM CW_PaymentBillDtl WHERE InPaymentID = p_ID AND Type = 1 GROUP BY InPurchaseBillID) d
@@ -951,6 +956,16 @@ CREATE OR REPLACE TRIGGER tr_CW_InitialMoney_Ratify AFTER UPDATE ON CW_InitialMo
 BEGIN
   DECLARE s INT DEFAULT CW_BookSign(OLD.RatifyState, NEW.RatifyState, OLD.Dr, NEW.Dr);
   IF s <> 0 THEN CALL CW_SubjectAdd(NEW.InSubjectID, s * NEW.InitialMoney); END IF;
+END;;
+
+-- An opening receivable (InRelTypeID 1) is owed by its client, an opening payable (2) to its supplier (NeedPayMoney).
+CREATE OR REPLACE TRIGGER tr_CW_InitialNOPayMoney_Ratify AFTER UPDATE ON CW_InitialNOPayMoney FOR EACH ROW
+BEGIN
+  DECLARE s INT DEFAULT CW_BookSign(OLD.RatifyState, NEW.RatifyState, OLD.Dr, NEW.Dr);
+  IF s <> 0 THEN
+    UPDATE Base_Client SET NeedPayMoney = IFNULL(NeedPayMoney, 0) + s * IFNULL(NEW.NoPayTotalMoney, 0) WHERE InClientID = NEW.InCompanyID AND NEW.InRelTypeID = 1;
+    UPDATE Base_Supplier SET NeedPayMoney = IFNULL(NeedPayMoney, 0) + s * IFNULL(NEW.NoPayTotalMoney, 0) WHERE InSupplierID = NEW.InCompanyID AND NEW.InRelTypeID = 2;
+  END IF;
 END;;
 
 CREATE OR REPLACE TRIGGER tr_CW_Transfer_Ratify AFTER UPDATE ON CW_Transfer FOR EACH ROW

@@ -359,6 +359,40 @@ namespace Tests.CW
         }
 
         [Fact]
+        public void ApprovedSalesOutBillAndReceiptMoveWhatTheClientOwes()
+        {
+            db.Run("insert into Base_Client (InClientID, ClientID, ClientName, Dr) values (945, 'C945', '客户己', 0)");
+            db.Run("insert into CK_StorageOutBill (InStorageOutBillID, StorageOutBillID, InBillTypeID, RatifyState, InCompanyID, TotalMainMoney, Dr) values (955, 'XC955', 14, 1, 945, 230, 0)");
+            db.Run("insert into CW_Gathering (InGatheringID, GatheringID, InCompanyID, InBillTypeID, RatifyState, Dr) values (9450, 'SK9450', 945, 40, 1, 0)");
+            db.Run("insert into CW_GatheringDtl (SysNo, InGatheringID, InSubjectID, Money, Dr) values (9450, 9450, 901, 200, 0)");
+            var clients = new MELVIMEX.BaseInfo.Logic.Base_ClientManager();
+
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", 955, 3);
+            Assert.Equal(230m, clients.GetNeedPayMoney(945));
+            db.Ratify("CW_Gathering", "InGatheringID", 9450, 3);
+            Assert.Equal(30m, clients.GetNeedPayMoney(945));
+            db.Ratify("CW_Gathering", "InGatheringID", 9450, 1);
+            Assert.Equal(230m, clients.GetNeedPayMoney(945));
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", 955, 1);
+            Assert.Equal(0m, clients.GetNeedPayMoney(945));
+        }
+
+        [Fact]
+        public void ApprovedPurchaseInBillAndPaymentMoveWhatIsOwedToTheSupplier()
+        {
+            db.Run("insert into Base_Supplier (InSupplierID, SupplierID, SupplierName, Dr) values (925, 'S925', '供应商庚', 0)");
+            db.Run("insert into CK_StorageInBill (InStorageInBillID, StorageInBillID, InBillTypeID, RatifyState, InCompanyID, TotalMainMoney, Dr) values (935, 'RK935', 6, 1, 925, 320, 0)");
+            db.Run("insert into CW_Payment (InPaymentID, PaymentID, InCompanyID, InBillTypeID, RatifyState, Dr) values (9250, 'FK9250', 925, 42, 1, 0)");
+            db.Run("insert into CW_PaymentDtl (SysNo, InPaymentID, InSubjectID, Money, Dr) values (9250, 9250, 901, 300, 0)");
+            var suppliers = new MELVIMEX.BaseInfo.Logic.Base_SupplierManager();
+
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", 935, 3);
+            Assert.Equal(320m, suppliers.GetNeedPayMoney(925));
+            db.Ratify("CW_Payment", "InPaymentID", 9250, 3);
+            Assert.Equal(20m, suppliers.GetNeedPayMoney(925));
+        }
+
+        [Fact]
         public void ListOfAnotherCompanyIsLeftOutUnlessAllCompaniesAreAsked()
         {
             db.Run("insert into CW_Transfer (InTransferID, TransferID, InComID, RatifyState, Dr) values (9701, 'ZZ9701', 97, 1, 0)");
