@@ -8,7 +8,8 @@ namespace Tests.UIWin
 {
     /// <summary>
     /// Parts the framework shows on the screens: the flow card's 单据处理 (its items added in its Init), the 已审核 stamp off the
-    /// title of a bill whose designer gives it no place, the totals strip's caption as the grid's, and 注册软件's buttons.
+    /// title of a bill whose designer gives it no place, the totals strip's caption as the grid's (and its 单据数量 only where the
+    /// screen shows it), and 注册软件's buttons.
     /// </summary>
     [Collection("SysParameter")]
     public class ScreensShowTheirPartsTests : IClassFixture<ScreenAccount>
@@ -70,6 +71,27 @@ namespace Tests.UIWin
                 var strip = (UCBillQtyMoney)view.Controls.Find("ucBillQtyMoney1", true)[0];
 
                 Assert.Equal(grid.Columns["virtualQuantity"].HeaderText, strip.xfLblTotalVirtualQuantity.Text);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void SalesOrderStripLeavesOutTheBillQuantity()
+        {
+            // 销售订单: its lines have no 单据数量; the in/out bills that have one show it themselves (CK_OutBillView ...)
+            var view = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.View.XS_SalesOrderView");
+            try
+            {
+                view.Init();
+                view.Show();
+                Application.DoEvents();
+                var strip = (UCBillQtyMoney)view.Controls.Find("ucBillQtyMoney1", true)[0];
+
+                Assert.True(strip.xfPanelTotalQuantity.Visible, "总数量 hidden");
+                Assert.False(strip.xfPanelTotalVirtualQuantity.Visible, "单据数量 shown");
             }
             finally
             {

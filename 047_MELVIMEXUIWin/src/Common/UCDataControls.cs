@@ -184,6 +184,7 @@ namespace MELVIMEX.UI.Win.Common
             XFLable lbl;
             xfPanelTotalQuantity = Item(flow, "总数量", out lbl, out txtQuantity);
             xfPanelTotalVirtualQuantity = Item(flow, "单据数量", out xfLblTotalVirtualQuantity, out txtVirtual);
+            xfPanelTotalVirtualQuantity.Visible = false; // 明细有单据数量的画面自己显示它(出入库单、组装单…)
             xfPanelFinishQuantity = Item(flow, "完成数量", out lbl, out txtFinish);
             xfPanelTotalMainMoney = Item(flow, "金额", out xfLblTotalMainMoney, out xfDecTxtBoxTotalMainMoney);
             xfPanelTotalTaxMoney = Item(flow, "税额", out xfLblTotalTaxMoney, out xfDecTxtBoxTotalTaxMoney);
