@@ -266,8 +266,14 @@ namespace MELVIMEX.UI.Win.Common
                     if (code.Trim().Length > 0) dt.Rows.Add(code.Trim());
                 }
                 if (DsSource == null) DsSource = new DataSet();
-                if (DsSource.Tables.Contains("BarCode")) DsSource.Tables.Remove("BarCode");
-                DsSource.Tables.Add(dt);
+                if (!DsSource.Tables.Contains("BarCode")) DsSource.Tables.Add(dt);
+                else
+                {
+                    // 画面给的条码表(导入企业旧码的 dtBarCode)留在原处换上文件的条码: 画面按它自己的表和表序读
+                    DataTable held = DsSource.Tables["BarCode"];
+                    held.Rows.Clear();
+                    foreach (DataRow row in dt.Rows) held.Rows.Add(row[0]);
+                }
                 DtAssetBarCode = dt;
                 if (UCImportBarCodeComplete != null) UCImportBarCodeComplete(DsSource);
                 if (UCImportAssetBarCodeComplete != null) UCImportAssetBarCodeComplete(dt);
