@@ -1868,20 +1868,22 @@ BEGIN
 END;;
 
 -- Lines of approved bills still to be copied into follow-up bills (the copy dialogs filter them by the chosen bill):
--- the line, its goods, its bill's number and the quantity not finished yet.
-CREATE OR REPLACE PROCEDURE CK_NoFinishLines(p_Head VARCHAR(64), p_Line VARCHAR(64), p_Where TEXT, p_Extra TEXT)
+-- the line, its goods, its bill's number and the quantity not finished yet (p_Done: what is done of the line, NULL: its
+-- FinishQuantity).
+CREATE OR REPLACE PROCEDURE CK_NoFinishLines(p_Head VARCHAR(64), p_Line VARCHAR(64), p_Where TEXT, p_Extra TEXT, p_Done TEXT)
 BEGIN
   DECLARE k VARCHAR(100) DEFAULT CK_KeyColumn(p_Head, 'In');
   DECLARE n VARCHAR(100) DEFAULT CK_KeyColumn(p_Head, 'ID');
+  DECLARE f TEXT DEFAULT IFNULL(p_Done, 'IFNULL(d.FinishQuantity, 0)');
   DECLARE q TEXT;
   SET q = CONCAT('SELECT d.*, g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName,
       g.UnitName, bu.UnitName AS BaseUnitName, g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount,
       g.WorkOperationName, g.ProcessLineName, g.CostMethod, g.IsStorageFIFO, g.PurchasePrice, g.SalePrice,
       h.', n, ', ', IFNULL(p_Extra, ''), '
-      IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0) AS NoFinishQuantity
+      IFNULL(d.Quantity, 0) - ', f, ' AS NoFinishQuantity
     FROM ', p_Line, ' d JOIN ', p_Head, ' h ON h.', k, ' = d.', k, '
     JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID LEFT JOIN Base_Unit bu ON bu.InUnitID = g.InUnitID
-    WHERE IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1 AND h.RatifyState = 3 AND IFNULL(d.Quantity, 0) > IFNULL(d.FinishQuantity, 0)',
+    WHERE IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1 AND h.RatifyState = 3 AND IFNULL(d.Quantity, 0) > ', f,
     IFNULL(p_Where, ''), ' ORDER BY d.', k, ', d.SysNo');
   EXECUTE IMMEDIATE q;
 END;;
@@ -1899,24 +1901,25 @@ BEGIN
       (SELECT IFNULL(SUM(x.Quantity), 0) FROM CK_DailyReceiveDtl x JOIN CK_DailyReceive b ON b.InDailyReceiveID = x.InDailyReceiveID
       WHERE b.InBillTypeID = 47 AND IFNULL(b.Dr, 0) <> 1 AND IFNULL(x.Dr, 0) <> 1 AND x.RelSysNo = d.SysNo) AS BackQuantity,
       g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10,
-      g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName,'));
+      g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName,'), NULL);
 END;;
 -- 引用日常领用单 (the give-back bill's copy dialog, 0: every bill) and 生成日常退还单 (the bill's id): requisition (46) lines not all
--- given back yet; BackQuantity = the lines of give-back bills (47) made from the line; the goods' fields the screen copies.
+-- given back yet, also once issued (NoFinishQuantity = what is not given back); BackQuantity = the lines of give-back bills (47)
+-- made from the line; the goods' fields the screen copies.
 CREATE OR REPLACE PROCEDURE proc_CK_DailyReceiveBackDtl_NoFinish(p_InDailyReceiveID INT)
 BEGIN
   DECLARE back TEXT DEFAULT '(SELECT IFNULL(SUM(x.Quantity), 0) FROM CK_DailyReceiveDtl x JOIN CK_DailyReceive b ON b.InDailyReceiveID = x.InDailyReceiveID
       WHERE b.InBillTypeID = 47 AND IFNULL(b.Dr, 0) <> 1 AND IFNULL(x.Dr, 0) <> 1 AND x.RelSysNo = d.SysNo)';
-  CALL CK_NoFinishLines('CK_DailyReceive', 'CK_DailyReceiveDtl', CONCAT(' AND h.InBillTypeID = 46 AND IFNULL(d.Quantity, 0) > ', back,
+  CALL CK_NoFinishLines('CK_DailyReceive', 'CK_DailyReceiveDtl', CONCAT(' AND h.InBillTypeID = 46',
       IF(IFNULL(p_InDailyReceiveID, 0) > 0, CONCAT(' AND h.InDailyReceiveID = ', p_InDailyReceiveID), '')),
     CONCAT('(SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = h.InWareHouseID) AS WareHouseName, h.InWareHouseID, ',
       back, ' AS BackQuantity, g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9,
-      g.UserDef10, g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName,'));
+      g.UserDef10, g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName,'), back);
 END;;
 CREATE OR REPLACE PROCEDURE proc_CK_PlanInDtl_NoFinish(p_InPlanInID INT)
 BEGIN
   CALL CK_NoFinishLines('CK_PlanIn', 'CK_PlanInDtl', IF(IFNULL(p_InPlanInID, 0) > 0, CONCAT(' AND h.InPlanInID = ', p_InPlanInID), ''),
-    'g.InWareHouseID, g.WareHouseName,');
+    'g.InWareHouseID, g.WareHouseName,', NULL);
 END;;
 -- 生成组装出库单 (the bill's id) / 引用组装单 (0: every bill): the parts of 组装单 (60) not approved yet (their approval needs
 -- the out bill), with Quantity = what the assembly out bills (56) made from the bill take of the part already (the out
@@ -1972,7 +1975,7 @@ BEGIN
       JOIN CK_StorageInBill b ON b.InStorageInBillID = i.InStorageInBillID WHERE b.InBillTypeID = 57 AND IFNULL(b.Dr, 0) <> 1 AND IFNULL(i.Dr, 0) <> 1
       AND i.RelBillTableName = ''CK_AssDisembly'' AND i.RelSysNo = d.SysNo)'),
     '(SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = d.InWareHouseID) AS WareHouseName, g.UserDef1, g.UserDef2, g.UserDef3,
-      g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10, g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName,');
+      g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10, g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName,', NULL);
 END;;
 
 -- A screen's filter given as a whole WHERE clause ("where ..."): the condition without the word

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using MELVIMEX.CK.View.CopyDialog;
 using MELVIMEX.CK.View.View;
 using MELVIMEX.DataBaseAccess;
+using MELVIMEX.SolveZa;
 using Xunit;
 
 namespace Tests.CK
@@ -163,6 +164,40 @@ namespace Tests.CK
             finally
             {
                 timer.Dispose();
+                view.Dispose();
+            }
+        }
+
+        /// <summary>日常领用单 > 生成日常退还单 on a 领用单 issued already (the 日常领用出库单 finished its lines) fills the 退还单 with what
+        /// is not given back yet: 20 - 5 of one line; the other line, given back all, is not offered.</summary>
+        [Fact]
+        public void GiveBackBillOfAnIssuedRequisitionTakesWhatIsNotGivenBack()
+        {
+            IDataAccess da = DALFactory.GetDataAccess();
+            foreach (int[] b in new[] { new[] { 9881, 46 }, new[] { 9882, 47 } })
+                da.ExecuteSql(string.Format("insert into CK_DailyReceive (InDailyReceiveID, DailyReceiveID, InBillTypeID, RatifyState, InComID, "
+                    + "ReceiveDate, Dr) values ({0}, 'LY{0}', {1}, 3, 1, now(), 0)", b[0], b[1]));
+            foreach (int[] l in new[] { new[] { 9881, 9881, 20, 20, 0 }, new[] { 9882, 9881, 30, 30, 0 }, new[] { 9883, 9882, 5, 0, 9881 }, new[] { 9884, 9882, 30, 0, 9882 } })
+                da.ExecuteSql(string.Format("insert into CK_DailyReceiveDtl (SysNo, InDailyReceiveID, InGoodsID, InUnitID, Quantity, FinishQuantity, RelSysNo, Dr) "
+                    + "values ({0}, {1}, {2}, {3}, {4}, {5}, {6}, 0)", l[0], l[1], db.Goods, db.Unit, l[2], l[3], l[4]));
+
+            // 单据处理 > 生成日常退还单 of the 领用单 (CK_DailyReceiveView.CreateCK_DailyReceiveIn)
+            var view = new CK_DailyReceiveBackView();
+            view.BRO_CK_DailyReceive = new BillRelObject { InObjectIDValue = 9881, ObjectIDValue = "LY9881", InBillTypeIDValue = 47, ObjectTableName = "CK_DailyReceive" };
+            view.FunctionID = "CK_DailyReceiveBackView";
+            try
+            {
+                view.Init();
+                view.NewOpenBill();
+                view.EndEdit();
+
+                DataRow line = view.ObjectDataSet.Tables["CK_DailyReceiveDtl"].Rows.Cast<DataRow>().Single(r => r["InGoodsID"] != DBNull.Value);
+                Assert.Equal(9881, Convert.ToInt32(line["RelSysNo"]));
+                Assert.Equal(15m, Convert.ToDecimal(line["Quantity"]));
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
                 view.Dispose();
             }
         }
