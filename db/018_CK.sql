@@ -1793,17 +1793,19 @@ BEGIN
 END;;
 
 -- A bill made by an approval gets the totals its screen gives (UCBillQtyMoney.CalculateTotal): 金额 = the lines' AmountMoney,
--- 税额 = their TaxMoney, 价税合计 = their TotalMoney.
+-- 税额 = their TaxMoney, 价税合计 = their TotalMoney, 单据数量 = their virtualQuantity (a line's 单据数量: the quantity it is made with).
 CREATE OR REPLACE PROCEDURE CK_BillTotals(p_In TINYINT, p_BillID INT)
 BEGIN
   IF p_In THEN
-    UPDATE CK_StorageInBill h JOIN (SELECT SUM(IFNULL(AmountMoney, 0)) m, SUM(IFNULL(TaxMoney, 0)) t, SUM(IFNULL(TotalMoney, 0)) a
-      FROM CK_StorageInBillDtl WHERE InStorageInBillID = p_BillID AND IFNULL(Dr, 0) <> 1) s
-    SET h.TotalMainMoney = s.m, h.TotalTaxMoney = s.t, h.TotalAmountMoney = s.a WHERE h.InStorageInBillID = p_BillID;
+    UPDATE CK_StorageInBillDtl SET virtualQuantity = IFNULL(virtualQuantity, Quantity) WHERE InStorageInBillID = p_BillID;
+    UPDATE CK_StorageInBill h JOIN (SELECT SUM(IFNULL(AmountMoney, 0)) m, SUM(IFNULL(TaxMoney, 0)) t, SUM(IFNULL(TotalMoney, 0)) a,
+      SUM(IFNULL(virtualQuantity, 0)) v FROM CK_StorageInBillDtl WHERE InStorageInBillID = p_BillID AND IFNULL(Dr, 0) <> 1) s
+    SET h.TotalMainMoney = s.m, h.TotalTaxMoney = s.t, h.TotalAmountMoney = s.a, h.TotalVirtualQuantity = s.v WHERE h.InStorageInBillID = p_BillID;
   ELSE
-    UPDATE CK_StorageOutBill h JOIN (SELECT SUM(IFNULL(AmountMoney, 0)) m, SUM(IFNULL(TaxMoney, 0)) t, SUM(IFNULL(TotalMoney, 0)) a
-      FROM CK_StorageOutBillDtl WHERE InStorageOutBillID = p_BillID AND IFNULL(Dr, 0) <> 1) s
-    SET h.TotalMainMoney = s.m, h.TotalTaxMoney = s.t, h.TotalAmountMoney = s.a WHERE h.InStorageOutBillID = p_BillID;
+    UPDATE CK_StorageOutBillDtl SET virtualQuantity = IFNULL(virtualQuantity, Quantity) WHERE InStorageOutBillID = p_BillID;
+    UPDATE CK_StorageOutBill h JOIN (SELECT SUM(IFNULL(AmountMoney, 0)) m, SUM(IFNULL(TaxMoney, 0)) t, SUM(IFNULL(TotalMoney, 0)) a,
+      SUM(IFNULL(virtualQuantity, 0)) v FROM CK_StorageOutBillDtl WHERE InStorageOutBillID = p_BillID AND IFNULL(Dr, 0) <> 1) s
+    SET h.TotalMainMoney = s.m, h.TotalTaxMoney = s.t, h.TotalAmountMoney = s.a, h.TotalVirtualQuantity = s.v WHERE h.InStorageOutBillID = p_BillID;
   END IF;
 END;;
 

@@ -93,6 +93,25 @@ namespace Tests.CK
             Assert.Equal("已完成", db.Scalar("select TransferState from CK_Transfer where InTransferID = " + id));
         }
 
+        /// <summary>The 调拨 -C / -R bills (like 组装入库 and 盘盈 / 盘亏) give each line's quantity as its 单据数量 and hold their sum.</summary>
+        [Fact]
+        public void TransferBillsGiveTheirLinesQuantityAsBillQuantity()
+        {
+            InStock("V4", 10, 3);
+            int id = Save(new CK_TransferManager(), "CK_Transfer", "InTransferID", 0, 0, db.WareHouse, "V4", 4, 3);
+
+            db.Ratify("CK_Transfer", "InTransferID", id, 3);
+
+            DataTable bills = DALFactory.GetDataAccess().GetDataTableBySQL("select h.TotalVirtualQuantity, d.virtualQuantity from CK_StorageOutBill h "
+                + "join CK_StorageOutBillDtl d on d.InStorageOutBillID = h.InStorageOutBillID join CK_Transfer t on t.TransferID = h.RelBillID "
+                + "where h.InBillTypeID = 51 and t.InTransferID = " + id + " union all select h.TotalVirtualQuantity, d.virtualQuantity from CK_StorageInBill h "
+                + "join CK_StorageInBillDtl d on d.InStorageInBillID = h.InStorageInBillID join CK_Transfer t on t.TransferID = h.RelBillID "
+                + "where h.InBillTypeID = 50 and t.InTransferID = " + id);
+            Assert.Equal(2, bills.Rows.Count);
+            foreach (DataRow bill in bills.Rows)
+                Assert.Equal(new[] { 4m, 4m }, Array.ConvertAll(bill.ItemArray, Convert.ToDecimal));
+        }
+
         [Fact]
         public void ReturnMadeFromItsOutBillEntersStockAtTheCostTheGoodsLeftAt()
         {
