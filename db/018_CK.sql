@@ -1860,12 +1860,12 @@ BEGIN
       CALL CK_BillTotals(1, inID);
     END IF;
   ELSE
-    UPDATE CK_StorageOutBillDtl d JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID SET d.Dr = 1
+    DELETE d FROM CK_StorageOutBillDtl d JOIN CK_StorageOutBill h ON h.InStorageOutBillID = d.InStorageOutBillID
       WHERE h.RelBillID = tno AND h.InBillTypeID = 51 AND IFNULL(h.RatifyState, 1) <> 3;
-    UPDATE CK_StorageOutBill SET Dr = 1 WHERE RelBillID = tno AND InBillTypeID = 51 AND IFNULL(RatifyState, 1) <> 3;
-    UPDATE CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID SET d.Dr = 1
+    DELETE FROM CK_StorageOutBill WHERE RelBillID = tno AND InBillTypeID = 51 AND IFNULL(RatifyState, 1) <> 3;
+    DELETE d FROM CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID
       WHERE h.RelBillID = tno AND h.InBillTypeID = 50 AND IFNULL(h.RatifyState, 1) <> 3;
-    UPDATE CK_StorageInBill SET Dr = 1 WHERE RelBillID = tno AND InBillTypeID = 50 AND IFNULL(RatifyState, 1) <> 3;
+    DELETE FROM CK_StorageInBill WHERE RelBillID = tno AND InBillTypeID = 50 AND IFNULL(RatifyState, 1) <> 3;
   END IF;
 END;;
 -- Cancelling the approval of a transfer out bill: the transfer in bill made with it (same transfer, not yet approved)

@@ -385,6 +385,28 @@ namespace Tests.CK
         }
 
         [Fact]
+        public void TransferApprovedAgainAfterItsApprovalWasTakenBackLetsItsNewInBillBeApproved()
+        {
+            var manager = new CK_TransferManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            ds.Tables["CK_Transfer"].Rows[0]["InWareHouseID"] = db.WareHouse;
+            ds.Tables["CK_Transfer"].Rows[0]["InWareHouseID_1"] = db.WareHouse2;
+            AddLine(ds, "CK_Transfer", "InTransferID", 1, db.WareHouse, "A6");
+            Assert.True(manager.SaveBill());
+            int id = Convert.ToInt32(ds.Tables["CK_Transfer"].Rows[0]["InTransferID"]);
+
+            db.Ratify("CK_Transfer", "InTransferID", id, 3);
+            db.Ratify("CK_Transfer", "InTransferID", id, 1);
+            db.Ratify("CK_Transfer", "InTransferID", id, 3);
+            db.Ratify("CK_StorageOutBill", "InStorageOutBillID", Convert.ToInt32(manager.UnionSelect(id, "CK_Transfer", "CK_StorageOutBill").Rows[0][0]), 3);
+
+            // CK_InBillView asks this before it approves the transfer's in bill (先应该审核调拨出库单才能审核调拨入库单)
+            Assert.Equal(3, new CK_StorageOutBillManager().SelectRatifyState(Convert.ToString(ds.Tables["CK_Transfer"].Rows[0]["TransferID"])));
+        }
+
+        [Fact]
         public void ApprovedStockTakeBooksTheCountedDifference()
         {
             int inBill = SaveInBill(6, 10, "A5");
