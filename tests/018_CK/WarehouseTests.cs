@@ -358,6 +358,18 @@ namespace Tests.CK
             Assert.Equal("水杯", shortOf.Rows[0]["货品名称"]);
         }
 
+        /// <summary>A transfer of the goods from the first warehouse to the second, saved as the screen saves it</summary>
+        int SaveTransfer(CK_TransferManager manager, DataSet ds, decimal quantity, string batch)
+        {
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            ds.Tables["CK_Transfer"].Rows[0]["InWareHouseID"] = db.WareHouse;
+            ds.Tables["CK_Transfer"].Rows[0]["InWareHouseID_1"] = db.WareHouse2;
+            AddLine(ds, "CK_Transfer", "InTransferID", quantity, db.WareHouse, batch);
+            Assert.True(manager.SaveBill());
+            return Convert.ToInt32(ds.Tables["CK_Transfer"].Rows[0]["InTransferID"]);
+        }
+
         [Fact]
         public void ApprovingATransferMakesItsOutAndInBillsWhichMoveTheStock()
         {
@@ -365,13 +377,7 @@ namespace Tests.CK
             db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 3);
             var manager = new CK_TransferManager();
             var ds = new DataSet();
-            manager.LoadBill(0, ds);
-            manager.NewBill(ds);
-            ds.Tables["CK_Transfer"].Rows[0]["InWareHouseID"] = db.WareHouse;
-            ds.Tables["CK_Transfer"].Rows[0]["InWareHouseID_1"] = db.WareHouse2;
-            AddLine(ds, "CK_Transfer", "InTransferID", 4, db.WareHouse, "A4");
-            Assert.True(manager.SaveBill());
-            int id = Convert.ToInt32(ds.Tables["CK_Transfer"].Rows[0]["InTransferID"]);
+            int id = SaveTransfer(manager, ds, 4, "A4");
             decimal second = db.Stock(db.WareHouse2);
 
             db.Ratify("CK_Transfer", "InTransferID", id, 3);
@@ -389,13 +395,7 @@ namespace Tests.CK
         {
             var manager = new CK_TransferManager();
             var ds = new DataSet();
-            manager.LoadBill(0, ds);
-            manager.NewBill(ds);
-            ds.Tables["CK_Transfer"].Rows[0]["InWareHouseID"] = db.WareHouse;
-            ds.Tables["CK_Transfer"].Rows[0]["InWareHouseID_1"] = db.WareHouse2;
-            AddLine(ds, "CK_Transfer", "InTransferID", 1, db.WareHouse, "A6");
-            Assert.True(manager.SaveBill());
-            int id = Convert.ToInt32(ds.Tables["CK_Transfer"].Rows[0]["InTransferID"]);
+            int id = SaveTransfer(manager, ds, 1, "A6");
 
             db.Ratify("CK_Transfer", "InTransferID", id, 3);
             db.Ratify("CK_Transfer", "InTransferID", id, 1);
