@@ -229,7 +229,7 @@ namespace MELVIMEX.UI.Win.Common
         }
     }
 
-    /// <summary>导入条码(文件): reads one code per line into DsSource and reports it</summary>
+    /// <summary>导入条码(文件): reads a collector's file into DsSource's PackBarCode, BarCode and BillBarCode tables and reports it</summary>
     public class UCImportBarCode : UserControl
     {
         public Button xfBtnImport;
@@ -258,26 +258,30 @@ namespace MELVIMEX.UI.Win.Common
             {
                 dialog.Filter = "文本文件(*.txt)|*.txt|所有文件(*.*)|*.*";
                 if (dialog.ShowDialog() != DialogResult.OK) return;
-                DataTable dt = new DataTable("BarCode");
-                dt.Columns.Add("BarCodeValue", typeof(string));
+                // 采集器文件, 一行一条(同 CK_ImportBarCode): 条码 -> BarCode; 单号,条码 -> BillBarCode; 1|2,条码,箱码 -> PackBarCode(2: 先箱码)
+                if (DsSource == null) DsSource = new DataSet();
+                DataTable pack = Table("PackBarCode", "BarCodeValue", "PackBarCodeValue"), dt = Table("BarCode", "BarCodeValue"), bills = Table("BillBarCode", "CQQBillID", "BarCodeValue");
                 foreach (string line in System.IO.File.ReadAllLines(dialog.FileName))
                 {
-                    string code = IsSpilter && line.Contains(",") ? line.Split(',')[0] : line;
-                    if (code.Trim().Length > 0) dt.Rows.Add(code.Trim());
-                }
-                if (DsSource == null) DsSource = new DataSet();
-                if (!DsSource.Tables.Contains("BarCode")) DsSource.Tables.Add(dt);
-                else
-                {
-                    // 画面给的条码表(导入企业旧码的 dtBarCode)留在原处换上文件的条码: 画面按它自己的表和表序读
-                    DataTable held = DsSource.Tables["BarCode"];
-                    held.Rows.Clear();
-                    foreach (DataRow row in dt.Rows) held.Rows.Add(row[0]);
+                    string[] f = line.Trim().Split(',');
+                    for (int i = 0; i < f.Length; i++) f[i] = f[i].Trim();
+                    if (f.Length == 2 && f[0].Length > 0) bills.Rows.Add(f[0], f[1]);
+                    else if (f.Length == 3) pack.Rows.Add(f[f[0] == "2" ? 2 : 1], f[f[0] == "2" ? 1 : 2]);
+                    else if (f.Length <= 2 && f[f.Length - 1].Length > 0) dt.Rows.Add(f[f.Length - 1]);
                 }
                 DtAssetBarCode = dt;
                 if (UCImportBarCodeComplete != null) UCImportBarCodeComplete(DsSource);
                 if (UCImportAssetBarCodeComplete != null) UCImportAssetBarCodeComplete(dt);
             }
+        }
+
+        /// <summary>DsSource 中画面给的表(按名), 没有则加上</summary>
+        private DataTable Table(string name, params string[] columns)
+        {
+            if (DsSource.Tables.Contains(name)) return DsSource.Tables[name];
+            DataTable table = DsSource.Tables.Add(name);
+            foreach (string column in columns) table.Columns.Add(column, typeof(string));
+            return table;
         }
     }
 }
