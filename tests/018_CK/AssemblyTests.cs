@@ -1,8 +1,12 @@
 using System;
 using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using MELVIMEX.CK.View.View;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
+using MELVIMEX.UI.Win.Common;
 using Xunit;
 
 namespace Tests.CK
@@ -57,6 +61,59 @@ namespace Tests.CK
             Assert.Equal(2m, Convert.ToDecimal(db.Scalar(string.Format("select d.Quantity from CK_StorageInBillDtl d join CK_StorageInBill h on h.InStorageInBillID = d.InStorageInBillID "
                 + "where h.InBillTypeID = 55 and h.RelBillID = 'ZZ18-{0}' and h.RatifyState = 3 and d.InGoodsID = {1}", id, db.Goods))));
             Assert.Equal(before + 2m, db.Stock(db.WareHouse));
+        }
+
+        [Fact]
+        public void AssemblyOpenedFromItsListKeepsItsVersionLinesAndFinishedQuantity()
+        {
+            // 台灯 of BOM V1 (灯座 1, 灯罩 1, 螺丝 2) and V2; saved 组装单 of 4 made with V1 and with V2
+            IDataAccess da = DALFactory.GetDataAccess();
+            int[] parts = new int[3];
+            for (int i = 0; i < 3; i++)
+            {
+                da.ExecuteSql("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18B" + i + "', '零件" + i + "', " + db.Unit + ", 0)");
+                parts[i] = Convert.ToInt32(db.Scalar("select max(InGoodsID) from Base_Goods"));
+            }
+            da.ExecuteSql("insert into Base_BOM (BOMID, Versions, InGoodsID, Quantity, UseState, RatifyState, Dr) values ('B18', 'V1', " + db.Goods + ", 1, 1, 3, 0), ('B19', 'V2', " + db.Goods + ", 1, 1, 3, 0)");
+            int bom = Convert.ToInt32(db.Scalar("select min(InBOMID) from Base_BOM where BOMID = 'B18'"));
+            int id = Convert.ToInt32(db.Scalar("select isnull(max(InAssDisemblyID), 0) + 1 from CK_AssDisembly"));
+            for (int bill = id; bill <= id + 1; bill++)
+            {
+                da.ExecuteSql(string.Format("insert into CK_AssDisembly (InAssDisemblyID, AssDisemblyID, AssDisemblyDate, InBillTypeID, InGoodsID, InUnitID, InWareHouseID, Quantity, virtualQuantity, "
+                    + "Price, TotalMoney, Versions, RatifyState, InComID, InDeptID, AssDisemblyUser, DoBillUser, Dr) values ({0}, 'ZZ18-{0}', '2026-12-01', 60, {1}, {2}, {3}, 4, 4, 3, 12, '{4}', 1, 1, 1, 1, 1, 0)",
+                    bill, db.Goods, db.Unit, db.WareHouse, bill == id ? "V1" : "V2"));
+                for (int i = 0; i < 3; i++)
+                {
+                    int rate = i == 2 ? 2 : 1;
+                    if (bill == id) da.ExecuteSql(string.Format("insert into Base_BOMDtl (InBOMID, InGoodsID, Quantity, Dr) values ({0}, {1}, {2}, 0)", bom, parts[i], rate));
+                    da.ExecuteSql(string.Format("insert into CK_AssDisemblyDtl (InAssDisemblyID, InGoodsID, InUnitID, InWareHouseID, Rate, virtualQuantity, Quantity, Dr) "
+                        + "values ({0}, {1}, {2}, {3}, {4}, {5}, {5}, 0)", bill, parts[i], db.Unit, db.WareHouse2, rate, 4 * rate));
+                }
+            }
+
+            // 仓库 > 组装单管理 > 打开 the V1 bill, 修改, 完工数量 4 -> 3, 保存; then 打开 the V2 bill into the shown screen
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.CK.View", "MELVIMEX.CK.View.View.CK_AssDisemblyList");
+            try
+            {
+                list.Show();
+                list.Open(id);
+                var view = (EditBaseForm)list.MainEdit;
+                Application.DoEvents();
+                view.ModifyBill();
+                var finished = (Control)view.GetType().GetField("xfQuantity", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                finished.Focus();
+                finished.Text = "3";
+                Assert.True(view.Save());
+                list.Open(id + 1);
+                view.Close();
+            }
+            finally { list.Dispose(); }
+
+            Assert.Equal("V1", db.Scalar("select Versions from CK_AssDisembly where InAssDisemblyID = " + id));
+            Assert.Equal(3m, Convert.ToDecimal(db.Scalar("select Quantity from CK_AssDisembly where InAssDisemblyID = " + id)));
+            DataTable lines = da.GetDataTableBySQL("select Quantity from CK_AssDisemblyDtl where InAssDisemblyID = " + id + " order by InGoodsID");
+            Assert.Equal(new[] { 3m, 3m, 6m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Quantity"])).ToArray());
+            Assert.Equal(3, Convert.ToInt32(db.Scalar("select count(*) from CK_AssDisemblyDtl where InAssDisemblyID = " + (id + 1))));
         }
     }
 }

@@ -355,7 +355,12 @@ namespace MELVIMEX.CK.View.View
         /// <param name="inObjectID">单据ID</param>
         public override void OpenCurrentBill(int inObjectID)
         {
+            // Loading a bill into the shown screen (another bill opened from the list, or a refresh) moves the bound
+            // version list. The handler stays off while the bill loads, so that its stored lines are not deleted and
+            // rebuilt from the BOM.
+            this.xfComBoxBOMVersions.SelectedIndexChanged -= new System.EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
             base.OpenCurrentBill(inObjectID);
+            this.xfComBoxBOMVersions.SelectedIndexChanged += new System.EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
             DataRowView rowView = bsCK_AssDisembly.Current as DataRowView;
             if (rowView != null)
             {
@@ -653,12 +658,10 @@ namespace MELVIMEX.CK.View.View
         /// </summary>
         public override void RefreshBill()
         {
-            // Refreshing rebinds the header row, and that moves the BOM version combo. The handler
-            // stays off for the whole refresh, so that a refresh reloads the saved lines instead
-            // of regenerating them.
-            this.xfComBoxBOMVersions.SelectedIndexChanged -= new System.EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
+            // Refreshing rebinds the header row, and that moves the BOM version combo. The refresh
+            // reloads through OpenCurrentBill, which keeps the handler off, so that a refresh
+            // reloads the saved lines instead of regenerating them.
             base.RefreshBill();
-            this.xfComBoxBOMVersions.SelectedIndexChanged += new System.EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
         }
         /// <summary>
         /// 刷新完成后的操作

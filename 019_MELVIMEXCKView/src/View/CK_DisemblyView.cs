@@ -1798,11 +1798,9 @@ namespace MELVIMEX.CK.View.View
         public override void RefreshBill()
         {
             // The base refresh rebinds the master row and would fire the BOM-version handler,
-            // which clears and rebuilds the detail lines; detaching keeps the loaded details
-            // intact.
-            xfComBoxBOMVersions.SelectedIndexChanged -= new EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
+            // which clears and rebuilds the detail lines; it reloads through OpenCurrentBill,
+            // which detaches it and keeps the loaded details intact.
             base.RefreshBill();
-            xfComBoxBOMVersions.SelectedIndexChanged += new EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
         }
 
         /// <summary>
@@ -1836,7 +1834,11 @@ namespace MELVIMEX.CK.View.View
         /// <param name="inObjectID"></param>
         public override void OpenCurrentBill(int inObjectID)
         {
+            // Loading a bill into the shown screen (another bill opened from the list, or a refresh)
+            // moves the bound version list; detaching keeps the loaded details intact.
+            xfComBoxBOMVersions.SelectedIndexChanged -= new EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
             base.OpenCurrentBill(inObjectID);
+            xfComBoxBOMVersions.SelectedIndexChanged += new EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
             DataRowView drvBillMaster = bsCK_AssDisembly.Current as DataRowView;
             if (drvBillMaster != null)
             {

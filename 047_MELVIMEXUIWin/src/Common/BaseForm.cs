@@ -205,9 +205,29 @@ namespace MELVIMEX.UI.Win.Common
             catch (NullReferenceException) when (IsDisposed) { }
         }
 
+        /// <summary>
+        /// .NET 的绑定把控件值写回前对当前行 BeginEdit: 值写进行的编辑, 到结束编辑才通知行已改变。Mono 直接写, 每次写都结束行的编辑,
+        /// 各绑定重推行值: 打开的单据在一个框的 TextChanged 里改了别的框时, 这个框还没写回的输入被推回旧值(组装单的完工数量 4 改 3 仍是 4)
+        /// </summary>
+        private static void EditRowOnWrite(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                foreach (Binding b in c.DataBindings)
+                    b.Parse += delegate(object sender, ConvertEventArgs e)
+                    {
+                        BindingManagerBase bm = ((Binding)sender).BindingManagerBase;
+                        System.ComponentModel.IEditableObject row = bm != null && bm.Position >= 0 && bm.Position < bm.Count ? bm.Current as System.ComponentModel.IEditableObject : null;
+                        if (row != null) row.BeginEdit();
+                    };
+                EditRowOnWrite(c);
+            }
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             if (!_IsInit && !DesignMode) Init();
+            EditRowOnWrite(this);
             base.OnLoad(e);
             // 没有 Owner 的 ShowDialog: .NET 居中于当前窗口, Mono 从屏幕左上角起每次往下错开一点
             if (Modal && Owner == null && StartPosition == FormStartPosition.CenterParent) CenterToScreen();

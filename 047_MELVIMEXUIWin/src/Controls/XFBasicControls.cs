@@ -124,6 +124,15 @@ namespace MELVIMEX.UI.Win.Controls
             set { base.SelectedValue = ToItemsType(value, false); }
         }
 
+        /// <summary>.NET raises SelectedValueChanged when ValueMember changes, so a bound SelectedValue writes the chosen item's
+        /// value back; Mono does not, and the row kept what the DataSource set before it wrote ("System.Data.DataRowView":
+        /// 组装单's BOM版本 saved so, and pushed back after the save it deselected, which rebuilt the bill's lines)</summary>
+        protected override void OnValueMemberChanged(System.EventArgs e)
+        {
+            base.OnValueMemberChanged(e);
+            OnSelectedValueChanged(System.EventArgs.Empty);
+        }
+
         /// <summary>没有 BindingContext while a binding waits for its data source (see XFBindingDefer)</summary>
         public override BindingContext BindingContext
         {
