@@ -115,5 +115,57 @@ namespace Tests.CK
             Assert.Equal(new[] { 3m, 3m, 6m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Quantity"])).ToArray());
             Assert.Equal(3, Convert.ToInt32(db.Scalar("select count(*) from CK_AssDisemblyDtl where InAssDisemblyID = " + (id + 1))));
         }
+
+        [Fact]
+        public void AssemblyOnItsSecondVersionOpenedInAFreshScreenShowsItAndKeepsItsLines()
+        {
+            // 台灯 of BOM V1 (灯座) and V2 (灯罩, 螺丝 2); a saved 组装单 of 4 made with V2
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql("insert into Base_Goods (GoodsID, GoodsName, InUnitID, IsAssDisembly, Dr) values ('G18L', '台灯', " + db.Unit + ", 1, 0)");
+            int lamp = Convert.ToInt32(db.Scalar("select max(InGoodsID) from Base_Goods"));
+            int[] parts = new int[3];
+            for (int i = 0; i < 3; i++)
+            {
+                da.ExecuteSql("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18L" + i + "', '灯件" + i + "', " + db.Unit + ", 0)");
+                parts[i] = Convert.ToInt32(db.Scalar("select max(InGoodsID) from Base_Goods"));
+            }
+            da.ExecuteSql("insert into Base_BOM (BOMID, Versions, InGoodsID, Quantity, UseState, RatifyState, Dr) values ('B18L1', 'V1', " + lamp + ", 1, 1, 3, 0), ('B18L2', 'V2', " + lamp + ", 1, 1, 3, 0)");
+            int v1 = Convert.ToInt32(db.Scalar("select InBOMID from Base_BOM where BOMID = 'B18L1'"));
+            int v2 = Convert.ToInt32(db.Scalar("select InBOMID from Base_BOM where BOMID = 'B18L2'"));
+            da.ExecuteSql(string.Format("insert into Base_BOMDtl (InBOMID, InGoodsID, Quantity, Dr) values ({0}, {1}, 1, 0), ({2}, {3}, 1, 0), ({2}, {4}, 2, 0)", v1, parts[0], v2, parts[1], parts[2]));
+            int id = Convert.ToInt32(db.Scalar("select isnull(max(InAssDisemblyID), 0) + 1 from CK_AssDisembly"));
+            da.ExecuteSql(string.Format("insert into CK_AssDisembly (InAssDisemblyID, AssDisemblyID, AssDisemblyDate, InBillTypeID, InGoodsID, InUnitID, InWareHouseID, Quantity, virtualQuantity, "
+                + "Price, TotalMoney, Versions, RatifyState, InComID, InDeptID, AssDisemblyUser, DoBillUser, Dr) values ({0}, 'ZZ18-{0}', '2026-12-01', 60, {1}, {2}, {3}, 4, 4, 3, 12, 'V2', 1, 1, 1, 1, 1, 0)",
+                id, lamp, db.Unit, db.WareHouse));
+            da.ExecuteSql(string.Format("insert into CK_AssDisemblyDtl (InAssDisemblyID, InGoodsID, InUnitID, InWareHouseID, Rate, virtualQuantity, Quantity, Dr) values "
+                + "({0}, {1}, {3}, {4}, 1, 4, 4, 0), ({0}, {2}, {3}, {4}, 2, 8, 8, 0)", id, parts[1], parts[2], db.Unit, db.WareHouse2));
+
+            // 仓库 > 组装单管理 > 打开 the bill in a fresh screen: BOM版本 shows V2; 修改, 完工数量 4 -> 3, 保存
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.CK.View", "MELVIMEX.CK.View.View.CK_AssDisemblyList");
+            try
+            {
+                list.Show();
+                list.Open(id);
+                var view = (EditBaseForm)list.MainEdit;
+                Application.DoEvents();
+                var versions = (ComboBox)view.GetType().GetField("xfComBoxBOMVersions", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                Assert.Equal("V2", versions.Text);
+                view.ModifyBill();
+                var finished = (Control)view.GetType().GetField("xfQuantity", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                finished.Focus();
+                finished.Text = "3";
+                Application.DoEvents();
+                Assert.Equal("V2", versions.Text);
+                Assert.True(view.Save());
+                Assert.Equal("V2", versions.Text);
+                view.Close();
+            }
+            finally { list.Dispose(); }
+
+            Assert.Equal("V2", db.Scalar("select Versions from CK_AssDisembly where InAssDisemblyID = " + id));
+            DataTable lines = da.GetDataTableBySQL("select InGoodsID, Quantity from CK_AssDisemblyDtl where InAssDisemblyID = " + id + " order by InGoodsID");
+            Assert.Equal(new[] { parts[1], parts[2] }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["InGoodsID"])).ToArray());
+            Assert.Equal(new[] { 3m, 6m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Quantity"])).ToArray());
+        }
     }
 }

@@ -355,19 +355,20 @@ namespace MELVIMEX.CK.View.View
         /// <param name="inObjectID">单据ID</param>
         public override void OpenCurrentBill(int inObjectID)
         {
-            // Loading a bill into the shown screen (another bill opened from the list, or a refresh) moves the bound
-            // version list. The handler stays off while the bill loads, so that its stored lines are not deleted and
-            // rebuilt from the BOM.
+            // Loading a bill moves the bound version list, and the version list of the bill's goods is bound here (the
+            // list opens a bill without EndEdit, which binds it too). The handler stays off while the bill loads, so
+            // that its stored lines are not deleted and rebuilt from the BOM.
             this.xfComBoxBOMVersions.SelectedIndexChanged -= new System.EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
             base.OpenCurrentBill(inObjectID);
-            this.xfComBoxBOMVersions.SelectedIndexChanged += new System.EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
             DataRowView rowView = bsCK_AssDisembly.Current as DataRowView;
             if (rowView != null)
             {
                 //读取单据绑定排序单位 
                 BindUnitSource(QConvert.ToInt32(rowView["InGoodsID"]));
                 this.xfComboBoxUnit.SelectedValue = rowView["InUnitID"].ToString();
+                BindBOMVersions(QConvert.ToInt32(rowView["InGoodsID"]));
             }
+            this.xfComBoxBOMVersions.SelectedIndexChanged += new System.EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
         }
         public override bool ExecuteToolStripCommandBefore(string commandName)
         {

@@ -1834,17 +1834,19 @@ namespace MELVIMEX.CK.View.View
         /// <param name="inObjectID"></param>
         public override void OpenCurrentBill(int inObjectID)
         {
-            // Loading a bill into the shown screen (another bill opened from the list, or a refresh)
-            // moves the bound version list; detaching keeps the loaded details intact.
+            // Loading a bill moves the bound version list, and the version list of the bill's goods
+            // is bound here (the list opens a bill without EndEdit, which binds it too); detaching
+            // keeps the loaded details intact.
             xfComBoxBOMVersions.SelectedIndexChanged -= new EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
             base.OpenCurrentBill(inObjectID);
-            xfComBoxBOMVersions.SelectedIndexChanged += new EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
             DataRowView drvBillMaster = bsCK_AssDisembly.Current as DataRowView;
             if (drvBillMaster != null)
             {
                 BindUnitSource(QConvert.ToInt32(drvBillMaster["InGoodsID"]));
                 xfComboBoxUnit.SelectedValue = drvBillMaster["InUnitID"].ToString();
+                BindBOMVersions(QConvert.ToInt32(drvBillMaster["InGoodsID"]));
             }
+            xfComBoxBOMVersions.SelectedIndexChanged += new EventHandler(this.xfComBoxBOMVersions_SelectedIndexChanged);
         }
 
         #endregion

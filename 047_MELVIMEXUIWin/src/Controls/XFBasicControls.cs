@@ -87,7 +87,24 @@ namespace MELVIMEX.UI.Win.Controls
     {
         private readonly XFBindingDefer bindingDefer;
 
-        public XFComboBox() { bindingDefer = XFBindingDefer.Attach(this, delegate { OnBindingContextChanged(System.EventArgs.Empty); }); MatchSelectedValueType(); }
+        public XFComboBox() { bindingDefer = XFBindingDefer.Attach(this, RecheckBindings); MatchSelectedValueType(); }
+
+        // The deferred check gives the combo its BindingContext once more. Mono's ListControl then refills a list already
+        // filled from its DataSource and selects the CurrencyManager's position, raising SelectedIndexChanged (组装单 opened
+        // from its list, its BOM版本 list bound in OpenCurrentBill: the handler rebuilt the lines from the BOM and deleted
+        // the stored ones). .NET refills only a list that changed (ListControl.SetDataConnection) and keeps the selection.
+        private System.Collections.IList checkedList;
+        private void RecheckBindings()
+        {
+            checkedList = DataManager == null ? null : DataManager.List;
+            try { OnBindingContextChanged(System.EventArgs.Empty); }
+            finally { checkedList = null; }
+        }
+        protected override void SetItemsCore(System.Collections.IList value)
+        {
+            if (value == null || value != checkedList) base.SetItemsCore(value);
+            else if (SelectedIndex >= 0) DataManager.Position = SelectedIndex;
+        }
 
         // A SelectedValue bound to an int column over items whose values are text (Base_RelType.RelTypeID '1'), or the
         // other way round: .NET finds the item (the DataView converts the key), Mono compares with Equals and selects
