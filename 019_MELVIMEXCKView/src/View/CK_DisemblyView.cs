@@ -2378,8 +2378,10 @@ namespace MELVIMEX.CK.View.View
         {
             Base_BOMManager bomManager = new MELVIMEX.BaseInfo.Logic.Base_BOMManager();
             DataTable dataTable = bomManager.GetGoodsBomDtl(inGoodsID, versions);
-            // Existing detail lines are always discarded first, so switching goods or version
-            // never mixes components from two BOMs.
+            // Existing detail lines, the stored ones too (as the 组装单 does), are always discarded
+            // first, so switching goods or version never mixes components from two BOMs.
+            if (_CK_AssDisemblyManager == null) _CK_AssDisemblyManager = new CK_AssDisemblyManager();
+            _CK_AssDisemblyManager.DeleteAssDisemblyDtl(QConvert.ToInt32(xfTxtBoxAssDisemblyID.Tag));
             dtCK_AssDisemblyDtl.Rows.Clear();
             bsCK_AssDisembly.EndEdit();
             Base_GoodsManager goodsManager = new Base_GoodsManager();
