@@ -144,12 +144,7 @@ namespace MELVIMEX.UI.Win.Common
         {
             get
             {
-                string filter = _FilterCondition, add = Regex.Replace(_AddFilter, @"^\s*and\s", "", RegexOptions.IgnoreCase).Trim();
-                if (add.Length > 0 && !filter.Contains(add))
-                {
-                    filter = Regex.Replace(filter, @"(^|\s)and\s*$", "", RegexOptions.IgnoreCase);
-                    filter = (filter.Trim().Length == 0 ? " " : filter + " and ") + add + " ";
-                }
+                string filter = JoinFilter(_FilterCondition, _AddFilter);
                 if (!xfCheBoxDoBillDate.Checked) return filter;
                 if (filter.Trim().Length == 0) return SysParameter.FilterCondition;
                 return filter + " and " + SysParameter.FilterCondition;
@@ -273,9 +268,10 @@ namespace MELVIMEX.UI.Win.Common
             if (_TreeDataSource == null) _TreeDataSource = ReadTreeData();
         }
 
+        /// <summary>查询: 画面的过滤条件以 and 接上调用者的固定条件 Condition(首次显示时画面的 Init 已接上, 查询时同样保留)</summary>
         public virtual void FilterData(string filter)
         {
-            FilterCondition = filter;
+            FilterCondition = JoinFilter(filter ?? "", _Condition);
         }
 
         /// <summary>选择: hands the chosen rows to SelectedDataComplete and closes</summary>
@@ -353,6 +349,15 @@ namespace MELVIMEX.UI.Win.Common
         #endregion
 
         #region 内部
+
+        /// <summary>条件以 and 接上另一条件(其开头的 and 去掉; 已接上的不再接)</summary>
+        private static string JoinFilter(string filter, string add)
+        {
+            add = Regex.Replace(add, @"^\s*and\s", "", RegexOptions.IgnoreCase).Trim();
+            if (add.Length == 0 || filter.Contains(add)) return filter;
+            filter = Regex.Replace(filter, @"(^|\s)and\s*$", "", RegexOptions.IgnoreCase);
+            return (filter.Trim().Length == 0 ? " " : filter + " and ") + add + " ";
+        }
 
         /// <summary>当前行内码</summary>
         protected int CurrentInObjectID()
