@@ -267,7 +267,29 @@ namespace MELVIMEX.UI.Win.Common
             // which is the state of a form just opened: its first bill is made anyway.
             if (!ExecuteToolStripCommand(ToolStrip.NEW) && MainRow == null && _ViewControl != null)
                 _ViewControl.ExecuteToolStripCommand(ToolStrip.NEW);
+            ReadChangedSelections(this);
             ToolStripControlsEnabledVisible(); // 画面在 ExecuteToolStripCommandComplete 的 base 之后才给新行设的单据类型(出入库单的单据处理), 同刚打开时的 OnLoad
+        }
+
+        /// <summary>
+        /// 画面在 ExecuteToolStripCommandComplete 的 base 之后给新行设的值(出入库单的单据类型): .NET 的 DataRowView 改值时通知绑定,
+        /// 框随之显示; Mono 不通知, 显示着的单据上再新建时单据类型框是空的。按 SelectedValue 绑定的框显示的不是行值时重读
+        /// </summary>
+        private static void ReadChangedSelections(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                ListControl list = c as ListControl;
+                if (list != null)
+                    foreach (Binding b in list.DataBindings)
+                    {
+                        DataRowView row = b.IsBinding && b.PropertyName == "SelectedValue" && b.BindingManagerBase.Position >= 0
+                            && b.BindingManagerBase.Position < b.BindingManagerBase.Count ? b.BindingManagerBase.Current as DataRowView : null;
+                        string field = b.BindingMemberInfo.BindingField;
+                        if (row != null && row.Row.Table.Columns.Contains(field) && Convert.ToString(row[field]) != Convert.ToString(list.SelectedValue)) b.ReadValue();
+                    }
+                ReadChangedSelections(c);
+            }
         }
 
         /// <summary>新建单据(工具栏)</summary>
