@@ -41,31 +41,5 @@ namespace Tests.Client
                 popUp.Dispose();
             }
         }
-
-        [Fact]
-        public void PopUpKeepsItsCountColumnNarrowAndTheItemsReadable()
-        {
-            DataTable tips = new DataTable();
-            tips.Columns.Add("编号", typeof(string));
-            tips.Columns.Add("项目", typeof(string));
-            tips.Columns.Add("条数", typeof(int));
-            tips.Rows.Add("IsTipSupplierOwen", "所欠款低于信用额度的供应商", 1);
-            frmMessage popUp = frmMessage.FrmMessageBuild;
-            try
-            {
-                popUp.DtTipSource = tips;
-                popUp.Init();
-                popUp.Show("");
-                Application.DoEvents();
-
-                var grid = (XFDataGridView)typeof(frmMessage).GetField("xfdgvTip", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(popUp);
-                Assert.Equal(38, grid.Columns["条数"].Width);
-                Assert.True(grid.Columns["项目"].Width > 160, "项目 " + grid.Columns["项目"].Width);
-            }
-            finally
-            {
-                popUp.Dispose();
-            }
-        }
     }
 }

@@ -390,25 +390,7 @@ namespace MELVIMEX.UI.Win.Common
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
         {
             base.OnColumnWidthChanged(e);
-            if (OnMono) KeepFillColumnWidth(e.Column);
             ShowSelectButton();
-        }
-
-        /// <summary>
-        /// 填充列(Fill)设了宽度: .NET 改它的 FillWeight 让它保持这个宽度，Mono 下次按原 FillWeight 平分(提醒窗 frmMessage 的条数列
-        /// 设 38 又变得和项目列一样宽，项目只剩“所欠款低于信用额度的…”)。宽度不是按 FillWeight 分得的(差 1 以上)时照 .NET 改 FillWeight
-        /// </summary>
-        private void KeepFillColumnWidth(DataGridViewColumn column)
-        {
-            if (!column.Visible || column.InheritedAutoSizeMode != DataGridViewAutoSizeColumnMode.Fill) return;
-            int room = this.ClientSize.Width - (this.RowHeadersVisible ? this.RowHeadersWidth : 0) - (this.VerticalScrollBar.Visible ? this.VerticalScrollBar.Width : 0);
-            float others = 0;
-            foreach (DataGridViewColumn c in base.Columns)
-                if (c.Visible && c.InheritedAutoSizeMode != DataGridViewAutoSizeColumnMode.Fill) room -= c.Width;
-                else if (c.Visible && c != column) others += c.FillWeight;
-            int share = (int)(room * column.FillWeight / (others + column.FillWeight));
-            if (others > 0 && column.Width < room && Math.Abs(column.Width - Math.Max(share, column.MinimumWidth)) > 1)
-                column.FillWeight = others * column.Width / (room - column.Width);
         }
 
         private void btnSelect_Click(object sender, EventArgs e)
