@@ -28,8 +28,7 @@ namespace Tests.CK
         public void AssemblyOutBillTakesTheAssemblysPartsAndItsApprovalBringsTheAssembledGoodsIn()
         {
             IDataAccess da = DALFactory.GetDataAccess();
-            da.ExecuteSql("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18P', '杯把', " + db.Unit + ", 0)");
-            int part = Convert.ToInt32(db.Scalar("select max(InGoodsID) from Base_Goods"));
+            int part = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18P', '杯把', " + db.Unit + ", 0)", "InGoodsID", "Base_Goods");
             int id = Convert.ToInt32(db.Scalar("select isnull(max(InAssDisemblyID), 0) + 1 from CK_AssDisembly"));
             da.ExecuteSql(string.Format("insert into CK_AssDisembly (InAssDisemblyID, AssDisemblyID, InBillTypeID, InGoodsID, InUnitID, InWareHouseID, Quantity, "
                 + "virtualQuantity, Price, TotalMoney, RatifyState, InComID, Dr) values ({0}, 'ZZ18-{0}', 60, {1}, {2}, {3}, 2, 2, 3, 6, 1, 1, 0)", id, db.Goods, db.Unit, db.WareHouse));
@@ -71,8 +70,7 @@ namespace Tests.CK
             int[] parts = new int[3];
             for (int i = 0; i < 3; i++)
             {
-                da.ExecuteSql("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18B" + i + "', '零件" + i + "', " + db.Unit + ", 0)");
-                parts[i] = Convert.ToInt32(db.Scalar("select max(InGoodsID) from Base_Goods"));
+                parts[i] = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18B" + i + "', '零件" + i + "', " + db.Unit + ", 0)", "InGoodsID", "Base_Goods");
             }
             da.ExecuteSql("insert into Base_BOM (BOMID, Versions, InGoodsID, Quantity, UseState, RatifyState, Dr) values ('B18', 'V1', " + db.Goods + ", 1, 1, 3, 0), ('B19', 'V2', " + db.Goods + ", 1, 1, 3, 0)");
             int bom = Convert.ToInt32(db.Scalar("select min(InBOMID) from Base_BOM where BOMID = 'B18'"));
@@ -121,13 +119,11 @@ namespace Tests.CK
         {
             // 台灯 of BOM V1 (灯座) and V2 (灯罩, 螺丝 2); a saved 组装单 of 4 made with V2
             IDataAccess da = DALFactory.GetDataAccess();
-            da.ExecuteSql("insert into Base_Goods (GoodsID, GoodsName, InUnitID, IsAssDisembly, Dr) values ('G18L', '台灯', " + db.Unit + ", 1, 0)");
-            int lamp = Convert.ToInt32(db.Scalar("select max(InGoodsID) from Base_Goods"));
+            int lamp = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, IsAssDisembly, Dr) values ('G18L', '台灯', " + db.Unit + ", 1, 0)", "InGoodsID", "Base_Goods");
             int[] parts = new int[3];
             for (int i = 0; i < 3; i++)
             {
-                da.ExecuteSql("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18L" + i + "', '灯件" + i + "', " + db.Unit + ", 0)");
-                parts[i] = Convert.ToInt32(db.Scalar("select max(InGoodsID) from Base_Goods"));
+                parts[i] = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18L" + i + "', '灯件" + i + "', " + db.Unit + ", 0)", "InGoodsID", "Base_Goods");
             }
             da.ExecuteSql("insert into Base_BOM (BOMID, Versions, InGoodsID, Quantity, UseState, RatifyState, Dr) values ('B18L1', 'V1', " + lamp + ", 1, 1, 3, 0), ('B18L2', 'V2', " + lamp + ", 1, 1, 3, 0)");
             int v1 = Convert.ToInt32(db.Scalar("select InBOMID from Base_BOM where BOMID = 'B18L1'"));

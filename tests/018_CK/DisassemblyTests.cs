@@ -29,8 +29,7 @@ namespace Tests.CK
         public void DisassemblyOutBillTakesTheDisassembledGoodsAndItsApprovalMovesNoStock()
         {
             IDataAccess da = DALFactory.GetDataAccess();
-            da.ExecuteSql("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18Q', '杯盖', " + db.Unit + ", 0)");
-            int part = Convert.ToInt32(db.Scalar("select max(InGoodsID) from Base_Goods"));
+            int part = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18Q', '杯盖', " + db.Unit + ", 0)", "InGoodsID", "Base_Goods");
             int id = Convert.ToInt32(db.Scalar("select isnull(max(InAssDisemblyID), 0) + 1 from CK_AssDisembly"));
             da.ExecuteSql(string.Format("insert into CK_AssDisembly (InAssDisemblyID, AssDisemblyID, InBillTypeID, InGoodsID, InUnitID, InWareHouseID, Quantity, "
                 + "virtualQuantity, Price, TotalMoney, RatifyState, InComID, Dr) values ({0}, 'CX18-{0}', 62, {1}, {2}, {3}, 2, 2, 3, 6, 1, 1, 0)", id, db.Goods, db.Unit, db.WareHouse));
@@ -67,13 +66,11 @@ namespace Tests.CK
         {
             // 台灯 of BOM V1 (灯座, 灯罩, 螺丝 2) and V2 (灯座, 灯泡); a saved 拆卸单 of 4 made with V1
             IDataAccess da = DALFactory.GetDataAccess();
-            da.ExecuteSql("insert into Base_Goods (GoodsID, GoodsName, InUnitID, IsAssDisembly, Dr) values ('G18D', '台灯', " + db.Unit + ", 1, 0)");
-            int lamp = Convert.ToInt32(db.Scalar("select max(InGoodsID) from Base_Goods"));
+            int lamp = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, IsAssDisembly, Dr) values ('G18D', '台灯', " + db.Unit + ", 1, 0)", "InGoodsID", "Base_Goods");
             int[] parts = new int[4];
             for (int i = 0; i < 4; i++)
             {
-                da.ExecuteSql("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18D" + i + "', '拆件" + i + "', " + db.Unit + ", 0)");
-                parts[i] = Convert.ToInt32(db.Scalar("select max(InGoodsID) from Base_Goods"));
+                parts[i] = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18D" + i + "', '拆件" + i + "', " + db.Unit + ", 0)", "InGoodsID", "Base_Goods");
             }
             da.ExecuteSql("insert into Base_BOM (BOMID, Versions, InGoodsID, Quantity, UseState, RatifyState, Dr) values ('B18D1', 'V1', " + lamp + ", 1, 1, 3, 0), ('B18D2', 'V2', " + lamp + ", 1, 1, 3, 0)");
             int v1 = Convert.ToInt32(db.Scalar("select InBOMID from Base_BOM where BOMID = 'B18D1'"));

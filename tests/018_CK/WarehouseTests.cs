@@ -56,7 +56,8 @@ namespace Tests.CK
             }
         }
 
-        int Insert(string sql, string key, string table)
+        /// <summary>Runs an insert and answers the table's newest key.</summary>
+        public int Insert(string sql, string key, string table)
         {
             IDataAccess da = DALFactory.GetDataAccess();
             da.ExecuteSql(sql);

@@ -76,28 +76,6 @@ namespace Tests.UIWin
         }
 
         [Fact]
-        public void BillTypeGivenToANewBillOnTheShownScreenIsShown()
-        {
-            // 仓库 > 其它入库单 > 新建, and 新建 again on the shown bill: the view gives each new row its bill type after the command
-            EditBaseForm view = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.CK.View", "MELVIMEX.CK.View.View.CK_OtherInBillView");
-            try
-            {
-                view.Show();
-                view.NewOpenBill();
-                Application.DoEvents();
-                view.NewOpenBill();
-                Application.DoEvents();
-
-                Assert.Equal("33", Convert.ToString(view.MainRow["InBillTypeID"]));
-                Assert.Equal("33", Convert.ToString(Field<ComboBox>(view, "xfComBoxBillTypeID").SelectedValue));
-            }
-            finally
-            {
-                view.Dispose();
-            }
-        }
-
-        [Fact]
         public void InBillMadeBeforeShownTakesItsLinesTotals()
         {
             // 导出码 > 生成采购收货入库单: the bill's line and totals are made before the screen is shown (4 codes x 55)

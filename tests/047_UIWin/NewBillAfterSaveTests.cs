@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
@@ -6,7 +7,8 @@ using Xunit;
 namespace Tests.UIWin
 {
     /// <summary>
-    /// 新建 after a saved bill: the bound boxes show the new row's empty values (维修申请单, 035; 窜货查询单's 查询结果 list, 009).
+    /// 新建 after a saved bill: the bound boxes show the new row's empty values (维修申请单, 035; 窜货查询单's 查询结果 list, 009), and
+    /// what the view gives the new row (其它入库单's 单据类型, 019).
     /// </summary>
     [Collection("SysParameter")]
     public class NewBillAfterSaveTests : IClassFixture<ScreenAccount>
@@ -46,6 +48,28 @@ namespace Tests.UIWin
             finally
             {
                 edit.Dispose();
+            }
+        }
+
+        [Fact]
+        public void BillTypeGivenToANewBillOnTheShownScreenIsShown()
+        {
+            // 仓库 > 其它入库单 > 新建, and 新建 again on the shown bill: the view gives each new row its bill type after the command
+            EditBaseForm view = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.CK.View", "MELVIMEX.CK.View.View.CK_OtherInBillView");
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                Application.DoEvents();
+                view.NewOpenBill();
+                Application.DoEvents();
+
+                Assert.Equal("33", Convert.ToString(view.MainRow["InBillTypeID"]));
+                Assert.Equal("33", Convert.ToString(((ComboBox)Box(view, "xfComBoxBillTypeID")).SelectedValue));
+            }
+            finally
+            {
+                view.Dispose();
             }
         }
 
