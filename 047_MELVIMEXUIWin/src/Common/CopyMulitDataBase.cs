@@ -488,9 +488,11 @@ namespace MELVIMEX.UI.Win.Common
             if (dt == null && id != 0 && !string.IsNullOrEmpty(SubObjectName) && !string.IsNullOrEmpty(InObjectIDName))
             {
                 IDataAccess access = DALFactory.GetDataAccess();
-                dt = access.GetDataTableBySQL(string.Format("select * from {0} where {1}=@InObjectID", SubObjectName, InObjectIDName),
+                dt = access.GetDataTableBySQL(string.Format("select * from {0} where {1}=@InObjectID", LinesSource(access), InObjectIDName),
                     new System.Data.Common.DbParameter[] { access.CreateParam("@InObjectID", id, ParameterDirection.Input, DbType.Int32) });
             }
+            // 没有当前单据(查询后列表为空): 不再显示上一张单据的明细, 列照旧
+            if (dt == null && id == 0 && bsDtl.List is DataView) dt = ((DataView)bsDtl.List).Table.Clone();
             if (dt == null) return;
             DataView view = new DataView(dt);
             bsDtl.DataSource = view;
@@ -498,6 +500,21 @@ namespace MELVIMEX.UI.Win.Common
             if (_DtSubTable != null && dt.Columns.Contains(InObjectIDName))
                 view.RowFilter = string.Format("{0}={1}", InObjectIDName, id);
             if (xfDataGridViewDtl.DataSource != bsDtl) xfDataGridViewDtl.DataSource = bsDtl;
+        }
+
+        private static readonly Dictionary<string, string> _LinesSources = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>明细的来源: 明细对象的视图 v_SubObjectName(明细行带货品等名称, 复制窗体的列标题及调用者读这些列), 没有这个视图时为 SubObjectName 本身</summary>
+        private string LinesSource(IDataAccess access)
+        {
+            string source;
+            if (_LinesSources.TryGetValue(SubObjectName, out source)) return source;
+            string view = "v_" + SubObjectName;
+            object count = access.GetObject("select count(*) from sysobjects where name=@Name and xtype='V'",
+                access.CreateParam("@Name", view, ParameterDirection.Input, DbType.String));
+            source = QConvert.ToInt32(count) > 0 ? view : SubObjectName;
+            _LinesSources[SubObjectName] = source;
+            return source;
         }
 
         /// <summary>选中的明细行(没有选中时为当前单据的全部明细)</summary>
