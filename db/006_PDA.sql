@@ -1468,7 +1468,8 @@ DELIMITER ;
 
 -- The sends of a card as 007 GetSC_FlowCardSendDtl lists them for the accepting operation (006
 -- frmSelectSC_FlowCardSendCopyDialog reads them by position: SysNo, SendID, InFlowCardID, FlowCardID, Pre_InWorkOperationID,
--- Pre_WorkOperationName, InGoodsID, GoodsName, WorkOperationName (the next operation), Quantity_Y, Quantity_N, DoDate, UserName).
+-- Pre_WorkOperationName, InGoodsID, GoodsName, WorkOperationName (the next operation), Quantity_Y, Quantity_N, DoDate, UserName);
+-- the client's 生产流转卡 > 接收上工序半成品 (029 SC_WorkAcceptGoodsCopyDialog's lines) also reads Remark, DealUser and Dr.
 -- The view reads 028_PMS.sql's tables, which load after this file: PDA_SC_CreateViews makes it when they are there
 -- (called below, for a reload, and from system.final.sql, for a first load).
 DELIMITER ;;
@@ -1481,7 +1482,8 @@ SELECT s.SysNo, s.SendID, s.InFlowCardID, f.FlowCardID, f.InWorkOperationID AS P
   o.WorkOperationName AS Pre_WorkOperationName, f.InGoodsID, g.GoodsName,
   IF(s.SendType = 2, (SELECT w.WareHouseName FROM Base_WareHouse w WHERE w.InWareHouseID = s.Next_InWorkOperationID),
     (SELECT n.WorkOperationName FROM SC_WorkOperation n WHERE n.InWorkOperationID = s.Next_InWorkOperationID)) AS WorkOperationName, s.Quantity_Y, s.Quantity_N,
-  s.DoDate, (SELECT u.UserName FROM Base_User u WHERE u.InUserID = s.DealUser) AS UserName, s.Next_InWorkOperationID, s.SendType
+  s.DoDate, (SELECT u.UserName FROM Base_User u WHERE u.InUserID = s.DealUser) AS UserName, s.Next_InWorkOperationID, s.SendType,
+  s.Remark, s.DealUser, s.Dr
 FROM SC_FlowCardSend s JOIN SC_FlowCard f ON f.InFlowCardID = s.InFlowCardID
 LEFT JOIN SC_WorkOperation o ON o.InWorkOperationID = f.InWorkOperationID
 LEFT JOIN Base_Goods g ON g.InGoodsID = f.InGoodsID

@@ -833,6 +833,13 @@ LEFT JOIN Base_WareHouse w ON w.InWareHouseID = g.InWareHouseID
 LEFT JOIN Base_GoodsCustomA a ON a.InGoodsCustomAID = g.InGoodsCustomAID
 LEFT JOIN Base_GoodsCustomB b ON b.InGoodsCustomBID = g.InGoodsCustomBID;
 
+-- A goods' suppliers with the goods and supplier names (015 Base_GoodsCopyWithChildDialog's lines)
+CREATE OR REPLACE VIEW v_Base_GoodsSupplier AS
+SELECT s.SysNo, s.InGoodsID, g.GoodsID, g.BarCode, g.GoodsName, g.Spec, u.UnitName, s.InSupplierID, p.SupplierName
+FROM Base_GoodsSupplier s JOIN Base_Goods g ON g.InGoodsID = s.InGoodsID LEFT JOIN Base_Unit u ON u.InUnitID = g.InUnitID
+LEFT JOIN Base_Supplier p ON p.InSupplierID = s.InSupplierID
+WHERE IFNULL(s.Dr, 0) <> 1;
+
 -- Bill types with their parent's name (the bill-type list and its tree).
 CREATE OR REPLACE VIEW v_Base_BillType AS
 SELECT t.*, p.BillTypeName AS ParentBillTypeName, f.Description,

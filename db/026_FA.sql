@@ -632,6 +632,21 @@ JOIN FA_AssetUse u ON u.InAssetUseID = d.InAssetUseID
 LEFT JOIN v_FA_AssetInfo a ON a.AssetBarCode = d.AssetBarCode
 WHERE IFNULL(d.Dr, 0) <> 1 AND IFNULL(u.Dr, 0) <> 1 AND IFNULL(d.NeedReturn, 0) = 1 AND d.DoReturnDate IS NULL;
 
+-- The lines of the 退出, 删除 and 处置 bills with their asset cards (027's copy dialogs of the 取消 lists, as the lines' own
+-- queries FA_AssetQuitDtl.SELECT_BY_INBillID etc. give them)
+CREATE OR REPLACE VIEW v_FA_AssetQuitDtl AS
+SELECT d.*, a.AssetTypeName, a.AssetInfoName, a.AssetInfoID, a.Spec, a.Model, a.Quantity, a.OriginalCost, a.BuyDate,
+  a.CompanyName, a.DeptName, a.UserName, a.StoragePlaceName
+FROM FA_AssetQuitDtl d LEFT JOIN v_FA_AssetInfo a ON a.AssetBarCode = d.AssetBarCode WHERE IFNULL(d.Dr, 0) <> 1;
+CREATE OR REPLACE VIEW v_FA_AssetDeleteDtl AS
+SELECT d.*, a.AssetTypeName, a.AssetInfoName, a.AssetInfoID, a.Spec, a.Model, a.Quantity, a.OriginalCost, a.BuyDate,
+  a.CompanyName, a.DeptName, a.UserName, a.StoragePlaceName
+FROM FA_AssetDeleteDtl d LEFT JOIN v_FA_AssetInfo a ON a.AssetBarCode = d.AssetBarCode WHERE IFNULL(d.Dr, 0) <> 1;
+CREATE OR REPLACE VIEW v_FA_AssetDisposeDtl AS
+SELECT d.*, a.AssetTypeName, a.AssetInfoName, a.AssetInfoID, a.Spec, a.Model, a.Quantity, a.OriginalCost, a.BuyDate,
+  a.CompanyName, a.DeptName, a.UserName, a.StoragePlaceName
+FROM FA_AssetDisposeDtl d LEFT JOIN v_FA_AssetInfo a ON a.AssetBarCode = d.AssetBarCode WHERE IFNULL(d.Dr, 0) <> 1;
+
 DELIMITER ;;
 
 -- ---------------------------------------------------------------------------------------------

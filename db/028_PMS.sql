@@ -537,6 +537,16 @@ LEFT JOIN Base_WareHouse w ON w.InWareHouseID = s.Next_InWorkOperationID
 WHERE s.SendType = 2 AND IFNULL(s.Dr, 0) <> 1 AND IFNULL(f.Dr, 0) <> 1
   AND NOT EXISTS (SELECT 1 FROM CK_StorageInBillDtl d WHERE d.RelBillTableName = 'SC_FlowCard' AND d.RelSysNo = s.SysNo AND IFNULL(d.Dr, 0) <> 1);
 
+-- 生产质检单 > 报送单 (SC_WorkSendGoodsCopyDialog's lines, SubObjectName SC_FlowCardSend2): a card's sends that no 质检单
+-- names yet (as the dialog's condition on the cards), with the handler and the next operation (a warehouse for SendType 2)
+CREATE OR REPLACE VIEW v_SC_FlowCardSend2 AS
+SELECT s.SysNo, s.SendID, s.InFlowCardID, s.DoDate, s.DealUser, u.UserName, s.Next_InWorkOperationID,
+  IF(s.SendType = 2, w.WareHouseName, o.WorkOperationName) AS WorkOperationName, s.Quantity_Y, s.Quantity_N, s.Remark
+FROM SC_FlowCardSend s LEFT JOIN Base_User u ON u.InUserID = s.DealUser
+LEFT JOIN SC_WorkOperation o ON o.InWorkOperationID = s.Next_InWorkOperationID
+LEFT JOIN Base_WareHouse w ON w.InWareHouseID = s.Next_InWorkOperationID
+WHERE IFNULL(s.Dr, 0) <> 1 AND NOT EXISTS (SELECT 1 FROM SC_QC q WHERE q.FlowCardSend_SysNo = s.SysNo);
+
 -- A processing bill's lines with the bill's plan, flow card and BOM version (SC_ProcessingCopyDialog's lines: 派工单, 生产领料单)
 CREATE OR REPLACE VIEW v_SC_ProcessingDtl AS
 SELECT d.*, p.InMPSID, p.FlowCardNo, p.BOMVersions, m.InGoodsID AS MSPInGoodsID, g.GoodsName, o.WorkOperationName
