@@ -1207,7 +1207,11 @@ END;;
 CREATE OR REPLACE PROCEDURE pro_Base_Supplier(p_InCompanyID TEXT, p_InUserID TEXT, p_Condition TEXT, p_InCrossCompanyID TEXT)
 BEGIN
   DECLARE c TEXT DEFAULT IF(p_InCrossCompanyID IS NULL, p_InUserID, p_Condition);
-  CALL Sys_RunList(CONCAT('SELECT * FROM (SELECT t.*,
+  -- SaleUser is listed as the salesman's name (业务员), as pro_Base_Client does; conditions see the table's columns
+  -- (Base_Supplier.SaleUser: the user's id), v_Base_User (the salesman) and the looked-up names (n).
+  CALL Sys_RunList(CONCAT('SELECT Base_Supplier.InSupplierID, Base_Supplier.SupplierID, Base_Supplier.SupplierName, Base_Supplier.Corporate, Base_Supplier.Bank, Base_Supplier.BankNo, Base_Supplier.Address, Base_Supplier.PostCode, Base_Supplier.WebSite, Base_Supplier.TaxNo, v_Base_User.UserName AS SaleUser, Base_Supplier.DoBillUser, Base_Supplier.DoBillDate, Base_Supplier.Remark, Base_Supplier.InRegionID, Base_Supplier.SupplierShortName, Base_Supplier.CooperateDate, Base_Supplier.CooperateState, Base_Supplier.CreditRatings, Base_Supplier.InCliClassID, Base_Supplier.Balance, Base_Supplier.IsUseAdvPay, Base_Supplier.NeedPayMoney, Base_Supplier.InTransportID, Base_Supplier.InPOClearID, Base_Supplier.InDeliveryTermsID, Base_Supplier.InPaymentID, Base_Supplier.InPaymentMethodID, Base_Supplier.InFreightID, Base_Supplier.InComID, Base_Supplier.UploadStatus, Base_Supplier.OldID, Base_Supplier.Dr,
+      n.DoBillUserName, n.CliClassName, n.RegionName, n.CooperateStateName, n.CreditAbilityName, n.CreditLine, n.SaleUserName, n.SysNo, n.Contacter, n.Job, n.Phone, n.Mobile, n.Email, n.MSN, n.Skype, n.QQ, n.Fax, n.Sex, n.TransportName, n.POClearName, n.DeliveryTermsName, n.PaymentName, n.PaymentMethodName, n.FreightName, n.CompanyName
+    FROM Base_Supplier JOIN (SELECT t.InSupplierID AS DInSupplierID,
       (SELECT u.UserName FROM Base_User u WHERE u.InUserID = t.DoBillUser) AS DoBillUserName,
       (SELECT x.CliClassName FROM Base_CliClass x WHERE x.InCliClassID = t.InCliClassID) AS CliClassName,
       (SELECT x.RegionName FROM Base_Region x WHERE x.InRegionID = t.InRegionID) AS RegionName,
@@ -1233,7 +1237,9 @@ BEGIN
       (SELECT x.PaymentMethodName FROM Base_PaymentMethod x WHERE x.InPaymentMethodID = t.InPaymentMethodID) AS PaymentMethodName,
       (SELECT x.FreightName FROM Base_Freight x WHERE x.InFreightID = t.InFreightID) AS FreightName,
       (SELECT x.CompanyName FROM Base_Company x WHERE x.InCompanyID = t.InComID) AS CompanyName
-    FROM Base_Supplier t WHERE IFNULL(t.Dr, 0) <> 1) AS Base_Supplier WHERE 1=1', ''),
+    FROM Base_Supplier t) AS n ON n.DInSupplierID = Base_Supplier.InSupplierID
+    LEFT JOIN (SELECT InUserID, UserName FROM v_Base_User) AS v_Base_User ON v_Base_User.InUserID = Base_Supplier.SaleUser
+    WHERE IFNULL(Base_Supplier.Dr, 0) <> 1', ''),
     c, '', 'ORDER BY SupplierID');
 END;;
 

@@ -2,8 +2,10 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using MELVIMEX.BaseInfo.Logic;
 using MELVIMEX.BaseInfo.View.CopyDialog;
 using MELVIMEX.DataBaseAccess;
+using MELVIMEX.SolveZa;
 using Xunit;
 
 namespace Tests.BaseInfo
@@ -16,7 +18,8 @@ namespace Tests.BaseInfo
     }
 
     /// <summary>
-    /// Suppliers as other screens list them (db/014_BaseInfo.sql): the goods-with-suppliers pick's lines (v_Base_GoodsSupplier).
+    /// Suppliers as other screens list them (db/014_BaseInfo.sql): the goods-with-suppliers pick's lines (v_Base_GoodsSupplier) and
+    /// the supplier list (pro_Base_Supplier) that 供应商信用预警 reads.
     /// </summary>
     [Collection("SysParameter")]
     public class SupplierListsTests : IClassFixture<SupplierAccount>
@@ -47,6 +50,17 @@ namespace Tests.BaseInfo
                 dialog.xfBtnOK.PerformClick();
             }
             Assert.Equal("华东五金", Assert.Single(lines)["SupplierName"]);
+        }
+
+        [Fact]
+        public void SupplierListNamesTheSalesmanAndFiltersByHim()
+        {
+            db.Insert("insert into Base_Supplier (SupplierID, SupplierName, SaleUser, Dr) values ('SP60', '西部钢材', " + UserInfo.InUserID + ", 0)");
+
+            // the supplier list's 业务员 condition (v_Base_User) and 供应商信用预警's (the table's SaleUser id)
+            DataTable list = Base_SupplierManager.LoadData(" v_Base_User.InUserID = '" + UserInfo.InUserID + "' and Base_Supplier.SaleUser = '" + UserInfo.InUserID + "' ");
+
+            Assert.Equal(UserInfo.UserName, Assert.Single(list.Select("SupplierID = 'SP60'"))["SaleUser"]);
         }
     }
 }
