@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using Xunit;
@@ -52,6 +53,8 @@ namespace Tests.PMS
             {
                 Assert.Equal("下工序", lines.Columns["WorkOperationName"].HeaderText);
                 Assert.False(lines.Columns["InGoodsID"].Visible);
+                // 加工工序 tree: its parent column is its tag column (each operation at the top)
+                Assert.Contains("焊接", ((CopyMulitDataBase)lines.FindForm()).xfTreeView.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
             });
             Assert.Equal(5m, Convert.ToDecimal(Assert.Single(sends)["Quantity_Y"]));
             // 生产质检单 > 报送单 (SC_QCView)

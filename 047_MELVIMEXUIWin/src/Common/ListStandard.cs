@@ -408,7 +408,9 @@ namespace MELVIMEX.UI.Win.Common
         public static void Fill(TreeNode root, DataTable dt, string textColumn, string tagColumn, string parentColumn)
         {
             if (dt == null) return;
-            bool hasParent = !string.IsNullOrEmpty(parentColumn) && dt.Columns.Contains(parentColumn);
+            // 父列即标记列(如工序树 InWorkOperationID): 各行是自己的父, 平铺
+            bool hasParent = !string.IsNullOrEmpty(parentColumn) && dt.Columns.Contains(parentColumn)
+                && !string.Equals(parentColumn, tagColumn, StringComparison.OrdinalIgnoreCase);
             AddChildren(root.Nodes, dt, textColumn, tagColumn, hasParent ? parentColumn : null, null, 0);
         }
 
