@@ -121,11 +121,7 @@ namespace EvriLia
 
         private void xfBtnSelectFile_Click(object sender, EventArgs e)
         {
-            // OpenFileDialog needs an STA thread, and the apartment state must be set before
-            // Start.
-            Thread loadThread = new Thread(new ThreadStart(ImportDataShow));
-            loadThread.ApartmentState = ApartmentState.STA;
-            loadThread.Start();
+            ImportDataShow(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         /// <summary>
@@ -145,8 +141,6 @@ namespace EvriLia
                     return;
                 }
                 SelectDataFileFileCompleteDelegate sfcDlgt = selectFile;
-                // The text box belongs to the UI thread, so the chosen path is passed back through
-                // Invoke. The worker thread waits until selectFile has run.
                 Invoke(sfcDlgt, openFileDialog.FileName);
             }
         }

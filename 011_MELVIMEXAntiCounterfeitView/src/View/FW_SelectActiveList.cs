@@ -271,11 +271,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
 
         private void xfBtnChooseFile_Click(object sender, EventArgs e)
         {
-            Thread th = new Thread(new ThreadStart(ImportDataShow));
-            // OpenFileDialog needs a single-threaded apartment. The state must be set before
-            // Start, and without it ShowDialog throws on this thread.
-            th.ApartmentState = ApartmentState.STA;
-            th.Start();
+            ImportDataShow(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         private void ImportDataShow()
@@ -293,8 +289,6 @@ namespace MELVIMEX.AntiCounterfeit.View.View
                 {
 
                     SelectDataFileFileCompleteDelegate selectFile = new SelectDataFileFileCompleteDelegate(this.selectFile);
-                    // The path box belongs to the UI thread, so its text is set through Invoke and
-                    // not directly from the dialog thread.
                     this.Invoke(selectFile, op.FileName);
 
                 }

@@ -61,11 +61,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
 
         private void xfBtnFile_Click(object sender, EventArgs e)
         {
-            // OpenFileDialog needs a single-threaded apartment thread, so the dialog runs on its
-            // own STA thread rather than inside the click handler.
-            System.Threading.Thread t = new System.Threading.Thread(ImportDataShow);
-            t.ApartmentState = System.Threading.ApartmentState.STA;
-            t.Start();
+            ImportDataShow(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         public void ImportDataShow()
@@ -82,8 +78,6 @@ namespace MELVIMEX.AntiCounterfeit.View.View
                 else
                 {
                     SelectBarDataFileFileCompleteDelegate SelectBarDataFileDelegate = new SelectBarDataFileFileCompleteDelegate(selectFile);
-                    // This runs on the dialog thread, so the path is handed to the UI thread
-                    // through Invoke before it touches the text box.
                     this.Invoke(SelectBarDataFileDelegate, new object[] { fileDialog.FileName });
                 }
             }

@@ -501,11 +501,7 @@ namespace MELVIMEX.BarCodeManager.View.View
 
         private void xfBtnFilePath_Click(object sender, EventArgs e)
         {
-            // The save dialog runs on its own STA thread because common file dialogs need a
-            // single-threaded apartment; the result comes back through Invoke.
-            Thread _SaveDataThreadOject = new Thread(new ThreadStart(SaveDataShow));
-            _SaveDataThreadOject.ApartmentState = ApartmentState.STA;
-            _SaveDataThreadOject.Start();
+            SaveDataShow(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         private void SaveDataShow()
@@ -526,8 +522,6 @@ namespace MELVIMEX.BarCodeManager.View.View
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 SelectDataFileFileCompleteDelegate fileDelegate = new SelectDataFileFileCompleteDelegate(SelectDataFileFile);
-                // Invoke moves the text box update back to the UI thread; it is skipped if the
-                // form's handle is gone.
                 if (this.IsHandleCreated)
                     this.Invoke(fileDelegate, new object[] { saveFileDialog1.FileName });
             }

@@ -233,11 +233,7 @@ namespace MELVIMEX.BarCodeManager.View.View
         /// </summary>
         private void xfBtnSelect_Click(object sender, EventArgs e)
         {
-            // The file dialog runs on its own thread with an STA apartment because OpenFileDialog
-            // needs STA. The UI thread stays free meanwhile.
-            System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(SelectImportFile));
-            thread.ApartmentState = System.Threading.ApartmentState.STA;
-            thread.Start();
+            SelectImportFile(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
         private void SelectImportFile()
         {
@@ -254,9 +250,6 @@ namespace MELVIMEX.BarCodeManager.View.View
                 else
                 {
                     SelectDataFileFileCompleteDelegate dele = new SelectDataFileFileCompleteDelegate(SetImportFile);
-                    // The chosen path is passed back through Invoke so that the text box is only
-                    // touched on the UI thread. If the form was closed while the dialog was open,
-                    // the handle check drops the result.
                     if (this.IsHandleCreated)
                     {
                         this.Invoke(dele, new Object[] { openFileDialog1.FileName });

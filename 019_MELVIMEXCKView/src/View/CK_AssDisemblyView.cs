@@ -1173,11 +1173,7 @@ namespace MELVIMEX.CK.View.View
         private void xfBtnFilePath_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
-            // The file dialog opens on its own STA thread, because OpenFileDialog needs a
-            // single-threaded apartment. Control then returns to the form thread through Invoke.
-            Thread thfrmSelectData = new Thread(new ThreadStart(ImportDataShow));
-            thfrmSelectData.SetApartmentState(ApartmentState.STA);
-            thfrmSelectData.Start();
+            ImportDataShow(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         private void ImportDataShow()

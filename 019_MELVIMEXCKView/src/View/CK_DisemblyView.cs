@@ -2790,12 +2790,9 @@ namespace MELVIMEX.CK.View.View
 
         private void xfBtnFilePath_Click(object sender, EventArgs e)
         {
-            // The file dialog runs on its own STA thread, which common dialogs need; the
-            // cross-thread check is switched off for the whole process.
+            // The cross-thread check is switched off for the whole process.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
-            System.Threading.Thread thread = new System.Threading.Thread(ImportDataShow);//实例化线程
-            thread.ApartmentState = System.Threading.ApartmentState.STA;//设置线程更新UI状态
-            thread.Start();
+            ImportDataShow(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         private void ImportDataShow()
@@ -2812,8 +2809,6 @@ namespace MELVIMEX.CK.View.View
             {
                 SelectDataFileFileCompleteDelegate myEventHandler1 = new SelectDataFileFileCompleteDelegate(SelectDataFileFile);
 
-                // The chosen path is sent back to the UI thread through Invoke; if the form has no
-                // handle, the selection is silently dropped.
                 if (this.IsHandleCreated)
                 {
                     this.Invoke(myEventHandler1, openFileDialog1.FileName);

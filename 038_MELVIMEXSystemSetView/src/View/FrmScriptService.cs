@@ -500,11 +500,7 @@ namespace MELVIMEX.SystemSet.View.View
 
         private void xfBtnSelectFile_Click(object sender, EventArgs e)
         {
-            // OpenFileDialog needs a single-threaded apartment, so the dialog runs on its own STA
-            // thread. The chosen path is sent back to the UI thread through Invoke.
-            System.Threading.Thread depotThread = new System.Threading.Thread(new System.Threading.ThreadStart(ImportDataShow));
-            depotThread.ApartmentState = System.Threading.ApartmentState.STA;
-            depotThread.Start();
+            ImportDataShow(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         private void ImportDataShow()
@@ -522,8 +518,6 @@ namespace MELVIMEX.SystemSet.View.View
                 else
                 {
                     SelectDataFileFileCompleteDelegate dgSelectFileHandle = new SelectDataFileFileCompleteDelegate(selectFile);
-                    // Invoke marshals onto the form's thread. Setting the text box directly from
-                    // this worker thread would be a cross-thread call.
                     this.Invoke(dgSelectFileHandle, loadFileDialog.FileName);
                 }
             }

@@ -173,11 +173,7 @@ namespace MELVIMEX.SystemSet.View.View
 
         private void xfBtnSelect_Click(object sender, System.EventArgs e)
         {
-            // OpenFileDialog needs a single-threaded apartment, so the dialog runs on its own STA
-            // thread. The file path comes back to the UI thread through Invoke.
-            System.Threading.Thread formThread = new System.Threading.Thread(new System.Threading.ThreadStart(SelectImportFile));
-            formThread.ApartmentState = System.Threading.ApartmentState.STA;
-            formThread.Start();
+            SelectImportFile(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
 
         /// <summary>
@@ -200,7 +196,7 @@ namespace MELVIMEX.SystemSet.View.View
                 {
                     SelectDataFileFileCompleteDelegate sdfd = new SelectDataFileFileCompleteDelegate(SetImportFile);
                     // Invoke throws if the form's handle does not exist yet, so the path is
-                    // dropped in that case and the worker thread just ends.
+                    // dropped in that case.
                     if (this.IsHandleCreated)
                         this.Invoke(sdfd, new object[] { openFileDialog1.FileName });
                 }

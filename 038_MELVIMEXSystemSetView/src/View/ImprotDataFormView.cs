@@ -175,13 +175,7 @@ namespace MELVIMEX.SystemSet.View.View
         /// </summary>
         private void xfBtnFilePath_Click(object sender, EventArgs e)
         {
-            // OpenFileDialog needs a single-threaded apartment, so the dialog runs on its own STA
-            // thread. The chosen path is passed back to the UI thread in SelectPath.
-            Thread currThread = new Thread(SelectPath);
-            //当然要设置线程的属性，把线程的状态设置为STA，运行文件选择框！
-            currThread.ApartmentState = ApartmentState.STA;
-            //启动线程
-            currThread.Start();
+            SelectPath(); // 在界面线程(STA)上打开: Mono 的对话框只能在这里用, 另开 STA 线程会崩溃或卡死
         }
         
         /// <summary>
