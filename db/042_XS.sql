@@ -320,6 +320,22 @@ LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
 LEFT JOIN v_Base_Unit u ON u.InUnitID = d.InUnitID
 WHERE IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1;
 
+-- Sales order lines with the goods columns of XS_GoodsColumns (XS_SalesOrderWithChildCopyDialog's line grid, 047 reads a
+-- bill's lines from v_<SubObjectName>): 销售退货入库单's 引用销售订单 (019 CK_InBillView.StorageInBillDtl) reads the goods'
+-- warehouse, costing and user columns and, for a return, ManuDate/ValidityDate, which an order line has not (NULL: today).
+CREATE OR REPLACE VIEW v_XS_SalesOrderDtl AS
+SELECT d.*, h.SalesOrderID, h.InClientID, g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName,
+       u.UnitName, g.UnitName AS BaseUnitName, g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount, g.WorkOperationName,
+       g.ProcessLineName, g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9,
+       g.UserDef10, g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName, g.InWareHouseID, g.WareHouseName,
+       g.IsStorageFIFO, g.CostMethod, g.LowerSalePrice, g.PurchasePrice, CAST(NULL AS DATETIME) AS ManuDate,
+       CAST(NULL AS DATETIME) AS ValidityDate, IFNULL(d.Quantity, 0) - IFNULL(d.FinishQuantity, 0) AS NoFinishQuantity
+FROM XS_SalesOrderDtl d
+JOIN XS_SalesOrder h ON h.InSalesOrderID = d.InSalesOrderID
+LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
+LEFT JOIN v_Base_Unit u ON u.InUnitID = d.InUnitID
+WHERE IFNULL(d.Dr, 0) <> 1 AND IFNULL(h.Dr, 0) <> 1;
+
 DELIMITER ;;
 
 -- ---------------------------------------------------------------------------------------------
