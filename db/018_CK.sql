@@ -867,7 +867,8 @@ END;;
 CALL CK_EnsureGoodsInfoColumns();;
 
 -- A warehouse bill's lines with their bill number, goods, unit and warehouse (019 CK_StorageOutBillSubCopyDialog /
--- CK_StorageInBillSubCopyDialog, the invoices' pick dialogs, list a bill's lines from them). Made after the call above
+-- CK_StorageInBillSubCopyDialog, the invoices' pick dialogs, list a bill's lines from them; 047 reads the CK_StorageInBillDtl
+-- picks' lines from V_CK_StorageInBillDtl, whose goods' user columns 采购退货出库单 copies). Made after the call above
 -- (the goods view then has WorkOperationName / ProcessLineName).
 CREATE OR REPLACE VIEW V_CK_StorageOutBillDtl AS
 SELECT d.*, b.StorageOutBillID, g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName,
@@ -883,7 +884,9 @@ WHERE IFNULL(d.Dr, 0) <> 1;;
 CREATE OR REPLACE VIEW V_CK_StorageInBillDtl AS
 SELECT d.*, b.StorageInBillID, g.GoodsID, g.GoodsName, g.BarCode, g.ShortName, g.Spec, g.Model, g.GoodsTypeName,
        u.UnitName, g.UnitName AS BaseUnitName, w.WareHouseName, g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount,
-       g.WorkOperationName, g.ProcessLineName, g.PurchasePrice, g.SalePrice
+       g.WorkOperationName, g.ProcessLineName, g.PurchasePrice, g.SalePrice,
+       g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10,
+       g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName
 FROM CK_StorageInBillDtl d JOIN CK_StorageInBill b ON b.InStorageInBillID = d.InStorageInBillID
 LEFT JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
 LEFT JOIN Base_Unit u ON u.InUnitID = d.InUnitID

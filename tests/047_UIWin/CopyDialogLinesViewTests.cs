@@ -4,15 +4,17 @@ using System.Linq;
 using System.Windows.Forms;
 using MELVIMEX.CK.View.View;
 using MELVIMEX.UI.Win.Common;
+using MELVIMEX.UI.Win.Common.DataControls;
 using Tests.CK;
 using Xunit;
 
 namespace Tests.UIWin
 {
     /// <summary>
-    /// 销售退货入库单 (019 CK_SalesReturnInBillView) → 单据处理 → 引用销售订单: the pick (043 XS_SalesOrderWithChildCopyDialog,
-    /// SubObjectName XS_SalesOrderDtl) reads the order's lines from v_XS_SalesOrderDtl (047 CopyMulitDataBase), so they carry
-    /// the goods' names and warehouse that its captions and the return's lines read.
+    /// Picks whose SubObjectName is a bare lines table read a bill's lines from its view v_&lt;SubObjectName&gt; (047
+    /// CopyMulitDataBase), so the lines carry what the dialog's captions and the bill taking them read: 销售退货入库单's
+    /// 引用销售订单 (043 XS_SalesOrderWithChildCopyDialog, v_XS_SalesOrderDtl) and 采购退货出库单's 引用采购收货入库单
+    /// (019 CK_StorageInBillAllCopyDialog, V_CK_StorageInBillDtl).
     /// </summary>
     [Collection("SysParameter")]
     public class CopyDialogLinesViewTests : IClassFixture<WarehouseDatabase>
@@ -22,6 +24,44 @@ namespace Tests.UIWin
         public CopyDialogLinesViewTests(WarehouseDatabase db)
         {
             this.db = db;
+        }
+
+        /// <summary>新建 on the screen, its partner, 单据处理 → menu, the bill idName = id picked and 确定: checks the new bill's line.</summary>
+        static void Pick(EditBaseForm view, XFTextButton partner, int partnerID, string menu, string idName, int id, string linesTable, Action<DataRow> check)
+        {
+            Exception picked = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var dialog = Application.OpenForms.OfType<CopyMulitMainORSubDataBase>().FirstOrDefault();
+                if (dialog == null) return;
+                timer.Stop();
+                try
+                {
+                    dialog.BillList.Position = dialog.BillList.Find(idName, id);
+                    Assert.Equal("货品名称", dialog.xfDataGridViewDtl.Columns["GoodsName"].HeaderText);
+                    dialog.xfBtnOK.PerformClick();
+                }
+                catch (Exception e) { picked = e; dialog.Close(); }
+            };
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                partner.Key = partnerID;
+                partner.Text = "往来单位";
+                timer.Start();
+                view.tsBtn_Execute.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == menu).PerformClick();
+                Assert.Null(picked);
+                check(view.ObjectDataSet.Tables[linesTable].Rows.Cast<DataRow>()
+                    .Single(r => r.RowState != DataRowState.Deleted && r["InGoodsID"] != DBNull.Value));
+            }
+            finally
+            {
+                timer.Dispose();
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
         }
 
         [Fact]
@@ -35,43 +75,28 @@ namespace Tests.UIWin
                 order, goods, db.Unit), "SysNo", "XS_SalesOrderDtl");
 
             var view = new CK_SalesReturnInBillView();
-            Exception picked = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
+            Pick(view, view.xfTxtBtnInCompanyID, db.Client, "引用销售订单", "InSalesOrderID", order, "CK_StorageInBillDtl", line =>
             {
-                var dialog = Application.OpenForms.OfType<CopyMulitMainORSubDataBase>().FirstOrDefault();
-                if (dialog == null) return;
-                timer.Stop();
-                try
-                {
-                    dialog.BillList.Position = dialog.BillList.Find("InSalesOrderID", order);
-                    Assert.Equal("货品名称", dialog.xfDataGridViewDtl.Columns["GoodsName"].HeaderText);
-                    dialog.xfBtnOK.PerformClick();
-                }
-                catch (Exception e) { picked = e; dialog.Close(); }
-            };
-            try
-            {
-                view.Show();
-                view.NewOpenBill();
-                view.xfTxtBtnInCompanyID.Key = db.Client;
-                view.xfTxtBtnInCompanyID.Text = "百货店";
-                timer.Start();
-                view.tsBtn_Execute.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "引用销售订单").PerformClick();
-
-                Assert.Null(picked);
-                DataRow line = view.ObjectDataSet.Tables["CK_StorageInBillDtl"].Rows.Cast<DataRow>()
-                    .Single(r => r.RowState != DataRowState.Deleted && r["InGoodsID"] != DBNull.Value);
                 Assert.Equal("茶壶", line["GoodsName"]);
                 Assert.Equal(3m, Convert.ToDecimal(line["VirtualQuantity"]));
                 Assert.Equal(db.WareHouse, Convert.ToInt32(line["InWareHouseID"]));
-            }
-            finally
+            });
+        }
+
+        [Fact]
+        public void PurchaseReturnTakesThePickedInBillsLines()
+        {
+            int bill = db.Insert(string.Format("insert into CK_StorageInBill (StorageInBillID, InBillTypeID, RatifyState, InCompanyID, InComID, DoBillDate, "
+                + "StorageBillTime, Dr) values ('RK59', 6, 3, {0}, 1, now(), now(), 0)", db.Supplier), "InStorageInBillID", "CK_StorageInBill");
+            db.Insert(string.Format("insert into CK_StorageInBillDtl (InStorageInBillID, InGoodsID, InUnitID, InWareHouseID, Quantity, BaseQuantity, Price, Dr) "
+                + "values ({0}, {1}, {2}, {3}, 2, 2, 15, 0)", bill, db.Goods, db.Unit, db.WareHouse), "SysNo", "CK_StorageInBillDtl");
+
+            var view = new CK_PurchaseReturnOutBillView();
+            Pick(view, view.xfTxtBtnInCompanyID, db.Supplier, "引用采购收货入库单", "InStorageInBillID", bill, "CK_StorageOutBillDtl", line =>
             {
-                timer.Dispose();
-                view.ObjectDataSet.RejectChanges();
-                view.Dispose();
-            }
+                Assert.Equal("水杯", line["GoodsName"]);
+                Assert.Equal("RK59", line["RelBillID"]);
+            });
         }
     }
 }
