@@ -248,6 +248,7 @@ namespace MELVIMEX.UI.Win.Common
             {
                 BillList.DataSource = value;
                 if (xfDataGridView.DataSource != BillList) xfDataGridView.DataSource = BillList;
+                ListLoaded();
             }
         }
 
@@ -267,6 +268,9 @@ namespace MELVIMEX.UI.Win.Common
         {
             if (_TreeDataSource == null) _TreeDataSource = ReadTreeData();
         }
+
+        /// <summary>列表数据载入之后(查询时画面重新填入同一张表, Mono's BindingSource then raises no CurrentChanged)</summary>
+        internal virtual void ListLoaded() { }
 
         /// <summary>查询: 画面的过滤条件以 and 接上调用者的固定条件 Condition(首次显示时画面的 Init 已接上, 查询时同样保留)</summary>
         public virtual void FilterData(string filter)
@@ -433,6 +437,11 @@ namespace MELVIMEX.UI.Win.Common
         public CopyMulitMainORSubDataBase()
         {
             BillList.CurrentChanged += delegate { ShowCurrentLines(); };
+        }
+
+        internal override void ListLoaded()
+        {
+            ShowCurrentLines();
         }
 
         internal override void AddGrids(Control parent)
