@@ -513,17 +513,21 @@ namespace MELVIMEX.UI.Win.Common
 
         private static readonly Dictionary<string, string> _LinesSources = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
-        /// <summary>明细的来源: 明细对象的视图 v_SubObjectName(明细行带货品等名称, 复制窗体的列标题及调用者读这些列), 没有这个视图时为 SubObjectName 本身</summary>
+        /// <summary>明细的来源: 明细表(不是视图)有视图 v_SubObjectName 时为这个视图(明细行带货品等名称, 复制窗体的列标题及调用者读这些列), 否则为 SubObjectName 本身</summary>
         private string LinesSource(IDataAccess access)
         {
             string source;
             if (_LinesSources.TryGetValue(SubObjectName, out source)) return source;
             string view = "v_" + SubObjectName;
-            object count = access.GetObject("select count(*) from sysobjects where name=@Name and xtype='V'",
-                access.CreateParam("@Name", view, ParameterDirection.Input, DbType.String));
-            source = QConvert.ToInt32(count) > 0 ? view : SubObjectName;
+            source = !IsView(access, SubObjectName) && IsView(access, view) ? view : SubObjectName;
             _LinesSources[SubObjectName] = source;
             return source;
+        }
+
+        private static bool IsView(IDataAccess access, string name)
+        {
+            return QConvert.ToInt32(access.GetObject("select count(*) from sysobjects where name=@Name and xtype='V'",
+                access.CreateParam("@Name", name, ParameterDirection.Input, DbType.String))) > 0;
         }
 
         /// <summary>选中的明细行(没有选中时为当前单据的全部明细)</summary>
