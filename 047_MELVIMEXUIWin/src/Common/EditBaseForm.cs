@@ -472,7 +472,7 @@ namespace MELVIMEX.UI.Win.Common
             return true;
         }
 
-        /// <summary>记下各绑定推给控件的行值, 每次推值(Format)、写回(Parse)后重记(日期框见 WriteShownDates; 列表框的值不在列表中时显示为空, 不算改过)</summary>
+        /// <summary>记下各绑定推给控件的行值, 每次推值(Format)、写回(Parse)后重记(日期框只记 Value 的绑定, 如获取信息设的购买日期; 列表框的值不在列表中时显示为空, 不算改过)</summary>
         private void WatchBindings(Control parent)
         {
             foreach (Control c in parent.Controls)
@@ -482,9 +482,10 @@ namespace MELVIMEX.UI.Win.Common
                     _Shown[b] = ShownValue(b);
                     b.Format += delegate(object sender, ConvertEventArgs e) { _Unshown.Add((Binding)sender); };
                 }
-                if (!(c is DateTimePicker || c is ListControl))
+                if (!(c is ListControl))
                     foreach (Binding b in c.DataBindings)
                     {
+                        if (c is DateTimePicker && b.PropertyName != "Value") continue; // 日期框的 Text 按自己的格式显示, 与行值不比(见 WriteShownDates)
                         _Pushed[b] = HeldValue(b);
                         b.Format += delegate(object sender, ConvertEventArgs e) { _Pushed[(Binding)sender] = HeldValue((Binding)sender); };
                         b.Parse += delegate(object sender, ConvertEventArgs e) { _Pushed[(Binding)sender] = Pulled; };
