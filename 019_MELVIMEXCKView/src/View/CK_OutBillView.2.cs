@@ -240,10 +240,7 @@ namespace MELVIMEX.CK.View.View
                                         strB.Append("第");
                                     strB.Append(i);
                                     strB.Append("行记录的货品销售实际价" + QConvert.ToDecimal(mydrRow["RealPrice"]) + "小于销售限价" + QConvert.ToDecimal(mydrRow["LowerSalePrice"]));
-                                    // Each offending row ends with "、" plus a line break, so the
-                                    // EndsWith test below fails and strLine stays empty. In that
-                                    // case no price prompt is shown.
-                                    strB.AppendLine("、");
+                                    strB.Append("、");
                                 }
                             }
                         }
