@@ -409,10 +409,7 @@ namespace MELVIMEX.CK.View.View
                             wrongIndexsB.Append("第");
                         wrongIndexsB.Append(wrongRows);
                         wrongIndexsB.Append("行记录的货品销售实际价" + QConvert.ToDecimal(dtr["RealPrice"]) + "小于销售限价" + QConvert.ToDecimal(dtr["LowerSalePrice"]));
-                        // AppendLine puts a line break after each separator, so the string ends
-                        // with the separator followed by the newline. The EndsWith check below
-                        // therefore fails and the whole text is shown, separator included.
-                        wrongIndexsB.AppendLine("、");
+                        wrongIndexsB.Append("、");
                     }
                 }
                 if (wrongIndexsB.ToString().EndsWith("、"))
