@@ -150,6 +150,19 @@ namespace MELVIMEX.UI.Win.Controls
             OnSelectedValueChanged(System.EventArgs.Empty);
         }
 
+        /// <summary>.NET marks a bound SelectedValue changed and its EndCurrentEdit writes it into the row, so a SelectedIndexChanged
+        /// handler that ends the edit reads the pick (收货检验单 sets 单据处理 from the row's 单据类型); Mono's EndCurrentEdit writes
+        /// nothing, only validation does, and 单据处理 followed one pick late. A pick (list shown or box focused) that the row does not
+        /// hold yet is written before the handlers run</summary>
+        protected override void OnSelectedValueChanged(System.EventArgs e)
+        {
+            Binding b = DataBindings["SelectedValue"];
+            BindingManagerBase bm = b != null && b.IsBinding && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation ? b.BindingManagerBase : null;
+            PropertyDescriptor field = bm != null && bm.Position >= 0 && SelectedIndex >= 0 && (DroppedDown || Focused) ? bm.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true) : null;
+            if (field != null && !Equals(ToItemsType(field.GetValue(bm.Current), false), SelectedValue)) b.WriteValue();
+            base.OnSelectedValueChanged(e);
+        }
+
         /// <summary>没有 BindingContext while a binding waits for its data source (see XFBindingDefer)</summary>
         public override BindingContext BindingContext
         {
