@@ -365,6 +365,7 @@ namespace MELVIMEX.CK.View.View
             // The handler is attached after the first SetDatatTotal call, so the totals start out
             // computed from the current detail table.
             xfdgCK_StorageCheckOutDtl.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(xfdgCK_StorageCheckOutDtl_DataBindingComplete);
+            xfdgCK_StorageCheckOutDtl.CellValueChanged += new DataGridViewCellEventHandler(xfdgCK_StorageCheckOutDtl_CellValueChanged);
         }
         #endregion
         #region 完成初始化 EndInit()
@@ -1276,6 +1277,18 @@ namespace MELVIMEX.CK.View.View
             // Rebinding the grid, for example after rows are added from a source bill, refreshes
             // the running totals in the bottom panel.
             SetDatatTotal();
+        }
+
+        /// <summary>
+        /// 单元格值改变: 合格数量=到货数量-不合格数量
+        /// </summary>
+        private void xfdgCK_StorageCheckOutDtl_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            string columnName = xfdgCK_StorageCheckOutDtl.Columns[e.ColumnIndex].Name;
+            if (!columnName.Equals("AOGQuantity") && !columnName.Equals("DisQualityAmount")) return;
+            DataGridViewRow row = xfdgCK_StorageCheckOutDtl.Rows[e.RowIndex];
+            row.Cells["QualityAmount"].Value = QConvert.ToDecimal(row.Cells["AOGQuantity"].Value) - QConvert.ToDecimal(row.Cells["DisQualityAmount"].Value);
         }
 
         #region 设置表格统计值

@@ -123,6 +123,7 @@ namespace MELVIMEX.PMS.View.View
             xfdgSC_QCDtl.SubInIDName = "SysNo";
             xfdgSC_QCDtl.FormName = this.Name;
             xfdgSC_QCDtl.DataSource = bsSC_QCDtl;
+            xfdgSC_QCDtl.CellValueChanged += new DataGridViewCellEventHandler(xfdgSC_QCDtl_CellValueChanged);
 
             SetColumnCaption(xfdgSC_QCDtl);
 
@@ -249,6 +250,17 @@ namespace MELVIMEX.PMS.View.View
                 frm.SelectedDataComplete2 += new SelectedDataComplete2EventHander(_SC_WorkSendGoodsCopyDialog_SelectedDataComplete2);
                 frm.ShowDialog();
             }
+        }
+        /// <summary>
+        /// 单元格值改变: 合格数量=抽检数量-不合格数量
+        /// </summary>
+        private void xfdgSC_QCDtl_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            string columnName = xfdgSC_QCDtl.Columns[e.ColumnIndex].Name;
+            if (!columnName.Equals("Quantity") && !columnName.Equals("DisQualityAmount")) return;
+            DataGridViewRow row = xfdgSC_QCDtl.Rows[e.RowIndex];
+            row.Cells["QualityAmount"].Value = QConvert.ToDecimal(row.Cells["Quantity"].Value) - QConvert.ToDecimal(row.Cells["DisQualityAmount"].Value);
         }
         void _SC_WorkSendGoodsCopyDialog_SelectedDataComplete2(DataRow rowMainCopy, DataRow[] rowCopy)
         {
