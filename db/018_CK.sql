@@ -1948,7 +1948,7 @@ BEGIN
     g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, bu.UnitName AS BaseUnitName, g.PassDays, g.MemoryCode, g.StockMostCount,
     g.StockLeastCount, g.WorkOperationName, g.ProcessLineName, g.CostMethod, g.IsStorageFIFO, g.PurchasePrice, g.SalePrice, g.UserDef1,
     g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10, g.UserDef11, g.UserDef12,
-    g.GoodsCustomAName, g.GoodsCustomBName, h.AssDisemblyID, IFNULL(d.virtualQuantity, 0) - d.Taken AS NoFinishQuantity
+    g.GoodsCustomAName, g.GoodsCustomBName, h.AssDisemblyID, g.LowerSalePrice, IFNULL(d.virtualQuantity, 0) - d.Taken AS NoFinishQuantity
   FROM (SELECT x.*, (SELECT IFNULL(SUM(IFNULL(NULLIF(o.virtualQuantity, 0), o.Quantity)), 0) FROM CK_StorageOutBillDtl o
       JOIN CK_StorageOutBill b ON b.InStorageOutBillID = o.InStorageOutBillID WHERE b.InBillTypeID = 56 AND IFNULL(b.Dr, 0) <> 1
         AND IFNULL(o.Dr, 0) <> 1 AND o.RelBillTableName = 'CK_AssDisembly' AND o.RelInBillID = x.InAssDisemblyID AND o.InGoodsID = x.InGoodsID) AS Taken
@@ -1971,7 +1971,7 @@ BEGIN
     bu.UnitName AS BaseUnitName, g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount, g.WorkOperationName, g.ProcessLineName,
     g.CostMethod, g.IsStorageFIFO, g.PurchasePrice, g.SalePrice, g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6,
     g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10, g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName, h.AssDisemblyID,
-    IFNULL(h.virtualQuantity, 0) - h.Taken AS NoFinishQuantity
+    g.LowerSalePrice, IFNULL(h.virtualQuantity, 0) - h.Taken AS NoFinishQuantity
   FROM (SELECT x.*, (SELECT IFNULL(SUM(IFNULL(NULLIF(o.virtualQuantity, 0), o.Quantity)), 0) FROM CK_StorageOutBillDtl o
       JOIN CK_StorageOutBill b ON b.InStorageOutBillID = o.InStorageOutBillID WHERE b.InBillTypeID = 58 AND IFNULL(b.Dr, 0) <> 1
         AND IFNULL(o.Dr, 0) <> 1 AND o.RelBillTableName = 'CK_AssDisembly' AND o.RelInBillID = x.InAssDisemblyID AND o.InGoodsID = x.InGoodsID) AS Taken

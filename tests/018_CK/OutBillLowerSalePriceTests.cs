@@ -6,12 +6,15 @@ using System.Reflection;
 using System.Windows.Forms;
 using MELVIMEX.CK.Logic;
 using MELVIMEX.CK.View.View;
+using MELVIMEX.DataBaseAccess;
+using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
+using MELVIMEX.UI.Win.Common;
 using Xunit;
 
 namespace Tests.CK
 {
-    /// <summary>销售发货出库单 (019 CK_StorageOutBillView): 保存 with a line priced below its goods' 销售限价.</summary>
+    /// <summary>销售发货出库单 (019 CK_StorageOutBillView) and a generated 组装出库单: 保存 with a line priced below its goods' 销售限价.</summary>
     [Collection("SysParameter")]
     public class OutBillLowerSalePriceTests : IClassFixture<WarehouseDatabase>
     {
@@ -45,6 +48,58 @@ namespace Tests.CK
             Assert.True(manager.SaveBill());
 
             var view = new CK_StorageOutBillView();
+            try
+            {
+                view.Show();
+                view.OpenCurrentBill(Convert.ToInt32(head["InStorageOutBillID"]));
+                view.ModifyBill();
+                Application.DoEvents();
+
+                Assert.Contains(SaveAnsweringCancel(view), m => m.StartsWith("第1行记录的货品销售实际价7") && m.Contains("小于销售限价8"));
+                Assert.NotEqual("OPEN", view.OperationType); // not saved
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        /// <summary>组装单 > 单据处理 > 生成组装出库单 (CK_AssDisemblyView.CreateCK_StorageOutBill), 实际数量 typed, 保存: the part's lines carry its 销售限价.</summary>
+        [Fact]
+        public void GeneratedAssemblyOutBillAsksForAPartBelowTheLowerSalePrice()
+        {
+            int part = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, LowerSalePrice, Dr) values ('G62', '灯罩', " + db.Unit + ", 3.5, 0)", "InGoodsID", "Base_Goods");
+            int id = Convert.ToInt32(db.Scalar("select isnull(max(InAssDisemblyID), 0) + 1 from CK_AssDisembly"));
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql(string.Format("insert into CK_AssDisembly (InAssDisemblyID, AssDisemblyID, InBillTypeID, InGoodsID, InUnitID, InWareHouseID, Quantity, "
+                + "virtualQuantity, Price, TotalMoney, RatifyState, InComID, Dr) values ({0}, 'ZZ62-{0}', 60, {1}, {2}, {3}, 2, 2, 10, 20, 1, 1, 0)", id, db.Goods, db.Unit, db.WareHouse));
+            da.ExecuteSql(string.Format("insert into CK_AssDisemblyDtl (InAssDisemblyID, InGoodsID, InUnitID, InWareHouseID, Rate, Price, virtualQuantity, Quantity, Dr) "
+                + "values ({0}, {1}, {2}, {3}, 1, 2, 2, 2, 0)", id, part, db.Unit, db.WareHouse2));
+
+            var view = new CK_AssemblyOutBillView();
+            view.BRO_CK_AssDisembly = new BillRelObject { InObjectIDValue = id, ObjectIDValue = "ZZ62-" + id, InBillTypeIDValue = 56, ObjectTableName = "CK_AssDisembly" };
+            view.FunctionID = "CK_AssDisemblyView";
+            try
+            {
+                view.Init();
+                view.Show();
+                view.NewOpenBill();
+                Application.DoEvents();
+                DataRow line = view.ObjectDataSet.Tables["CK_StorageOutBillDtl"].Select("InGoodsID = " + part)[0];
+                line["Quantity"] = line["BaseQuantity"] = 2m;
+
+                Assert.Contains(SaveAnsweringCancel(view), m => m.StartsWith("第1行记录的货品销售实际价") && m.Contains("小于销售限价3.5"));
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
+
+        /// <summary>保存, answering 取消 to each message box; gives the boxes' texts.</summary>
+        static List<string> SaveAnsweringCancel(EditBaseForm view)
+        {
             var messages = new List<string>();
             var cancel = new Timer { Interval = 100 };
             cancel.Tick += delegate
@@ -57,23 +112,10 @@ namespace Tests.CK
                     open.DialogResult = DialogResult.Cancel;
                 }
             };
-            try
-            {
-                view.Show();
-                view.OpenCurrentBill(Convert.ToInt32(head["InStorageOutBillID"]));
-                view.ModifyBill();
-                Application.DoEvents();
-                cancel.Start();
-                view.Save();
-
-                Assert.Contains(messages, m => m.StartsWith("第1行记录的货品销售实际价7") && m.Contains("小于销售限价8"));
-                Assert.NotEqual("OPEN", view.OperationType); // not saved
-            }
-            finally
-            {
-                cancel.Dispose();
-                view.Dispose();
-            }
+            cancel.Start();
+            try { view.Save(); }
+            finally { cancel.Dispose(); }
+            return messages;
         }
     }
 }
