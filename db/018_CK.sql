@@ -998,7 +998,8 @@ END;;
 
 -- 入库单审核 (1) / 撤销审核 (0): every line's base quantity into (out of) its warehouse and batch; a transfer's in bill (50)
 -- brings its goods in at the cost its out bill's line (51, the same transfer line) took them out at, a line made from an out
--- bill (a return) at the cost it left at (SaleBackCostPrice)
+-- bill (a return) at the cost it left at (SaleBackCostPrice), a sales return (15) without one at the goods' current stock cost
+-- (their stock row in the line's warehouse, its batch first, as an out bill's line takes it)
 CREATE OR REPLACE PROCEDURE CK_InBillStock(p_InStorageInBillID INT, p_IsRatify TINYINT)
 BEGIN
   DECLARE done INT DEFAULT 0;
@@ -1006,7 +1007,9 @@ BEGIN
   DECLARE cur CURSOR FOR SELECT h.InComID, d.InGoodsID, d.InWareHouseID, d.PurchaseBatch,
       IF(IFNULL(d.BaseQuantity, 0) <> 0, d.BaseQuantity, d.Quantity), IF(h.InBillTypeID = 50, IFNULL((SELECT o.CostPrice
         FROM CK_StorageOutBillDtl o JOIN CK_StorageOutBill oh ON oh.InStorageOutBillID = o.InStorageOutBillID WHERE oh.InBillTypeID = 51
-        AND oh.RelBillID = h.RelBillID AND o.RelSysNo = d.RelSysNo AND IFNULL(oh.Dr, 0) <> 1 AND IFNULL(o.Dr, 0) <> 1 LIMIT 1), d.Price), IFNULL(d.SaleBackCostPrice, d.Price))
+        AND oh.RelBillID = h.RelBillID AND o.RelSysNo = d.RelSysNo AND IFNULL(oh.Dr, 0) <> 1 AND IFNULL(o.Dr, 0) <> 1 LIMIT 1), d.Price), IFNULL(d.SaleBackCostPrice, IF(h.InBillTypeID = 15, IFNULL((SELECT s.CostPrice
+        FROM CK_GoodsStock s WHERE IFNULL(s.InComID, 0) = IFNULL(h.InComID, 0) AND s.InGoodsID = d.InGoodsID AND IFNULL(s.InWareHouseID, 0) = IFNULL(d.InWareHouseID, 0)
+        ORDER BY IFNULL(s.PurchaseBatch, '') = IFNULL(d.PurchaseBatch, '') DESC, s.SysNo LIMIT 1), d.Price), d.Price)))
     FROM CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID
     WHERE d.InStorageInBillID = p_InStorageInBillID AND IFNULL(d.Dr, 0) <> 1;
   DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;

@@ -128,6 +128,17 @@ namespace Tests.CK
         }
 
         [Fact]
+        public void ReturnWithoutAnOutBillEntersStockAtTheGoodsCurrentCost()
+        {
+            InStock("R6", 10, 6);
+            // 引用销售订单: the line comes at the order's price, with no cost it left at
+            int back = Save(new CK_StorageInBillManager(), "CK_StorageInBill", "InStorageInBillID", 15, db.Client, db.WareHouse, "R6", 1, 11);
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", back, 3);
+
+            Assert.Equal(6m, Convert.ToDecimal(db.Scalar("select CostPrice from CK_GoodsStock where PurchaseBatch = 'R6' and InWareHouseID = " + db.WareHouse)));
+        }
+
+        [Fact]
         public void SalesProfitKeepsTheCostTheGoodsLeftAt()
         {
             InStock("P7", 10, 3);
