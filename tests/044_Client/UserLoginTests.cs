@@ -291,5 +291,66 @@ namespace Tests.Client
                 main.Dispose();
             }
         }
+
+        /// <summary>
+        /// 系统 > 切换用户(重启) with a 组装单 being made (备注 typed), 登录: the closing screen's 单据还没有保存 question comes with
+        /// the (TopMost) login window out of its way; 否 keeps the screen, and the new login goes on.
+        /// </summary>
+        [Fact]
+        public void SwitchingUserAsksAboutTheUnsavedScreenWithTheLoginWindowOutOfTheWay()
+        {
+            MainForm main = MainForm.GetInstance;
+            main.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, "MainForm_Shown");
+            bool loggedIn;
+            Login("admin", "", out loggedIn);
+            string folder = SysParameter.ApplicationPath;
+            SysParameter.ApplicationPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+            try
+            {
+                typeof(MainForm).GetField("_Oem", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, XMLConfigFile.ReadOemXml());
+                typeof(MainForm).GetMethod("_UserLogin_Login", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { 1, false });
+                MenuItems(main.MainMenuStrip.Items).First(m => m.Text == "组装单管理").PerformClick();
+                var list = (MELVIMEX.UI.Win.Common.ListStandard)main.ActiveMdiChild;
+                list.New(0);
+                Form edit = (Form)list.MainEdit;
+                Application.DoEvents();
+                Application.RaiseIdle(EventArgs.Empty); // the client's message loop goes idle (Mono's DoEvents does not)
+                Control remark = (Control)edit.GetType().GetField("xfMulTxtBoxRemark", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit);
+                remark.Focus();
+                remark.Text = "台灯";
+
+                MenuItems(main.MainMenuStrip.Items).First(m => m.Name == "tsMenuItem_Restart").PerformClick();
+                UserLogin login = UserLogin.FrmUserLoginBuild;
+                ((ComboBox)Field(login, "cmbDataBase")).Text = LoginAccount.Caption;
+                ((TextBox)Field(login, "txtUserName")).Text = "admin";
+                var asked = new List<string>();
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        if (text == null) continue;
+                        asked.Add((string)text.GetValue(box) + (login.Visible ? " (behind the login window)" : ""));
+                        box.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.No || b.Text.Replace("&", "") == "No").PerformClick();
+                    }
+                };
+                timer.Start();
+                try { Call(login, "btnLogin_Click", null, EventArgs.Empty); }
+                finally { timer.Stop(); timer.Dispose(); }
+
+                Assert.Equal(new[] { "单据还没有保存，确定要关闭吗?" }, asked);
+                Assert.Contains(edit, main.MdiChildren);
+                Assert.True(login.IsDisposed);
+                edit.Dispose();
+            }
+            finally
+            {
+                SysParameter.ApplicationPath = folder;
+                main.IsShowDialog = false;
+                main.Close();
+                main.Dispose();
+            }
+        }
     }
 }
