@@ -998,7 +998,8 @@ END;;
 
 -- 入库单审核 (1) / 撤销审核 (0): every line's base quantity into (out of) its warehouse and batch; a transfer's in bill (50)
 -- brings its goods in at the cost its out bill's line (51, the same transfer line) took them out at, a line made from an out
--- bill (a return) at the cost it left at (SaleBackCostPrice)
+-- bill (a return) at the cost it left at (SaleBackCostPrice), a sales return (15) without one at the goods' current stock cost
+-- (their stock row in the line's warehouse, its batch first, as an out bill's line takes it)
 CREATE OR REPLACE PROCEDURE CK_InBillStock(p_InStorageInBillID INT, p_IsRatify TINYINT)
 BEGIN
   DECLARE done INT DEFAULT 0;
@@ -1006,7 +1007,9 @@ BEGIN
   DECLARE cur CURSOR FOR SELECT h.InComID, d.InGoodsID, d.InWareHouseID, d.PurchaseBatch,
       IF(IFNULL(d.BaseQuantity, 0) <> 0, d.BaseQuantity, d.Quantity), IF(h.InBillTypeID = 50, IFNULL((SELECT o.CostPrice
         FROM CK_StorageOutBillDtl o JOIN CK_StorageOutBill oh ON oh.InStorageOutBillID = o.InStorageOutBillID WHERE oh.InBillTypeID = 51
-        AND oh.RelBillID = h.RelBillID AND o.RelSysNo = d.RelSysNo AND IFNULL(oh.Dr, 0) <> 1 AND IFNULL(o.Dr, 0) <> 1 LIMIT 1), d.Price), IFNULL(d.SaleBackCostPrice, d.Price))
+        AND oh.RelBillID = h.RelBillID AND o.RelSysNo = d.RelSysNo AND IFNULL(oh.Dr, 0) <> 1 AND IFNULL(o.Dr, 0) <> 1 LIMIT 1), d.Price), IFNULL(d.SaleBackCostPrice, IF(h.InBillTypeID = 15, IFNULL((SELECT s.CostPrice
+        FROM CK_GoodsStock s WHERE IFNULL(s.InComID, 0) = IFNULL(h.InComID, 0) AND s.InGoodsID = d.InGoodsID AND IFNULL(s.InWareHouseID, 0) = IFNULL(d.InWareHouseID, 0)
+        ORDER BY IFNULL(s.PurchaseBatch, '') = IFNULL(d.PurchaseBatch, '') DESC, s.SysNo LIMIT 1), d.Price), d.Price)))
     FROM CK_StorageInBillDtl d JOIN CK_StorageInBill h ON h.InStorageInBillID = d.InStorageInBillID
     WHERE d.InStorageInBillID = p_InStorageInBillID AND IFNULL(d.Dr, 0) <> 1;
   DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
@@ -1948,7 +1951,7 @@ BEGIN
     g.ShortName, g.Spec, g.Model, g.GoodsTypeName, g.UnitName, bu.UnitName AS BaseUnitName, g.PassDays, g.MemoryCode, g.StockMostCount,
     g.StockLeastCount, g.WorkOperationName, g.ProcessLineName, g.CostMethod, g.IsStorageFIFO, g.PurchasePrice, g.SalePrice, g.UserDef1,
     g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6, g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10, g.UserDef11, g.UserDef12,
-    g.GoodsCustomAName, g.GoodsCustomBName, h.AssDisemblyID, IFNULL(d.virtualQuantity, 0) - d.Taken AS NoFinishQuantity
+    g.GoodsCustomAName, g.GoodsCustomBName, h.AssDisemblyID, g.LowerSalePrice, IFNULL(d.virtualQuantity, 0) - d.Taken AS NoFinishQuantity
   FROM (SELECT x.*, (SELECT IFNULL(SUM(IFNULL(NULLIF(o.virtualQuantity, 0), o.Quantity)), 0) FROM CK_StorageOutBillDtl o
       JOIN CK_StorageOutBill b ON b.InStorageOutBillID = o.InStorageOutBillID WHERE b.InBillTypeID = 56 AND IFNULL(b.Dr, 0) <> 1
         AND IFNULL(o.Dr, 0) <> 1 AND o.RelBillTableName = 'CK_AssDisembly' AND o.RelInBillID = x.InAssDisemblyID AND o.InGoodsID = x.InGoodsID) AS Taken
@@ -1971,7 +1974,7 @@ BEGIN
     bu.UnitName AS BaseUnitName, g.PassDays, g.MemoryCode, g.StockMostCount, g.StockLeastCount, g.WorkOperationName, g.ProcessLineName,
     g.CostMethod, g.IsStorageFIFO, g.PurchasePrice, g.SalePrice, g.UserDef1, g.UserDef2, g.UserDef3, g.UserDef4, g.UserDef5, g.UserDef6,
     g.UserDef7, g.UserDef8, g.UserDef9, g.UserDef10, g.UserDef11, g.UserDef12, g.GoodsCustomAName, g.GoodsCustomBName, h.AssDisemblyID,
-    IFNULL(h.virtualQuantity, 0) - h.Taken AS NoFinishQuantity
+    g.LowerSalePrice, IFNULL(h.virtualQuantity, 0) - h.Taken AS NoFinishQuantity
   FROM (SELECT x.*, (SELECT IFNULL(SUM(IFNULL(NULLIF(o.virtualQuantity, 0), o.Quantity)), 0) FROM CK_StorageOutBillDtl o
       JOIN CK_StorageOutBill b ON b.InStorageOutBillID = o.InStorageOutBillID WHERE b.InBillTypeID = 58 AND IFNULL(b.Dr, 0) <> 1
         AND IFNULL(o.Dr, 0) <> 1 AND o.RelBillTableName = 'CK_AssDisembly' AND o.RelInBillID = x.InAssDisemblyID AND o.InGoodsID = x.InGoodsID) AS Taken
