@@ -798,6 +798,12 @@ CREATE TABLE IF NOT EXISTS Base_WareHouse (
 ALTER TABLE Base_Goods CHANGE COLUMN IF EXISTS length Length DECIMAL(18,4), CHANGE COLUMN IF EXISTS Height height DECIMAL(18,4);
 ALTER TABLE Base_Consumer CHANGE COLUMN IF EXISTS TelePhone Telephone VARCHAR(200);
 
+-- 产品资料 of 数据导入 (038 ImprotDataFormView) imports into the table Products: the goods' columns and key, each row it
+-- takes goes on into Base_Goods (a view would do, but the import's save asks for a user table).
+CREATE TABLE IF NOT EXISTS Products LIKE Base_Goods;
+CREATE OR REPLACE TRIGGER Products_Base_Goods AFTER INSERT ON Products FOR EACH ROW
+  INSERT INTO Base_Goods SELECT * FROM Products WHERE InGoodsID = NEW.InGoodsID;
+
 -- ---------------------------------------------------------------------------------------------
 -- Views other modules read goods, units and regions through
 -- ---------------------------------------------------------------------------------------------

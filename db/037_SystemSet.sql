@@ -9,17 +9,18 @@ DELIMITER ;;
 
 -- Table structure for the import screens (ImprotDataFormView, Sys_ImportBaseDataView): one row per column of the
 -- table, with the names the screens read (the type as 数据类型 and, for Sys_ImportBaseDataView, 类型). 主键/是否允许空值/自增标识 are the texts '1'/'0' (the screens compare
--- the cell value with "1"); 源列名, 默认值ID and 默认值 are empty, filled in on the screen.
+-- the cell value with "1"); 源列名, 默认值ID and 默认值 are empty, filled in on the screen. ImprotDataFormView finds 源列名 at
+-- column index 9, so 类型 comes last.
 CREATE OR REPLACE PROCEDURE proc_TableStructure(p_TableName VARCHAR(128))
 BEGIN
   SELECT TABLE_NAME AS `表名`, COLUMN_NAME AS `目标列名`,
          IF(IFNULL(COLUMN_COMMENT, '') = '', COLUMN_NAME, COLUMN_COMMENT) AS `字段描述`,
-         DATA_TYPE AS `数据类型`, DATA_TYPE AS `类型`, IFNULL(CHARACTER_MAXIMUM_LENGTH, NUMERIC_PRECISION) AS `字段长度`,
+         DATA_TYPE AS `数据类型`, IFNULL(CHARACTER_MAXIMUM_LENGTH, NUMERIC_PRECISION) AS `字段长度`,
          IFNULL(NUMERIC_SCALE, 0) AS `小数位数`,
          IF(COLUMN_KEY = 'PRI', '1', '0') AS `主键`,
          IF(IS_NULLABLE = 'YES', '1', '0') AS `是否允许空值`,
          IF(EXTRA LIKE '%auto_increment%', '1', '0') AS `自增标识`,
-         CAST('' AS CHAR(200)) AS `源列名`, CAST('' AS CHAR(50)) AS `默认值ID`, CAST('' AS CHAR(200)) AS `默认值`
+         CAST('' AS CHAR(200)) AS `源列名`, CAST('' AS CHAR(50)) AS `默认值ID`, CAST('' AS CHAR(200)) AS `默认值`, DATA_TYPE AS `类型`
   FROM information_schema.COLUMNS
   WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = p_TableName
   ORDER BY ORDINAL_POSITION;

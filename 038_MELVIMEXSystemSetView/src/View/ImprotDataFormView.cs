@@ -119,6 +119,8 @@ namespace MELVIMEX.SystemSet.View.View
             // style the user can type, so the two may differ.
             xfdgImportData[colIndex, rowIndex].Tag = comboxSourceColumn.SelectedItem.ToString();
             xfdgImportData[colIndex, rowIndex].Value = comboxSourceColumn.Text.ToString();
+            // .NET refreshes the open editor from the changed row; Mono's EndEdit would put the editor's old text back over it
+            xfdgImportData.RefreshEdit();
             xfdgImportData.EndEdit();
 
         }
@@ -158,6 +160,7 @@ namespace MELVIMEX.SystemSet.View.View
             this.xfdgImportData.Columns["源列名"].Visible = true;
             this.xfdgImportData.Columns["默认值ID"].Visible = false;
             this.xfdgImportData.Columns["默认值"].Visible = true;
+            this.xfdgImportData.Columns["类型"].Visible = false; // 导入基础数据 reads it; here 数据类型 shows the type
              
             this.xfdgImportData.Columns["目标列名"].ReadOnly = true;
             this.xfdgImportData.Columns["字段描述"].ReadOnly = true;
