@@ -44,6 +44,34 @@ namespace Tests.UIWin
             }
         }
 
+        /// <summary>采购入库统计 按供应商, 查询, then 按货品, 查询: the new result shows its columns in its own order (货品 first), the
+        /// columns it shares with the first one keeping their captions.</summary>
+        [Fact]
+        public void AnotherKindOfResultShowsItsColumnsInItsOwnOrder()
+        {
+            using (var screen = new Report { ListFormType = 1 })
+            {
+                screen.Show();
+                screen.ListDataSource = Result("供应商INID", "供应商编号", "供应商名称", "数量", "金额");
+                screen.xfDataGridView.Columns["金额"].HeaderText = "入库金额";
+                screen.ListDataSource = Result("货品INID", "货品编号", "货品名称", "数量", "金额");
+                Application.DoEvents();
+
+                var shown = new System.Collections.Generic.List<DataGridViewColumn>();
+                foreach (DataGridViewColumn c in screen.xfDataGridView.Columns) shown.Add(c);
+                shown.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
+                Assert.Equal(new[] { "货品INID", "货品编号", "货品名称", "数量", "金额" }, shown.ConvertAll(c => c.Name));
+                Assert.Equal("入库金额", screen.xfDataGridView.Columns["金额"].HeaderText);
+            }
+        }
+
+        static DataTable Result(params string[] columns)
+        {
+            DataTable t = new DataTable();
+            foreach (string c in columns) t.Columns.Add(c, typeof(string));
+            return t;
+        }
+
         /// <summary>打开 from a list brought back (窗口 menu) in front of its open edit screen shows the edit screen in front.</summary>
         [Fact]
         public void OpeningFromTheListBringsTheOpenEditScreenToTheFront()

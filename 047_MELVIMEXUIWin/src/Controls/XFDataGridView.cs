@@ -310,6 +310,11 @@ namespace MELVIMEX.UI.Win.Common
             List<DataGridViewColumn> before = ColumnsByDisplayIndex();
             this.DataSource = dataSource;
             KeepColumnSettings(before);
+            // 结果的列与原来的不同(采购入库统计换了统计类型)时如第一次查询按结果的顺序显示; 同样的列(再查询)保留屏幕排的顺序
+            if (before == null) return;
+            bool same = before.Count == base.Columns.Count;
+            foreach (DataGridViewColumn c in base.Columns) same &= before.Exists(o => o.DataPropertyName == c.DataPropertyName);
+            if (!same) foreach (DataGridViewColumn c in base.Columns) c.DisplayIndex = base.Columns.Count;
         }
 
         private List<DataGridViewColumn> ColumnsByDisplayIndex()
