@@ -38,5 +38,29 @@ namespace Tests.SystemSetView
                 Assert.Equal(0, grid.HorizontalScrollingOffset);
             }
         }
+
+        // 用户权限: the 权限 grid gets a new table for each user picked; Mono shared its room out over all the table's columns
+        // before the screen hid five of them and never again (.NET shares it at once), so 权限组名, UploadStatus and OldID shrank to "…".
+        [Fact]
+        public void PickingAUserKeepsTheRightsColumnsReadable()
+        {
+            db.Run(SystemAccountDatabase.Name, "insert into Base_User (InUserID, UserID, UserName, InCompanyID, Dr) values (3812, 'u3812', '权限用户', 1, 0)");
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_UserRight (InUserRightID, InUserID, Password, IsRatifyRight, IsAdminRight, Dr) values (3812, 3812, '', 0, 0, 0)");
+            using (var view = new Sys_UserRightView())
+            {
+                view.Init();
+                view.Show();
+                Application.DoEvents();
+                var users = (XFDataGridView)typeof(Sys_UserRightView).GetField("xfdgSys_UserRight", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                var rights = (XFDataGridView)typeof(Sys_UserRightView).GetField("xfdgSys_UserRightDtl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+
+                users.CurrentCell = users.Rows[users.Rows.Count - 1].Cells["UserName"];
+                Application.DoEvents();
+
+                int shown = 0;
+                foreach (DataGridViewColumn c in rights.Columns) if (c.Visible) shown += c.Width;
+                Assert.Equal(rights.ClientSize.Width - rights.RowHeadersWidth - 2, shown); // the room inside the 1 px border
+            }
+        }
     }
 }

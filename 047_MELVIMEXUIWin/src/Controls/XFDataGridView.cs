@@ -435,6 +435,21 @@ namespace MELVIMEX.UI.Win.Common
         private static readonly System.Reflection.PropertyInfo VisibleInternal = OnMono
             ? typeof(Control).GetProperty("VisibleInternal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) : null;
 
+        /// <summary>
+        /// Mono 隐藏、显示列时不重新分填充列的宽度(列的 Visible 只重画), .NET 随即分: 用户权限的权限表每换一个用户绑定新表, 新列按 8 列
+        /// 分完屏幕才隐藏其中 5 列, 余下 3 列各只剩 22 px。显示的列与上次绘制时不同就先照 Mono 的布局重新分
+        /// </summary>
+        private List<DataGridViewColumn> shownColumns = new List<DataGridViewColumn>();
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            List<DataGridViewColumn> shown = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn c in base.Columns) if (c.Visible) shown.Add(c);
+            bool changed = shown.Count != shownColumns.Count || !shown.TrueForAll(shownColumns.Contains);
+            shownColumns = shown;
+            if (OnMono && changed && shown.Exists(c => c.InheritedAutoSizeMode == DataGridViewAutoSizeColumnMode.Fill)) PerformLayout();
+            base.OnPaint(e);
+        }
+
         private void btnSelect_Click(object sender, EventArgs e)
         {
             if (this.CurrentCell == null) return;
