@@ -310,6 +310,11 @@ namespace MELVIMEX.UI.Win.Common
             List<DataGridViewColumn> before = ColumnsByDisplayIndex();
             this.DataSource = dataSource;
             KeepColumnSettings(before);
+            // 结果的列与原来的不同(采购入库统计换了统计类型)时如第一次查询按结果的顺序显示; 同样的列(再查询)保留屏幕排的顺序
+            if (before == null) return;
+            bool same = before.Count == base.Columns.Count;
+            foreach (DataGridViewColumn c in base.Columns) same &= before.Exists(o => o.DataPropertyName == c.DataPropertyName);
+            if (!same) foreach (DataGridViewColumn c in base.Columns) c.DisplayIndex = base.Columns.Count;
         }
 
         private List<DataGridViewColumn> ColumnsByDisplayIndex()
@@ -429,6 +434,21 @@ namespace MELVIMEX.UI.Win.Common
         /// <summary>Mono 的 Control.VisibleInternal(internal): 控件本身显示(不看父控件), Mono 布局按它算滚动条</summary>
         private static readonly System.Reflection.PropertyInfo VisibleInternal = OnMono
             ? typeof(Control).GetProperty("VisibleInternal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) : null;
+
+        /// <summary>
+        /// Mono 隐藏、显示列时不重新分填充列的宽度(列的 Visible 只重画), .NET 随即分: 用户权限的权限表每换一个用户绑定新表, 新列按 8 列
+        /// 分完屏幕才隐藏其中 5 列, 余下 3 列各只剩 22 px。显示的列与上次绘制时不同就先照 Mono 的布局重新分
+        /// </summary>
+        private List<DataGridViewColumn> shownColumns = new List<DataGridViewColumn>();
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            List<DataGridViewColumn> shown = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn c in base.Columns) if (c.Visible) shown.Add(c);
+            bool changed = shown.Count != shownColumns.Count || !shown.TrueForAll(shownColumns.Contains);
+            shownColumns = shown;
+            if (OnMono && changed && shown.Exists(c => c.InheritedAutoSizeMode == DataGridViewAutoSizeColumnMode.Fill)) PerformLayout();
+            base.OnPaint(e);
+        }
 
         private void btnSelect_Click(object sender, EventArgs e)
         {
