@@ -242,6 +242,9 @@ namespace MELVIMEX.UI.Win.Common
         /// (AddNew)：加的行不显示、多出空行。列表在该位置已有行(不是新输入的行)时不移当前单元格，行随后照常加到新行前。
         /// 用户进入新行时 Mono 的 AddNew 行提交时又报一次 ItemAdded(表格又多一行)：改为先向绑定表加一行，当前单元格移到这一行。
         /// Mono 随后按 DisplayedColumnCount 决定是否横向滚动，它把隐藏列的宽度也算作显示：Tab 到已显示的列也滚动，冻结的货品列移出。隐藏列排到最后。
+        /// 列表删了当前行(如保存时删掉没选账户的行)而表格还没去掉它时，Mono 把当前单元格移到其后的行，是新行也当作用户开始输入(AddNew，多出空行)，
+        /// 当前单元格还留在随后去掉的行上(不属于表格，没有列：新建时选择按钮读它的列出错，以后单击 Index was out of range)：
+        /// 当前单元格先清掉，随后如 .NET 按列表位置再定。
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
@@ -250,6 +253,11 @@ namespace MELVIMEX.UI.Win.Common
                 if (!columns[i].Visible && columns.FindIndex(i, c => c.Visible) > i) columns[i].DisplayIndex = base.Columns.Count;
             CurrencyManager cm = OnMono && rowIndex >= 0 && rowIndex == this.NewRowIndex && this.DataSource != null && this.BindingContext != null ? this.BindingContext[this.DataSource, this.DataMember] as CurrencyManager : null;
             if (cm != null && cm.Count > rowIndex && !(cm.List[rowIndex] is DataRowView && ((DataRowView)cm.List[rowIndex]).IsNew)) return false;
+            if (cm != null && cm.Count < rowIndex)
+            {
+                base.SetCurrentCellAddressCore(-1, -1, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                return false;
+            }
             DataView view = cm == null || cm.Count != rowIndex ? null : (cm.List is BindingSource ? ((BindingSource)cm.List).List : cm.List) as DataView;
             if (view != null && this.ReadOnly) return false;
             if (view != null) view.Table.Rows.Add(view.Table.NewRow());
