@@ -44,7 +44,7 @@ namespace MELVIMEX.CW.View.View
             // most recently built form.
             _BaseForm = this;
             xfdgCW_ChangeSupPaymentDtl.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(xfdgCW_ChangeSupPaymentDtl_DataBindingComplete);
-            // a typed amount recomputes 减少金额 (Mono's grid raises no DataBindingComplete on a row's change; the handler validates)
+            // a typed amount recomputes 减少金额 (the handler validates)
             xfdgCW_ChangeSupPaymentDtl.CellValueChanged += new DataGridViewCellEventHandler(xfdgCW_ChangeSupPaymentDtl_CellValueChanged);
         }
         private void CW_ChangeSupPaymentView_Load(object sender, EventArgs e)

@@ -42,7 +42,7 @@ namespace MELVIMEX.CW.View.View
 
             //绑定完成事件
             xfdgCW_GeneralChargeDtl.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(xfdgCW_GeneralChargeDtl_DataBindingComplete);
-            // a typed amount recomputes 实付金额 (Mono's grid raises no DataBindingComplete on a row's change; the handler validates)
+            // a typed amount recomputes 实付金额 (the handler validates)
             xfdgCW_GeneralChargeDtl.CellValueChanged += new DataGridViewCellEventHandler(xfdgCW_GeneralChargeDtl_CellValueChanged);
             this.Shown += new EventHandler(CW_GeneralChargeView_Shown);
             this.xfdgCW_GeneralChargeDtl.AllowUserToDeleteRows = true;
