@@ -469,7 +469,6 @@ namespace TraceBackRecall
             if (isBtnClose || isChangeUser)//单击按钮关闭窗口时，不提示
             {
                 WinShowAPI.AnimateWindow(this.Handle, 2000, 851968);
-                Hide(); // AW_HIDE 动画在 Mono 下不隐藏窗口: 置顶的登录窗口先隐藏, 切换用户时关闭界面的提问才不被它挡住
                 if (_Login != null)
                     _Login(loginState, isChangeUser);
             }

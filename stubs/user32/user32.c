@@ -3,8 +3,9 @@
  * Mono's own (System.Windows.Forms over X11), which native code reaches only through the running Mono:
  * ShowWindow finds the control of the handle (Control.FromHandle, through Mono's embedding API in this
  * process) and shows it (Visible = true; SW_HIDE 0 hides it), answering whether it was visible before,
- * as user32 does. AnimateWindow can't animate Mono's windows: it answers FALSE (failed) and the login
- * form shows itself as before. Mono would otherwise map user32.dll to a library that lacks these entry
+ * as user32 does. AnimateWindow can't animate Mono's windows: with AW_HIDE it hides the window at once, as
+ * the animation ends on Windows (the TopMost login form out of the way of the questions 切换用户 asks);
+ * a showing animation answers FALSE (failed) and the form shows itself as before. Mono would otherwise map user32.dll to a library that lacks these entry
  * points and throw. Built by 044's project as libuser32.so beside the programs. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
@@ -15,7 +16,16 @@ typedef void *(*method_from_name_fn)(void *klass, const char *name, int param_co
 typedef void *(*runtime_invoke_fn)(void *method, void *obj, void **params, void **exc);
 typedef void *(*object_unbox_fn)(void *obj);
 
-int AnimateWindow(void *hwnd, int dwTime, int dwFlags) { return 0; }
+#define AW_HIDE 0x10000
+
+int ShowWindow(void *hWnd, int nCmdShow);
+
+int AnimateWindow(void *hwnd, int dwTime, int dwFlags)
+{
+    if (!(dwFlags & AW_HIDE)) return 0;
+    ShowWindow(hwnd, 0);
+    return 1;
+}
 
 int ShowWindow(void *hWnd, int nCmdShow)
 {
