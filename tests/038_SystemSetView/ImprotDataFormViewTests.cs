@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.View.View;
 using MELVIMEX.UI.Win.Common;
 using Tests.SystemSet;
@@ -135,6 +136,36 @@ namespace Tests.SystemSetView
             }
             finally
             {
+                answer.Dispose();
+                view.Dispose();
+                File.Delete(file);
+            }
+        }
+
+        // 默认值 of a look-up row: the button it gets shows bin/Pic/Select.ICO (the file was not shipped, and GDI+'s Image.FromFile
+        // under Mono reads no path joined with '\')
+        [Fact]
+        public void DefaultValueButtonOfALookUpRowShowsItsPicture()
+        {
+            string file = Sheet("客户编号\r\nK3803\r\n");
+            var boxes = new List<string>();
+            Timer answer;
+            ImprotDataFormView view = Analysed(file, "Base_Client", boxes, out answer);
+            string appPath = SysParameter.ApplicationPath;
+            SysParameter.ApplicationPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+            try
+            {
+                var grid = (XFDataGridView)Field(view, "xfdgImportData");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => "SaleUser".Equals(r.Cells["目标列名"].Value));
+                grid.CurrentCell = row.Cells["默认值"];
+                view.GetType().GetMethod("xfdgImportData_CellClick", Flags).Invoke(view, new object[] { grid,
+                    new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index) });
+
+                Assert.NotNull(grid.Controls.OfType<Button>().Single().Image);
+            }
+            finally
+            {
+                SysParameter.ApplicationPath = appPath;
                 answer.Dispose();
                 view.Dispose();
                 File.Delete(file);

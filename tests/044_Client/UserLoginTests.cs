@@ -37,7 +37,14 @@ namespace Tests.Client
             pwdBefore = SysParameter.DBPwd; appPathBefore = SysParameter.ApplicationPath; dogTypeBefore = SysParameter.DogType;
             SysParameter.SID = "3000Z"; SysParameter.ServerName = Server; SysParameter.DBInstance = ""; SysParameter.DBPwd = "";
             SysParameter.DogType = "0";
-            Directory.CreateDirectory(Path.Combine(Folder, "ConfigFile"));
+            // the program's folder as the client reads it (its settings and pictures), copied: a login saves its settings there
+            foreach (string dir in new[] { "ConfigFile", "Pic" })
+                foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dir), "*", SearchOption.AllDirectories))
+                {
+                    string copy = Path.Combine(Folder, file.Substring(AppDomain.CurrentDomain.BaseDirectory.Length).TrimStart('/'));
+                    Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                    File.Copy(file, copy);
+                }
             SysParameter.ApplicationPath = Folder;
 
             Drop();
@@ -252,8 +259,6 @@ namespace Tests.Client
             main.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, "MainForm_Shown");
             bool loggedIn;
             Login("admin", "", out loggedIn);
-            string folder = SysParameter.ApplicationPath;
-            SysParameter.ApplicationPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');   // its pictures and settings
             try
             {
                 Assert.True(loggedIn);
@@ -285,7 +290,6 @@ namespace Tests.Client
             }
             finally
             {
-                SysParameter.ApplicationPath = folder;
                 main.IsShowDialog = false;
                 main.Close();
                 main.Dispose();
@@ -303,8 +307,6 @@ namespace Tests.Client
             main.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, "MainForm_Shown");
             bool loggedIn;
             Login("admin", "", out loggedIn);
-            string folder = SysParameter.ApplicationPath;
-            SysParameter.ApplicationPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
             try
             {
                 typeof(MainForm).GetField("_Oem", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, XMLConfigFile.ReadOemXml());
@@ -346,7 +348,6 @@ namespace Tests.Client
             }
             finally
             {
-                SysParameter.ApplicationPath = folder;
                 main.IsShowDialog = false;
                 main.Close();
                 main.Dispose();

@@ -353,7 +353,8 @@ namespace MELVIMEX.SystemSet.View.View
                     // the cell's text visible.
                     foo.Location = new System.Drawing.Point(
                         this.xfdgImportData.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true).Right - foo.Width, this.xfdgImportData.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true).Y);
-                    foo.Image = System.Drawing.Image.FromFile(SysParameter.ApplicationPath + "\\Pic\\Select.ICO");
+                    // read through the managed file API, which maps the path's '\' under Mono (MONO_IOMAP); Image.FromFile hands it to GDI+ as it is
+                    foo.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(SysParameter.ApplicationPath + "\\Pic\\Select.ICO")));
                 }
             }
         }
