@@ -22,6 +22,7 @@ namespace SelbeRix.Script
         int currentRowIndex = 0;
         List<string> settings = new List<string>();
         int hasPrintCount = 0;
+        Color fillTextColor = Color.Black;
 
         #region EncodeScirpt
         protected override void EncodeScript()
@@ -386,17 +387,17 @@ namespace SelbeRix.Script
         {
             int scriptX = Common.PixeltoPoint(polygon.Rectangle.X, PrintPoint);
             int scriptY = Common.PixeltoPoint(polygon.Rectangle.Y, PrintPoint);
-            // PrintDpi / _Dpi is integer division, so the scale factor is truncated. For example
-            // 300 / 96 gives 3, not 3.125, and a printer DPI below _Dpi gives 0 and an empty size.
-            int bitmapwidth = polygon.Rectangle.Width * (LabelConfig.PrintDpi / CommonSettings._Dpi);
-            int bitmapheight = polygon.Rectangle.Height * (LabelConfig.PrintDpi / CommonSettings._Dpi);
+            // The size is scaled by PrintDpi / _Dpi in floating point and rounded. For example
+            // 300 / 96 gives 3.125.
+            int bitmapwidth = (int)Math.Round(polygon.Rectangle.Width * (float)LabelConfig.PrintDpi / CommonSettings._Dpi);
+            int bitmapheight = (int)Math.Round(polygon.Rectangle.Height * (float)LabelConfig.PrintDpi / CommonSettings._Dpi);
 
             Bitmap bitmap = new Bitmap(bitmapwidth, bitmapheight);
             bitmap.SetResolution(LabelConfig.PrintDpi, LabelConfig.PrintDpi);
             Graphics g = Graphics.FromImage(bitmap);
             g.Clear(Color.White);
-            // The line width is scaled by the same truncated factor so that strokes keep their
-            // proportion in the enlarged bitmap.
+            // The line width is scaled by the truncated integer factor PrintDpi / _Dpi so that
+            // strokes keep their proportion in the enlarged bitmap.
             polygon.LineWidth = polygon.LineWidth * (LabelConfig.PrintDpi / CommonSettings._Dpi);
             polygon.Rectangle = new Rectangle(0, 0, bitmapwidth, bitmapheight);
             polygon.Draw(g);
@@ -432,8 +433,8 @@ namespace SelbeRix.Script
         {
             Point mixpoint = line.MinPoint();
             Point maxpoint = line.MaxPoint();
-            // The same truncated integer scale as the other DPI conversions.
-            int zoom = LabelConfig.PrintDpi / CommonSettings._Dpi;
+            // PrintDpi / _Dpi in floating point, as in the other DPI conversions.
+            float zoom = (float)LabelConfig.PrintDpi / CommonSettings._Dpi;
 
             Size size;
             Bitmap bitmap = line.GetBitmap(LabelConfig.PrintDpi, out size);
@@ -447,7 +448,7 @@ namespace SelbeRix.Script
             bitmap = line.GetBitmap(LabelConfig.PrintDpi, out size);
             // The offset is taken from the minimum point less the returned size, multiplied by
             // zoom, and is not passed through PixeltoPoint like the other items.
-            GetBitMapScript(bitmap, ((mixpoint.X - size.Width) * zoom), ((mixpoint.Y - size.Height) * zoom));
+            GetBitMapScript(bitmap, (int)Math.Round((mixpoint.X - size.Width) * zoom), (int)Math.Round((mixpoint.Y - size.Height) * zoom));
             bitmap.Dispose();
 
         }
@@ -515,8 +516,8 @@ namespace SelbeRix.Script
         private void GetBarcodeBitmap(DrawBarcodes barcodes)
         {
 
-            int barcodewidth = barcodes.BarcodeRectangle.Width * (LabelConfig.PrintDpi / CommonSettings._Dpi);
-            int barcodeheight = barcodes.BarcodeRectangle.Height * (LabelConfig.PrintDpi / CommonSettings._Dpi);
+            int barcodewidth = (int)Math.Round(barcodes.BarcodeRectangle.Width * (float)LabelConfig.PrintDpi / CommonSettings._Dpi);
+            int barcodeheight = (int)Math.Round(barcodes.BarcodeRectangle.Height * (float)LabelConfig.PrintDpi / CommonSettings._Dpi);
             int scriptX = Common.PixeltoPoint(barcodes.BarcodeRectangle.X, PrintPoint);
             int scriptY = Common.PixeltoPoint(barcodes.BarcodeRectangle.Y, PrintPoint);
 
@@ -592,7 +593,7 @@ namespace SelbeRix.Script
             {
                 drawFormat.FormatFlags = StringFormatFlags.DirectionVertical;
                 // The text is measured with vertical direction, so textsize.Height holds the run
-                // length along the text; the below-bar branch uses it as the width.
+                // length along the text; both branches below use it as the width.
                 textsize = g.MeasureString(valuetext, barcodes.TextFont.ShowFont, 200, drawFormat);
             }
 
@@ -600,7 +601,7 @@ namespace SelbeRix.Script
             {
                 // Above the bar, the text box's top sits one font height plus the offset above the
                 // bar's top edge.
-                valuetextRectangle = new RectangleF(new PointF(barcodes.TextRectangle.Left, barcodes.BarcodeRectangle.Top - barcodes.TextFont.ShowFont.GetHeight(g) - barcodes.TextYoffset), textsize);
+                valuetextRectangle = new RectangleF(new PointF(barcodes.TextRectangle.Left, barcodes.BarcodeRectangle.Top - barcodes.TextFont.ShowFont.GetHeight(g) - barcodes.TextYoffset), new SizeF(textsize.Height, barcodes.TextFont.ShowFont.GetHeight(g)));
             }
             else
             {
@@ -912,8 +913,8 @@ namespace SelbeRix.Script
         {
 
 
-            int bitmapwidth = textrectangle.Width * (LabelConfig.PrintDpi / CommonSettings._Dpi);
-            int bitmapheight = textrectangle.Height * (LabelConfig.PrintDpi / CommonSettings._Dpi);
+            int bitmapwidth = (int)Math.Round(textrectangle.Width * (float)LabelConfig.PrintDpi / CommonSettings._Dpi);
+            int bitmapheight = (int)Math.Round(textrectangle.Height * (float)LabelConfig.PrintDpi / CommonSettings._Dpi);
 
             Bitmap textbitmap = new Bitmap(bitmapwidth, bitmapheight, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             textbitmap.SetResolution(LabelConfig.PrintDpi, LabelConfig.PrintDpi);
@@ -938,6 +939,7 @@ namespace SelbeRix.Script
             }
             if (TextAlign == BarcodeTextAlign.Fill)
             {
+                fillTextColor = IsReversal ? Color.White : Color.Black;
                 switch (rotationangle)
                 {
                     case RotationAngle.Rotation90:
@@ -967,7 +969,7 @@ namespace SelbeRix.Script
         /// <param name="textFont"></param>
         private void DrawLabelFillRectangle(Graphics g, RectangleF labAvgRect, string text, Font textFont)
         {
-            using (SolidBrush drawBrush = new SolidBrush(Color.Black))
+            using (SolidBrush drawBrush = new SolidBrush(fillTextColor))
             {
                 // An empty text divides by zero here, just as in the Fill branch above.
                 float stringwidth = ((labAvgRect.Width) / text.Length);
@@ -989,7 +991,7 @@ namespace SelbeRix.Script
             // Backslashes are doubled so that the printer reads them literally inside the quoted
             // field.
             var tmpValue = value.Replace("\\", "\\\\");
-            return tmpValue.Replace("'", "'");
+            return tmpValue.Replace("'", "\\'");
         }
 
         /// <summary>
