@@ -99,9 +99,8 @@ namespace SelbeRix.Script
 			    streamReader.Dispose();
 			    fileStream.Dispose();
 			    }
-			    // Numbering starts at StartNum, but it is compared with LabelCount to stop. A
-			    // StartNum above zero therefore ends the job after LabelCount minus StartNum
-			    // labels, although labelCount counts up from zero.
+			    // Numbering starts at StartNum and the job stops once the row index reaches
+			    // LabelCount, so a StartNum above zero prints LabelCount minus StartNum labels.
 			    this.currentRowIndex = base.StartNum;
 			    this.bytescript = Encoding.ASCII.GetBytes(stringBuilders.ToString());
 			    base.Print(this.bytescript);
@@ -111,7 +110,7 @@ namespace SelbeRix.Script
 				    {
 					    this.ms = new MemoryStream();
 					    int labelCount = 0;
-					    while (labelCount < base.LabelCount)
+					    while (this.currentRowIndex < base.LabelCount)
 					    {
 						    // PrintLabelSequence 0 fills a sheet row by row, across the columns.
 						    // Any other value fills it column by column, down the rows.
