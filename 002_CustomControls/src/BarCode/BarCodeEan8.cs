@@ -92,9 +92,9 @@ namespace CustomControls.BarCode
             if (this.attachCodeLength > 0)
             {
 
-                // The add-on is taken from the end of the padded value, after the main code and
-                // its closing guard.
-                return barCode + "FEF" + GetSuppCode(barcodeValue.Substring(barcodeValue.Length - this.attachCodeLength));
+                // The add-on is taken from the end of the padded value, ahead of the appended check
+                // digit, and is placed after the main code and its closing guard.
+                return barCode + "FEF" + GetSuppCode(barcodeValue.Substring(barcodeValue.Length - this.checkNumber.Length - this.attachCodeLength, this.attachCodeLength));
             }
             else
                 return barCode + "FEF";
