@@ -12,7 +12,7 @@ namespace CustomControls.BarCode
         BarcodeType CodeType;
         private string[] code128 = {
             "  00212222",  "!!01222122","\"\"02222221","##03121223","$$04121322","%%05131222","&&06122213","''07122312","((08132212","))09221213",
-            "**10221312","++11231212","??12112232","--13122132","..14122231","//15113222","0016123122","1117123221","2218223211","3319221132",
+            "**10221312","++11231212",",,12112232","--13122132","..14122231","//15113222","0016123122","1117123221","2218223211","3319221132",
             "4420221231","5521213212","6622223112","7723312131","8824311222","9925321122","::26321221",";;27312212","<<28322112","==29322211",
             ">>30212123","??31212321","@@32232121","AA33111323","BB34131123","CC35131321","DD36112313","EE37132113","FF38132311","GG39211313",
             "HH40231113","II41231311","JJ42112133","KK43112331","LL44132131","MM45113123","NN46113321","OO47133121","PP48313121","QQ49211331",
@@ -217,7 +217,8 @@ namespace CustomControls.BarCode
             if (CodeType == BarcodeType.Code128Auto || CodeType == BarcodeType.CodeEAN128Auto)
             {
 
-                CodeLibrary.absCode128 tempcode = new CodeLibrary.Code128Auto(barcodeValue);
+                // For EAN-128, ZXing's FNC1 escape character puts the FNC1 marker after the start.
+                CodeLibrary.absCode128 tempcode = new CodeLibrary.Code128Auto(CodeType == BarcodeType.CodeEAN128Auto ? "\u00f1" + barcodeValue : barcodeValue);
                 tempPattern = tempcode.EncodedData;
             }
 
