@@ -403,11 +403,12 @@ namespace CustomControls.BarCode
                         break;
                     case BarcodeType.Code_DUN14:
                         Ibarcodes = new BarCode2of5(BarcodeType.Code_DUN14);
-                        ValueText = "3071234500001";
                         // DUN-14 starts with the check digit enabled, matching the 13-digit
                         // sample.
-                        TextFomat = "?? ?????? ????? ?";
                         showCheckNum = true;
+                        Ibarcodes.ShowCheckNum = true;
+                        ValueText = "3071234500001";
+                        TextFomat = "?? ?????? ????? ?";
                         break;
                     case BarcodeType.Code_ITF14:
                         Ibarcodes = new BarCode2of5(BarcodeType.Code_ITF14);
@@ -549,9 +550,9 @@ namespace CustomControls.BarCode
             set
             {
                 showCheckNum = value;
-                // Setting false only stores the flag. The encoder keeps its previous check option
-                // until the type is set again.
-                if (value)
+                // Once an encoder exists, either value updates its check option and re-encodes
+                // the current value.
+                if (value || Ibarcodes != null)
                 {
                     switch (BarcodeType)
                     {
