@@ -372,9 +372,8 @@ namespace CustomControls
         #region 判断输入字符类型（数字、ASSIIC、其他）
         public static bool IsAssiic(String stringValue)
         {
-            // Despite the name, this pattern also admits the "…" character; an empty string never
-            // matches.
-            String pattern = @"^[A-Za-z0-9 !" + "\"" + @"#$%&…()*+,-./<=>?@\[\]\^_{}|~]+$";
+            // An empty string never matches.
+            String pattern = @"^[A-Za-z0-9 !" + "\"" + @"#$%&'()*+,-./:;<=>?@\[\]\^_`{}|~]+$";
             //正则表达式:ASSIIC20 - ASSIIC 7E  
             Regex r = new Regex(pattern);
             bool result = r.IsMatch(stringValue);
