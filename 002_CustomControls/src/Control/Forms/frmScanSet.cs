@@ -50,8 +50,8 @@ namespace CustomControls.Control.Forms
 
         }
         /// <summary>
-        /// Every combo box needs a selection here, because SelectedItem.ToString() is called on
-        /// each one. Text boxes are saved unvalidated.
+        /// Every combo box except the port box needs a selection here, because
+        /// SelectedItem.ToString() is called on each one. Text boxes are saved unvalidated.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -62,7 +62,7 @@ namespace CustomControls.Control.Forms
             ScanXMLObj.SetNodeValue("Handshake", this.cbxHandshake.SelectedItem.ToString());
             ScanXMLObj.SetNodeValue("Parity", this.cbxParity.SelectedItem.ToString());
             ScanXMLObj.SetNodeValue("ParityReplace", this.txtParityReplace.Text);
-            ScanXMLObj.SetNodeValue("PortName", this.cbxPortName.SelectedItem.ToString());
+            ScanXMLObj.SetNodeValue("PortName", this.cbxPortName.SelectedItem != null ? this.cbxPortName.SelectedItem.ToString() : ScanXMLObj.GetNodeValue("PortName"));
             ScanXMLObj.SetNodeValue("ReadBufferSize", this.txtReadBufferSize.Text);
             ScanXMLObj.SetNodeValue("ReadTimeout", this.txtReadTimeout.Text);
             ScanXMLObj.SetNodeValue("ReceivedBytesThreshold", this.txtReceivedBytesThreshold.Text);
