@@ -249,7 +249,7 @@ namespace CustomControls.Control.Forms
             // 
             // txtCount
             // 
-            this.txtCount.CanInputDot = true;
+            this.txtCount.CanInputDot = false;
             this.txtCount.Location = new System.Drawing.Point(110, 90);
             this.txtCount.Name = "txtCount";
             this.txtCount.Size = new System.Drawing.Size(121, 21);
@@ -262,7 +262,7 @@ namespace CustomControls.Control.Forms
             // 
             // txtSerialNo
             // 
-            this.txtSerialNo.CanInputDot = true;
+            this.txtSerialNo.CanInputDot = false;
             this.txtSerialNo.Location = new System.Drawing.Point(110, 63);
             this.txtSerialNo.Name = "txtSerialNo";
             this.txtSerialNo.Size = new System.Drawing.Size(121, 21);
@@ -275,7 +275,7 @@ namespace CustomControls.Control.Forms
             // 
             // txtCopyCount
             // 
-            this.txtCopyCount.CanInputDot = true;
+            this.txtCopyCount.CanInputDot = false;
             this.txtCopyCount.Location = new System.Drawing.Point(110, 117);
             this.txtCopyCount.Name = "txtCopyCount";
             this.txtCopyCount.Size = new System.Drawing.Size(121, 21);
