@@ -135,7 +135,7 @@ namespace CustomControls.Control
             {
                 Rectangle TheWrongArea = new Rectangle(0, 0, this.ClientSize.Width, this.ClientSize.Height);
                 //区域过小时，在整个客户区内用红色粗体显示错误提示
-                g.DrawString("Error:The Draw Area Is Too Small!", new Font("Vender", 10.0F, FontStyle.Bold), new SolidBrush(Color.Red), TheWrongArea);
+                using (Font o_Font = new Font("Vender", 10.0F, FontStyle.Bold)) using (SolidBrush o_Brush = new SolidBrush(Color.Red)) g.DrawString("Error:The Draw Area Is Too Small!", o_Font, o_Brush, TheWrongArea);
             }
             else
             {               
@@ -144,19 +144,18 @@ namespace CustomControls.Control
                     // The title path is stroked with a 4-pixel pen before it is filled, so the
                     // fill covers the inner half of the wide stroke and the outline looks about 2
                     // pixels thick, like the lower frame.
-                    g.DrawPath(new Pen(o_TitleRectangleLineColor, 4.0F), CreateTitleGraphicsPath());                    
-                    g.FillPath(new SolidBrush(o_TitleFillColor), CreateTitleGraphicsPath());
-                    g.DrawPath(new Pen(o_TitleRectangleLineColor, 2.0F), CreateBottomRectanglePath());                    
+                    using (Pen o_Pen = new Pen(o_TitleRectangleLineColor, 4.0F)) using (GraphicsPath o_Path = CreateTitleGraphicsPath()) g.DrawPath(o_Pen, o_Path);
+                    using (SolidBrush o_Brush = new SolidBrush(o_TitleFillColor)) using (GraphicsPath o_Path = CreateTitleGraphicsPath()) g.FillPath(o_Brush, o_Path);
+                    using (Pen o_Pen = new Pen(o_TitleRectangleLineColor, 2.0F)) using (GraphicsPath o_Path = CreateBottomRectanglePath()) g.DrawPath(o_Pen, o_Path);
                 }
                 else
                 {                    
-                    g.DrawPath(new Pen(Color.Gray , 4.0F), CreateTitleGraphicsPath());                   
-                    g.FillPath(new SolidBrush(Color.Silver), CreateTitleGraphicsPath());
-                    g.DrawPath(new Pen(Color.Gray, 2.0F), CreateBottomRectanglePath());                   
+                    using (Pen o_Pen = new Pen(Color.Gray, 4.0F)) using (GraphicsPath o_Path = CreateTitleGraphicsPath()) g.DrawPath(o_Pen, o_Path);
+                    using (SolidBrush o_Brush = new SolidBrush(Color.Silver)) using (GraphicsPath o_Path = CreateTitleGraphicsPath()) g.FillPath(o_Brush, o_Path);
+                    using (Pen o_Pen = new Pen(Color.Gray, 2.0F)) using (GraphicsPath o_Path = CreateBottomRectanglePath()) g.DrawPath(o_Pen, o_Path);
                 }                
                 DrawTitleString(g);
-                // Every paint allocates pens, brushes, paths and a font without disposing them;
-                // this collection runs on each repaint.
+                // This collection runs on each repaint.
                 GC.Collect();//强制立即执行垃圾回收
             }
         }
@@ -211,11 +210,11 @@ namespace CustomControls.Control
             Rectangle o_TitleRectangle = new Rectangle(7, 4, this.Width - 7, n_TitleHeight);
             if (b_BarActive)//如果标题栏处于激活状态，字符串格式为画面选定的
             {
-                g.DrawString(s_Title, o_TitleFont, new SolidBrush(o_TitleColor), o_TitleRectangle, o_TitleAlign);
+                using (SolidBrush o_Brush = new SolidBrush(o_TitleColor)) g.DrawString(s_Title, o_TitleFont, o_Brush, o_TitleRectangle, o_TitleAlign);
             }
             else//如果标题栏处于非活动状态，字符串的颜色统一为white
             {
-                g.DrawString(s_Title, o_TitleFont, new SolidBrush(Color.White), o_TitleRectangle, o_TitleAlign);
+                using (SolidBrush o_Brush = new SolidBrush(Color.White)) g.DrawString(s_Title, o_TitleFont, o_Brush, o_TitleRectangle, o_TitleAlign);
             }
         }
 
