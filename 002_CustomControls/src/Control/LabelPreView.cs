@@ -51,13 +51,13 @@ namespace CustomControls.Control
             IsError = false;
             // Width fit: the labels across, both side margins and the gaps between columns must
             // fit the paper width, with 3 px of slack for rounding.
-            if ((labelSize.Width * LabelPreViewConfig.PaperColumns) + (LabelPreViewConfig.LeftMargins + LabelPreViewConfig.RightMargins) * rate + hpadding * rate * (LabelPreViewConfig.PaperColumns - 1) - 3 > rt.Width)
+            if ((labelSize.Width * LabelPreViewConfig.PaperColumns) + (LabelPreViewConfig.LeftMargins + LabelPreViewConfig.RightMargins) * rate + hpadding * (LabelPreViewConfig.PaperColumns - 1) - 3 > rt.Width)
             {
                 err = w_Error;// "标签水平方向排列间距过大";
                 IsError = true;
             }
             // When both directions fail, the height message overwrites the width message.
-            if ((labelSize.Height * LabelPreViewConfig.PaperRows) + (LabelPreViewConfig.TopMargins + LabelPreViewConfig.BottomMargins) * rate + vpadding * rate * (LabelPreViewConfig.PaperRows - 1) - 3 > rt.Height)
+            if ((labelSize.Height * LabelPreViewConfig.PaperRows) + (LabelPreViewConfig.TopMargins + LabelPreViewConfig.BottomMargins) * rate + vpadding * (LabelPreViewConfig.PaperRows - 1) - 3 > rt.Height)
             {
                 err = h_Error;// "标签垂直方向排列间距过大";
                 IsError = true;
@@ -182,8 +182,8 @@ namespace CustomControls.Control
         private int GetLabelTop(int row, Rectangle labelSize, int top, int vpadding)
         {
             // Negative gaps count as zero. Start positions 2 and 3 reverse the label-height term
-            // so row 0 sits lowest, while the gap term still grows with the row index.
-            int y = row * vpadding > 0 ? vpadding * row : 0;
+            // and the gap term so row 0 sits lowest.
+            int y = vpadding > 0 ? vpadding * ((LabelPreViewConfig.PrintLabelStartPosition == 2 || LabelPreViewConfig.PrintLabelStartPosition == 3) ? LabelPreViewConfig.PaperRows - 1 - row : row) : 0;
             y += top;
             y += labelSize.Y;
             if (LabelPreViewConfig.PrintLabelStartPosition == 2 || LabelPreViewConfig.PrintLabelStartPosition == 3)
@@ -204,7 +204,7 @@ namespace CustomControls.Control
         {
             // Start positions 1 and 3 reverse the column order the same way, so column 0 sits at
             // the right.
-            int x = column * hpadding > 0 ? hpadding * column : 0;
+            int x = hpadding > 0 ? hpadding * ((LabelPreViewConfig.PrintLabelStartPosition == 1 || LabelPreViewConfig.PrintLabelStartPosition == 3) ? LabelPreViewConfig.PaperColumns - 1 - column : column) : 0;
             x += left;
             x += labelSize.X;
             if (LabelPreViewConfig.PrintLabelStartPosition == 1 || LabelPreViewConfig.PrintLabelStartPosition == 3)
