@@ -98,10 +98,11 @@ namespace CustomControls.Control
 					numRadius.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(rectangle.Radius);
 					numLW.Value = (decimal)rectangle.LineWidth;
 					// chkTm is wired to Click, not CheckedChanged, so setting Checked here does
-					// not run its handler. The fill button is not disabled at load.
+					// not run its handler. The fill button is disabled here instead.
 					if (rectangle.FillColor == Color.Transparent)
 					{
 						chkTm.Checked = true;
+						btnFillColor.Enabled = false;
 					}
 					ColorSet(btnFillColor, rectangle.FillColor);
 					ColorSet(btnLineColor, rectangle.LineColor);
@@ -122,6 +123,7 @@ namespace CustomControls.Control
 					if (polypon.FillColor == Color.Transparent)
 					{
 						chkTm.Checked = true;
+						btnFillColor.Enabled = false;
 					}
 					ColorSet(btnFillColor, polypon.FillColor);
 					ColorSet(btnLineColor, polypon.LineColor);
@@ -140,6 +142,7 @@ namespace CustomControls.Control
 					if (ellipse.FillColor == Color.Transparent)
 					{
 						chkTm.Checked = true;
+						btnFillColor.Enabled = false;
 					}
 					ColorSet(btnFillColor, ellipse.FillColor);
 					ColorSet(btnLineColor, ellipse.LineColor);
