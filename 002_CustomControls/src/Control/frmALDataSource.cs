@@ -50,6 +50,9 @@ namespace CustomControls.Control
 
             foreach (string str in LabelConfig.DataSource.Keys)
                 this.listDataSource.Items.Add((object)LabelConfig.DataSource[str]);
+            // A name whose entry was removed in the settings is cleared; one that remains is kept.
+            if (!this.listDataSource.Items.Contains(this.txtDsName.Text))
+                this.txtDsName.Text = string.Empty;
         }
 
         private void frmALDataSource_Load(object sender, EventArgs e)
