@@ -408,10 +408,16 @@ namespace CustomControls.DrawItem
             bmp.SetResolution(dpi, dpi);
             Graphics g_Bmp = Graphics.FromImage(bmp);
             g_Bmp.Clear(Color.White);
-            Draw(g_Bmp);
-            imageOutPut = false;
-            imageoutPutZoom = 1f;
-            Effective =t_k;
+            try
+            {
+                Draw(g_Bmp);
+            }
+            finally
+            {
+                imageOutPut = false;
+                imageoutPutZoom = 1f;
+                Effective =t_k;
+            }
             bmp = (Bitmap)SetImageEffect(t_k, bmp);
             return bmp;
         }
@@ -553,8 +559,10 @@ namespace CustomControls.DrawItem
                         g.DrawImage(ImageObject, ImageRectangle);
                         break;
                     case ImageSource.File:
-                        Image t_image = Image.FromFile(imageFileName);
-                        g.DrawImage(ImageObject, ImageRectangle);
+                        using (Image t_image = Image.FromFile(imageFileName))
+                        {
+                            g.DrawImage(t_image, ImageRectangle);
+                        }
                         break;
 
                     case ImageSource.DataSource:
@@ -582,6 +590,7 @@ namespace CustomControls.DrawItem
                                 ImageRectangle = new Rectangle(ImageRectangle.X, ImageRectangle.Y, t_img.Width, t_img.Height);
                             }
                             g.DrawImage(t_img, ImageRectangle);
+                            if (t_img != image) t_img.Dispose();
 
                         }
                         else
@@ -620,6 +629,7 @@ namespace CustomControls.DrawItem
                                              qlex.ErrorOperation = ExceptionOperation.StopNoErrorInfo; g.DrawString(qlex.Message, new Font("Verdana", 10), Brushes.Red, new Rectangle(ImageRectangle.X + 3, ImageRectangle.Y + 3, ImageRectangle.Width - 6, ImageRectangle.Height - 6));
                                              throw (qlex);
                                          }
+                                         IsNotice = true;
                                      }
                                      break;
                     case ExceptionOperation.Ignore:
