@@ -435,9 +435,12 @@ namespace CustomControls.DrawItem
             // prefix. If none matches, the stream is null and Image.FromStream throws.
             using (Stream ms = assem.GetManifestResourceStream("CustomControls.Resources." + imageName))
             {
-                Image image = Image.FromStream(ms);
+                using (Image src = Image.FromStream(ms))
+                {
+                    Image image = new Bitmap(src);
 
-                return image;
+                    return image;
+                }
             }
         }
 		#endregion
