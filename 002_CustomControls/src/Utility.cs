@@ -95,7 +95,7 @@ namespace CustomControls
             ValueChangeType ChangeType = (ValueChangeType)int.Parse(selectedVariableRow["IsUp"].ToString());
             VeriableType serialType = VeriableType.Dec;
             // Rows without a data type column fall back to decimal.
-            if (selectedVariableRow["VeriableDataType"] != null)//为了兼容旧的
+            if (selectedVariableRow.Table.Columns.Contains("VeriableDataType") && !string.IsNullOrEmpty(selectedVariableRow["VeriableDataType"].ToString()))//为了兼容旧的
                 serialType = (VeriableType)int.Parse(selectedVariableRow["VeriableDataType"].ToString());
             customString = selectedVariableRow["CustomString"].ToString();
             int willValue = 0;
@@ -107,6 +107,8 @@ namespace CustomControls
                     {
                         QLabelException exp = new QLabelException("Stop", "当前数值已达到结束值!!!");
                         exp.ErrorOperation = ExceptionOperation.StopNoErrorInfo;
+                        if (drawToPrinter)
+                            throw exp;
                         return string.Empty;
                     }
                     intValue = willValue;
@@ -118,6 +120,8 @@ namespace CustomControls
                     {
                         QLabelException exp = new QLabelException("Stop", "当前数值已达到结束值!!!");
                         exp.ErrorOperation = ExceptionOperation.StopNoErrorInfo;
+                        if (drawToPrinter)
+                            throw exp;
                         return string.Empty;
                     }
                     intValue = willValue;
