@@ -136,7 +136,7 @@ namespace CustomControls
             // appears in only one of the two lists.
             foreach (var info in LabelConfig.DataSource.Keys)
             {
-                if (!listTarget.Items.Contains(info))
+                if (!listTarget.Items.Contains(LabelConfig.DataSource[info]))
                     listDataSource.Items.Add(LabelConfig.DataSource[info]);
             }
             txtSplit.Text = _textEntity.DataSourceSplit;
