@@ -107,8 +107,8 @@ namespace PDA
 		public static int DeleteAllCode(string pkid)
 		{
 			int reInt=0;
-			// This deletes from ScanCode, not from CK_BillCode.
-			string sqlStr=string.Format("Delete from ScanCode Where PKID='{0}'",EscapeSql(pkid));
+			// This deletes from CK_BillCode.
+			string sqlStr=string.Format("Delete from CK_BillCode Where PKID='{0}'",EscapeSql(pkid));
 			reInt = _DB.ExecuteNonQuery(sqlStr);
 			return reInt;
 		}
