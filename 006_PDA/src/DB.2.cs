@@ -43,6 +43,7 @@ namespace PDA
 #endif
         }
 
+#if PDA
         public DBResult ExecuteProceduresRVInt(string sql, SqlCeParameter[] param)
         {
             DBResult result = new DBResult();
@@ -113,6 +114,7 @@ namespace PDA
             }
             return result;
         }
+#endif
 
         /// <summary>
         /// 执行Sql  DDL DML语句
@@ -261,7 +263,7 @@ namespace PDA
                 comCommand = new SqlCeCommand(sql, this._Conn);
 					comCommand.ExecuteNonQuery();
 #else
-				comCommand = new SqlCommand(sql);
+				comCommand = new SqlCommand(sql, _Conn);
 				comCommand.ExecuteNonQuery();
 #endif
 			}
@@ -296,7 +298,7 @@ namespace PDA
                 comCommand = new SqlCeCommand(sql, this._Conn);
                 comCommand.ExecuteNonQuery();
 #else
-                comCommand = new SqlCommand(sql);
+                comCommand = new SqlCommand(sql, _Conn);
                 comCommand.ExecuteNonQuery();
 #endif
             }
@@ -340,7 +342,6 @@ namespace PDA
                 {
                     da.Dispose();
                     this.Close();
-                    this.Dispose();
                 }
             }
             else
