@@ -51,9 +51,10 @@ namespace PDA
 		{
 			// On failure the caller gets 0, the same value as a statement that affected no rows.
 			int result = 0;
+			SqlCeConnection con = null;
 			try
 			{
-				SqlCeConnection con = new SqlCeConnection(this.sqlCeCon);
+				con = new SqlCeConnection(this.sqlCeCon);
 				SqlCeCommand com = new SqlCeCommand(sql, con);
 				if (con.State != ConnectionState.Open)
 					con.Open();
@@ -63,8 +64,10 @@ namespace PDA
 			}
 			catch (Exception ex)
 			{
-                // The connection is never closed on this path. The repair runs before the message
+                // The connection is closed first on this path. The repair runs before the message
                 // so the next call finds a checked file.
+                if (con != null)
+                    con.Dispose();
                 VerifyAndRepair(); 
                 MessageBox.Show(ex.Message);
 			}
@@ -81,10 +84,12 @@ namespace PDA
 			// On failure an empty table is returned, so callers cannot tell an error from a query
 			// with no rows.
 			DataTable dt = new DataTable();
+			SqlCeConnection con = null;
+			SqlCeDataAdapter com = null;
 			try
 			{
-				SqlCeConnection con = new SqlCeConnection(this.sqlCeCon);
-				SqlCeDataAdapter com = new SqlCeDataAdapter(sql, con);
+				con = new SqlCeConnection(this.sqlCeCon);
+				com = new SqlCeDataAdapter(sql, con);
 				if (con.State != ConnectionState.Open)
 					con.Open();
 				com.Fill(dt);
@@ -93,6 +98,10 @@ namespace PDA
 			}
 			catch (Exception ex)
 			{
+                if (com != null)
+                    com.Dispose();
+                if (con != null)
+                    con.Dispose();
                 VerifyAndRepair();
                 MessageBox.Show(ex.Message);
 			}
@@ -109,9 +118,10 @@ namespace PDA
 			// On failure the boxed 0 is returned. A query with no rows instead makes ExecuteScalar
 			// return null.
 			object result = 0;
+			SqlCeConnection con = null;
 			try
 			{
-				SqlCeConnection con = new SqlCeConnection(this.sqlCeCon);
+				con = new SqlCeConnection(this.sqlCeCon);
 				SqlCeCommand com = new SqlCeCommand(sql, con);
 				if (con.State != ConnectionState.Open)
 					con.Open();
@@ -121,6 +131,8 @@ namespace PDA
 			}
 			catch (Exception ex)
 			{
+                if (con != null)
+                    con.Dispose();
                 VerifyAndRepair();
                 MessageBox.Show(ex.Message);
 			}
