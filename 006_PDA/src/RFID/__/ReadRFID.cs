@@ -186,8 +186,18 @@ namespace PDA.RFID.销邦
 
         private void ReadRFID_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Shuts the reader if the form closes while it is still running.
-            if (run) { UHF.CloseRFID();  }
+            // Shuts the reader and its receive thread if the form closes while it is still running.
+            if (run)
+            {
+                run = false;
+                canReceive = false;
+                if (thrReceiveUii != null)
+                {
+                    thrReceiveUii.Abort();
+                    thrReceiveUii = null;
+                }
+                UHF.CloseRFID();
+            }
         }
 
         private void btnRFID_Click(object sender, EventArgs e)
