@@ -556,6 +556,18 @@ namespace PDA
 				#region 查询分割条码资料
 
 				DataTable dt=new DataTable();
+				try
+				{
+					if( QConvert.ToBoolean(SysParameter.IsEncrypt))
+						txtBoxNewBarCode.Text = EncryptDecrypt.Decrypt(txtBoxNewBarCode.Text);
+				}
+				catch(Exception)
+				{
+					MessageBox.Show("此类条码未加密，请去除系统设置中的‘采集加密条码’选项。");
+					txtBoxNewBarCode.Text="";
+					txtBoxNewBarCode.Focus();
+					return;
+				}
 				dt = PDAUpDown.SplitGetGoodsInfo(txtBoxNewBarCode.Text);
 				if(dt==null || dt.Rows.Count<=0)
 				{
@@ -633,6 +645,11 @@ namespace PDA
 						btnSplit.Enabled=true;
 						txtBoxOriginalBarCode.Focus();
                       
+					}
+					else
+					{
+						MessageBox.Show("分割货品失败。");
+						btnSplit.Enabled=true;
 					}
 				}
 				catch(Exception ex)
