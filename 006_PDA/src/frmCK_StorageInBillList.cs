@@ -34,7 +34,7 @@ namespace PDA
             set { _inBillTypeID = value; }
         }
 
-        private DataTable dtCK_StorageInBill = new DataTable();
+        private DataTable dtCK_StorageInBill = new DataTable("CK_StorageInBill");
 
         public override void LoadData()
         {
