@@ -135,7 +135,7 @@ namespace PDA
 		private void SetDGStyle()
 		{
 			DataGridTableStyle dgStyle = new DataGridTableStyle();
-			dgStyle.MappingName  = dtCK_StorageOutBill.TableName ;
+			dgStyle.MappingName  = "CK_StorageOutBill" ;
 
 			DataGridColumnStyle boolCol = new DataGridTextBoxColumn();
 			boolCol.MappingName = "InStorageOutBillID";
