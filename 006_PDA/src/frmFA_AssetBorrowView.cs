@@ -331,7 +331,16 @@ namespace PDA
 				var id = FA_AssetBorrow.AddNewFA_AssetBorrow(inBillID,this.txtAssetBorrowID.Text.Trim(), System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.CurrentCulture), PKID,1);
 				if(SysParameter.CommunicationWay.Equals("无线"))
 				{
-					id = PDAUpDown.Create_FA_AssetBorrow(inBillID,this.txtAssetBorrowID.Text.Trim(),QConvert.ToInt32(this.comboBoxDept.SelectedValue),QConvert.ToInt32(this.comboBoxUser.SelectedValue));
+					id = 0;
+					try
+					{
+						id = PDAUpDown.Create_FA_AssetBorrow(inBillID,this.txtAssetBorrowID.Text.Trim(),QConvert.ToInt32(this.comboBoxDept.SelectedValue),QConvert.ToInt32(this.comboBoxUser.SelectedValue));
+					}
+					finally
+					{
+						if(id <= 0)
+							FA_AssetBorrow.DeleteFA_AssetBorrow(PKID);
+					}
 				}
 				if(id > 0)
 				{
