@@ -98,8 +98,8 @@ namespace PDA
 		{
 			base.LoadData();
 			SetDGStyle(); 
-			// SetDGStyle runs before LoadDataSource, so its table style maps to the table name at
-			// that moment, not the "FA_AssetDispose" name set later.
+			// SetDGStyle runs before LoadDataSource; its table style maps to the "FA_AssetDispose"
+			// name that LoadDataSource sets.
 			LoadDataSource();
 			// This check runs after base.LoadData and can only turn New off, never back on.
 			if(!PublicFuction.CanNewBill("FA_AssetDisposeList"))
@@ -120,7 +120,7 @@ namespace PDA
 		private void SetDGStyle()
 		{          
 			DataGridTableStyle dgTS = new DataGridTableStyle();
-			dgTS.MappingName = dtFA_AssetDispose.TableName;
+			dgTS.MappingName = "FA_AssetDispose";
             
 			DataGridColumnStyle TextCol2 = new DataGridTextBoxColumn();
 			TextCol2.MappingName = "InAssetDisposeID";
