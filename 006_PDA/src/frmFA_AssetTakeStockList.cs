@@ -97,7 +97,7 @@ namespace PDA
         private void SetDGStyle()
         {
             DataGridTableStyle dts = new DataGridTableStyle();
-            dts.MappingName = dtFA_AssetTakeStock.TableName;
+            dts.MappingName = "FA_AssetTakeStock";
 
             DataGridColumnStyle textcol = new DataGridTextBoxColumn();
             textcol.MappingName = "InAssetTakeStockID";
