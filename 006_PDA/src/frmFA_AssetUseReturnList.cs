@@ -126,7 +126,7 @@ namespace PDA
         private void SetDGStyle()
         {
             DataGridTableStyle dgStyle = new DataGridTableStyle();
-            dgStyle.MappingName = dtFA_AssetUseReturn.TableName;
+            dgStyle.MappingName = "FA_AssetUseReturn";
 
             //---隐藏系统编号
             DataGridColumnStyle objCol0 = new DataGridTextBoxColumn();
