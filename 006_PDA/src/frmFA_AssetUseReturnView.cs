@@ -634,8 +634,17 @@ namespace PDA
 					{
                         // In wireless mode the result of the server call replaces the local insert
                         // count, so only the server call decides success.
-                        num = PDAUpDown.Create_FA_AssetUseReturn(inBillID, txtAssetUseReturnID.Text.Trim(),//资产退还单表头
-                                                                 QConvert.ToInt32(comboBoxDept.SelectedValue), QConvert.ToInt32(comboBoxUser.SelectedValue));
+                        num = 0;
+                        try
+                        {
+                            num = PDAUpDown.Create_FA_AssetUseReturn(inBillID, txtAssetUseReturnID.Text.Trim(),//资产退还单表头
+                                                                     QConvert.ToInt32(comboBoxDept.SelectedValue), QConvert.ToInt32(comboBoxUser.SelectedValue));
+                        }
+                        finally
+                        {
+                            if (num <= 0)
+                                FA_AssetUseReturn.DeleteFA_AssetUseReturn(PKID);
+                        }
 					}
 
 					// Only a positive count closes the form with OK; otherwise the form stays open
