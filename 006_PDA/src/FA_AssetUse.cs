@@ -60,10 +60,10 @@ namespace PDA
                 inAssetUseID, assetUseID, useDate, pkID, ratifyState);
         }
 
-        public static int AddNewFA_AssetUseDtl(int sysNo, int inAssetUseID, string assetBarCode, bool needReturn, DateTime planReturnDate, string pkid)
+        public static int AddNewFA_AssetUseDtl(int sysNo, int inAssetUseID, string assetBarCode, bool needReturn, string planReturnDate, string pkid)
         {
             return _DB.ExecuteNonQueryWith("Insert into FA_AssetUseDtl(SysNo,InAssetUseID,AssetBarCode,NeedReturn,PlanReturnDate,PKID) Values(@p0,@p1,@p2,@p3,@p4,@p5)",
-                sysNo, inAssetUseID, assetBarCode, needReturn, planReturnDate.ToString("yyyy-MM-dd HH:mm:ss"), pkid);
+                sysNo, inAssetUseID, assetBarCode, needReturn, planReturnDate, pkid);
         }
 
         /// <summary>

@@ -74,7 +74,7 @@ namespace PDA
 
         protected override void LocalAdd(int sysNo, string assetBarCode, DataRow answer)
         {
-            FA_AssetUse.AddNewFA_AssetUseDtl(sysNo, InAssetUseID, assetBarCode, chkNeedReturn.Checked, dtpPlanReturnDate.Value, PKID);
+            FA_AssetUse.AddNewFA_AssetUseDtl(sysNo, InAssetUseID, assetBarCode, chkNeedReturn.Checked, QConvert.ToDateTime(dtpPlanReturnDate.Value), PKID);
         }
 
         protected override void LocalRemove(string assetBarCode)

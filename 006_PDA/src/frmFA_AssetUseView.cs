@@ -231,7 +231,7 @@ namespace PDA
                         inBillID,
                         QConvert.ToString(rowdtl["AssetBarCode"]),
                         QConvert.ToBoolean(rowdtl["NeedReturn"]),
-                        Convert.ToDateTime(rowdtl["PlanReturnDate"]),
+                        QConvert.ToDateTime(rowdtl["PlanReturnDate"]),
                         GUIDPKID);
                 }
             }
@@ -372,15 +372,25 @@ namespace PDA
                             QConvert.ToInt32(1));
 
                         // In wireless mode the server's result replaces the local save result. The
-                        // dialog closes only if the server call returns a positive value, even
-                        // though the local row has already been written.
+                        // dialog closes only if the server call returns a positive value; otherwise
+                        // the local row written above is removed again.
                         if (SysParameter.CommunicationWay.Equals("无线"))
                         {
-                            returnValue = PDAUpDown.Create_FA_AssetUse(
-                                inBillID,
-                            this.txtAssetUseID.Text.Trim(),
-                            QConvert.ToInt32(comboBoxDept.SelectedValue),
-                            QConvert.ToInt32(comboBoxUser.SelectedValue));
+                            try
+                            {
+                                returnValue = PDAUpDown.Create_FA_AssetUse(
+                                    inBillID,
+                                this.txtAssetUseID.Text.Trim(),
+                                QConvert.ToInt32(comboBoxDept.SelectedValue),
+                                QConvert.ToInt32(comboBoxUser.SelectedValue));
+                            }
+                            catch
+                            {
+                                FA_AssetUse.DeleteFA_AssetUse(PKID);
+                                throw;
+                            }
+                            if (returnValue <= 0)
+                                FA_AssetUse.DeleteFA_AssetUse(PKID);
                         }
                         if (returnValue > 0)
                         {
