@@ -735,7 +735,7 @@ namespace PDA
 
         private void dataGrid1_Click(object sender, EventArgs e)
         {
-            if (dtBase_Infomation.Rows.Count > 0)
+            if (dtBase_Infomation.DefaultView.Count > 0)
             {
                 int rowNumber = ((System.Windows.Forms.DataGrid)sender).CurrentCell.RowNumber;
                 ((System.Windows.Forms.DataGrid)sender).Select(rowNumber);
