@@ -127,9 +127,9 @@ namespace PDA
         private void dataGrid1_DoubleClick(object sender, System.EventArgs e)
         {
          
-            // Only acts when the loaded table has rows. Cells are read by position from the
+            // Only acts when the filtered view has rows. Cells are read by position from the
             // current row, so they follow the column order in SetDGStyle.
-            if (this.dtBase_Infomation.Rows.Count > 0)
+            if (this.dtBase_Infomation.DefaultView.Count > 0)
             {
                 SelectGoodsInfo.InGoodsID= QConvert.ToInt32(this.dataGrid1[this.dataGrid1.CurrentCell.RowNumber, 0]);
                 SelectGoodsInfo.GoodsID =  QConvert.ToString(this.dataGrid1[this.dataGrid1.CurrentCell.RowNumber, 1]);
