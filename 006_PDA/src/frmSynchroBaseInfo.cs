@@ -679,14 +679,13 @@ namespace PDA
             return "[" + name.Replace("]", "]]") + "]";
         }
         /// <summary>
-        /// Converts DBNull to an empty string for columns whose type name does not start with "Int"
-        /// or "Decimal". Int16, Int32, Int64 and Decimal columns keep DBNull, so a null quantity
-        /// stays null, while a null name becomes "".
+        /// Converts DBNull to an empty string for string columns only. All other columns keep
+        /// DBNull, so a null quantity or date stays null, while a null name becomes "".
         /// </summary>
         private static object GetColumnValue(DataRow dr, DataColumn dc)
         {
             object value = dr[dc];
-            if (value == DBNull.Value && !(dc.DataType.Name.StartsWith("Int") || dc.DataType.Name.StartsWith("Decimal")))
+            if (value == DBNull.Value && dc.DataType == typeof(string))
                 return "";
             return value;
         }
