@@ -21,8 +21,9 @@ public class BLL
         OperateDB db = new OperateDB();
         try
         {
-            // The read and the write share one transaction, so the stored value moves together
-            // with the number handed out.
+            // The read and the write run on their own connections, not in this transaction, so
+            // the write only succeeds while the stored value is still the one read: a request that
+            // lost the race to another gets 0, never the other's number.
             db.SqlDataAccess.BeginTransaction();
             object obj = db.SqlDataAccess.GetObject(string.Format("Select InBillIDValue from Sys_BillInIDValue Where TableName='{0}'", SqlText(tableName)));
             if (obj == null || obj == DBNull.Value)
@@ -35,12 +36,14 @@ public class BLL
             {
                 // For example, a stored 41 returns 42 and stores 42.
                 InBillIDValue = QConvert.ToInt32(obj) + 1;
-                db.SqlDataAccess.ExecuteSql(string.Format("Update  Sys_BillInIDValue Set InBillIDValue={0} Where TableName='{1}'", InBillIDValue, SqlText(tableName)));
+                if (db.SqlDataAccess.ExecuteSql(string.Format("Update  Sys_BillInIDValue Set InBillIDValue={0} Where TableName='{1}' and InBillIDValue={2}", InBillIDValue, SqlText(tableName), InBillIDValue - 1)) == 0)
+                    throw new InvalidOperationException(tableName);
             }
             db.SqlDataAccess.Commit();
         }
         catch (Exception)
         {
+            InBillIDValue = 0;
             db.SqlDataAccess.Rollback();
         }
         return InBillIDValue;
