@@ -1707,7 +1707,10 @@ Where InFlowCardID=" + inFlowCardID + " Order by DoDate DESC");
                         DataTable drStock = OP.SqlDataAccess.GetDataTableByProc("proc_RatifyBill_StorageOutBill_JudgeStockQty", new object[] { CurrInObjectIDValue });
                         if (drStock != null && drStock.Rows.Count > 0 &&
                             QConvert.ToInt32(drStock.Rows[0][0]).Equals(-1))
+                        {
+                            OP.SqlDataAccess.Rollback();
                             return QConvert.ToString(drStock.Rows[0][1]);
+                        }
                     }
                     System.Data.Common.DbParameter[] p = {
                                              OP.SqlDataAccess.CreateParam("inBillIDValue" ,CurrInObjectIDValue,ParameterDirection.Input ,DbType.Int32),
@@ -1737,10 +1740,12 @@ Where InFlowCardID=" + inFlowCardID + " Order by DoDate DESC");
                         tableName + "View", MainObjectName, InObjectIDName, CurrInObjectIDValue, doBillUser);
                     OP.SqlDataAccess.ExecuteSql(sql);
                 }
+                OP.SqlDataAccess.Commit();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 OP.SqlDataAccess.Rollback();
+                return ex.Message;
             }
             return retVal.ToString();
 
