@@ -348,7 +348,7 @@ namespace MELVIMEX.AntiChannelConflict.View.View
             // 
             // xfLblBarCodeValue
             // 
-            this.xfLblBarCodeValue.Location = new System.Drawing.Point(295, 87);
+            this.xfLblBarCodeValue.Location = new System.Drawing.Point(295, 61);
             this.xfLblBarCodeValue.Name = "xfLblBarCodeValue";
             this.xfLblBarCodeValue.Size = new System.Drawing.Size(56, 19);
             this.xfLblBarCodeValue.TabIndex = 1;
@@ -419,7 +419,7 @@ namespace MELVIMEX.AntiChannelConflict.View.View
             // 
             // xfLblSaleArea
             // 
-            this.xfLblSaleArea.Location = new System.Drawing.Point(293, 61);
+            this.xfLblSaleArea.Location = new System.Drawing.Point(293, 87);
             this.xfLblSaleArea.Name = "xfLblSaleArea";
             this.xfLblSaleArea.Size = new System.Drawing.Size(58, 19);
             this.xfLblSaleArea.TabIndex = 6;
