@@ -134,7 +134,7 @@ FROM         FW_SelectTruth INNER JOIN v_Base_User ON FW_SelectTruth.DealUserID 
         public override int DeleteByInObjectID(int inObjectIDValue)
         {
             int result = 0;
-            base.DeleteByInObjectID(DELETE_BY_INBillID, inObjectIDValue);
+            result = base.DeleteByInObjectID(DELETE_BY_INBillID, inObjectIDValue);
             return result;
         }
 
