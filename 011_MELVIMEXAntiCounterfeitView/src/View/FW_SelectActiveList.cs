@@ -139,6 +139,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
             
                
                string temp = "";
+               dtCode_BarCodeValue.Rows.Clear();
                // Each line of the file, read as GB2312 without byte-order-mark detection, becomes
                // one row. Blank lines are also added as rows.
                using (StreamReader reader = new StreamReader(this.xfTxtBoxFile.Text, System.Text.Encoding.GetEncoding("gb2312"), false))
@@ -167,6 +168,8 @@ namespace MELVIMEX.AntiCounterfeit.View.View
                      // On a save failure the transaction is rolled back and the method returns
                      // before any activation record is inserted.
                      access.Rollback();
+                     this.Cursor = Cursors.Default;
+                     MsgBox.ShowMsgOKInformation(ex.Message);
                     return;
                    
                 }
