@@ -138,17 +138,14 @@ namespace MELVIMEX.AntiCounterfeit.View.View
             if (TabValue == "1")
             {
                 this.CancelBarCodeStep();
-                Sys_LogManager.InsertSys_Log(this.Text, "码段注销" + this.xfTxtBoxStart.Text + " " + this.xfTxtBoxEnd.Text, string.Empty, "成功");
             }
             else if (TabValue == "2")
             {
                 this.CancelFile();
-                Sys_LogManager.InsertSys_Log(this.Text, "文件注销" + this.xfTxtBtnInGoodsFile.objectIDValue, string.Empty, "成功");
             }
             else if (TabValue == "3")
             {
                 this.CancelApplyCode();
-                Sys_LogManager.InsertSys_Log(this.Text, "生码单注销" + this.xfTxtBtnInGoodsIDApply.objectIDValue, string.Empty, "成功");
             }
         }
         private void CancelBarCodeStep()
@@ -199,6 +196,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
             // The message text comes from the return value, which overwrites the out value after
             // the call returns.
             _MsgInfo = _FW_ProductCancelManager.BarCodeStepCancle(this.xfTxtBtnGoods.Key, this.xfTxtBoxStart.Text, this.xfTxtBoxEnd.Text, this.xfMuliTxtBoxReason.Text, UserInfo.InUserID, out _MsgCode, out _MsgInfo);
+            Sys_LogManager.InsertSys_Log(this.Text, "码段注销" + this.xfTxtBoxStart.Text + " " + this.xfTxtBoxEnd.Text, string.Empty, _MsgInfo.StartsWith("成功") ? "成功" : "失败");
 
             MsgBox.ShowMsgOKInformation(_MsgInfo);
             CancelCodeCompleteDelegate CancelCodeCompleteDelegate = new CancelCodeCompleteDelegate(CancelComplete);
@@ -241,6 +239,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
                 string allstr = "";
                 // The file is read as GB2312 text. Each line becomes one row, including blank
                 // lines, and no duplicates are removed.
+                dtCode_BarCodeValue.Clear();
                 using (StreamReader sr = new StreamReader(this.xfTxtBoxImportFile.Text, Encoding.GetEncoding("gb2312"), false))
                 {
                     while ((allstr = sr.ReadLine()) != null)
@@ -261,9 +260,11 @@ namespace MELVIMEX.AntiCounterfeit.View.View
                     _access.Save(this.dsBarCodeValue.Tables[0]);
                     _access.Commit();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     _access.Rollback();
+                    this.Cursor = Cursors.Default;
+                    MsgBox.ShowMsgOKCancelError(ex.Message);
                     return;
                 }
                 this.Cursor = Cursors.Default;
@@ -286,6 +287,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
                     {
 
                         MsgBox.ShowMsgOKInformation("成功注销" + _CancelCount + "个条码成功！");
+                        Sys_LogManager.InsertSys_Log(this.Text, "文件注销" + this.xfTxtBtnInGoodsFile.objectIDValue, string.Empty, "成功");
                         this.xfTxtBoxImportFile.Text = "";
                         this.xfTxtBtnApplyCodeFile.Key = 0;
                         this.xfTxtBtnInGoodsFile.Key = 0;
@@ -337,6 +339,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
                     // The number shown is what the cancel-count update returns, which may differ
                     // from the number of rows affected.
                     MsgBox.ShowMsgOKInformation("注销" + _CancelCount + "个条码成功！");
+                    Sys_LogManager.InsertSys_Log(this.Text, "生码单注销" + this.xfTxtBtnInGoodsIDApply.objectIDValue, string.Empty, "成功");
 
                     this.xfTxtBtnInApplyBarCodeID.Key = 0;
                     this.xfTxtBtnInGoodsIDApply.Key = 0;
