@@ -94,9 +94,10 @@ namespace MELVIMEX.AntiCounterfeit.View.View
                 MsgBox.ShowMsgOKInformation("没有你所查询的数据信息");
             }
             this.bsAcitveList.DataSource = dtActive;
-            // SetColumnCaption is not called again, so the captions and hidden columns depend on
-            // the columns kept from Init.
+            // SetColumnCaption is called again after binding, so the captions and hidden columns
+            // are reapplied to the regenerated columns.
             this.xfdgvActiveList.DataSource = this.bsAcitveList;
+            SetColumnCaption();
 
             Sys_LogManager.InsertSys_Log(this.Text, "历史激活查询", "", "成功");
         }
