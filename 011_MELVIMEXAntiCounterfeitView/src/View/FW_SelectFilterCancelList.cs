@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.UI.Win.Common;
@@ -69,7 +70,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
         private void SelectData()
         {
             if (_FW_ProductCancelManager == null) _FW_ProductCancelManager = new FW_ProductCancelManager();
-            dtCancel = _FW_ProductCancelManager.GetProductCancelList(string.Format(" where dbo.FormatDate(FW_ProductCancel.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value));
+            dtCancel = _FW_ProductCancelManager.GetProductCancelList(string.Format(CultureInfo.InvariantCulture, " where dbo.FormatDate(FW_ProductCancel.DoBillDate) between dbo.FormatDate('{0:yyyyMMdd}') and dbo.FormatDate('{1:yyyyMMdd}') ", xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value));
             if (dtCancel.Rows.Count == 0)
             {
                 MsgBox.ShowMsgOKInformation("没有你所查询的数据信息");
