@@ -115,9 +115,10 @@ namespace MELVIMEX.AntiCounterfeit.View.View
             {
                 MsgBox.ShowMsgOKInformation("没有你所查询的数据信息");
             }
-            // Rebinding through the BindingSource keeps the grid bound to the same source, so its
-            // captions stay in place.
+            // Rebinding through the BindingSource regenerates the grid's columns, so the captions
+            // are set again.
             bsTruthList.DataSource = dtTruth;
+            SetColumnCaption();
             MELVIMEX.SystemSet.Logic.Sys_LogManager.InsertSys_Log(this.Text, "历史防伪查询", "", "成功");
         }
 
