@@ -62,6 +62,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View {
             // Save is enabled by any lookup, found or not, and disabled again after a successful
             // save, so each lookup allows one inquiry to be recorded.
             xfBtnSave.Enabled = true;
+            resultVal = sVal;
 
             // The two display flags are passed to the query as well as used below, so the columns
             // read from the first row must match what the query returns for those flags.
@@ -92,11 +93,16 @@ namespace MELVIMEX.AntiCounterfeit.View.View {
         }
 
         /// <summary>
-        /// Outcome of the most recent lookup: 1 when the code was found, 0 otherwise. It is only
-        /// set by the lookup and is saved with the inquiry, so a save without a prior lookup
-        /// records 0.
+        /// Outcome of the most recent lookup: 1 when the code was found, 0 otherwise. It is set
+        /// by the lookup, or by the save for a code the lookup did not check, and is saved with
+        /// the inquiry.
         /// </summary>
         private int result = 0;
+
+        /// <summary>
+        /// Code checked by the most recent lookup; result applies only to this code.
+        /// </summary>
+        private string resultVal = null;
         //保存
         private void xfBtnSave_Click(object sender, EventArgs e) {
             if (QConvert.ToString(this.xfTxtBoxBarCodeValue.Text).Equals("")) {
@@ -124,8 +130,10 @@ namespace MELVIMEX.AntiCounterfeit.View.View {
             }
 
             // The save re-reads the text box and re-decrypts rather than reusing the looked-up
-            // value, so editing the code after a lookup saves the new code with the old lookup's
-            // result.
+            // value; a code that differs from the looked-up one is looked up again for its result.
+            if (!sVal.Equals(resultVal)) {
+                result = _FW_SelectTruthManager.SelectBarCodeResult(sVal, SolveZa.SysParameter.IsShowProductionDate, SolveZa.SysParameter.ISShowValidate).Rows.Count > 0 ? 1 : 0;
+            }
             int resultValue = _FW_SelectTruthManager.InsertSeletTruth(sVal, xfTxtBoxSelectUser.Text, xfTxtBoxPhone.Text, xfTxtBoxArea.Text, result, xfTxtBtnDealUserID.Key);
             if (resultValue == 1) {
                 MessageBox.Show("防伪查询信息保存成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
