@@ -266,8 +266,8 @@ namespace MELVIMEX.BarCodeManager.Logic
 			int inDefID=Sys_BillInIDValueManager.GetBillInIDValue(Code_DefRule.TABLENAME);
 			string quotedDefRuleID = defRuleID == null ? null : defRuleID.Replace("'", "''");
 			string quotedDefRuleName = defRuleName == null ? null : defRuleName.Replace("'", "''");
-			string sqlString=String.Format("insert into dbo.Code_DefRule values({0},'{1}','{2}',{3},{4},'{5}','{6}')"
-											,inDefID,quotedDefRuleID,quotedDefRuleName,UserInfo.InUserID,DateTime.Now,"");
+			string sqlString=String.Format("insert into dbo.Code_DefRule values({0},'{1}','{2}',{3},'{4}','{5}','{6}')"
+											,inDefID,quotedDefRuleID,quotedDefRuleName,UserInfo.InUserID,DateTime.Now.ToString(SysParameter.DateFormat),"","");
 			return base.DataAccess.Insert(sqlString);
 		}
 		#endregion
