@@ -109,7 +109,6 @@ namespace MELVIMEX.BarCodeManager.Logic
             }
             catch (Exception e)
             {
-                Record.DataSet.RejectChanges();
                 Rollback();
                 throw e;
             }
