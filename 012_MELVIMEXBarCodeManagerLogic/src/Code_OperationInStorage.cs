@@ -73,7 +73,7 @@ namespace MELVIMEX.BarCodeManager.Logic
 			}
 			int returnValue = 0;
 
-			returnValue = base.DeleteByInObjectID(DELETE_BY_INBillID,MELVIMEX.SolveZa.QConvert.ToInt32(Record.Rows[0]["BarCodeValue"]));
+			returnValue = DelteSingleBarCodeValue(Convert.ToString(Record.Rows[0]["BarCodeValue"]));
 			return returnValue;
 		}
 
