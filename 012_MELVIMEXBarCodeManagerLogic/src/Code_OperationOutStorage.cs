@@ -82,7 +82,7 @@ namespace  MELVIMEX.BarCodeManager.Logic
         public override int DeleteByInObjectID(int inObjectIDValue)
         {
             int iResult=0;
-            base.DeleteByInObjectID(DELETE_BY_INBillID,inObjectIDValue);			
+            iResult=base.DeleteByInObjectID(DELETE_BY_INBillID,inObjectIDValue);			
             return iResult;
         }
         /// <summary>
