@@ -18,6 +18,8 @@ namespace MELVIMEX.BarCodeManager.View.CopyDialog
         public Code_EndowBarCodeCopyDialog()
         {
             InitializeComponent();
+            dsList = new DataSet();
+            dsList.Tables.Add();
         }
 
         /// <summary>
