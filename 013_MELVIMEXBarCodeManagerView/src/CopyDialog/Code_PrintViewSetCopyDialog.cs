@@ -101,9 +101,16 @@ namespace MELVIMEX.BarCodeManager.View.CopyDialog
             // empty.
             PDesigner.DataSourceName = new string[] { "字段0" };
             PDesigner.IsCustomDataSource = true;
-            // The copy count is parsed only here; an empty or non-numeric box throws before
+            // The copy count is parsed only here; an empty or non-numeric box stops before
             // printing, and the dialog stays open.
-            PDesigner.PrintPage(int.Parse(this.txtPrintCopyQty.Text));
+            int copyQty;
+            if (!int.TryParse(this.txtPrintCopyQty.Text, out copyQty))
+            {
+                MessageBox.Show("请输入打印份数！");
+                this.txtPrintCopyQty.Focus();
+                return;
+            }
+            PDesigner.PrintPage(copyQty);
             this.Close();
         }
 
