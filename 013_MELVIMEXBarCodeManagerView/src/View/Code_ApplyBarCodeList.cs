@@ -160,9 +160,11 @@ namespace MELVIMEX.BarCodeManager.View.View
             if (MsgBox.ShowMsgYesNo("确定要删除吗?") == DialogResult.Yes)
             {
                 //循环选择的多个记录删除
+                List<int> _inApplyBarCodeIDs = new List<int>();
                 foreach (DataGridViewRow li in xfDataGridView.SelectedRows)
+                    _inApplyBarCodeIDs.Add(QConvert.ToInt32(li.Cells["InApplyBarCodeID"].Value));
+                foreach (int _inApplyBarCodeID in _inApplyBarCodeIDs)
                 {
-                    int _inApplyBarCodeID = QConvert.ToInt32(li.Cells["InApplyBarCodeID"].Value);
                     Code_OperationInStorageManager _Code_OperationInStorageManager = new Code_OperationInStorageManager();
                     //如果该条生码单已有入库行为的，则不能删除
                     bool _result = _Code_OperationInStorageManager.GetStorageCountByInApplyID(_inApplyBarCodeID);
