@@ -1702,9 +1702,9 @@ namespace MELVIMEX.BarCodeManager.View.View
             int currCount = QConvert.ToInt32(this.xfdgCode_ApplyBarCodeLevel.Rows[e.RowIndex].Cells["count"].Value);
             int currRate = QConvert.ToInt32(this.xfdgCode_ApplyBarCodeLevel.Rows[e.RowIndex].Cells["Rate"].Value);
             int minRate = QConvert.ToInt32(this.xfdgCode_ApplyBarCodeLevel.Rows[dtCode_ApplyBarCodeLevel.Rows.Count - 1].Cells["Rate"].Value);
-            // The remainder checkbox is switched on before any branch runs. Only the "是否要生成尾箱条码"
-            // prompts below can switch it off again.
-            xfChkBoxIsRemaider.Checked = true;
+            // The remainder checkbox is switched off before any branch runs. Only the "是否要生成尾箱条码"
+            // prompts below can switch it on again.
+            xfChkBoxIsRemaider.Checked = false;
             // The edited row has Rate 1. Every other level gets ceil(count / rate) when there is a
             // remainder, else count / rate. Example: count 25 and a level with rate 12 gives 25 %
             // 12 = 1, so that level becomes 25 / 12 + 1 = 3. With count 24 it becomes 2.
