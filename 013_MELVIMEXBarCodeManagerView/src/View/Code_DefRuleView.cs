@@ -761,7 +761,7 @@ namespace MELVIMEX.BarCodeManager.View.View
 
         void SelectAll()
         {
-            foreach (DataRow dr in dtCode_Item.Rows)
+            foreach (DataRow dr in dtCode_Item.DefaultView.ToTable().Rows)
             {
                 //已经选择过的码元素跳过
                 DataRow[] drrExist = dtCode_DefRuleDtl.Select(string.Format("InItemID = '{0}'", dr["InItemID"].ToString()));
