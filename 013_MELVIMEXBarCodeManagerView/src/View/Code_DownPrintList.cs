@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Collections;
+using System.Globalization;
 using MELVIMEX.BarCodeManager.View.CopyDialog;
 using MELVIMEX.BarCodeManager.View.Control;
 using MELVIMEX.UI.Win.Common;
@@ -158,7 +159,7 @@ namespace MELVIMEX.BarCodeManager.View.View
             // end dates.
             if (xfChbIsWithTime.Checked)
             {
-                strWhere += string.Format(" dbo.FormatDate(DownPrintTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                strWhere += string.Format(CultureInfo.InvariantCulture, " dbo.FormatDate(DownPrintTime)  between dbo.FormatDate('{0:yyyyMMdd HH:mm:ss}') and dbo.FormatDate('{1:yyyyMMdd HH:mm:ss}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
                 if (strWhere.Length > 1) strWhere += " and ";
             }
             // A value of 0 is the "--全部--" row, so no operation-type clause is added.
