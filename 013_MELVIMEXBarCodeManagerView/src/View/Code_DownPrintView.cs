@@ -332,6 +332,8 @@ namespace MELVIMEX.BarCodeManager.View.View
                         // exported twice by repeated clicks.
                         this.xfBtnDownBarCode.Enabled = false;
                         savePath = this.xfTxtBoxFilePath.Text;
+                        if (filter == "")
+                            filter = this.xfCheBoxText.Checked ? this.xfCheBoxText.Tag.ToString() : this.xfCheBoxExcel.Tag.ToString();
                         SaveNeedDownBarCode();
                     }
                 }
@@ -506,8 +508,8 @@ namespace MELVIMEX.BarCodeManager.View.View
 
         private void SaveDataShow()
         {
-            // filter is set only here, so the format is fixed at the moment a path is chosen, not
-            // at export time.
+            // filter is set here, so the format is fixed at the moment a path is chosen, not at
+            // export time; an export with no chosen path takes it from the check boxes.
             if (this.xfCheBoxText.Checked)
                 filter = this.xfCheBoxText.Tag.ToString();
             else if (this.xfCheBoxExcel.Checked)
