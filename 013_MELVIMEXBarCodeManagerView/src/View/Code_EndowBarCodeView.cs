@@ -273,6 +273,7 @@ namespace MELVIMEX.BarCodeManager.View.View
                 }
                 else
                 {
+                    xfBtnEndowBarCode.Enabled = false;
                     Thread thread = new Thread(new ThreadStart(CreateOldBarCode));
                     thread.IsBackground = true;
                     thread.Start();
@@ -377,12 +378,8 @@ namespace MELVIMEX.BarCodeManager.View.View
             }
             try
             {
-                // The request is marked executed and the current serial is advanced by applyCount
-                // on this thread. The rows themselves are inserted later by SaveCreateOldBarCode
-                // on the UI thread.
-                bllCode_ApplyBarCode.UpdateCode_ApplyBarCode(UserInfo.InUserID, this.inApplyBarCodeID);//修改生码单状态为已执行
-                Code_DefRuleManager bllCode_DefRule = new Code_DefRuleManager();
-                bllCode_DefRule.UpdateCurrrentSeril(applyCount,inApplyBarCodeID);
+                // The rows are inserted by SaveCreateOldBarCode on the UI thread, which then marks
+                // the request executed and advances the current serial by applyCount.
                 CreateBarCodeCompleteDelegate save = new CreateBarCodeCompleteDelegate(this.SaveCreateOldBarCode);
                 if (this.IsHandleCreated)
                 {
@@ -411,6 +408,10 @@ namespace MELVIMEX.BarCodeManager.View.View
         {
             Code_EndowBarCodeManager bllCode_EndowBarCode = new Code_EndowBarCodeManager();
             bllCode_EndowBarCode.BatchInsertProBar(dtCode_OperationInStorage);
+            Code_ApplyBarCodeManager bllCode_ApplyBarCode = new Code_ApplyBarCodeManager();
+            bllCode_ApplyBarCode.UpdateCode_ApplyBarCode(UserInfo.InUserID, inApplyBarCodeID);//修改生码单状态为已执行
+            Code_DefRuleManager bllCode_DefRule = new Code_DefRuleManager();
+            bllCode_DefRule.UpdateCurrrentSeril(applyCount, inApplyBarCodeID);
             MessageBox.Show("生成【 " + applyCount + " 】个条码成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.Close();
         }
