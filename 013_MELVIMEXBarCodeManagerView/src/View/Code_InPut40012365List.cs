@@ -226,6 +226,7 @@ namespace MELVIMEX.BarCodeManager.View.View
             dsCode.Tables[8].Rows.Clear();
             dsCode.Tables[9].Rows.Clear();
             dsCode.Tables[10].Rows.Clear();
+            dsCode.Tables[11].Rows.Clear();
         }
         #region 选择数据文件
         /// <summary>
