@@ -353,7 +353,7 @@ namespace MELVIMEX.BarCodeManager.View.View
         }
 
         /// <summary>
-        /// This empties the first eleven tables of dsCode so each import saves only the rows it
+        /// This empties all twelve tables of dsCode so each import saves only the rows it
         /// builds itself.
         /// </summary>
         public void ClearDs()
@@ -369,6 +369,7 @@ namespace MELVIMEX.BarCodeManager.View.View
             this.dsCode.Tables[8].Rows.Clear();
             this.dsCode.Tables[9].Rows.Clear();
             this.dsCode.Tables[10].Rows.Clear();
+            this.dsCode.Tables[11].Rows.Clear();
         }
 
 
@@ -991,6 +992,7 @@ namespace MELVIMEX.BarCodeManager.View.View
                 Code_ApplyBarCodeManager _Code_ApplyBarCodeManager = new Code_ApplyBarCodeManager();
                 CK_StorageInBillView itemObjectView = new CK_StorageInBillView();
                 itemObjectView.FunctionID = "CK_StorageInBillView";
+                if (this.list == null) this.list = new ArrayList();
                 itemObjectView.InApplyList = this.list;
                 itemObjectView.Init();
                 itemObjectView.NewOpenBill();
@@ -1051,6 +1053,14 @@ namespace MELVIMEX.BarCodeManager.View.View
                 this.xfdgvBatchImport.Rows[index].Cells["Quantity"].Value = rowCopy[0]["UnitQty"].ToString();
             }
         }
+        private bool IsBatchMatchUsed(SqlDataAccess sqlDataAccess)
+        {
+            foreach (DataRow row in this.dtBatchImport.Rows)
+            {
+                if (QConvert.ToInt32(sqlDataAccess.GetColumnValueObject("ApplyBatch", this.xfTxtBoxBatchMatch.Text + "_" + row["GoodsID"], "InApplyBarCodeID", "Code_ApplyBarCode")) != 0) return true;
+            }
+            return false;
+        }
         /// <summary>
         /// 批量旧码导入批次匹配单号货品
         /// </summary>
@@ -1063,9 +1073,9 @@ namespace MELVIMEX.BarCodeManager.View.View
             else
             {
                 SqlDataAccess sqlDataAccess = new SqlDataAccess();
-                // The uniqueness lookup reads xfTxtBoxBatch. The batch saved below is built from
-                // xfTxtBoxBatchMatch.
-                if (QConvert.ToInt32(sqlDataAccess.GetColumnValueObject("ApplyBatch", this.xfTxtBoxBatch.Text, "InApplyBarCodeID", "Code_ApplyBarCode")) != 0)
+                // The uniqueness lookup checks each batch built below from xfTxtBoxBatchMatch and
+                // the row's GoodsID.
+                if (this.IsBatchMatchUsed(sqlDataAccess))
                 {
                     MsgBox.ShowMsgOKInformation("该批次已经存在，请重新填写");
                 }
@@ -1117,7 +1127,7 @@ namespace MELVIMEX.BarCodeManager.View.View
                                 applyBarCodeRow["Amount"] = datarow.Length;
                                 applyBarCodeRow["ApplyUser"] = UserInfo.InUserID;
                                 applyBarCodeRow["ApplyDate"] = DateTime.Now.ToString(SysParameter.DateFormat);
-                                applyBarCodeRow["PassDay"] = this.passDay;
+                                applyBarCodeRow["PassDay"] = QConvert.ToInt32(sqlDataAccess.GetColumnValueObject("InGoodsID", QConvert.ToInt32(row["InGoodsID"]), "PassDays", "Base_Goods"));
                                 applyBarCodeRow["DoBillUser"] = UserInfo.InUserID;
                                 applyBarCodeRow["DoBillDate"] = DateTime.Now.ToString(SysParameter.DateFormat);
                                 applyBarCodeRow["CreateCodeUser"] = UserInfo.InUserID;
@@ -1133,7 +1143,7 @@ namespace MELVIMEX.BarCodeManager.View.View
                                 ParentRow["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("Code_ApplyBarCodeLevel");
                                 ParentRow["InApplyBarCodeID"] = inApplyBarCodeID;
                                 ParentRow["InDefRuleID"] = 1;
-                                ParentRow["InUnitID"] = inUnitID;
+                                ParentRow["InUnitID"] = QConvert.ToInt32(sqlDataAccess.GetColumnValueObject("InGoodsID", QConvert.ToInt32(row["InGoodsID"]), "InUnitID", "Base_Goods"));
                                 ParentRow["Packlevel"] = 1;
                                 ParentRow["Count"] = datarow.Length;
                                 ParentRow["Rate"] = 1;
@@ -1794,7 +1804,7 @@ namespace MELVIMEX.BarCodeManager.View.View
             // 
             this.xfTxtBoxBatch.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.xfTxtBoxBatch.Location = new System.Drawing.Point(88, 66);
-            this.xfTxtBoxBatch.MaxLength = 60;
+            this.xfTxtBoxBatch.MaxLength = 30;
             this.xfTxtBoxBatch.Name = "xfTxtBoxBatch";
             this.xfTxtBoxBatch.Size = new System.Drawing.Size(393, 21);
             this.xfTxtBoxBatch.TabIndex = 26;
