@@ -17,6 +17,8 @@ namespace MELVIMEX.BarCodeManager.View.View
     {
         DataTable dtNoPrint = new DataTable();
         DataTable dtNoStorageIn = new DataTable();
+        private string _NoPrintCondition;
+        private string _NoStorageInCondition;
 
         Code_EndowBarCodeManager _Code_EndowBarCodeManager = new Code_EndowBarCodeManager();
         public Code_ManageView()
@@ -100,6 +102,7 @@ namespace MELVIMEX.BarCodeManager.View.View
             // Mode 1 is the listing call for this tab; its table is kept in dtNoPrint so the
             // delete button can check the row count.
             dtNoPrint = _Code_EndowBarCodeManager.GetNoPrintBarCode(sss,1);
+            _NoPrintCondition = sss;
             xfdgvNoPrint.DataSource = dtNoPrint;
             xfdgvNoPrint.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
         }
@@ -117,16 +120,9 @@ namespace MELVIMEX.BarCodeManager.View.View
             else
             if (_DialogResult==DialogResult.OK)
             {
-                // The filter is rebuilt from the current controls, so it uses whatever dates and
-                // product are on screen now, not the ones used for the last query.
-                string sss = " ";
-
-                sss += string.Format(" and dbo.FormatDate(Code_ApplyBarCode.DoBillDate) between dbo.FormatDate('{0}')and dbo.FormatDate('{1}') ", xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value);
-
-                if (xfTxtBtnInGoodsID.Key != 0)
-                {
-                    sss += string.Format("  and Code_OperationInStorage.inGoodsID={0}", xfTxtBtnInGoodsID.Key);
-                }
+                // The filter is the one saved with the last query, so the delete covers the rows
+                // that were shown, not the dates on screen now.
+                string sss = _NoPrintCondition;
                 try
                 {
                     // Mode 2 is called for the delete and its result is discarded. The same filter
@@ -158,6 +154,7 @@ namespace MELVIMEX.BarCodeManager.View.View
             // Modes 3 and 4 play the same list and delete roles on this tab that 1 and 2 play on
             // the first.
             dtNoStorageIn = _Code_EndowBarCodeManager.GetNoPrintBarCode(sss,3);
+            _NoStorageInCondition = sss;
             xfdgvNoStorageIn.DataSource = dtNoStorageIn;
             xfdgvNoStorageIn.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
         }
@@ -172,14 +169,7 @@ namespace MELVIMEX.BarCodeManager.View.View
             else
                 if (_DialogResult == DialogResult.OK)
                 {
-                    string sss = " ";
-
-                    sss += string.Format(" and dbo.FormatDate(Code_ApplyBarCode.DoBillDate) between dbo.FormatDate('{0}')and dbo.FormatDate('{1}')  and Code_ApplyBarCode.inComID={2} ", xfDTPicStartTime.Value, xfDTPicEndTime.Value, UserInfo.InCompanyID);
-
-                    if (xfTxtBtnInGoodsID2.Key != 0)
-                    {
-                        sss += string.Format("  and Code_OperationInStorage.InGoodsID={0}", xfTxtBtnInGoodsID2.Key);
-                    }
+                    string sss = _NoStorageInCondition;
                     try
                     {
                         _Code_EndowBarCodeManager.GetNoPrintBarCode(sss,4);
