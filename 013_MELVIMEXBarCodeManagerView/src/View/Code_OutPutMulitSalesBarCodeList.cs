@@ -1679,9 +1679,9 @@ namespace MELVIMEX.BarCodeManager.View.View
                 MsgBox.ShowMsgOKInformation("【出库记录】不能为空！");
                 return;
             }
-            // This checks the displayed text, not Key. A company name typed or left in the box
-            // passes this test even when Key was never set by the dialog.
-            if (xfTxtBtnInCompanyID.Text.Equals(""))
+            // This checks the displayed text and that the dialog has set Tag. A company name
+            // typed into the box without using the dialog does not pass this test.
+            if (xfTxtBtnInCompanyID.Text.Equals("") || xfTxtBtnInCompanyID.Tag == null)
             {
                 MsgBox.ShowMsgOKInformation("请先选择入网的企业代号");
                 return;
