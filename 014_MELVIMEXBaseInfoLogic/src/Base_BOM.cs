@@ -70,7 +70,7 @@ namespace MELVIMEX.BaseInfo.Logic
 			int Row =0;
 			// Detail lines are removed outright, while the header is only flagged Dr=1. Both
 			// statements share the one @InBOMID parameter.
-			base.DeleteByInObjectID("delete Base_BOMDtl from Base_BOMDtl inner join Base_BOM on Base_BOMDtl.InBOMID = Base_BOM.InBOMID where  Base_BOM.InBOMID = @InBOMID" +
+			Row = base.DeleteByInObjectID("delete Base_BOMDtl from Base_BOMDtl inner join Base_BOM on Base_BOMDtl.InBOMID = Base_BOM.InBOMID where  Base_BOM.InBOMID = @InBOMID" +
 				" update Base_BOM  set Dr=1   where InBOMID = @InBOMID",inObjectIDValue);
 			return Row;
 		}
