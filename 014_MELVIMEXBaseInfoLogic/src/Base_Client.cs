@@ -94,13 +94,13 @@ namespace MELVIMEX.BaseInfo.Logic
 		public override int DeleteByInObjectID(int inObjectIDValue)
 		{
 
-			// This overload always returns 0, whatever the base delete affected, so callers cannot
-			// use its result as a row count.
+			// This overload returns what the base delete affected, so callers can use its result as
+			// a row count.
 			int iResult=0;
 			// Details are flagged Dr=1 before the header in the same batch; the header also gets
 			// UploadStatus reset for sync and OldID cleared.
 			string sql=@"update Base_ClientDtl  set Dr=1   from Base_ClientDtl inner join Base_Client on Base_ClientDtl.InClientID = Base_Client.InClientID where  Base_Client.InClientID = @InClientID update Base_Client  set Dr=1,UploadStatus='删除后同步',OldID='' where InClientID = @InClientID";
-			base.DeleteByInObjectID(sql,inObjectIDValue);
+			iResult = base.DeleteByInObjectID(sql,inObjectIDValue);
 			return iResult;
 		}
 
