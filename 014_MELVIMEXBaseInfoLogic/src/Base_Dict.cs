@@ -113,7 +113,6 @@ namespace MELVIMEX.BaseInfo.Logic
 			}
 			catch(Exception oe)
 			{
-                Record.DataSet.RejectChanges();
 				Rollback();
 				throw oe;
 			}
@@ -156,11 +155,11 @@ namespace MELVIMEX.BaseInfo.Logic
 		/// <returns>该SQL所影响的行数</returns>
 		public override int DeleteByInObjectID(int inObjectIDValue)
 		{
-			// This overload always returns 0; the base result is discarded.
+			// This overload returns the rows the base reports.
 			int iRowsAffected = 0;
 			
 			// 先删除子表记录
-			base.DeleteByInObjectID("update Base_DictDtl  set Dr=1   from Base_DictDtl inner join Base_Dict on Base_DictDtl.InDictID = Base_Dict.InDictID where  Base_Dict.InDictID = @InDictID update Base_Dict  set Dr=1   where InDictID = @InDictID", inObjectIDValue);
+			iRowsAffected = base.DeleteByInObjectID("update Base_DictDtl  set Dr=1   from Base_DictDtl inner join Base_Dict on Base_DictDtl.InDictID = Base_Dict.InDictID where  Base_Dict.InDictID = @InDictID update Base_Dict  set Dr=1   where InDictID = @InDictID", inObjectIDValue);
 			
 			return iRowsAffected;
 		}
