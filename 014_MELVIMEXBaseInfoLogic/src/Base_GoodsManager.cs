@@ -5,6 +5,7 @@ using MELVIMEX.ListData;
 using MELVIMEX.DataBaseAccess;
 using System.Data.SqlClient;
 using System.Collections;
+using System.Globalization;
 using System.Data.Common;
 
 namespace MELVIMEX.BaseInfo.Logic
@@ -591,10 +592,9 @@ namespace MELVIMEX.BaseInfo.Logic
         public static decimal GetBillUnitQtyToGoodsBaseUnitQty(int inGoodsID, int inUnitID, decimal quantity)
         {
             IDataAccess dataAccess = DALFactory.GetDataAccess();
-            // The decimal goes into the SQL text through its ToString form. With a culture that
-            // uses a comma as the decimal mark, 1.5 would be written as 1,5 and would change the
-            // argument list.
-            object obj = dataAccess.GetObject(string.Format("select dbo.GetBillUnitQtyToGoodsBaseUnitQty({0},{1},{2}) ",
+            // The decimal goes into the SQL text formatted with the invariant culture, so the
+            // decimal mark is always a point.
+            object obj = dataAccess.GetObject(string.Format(CultureInfo.InvariantCulture, "select dbo.GetBillUnitQtyToGoodsBaseUnitQty({0},{1},{2}) ",
                 inGoodsID, inUnitID, quantity));
             return QConvert.ToDecimal(obj);
         }
@@ -609,9 +609,9 @@ namespace MELVIMEX.BaseInfo.Logic
         public static decimal GetBillBaseUnitQtyTransferQuantity(int inGoodsID, int inUnitID, decimal baseUnitQty)
         {
             IDataAccess dataAccess = DALFactory.GetDataAccess();
-            // The same culture issue applies to baseUnitQty as in
+            // baseUnitQty is formatted with the invariant culture, as in
             // GetBillUnitQtyToGoodsBaseUnitQty.
-            object obj = dataAccess.GetObject(string.Format("select dbo.GetBillBaseUnitQtyTransferQuantity({0},{1},{2}) ",
+            object obj = dataAccess.GetObject(string.Format(CultureInfo.InvariantCulture, "select dbo.GetBillBaseUnitQtyTransferQuantity({0},{1},{2}) ",
                 inGoodsID, inUnitID, baseUnitQty));
             return QConvert.ToDecimal(obj);
         }
