@@ -82,7 +82,7 @@ namespace MELVIMEX.BaseInfo.Logic
         public DataTable GetSomeGoodsInfo(int inSupplierID)
         {
             // The ID is an int, so formatting it straight into the SQL cannot inject text.
-            string sql = string.Format("SELECT Base_GoodsSupplier.InGoodsID,v_Base_Goods.GoodsID,v_Base_Goods.GoodsName,        v_Base_Goods.Spec,v_Base_Goods.Model,v_Base_Unit.UnitName FROM    Base_GoodsSupplier   INNER JOIN v_Base_Goods ON Base_GoodsSupplier.InGoodsID = v_Base_Goods.InGoodsID  INNER JOIN v_Base_Unit ON v_Base_Goods.InUnitID = v_Base_Unit.InUnitID where InSupplierID={0} ", inSupplierID);
+            string sql = string.Format("SELECT Base_GoodsSupplier.InGoodsID,v_Base_Goods.GoodsID,v_Base_Goods.GoodsName,        v_Base_Goods.Spec,v_Base_Goods.Model,v_Base_Unit.UnitName FROM    Base_GoodsSupplier   INNER JOIN v_Base_Goods ON Base_GoodsSupplier.InGoodsID = v_Base_Goods.InGoodsID  INNER JOIN v_Base_Unit ON v_Base_Goods.InUnitID = v_Base_Unit.InUnitID where InSupplierID={0} and (Base_GoodsSupplier.Dr=0 or Base_GoodsSupplier.Dr is null) ", inSupplierID);
            return base.DataAccess.GetDataTableBySQL(sql);
         }
         #endregion
