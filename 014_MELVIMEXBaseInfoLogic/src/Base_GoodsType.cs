@@ -124,12 +124,12 @@ namespace MELVIMEX.BaseInfo.Logic
 		}
  		
 		/// <summary>
-		/// Always returns 0 regardless of how many rows the base delete changed.
+		/// Returns the number of rows the base delete changed.
 		/// </summary>
 		public override int DeleteByInObjectID(int inObjectValue)
 		{
 			int rtn = 0;
-			base.DeleteByInObjectID(DELETE_BY_INBillID, inObjectValue) ;	
+			rtn = base.DeleteByInObjectID(DELETE_BY_INBillID, inObjectValue) ;	
 			return rtn;
 		}
 
