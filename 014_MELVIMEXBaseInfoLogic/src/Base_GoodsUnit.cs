@@ -149,9 +149,9 @@ namespace MELVIMEX.BaseInfo.Logic
         /// <returns></returns>
         public DataTable GetBase_GoodsUnitByInGoodsID(int inGoodsID)
         {
-            // Both branches take UnitName from the goods base unit, so every barcode row shows the
-            // base unit name and not its own packaging unit.
-            string sqlSelect = string.Format(@"SELECT Base_Goods.BarCode, Base_Goods.InGoodsID,GoodsID,GoodsName,Spec,Model,ShortName,SalePrice,UnitName FROM Base_Goods LEFT JOIN Base_Unit ON Base_Goods.InUnitID=Base_Unit.InUnitID WHERE InGoodsID={0} UNION SELECT Base_GoodsUnit.BarCode, Base_GoodsUnit.InGoodsID, Base_Goods.GoodsID,Base_Goods.GoodsName, Base_Goods.Spec,Base_Goods.Model,Base_Goods.ShortName,Base_GoodsUnit.SalePrice,Base_Unit.UnitName FROM Base_GoodsUnit LEFT JOIN Base_Goods ON Base_GoodsUnit.InGoodsID=Base_Goods.InGoodsID LEFT JOIN Base_Unit ON Base_Goods.InUnitID=Base_Unit.InUnitID WHERE Base_GoodsUnit.InGoodsID={0} ", inGoodsID);
+            // The first branch takes UnitName from the goods base unit, and the second takes it
+            // from each packaging unit row.
+            string sqlSelect = string.Format(@"SELECT Base_Goods.BarCode, Base_Goods.InGoodsID,GoodsID,GoodsName,Spec,Model,ShortName,SalePrice,UnitName FROM Base_Goods LEFT JOIN Base_Unit ON Base_Goods.InUnitID=Base_Unit.InUnitID WHERE InGoodsID={0} UNION SELECT Base_GoodsUnit.BarCode, Base_GoodsUnit.InGoodsID, Base_Goods.GoodsID,Base_Goods.GoodsName, Base_Goods.Spec,Base_Goods.Model,Base_Goods.ShortName,Base_GoodsUnit.SalePrice,Base_Unit.UnitName FROM Base_GoodsUnit LEFT JOIN Base_Goods ON Base_GoodsUnit.InGoodsID=Base_Goods.InGoodsID LEFT JOIN Base_Unit ON Base_GoodsUnit.InUnitID=Base_Unit.InUnitID WHERE Base_GoodsUnit.InGoodsID={0} ", inGoodsID);
             return DataAccess.GetDataTableBySQL(sqlSelect);
         }
     }
