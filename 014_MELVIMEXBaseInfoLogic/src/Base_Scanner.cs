@@ -54,7 +54,7 @@ namespace MELVIMEX.BaseInfo.Logic
         {
             int rowsAffected = 0;
 
-            base.DeleteByInObjectID(DELETE_BY_INBillID, inObjectValue);
+            rowsAffected = base.DeleteByInObjectID(DELETE_BY_INBillID, inObjectValue);
 
             return rowsAffected;
         }
