@@ -69,7 +69,7 @@ namespace MELVIMEX.BaseInfo.Logic
 			int result = 0;
 			// Detail lines are flagged before the header, in the same batch. All four delete
 			// overloads repeat this exact SQL, so a change to it must be copied to each one.
-			DeleteByInObjectID("update Base_SupplierDtl  set Dr=1   from Base_SupplierDtl inner join Base_Supplier on Base_SupplierDtl.InSupplierID = Base_Supplier.InSupplierID where  Base_Supplier.InSupplierID = @InSupplierID update Base_Supplier  set Dr=1,UploadStatus='删除后同步',OldID='' where InSupplierID = @InSupplierID", inObjectIDValue );
+			result = DeleteByInObjectID("update Base_SupplierDtl  set Dr=1   from Base_SupplierDtl inner join Base_Supplier on Base_SupplierDtl.InSupplierID = Base_Supplier.InSupplierID where  Base_Supplier.InSupplierID = @InSupplierID update Base_Supplier  set Dr=1,UploadStatus='删除后同步',OldID='' where InSupplierID = @InSupplierID", inObjectIDValue );
 			return result ;
 		}
 		public override int DeleteByInObjectID()
