@@ -177,8 +177,8 @@ namespace MELVIMEX.BaseInfo.Logic
             //拷贝单号信息
             foreach (DataColumn dataColum in dsBase_WareHouse.Tables[TABLENAME].Columns)
             {
-                // Every column is copied from the first source row, and the key, creator and date
-                // columns are then overwritten. All other fields, such as IsDefault, are carried
+                // Every column is copied from the first source row, and the key, creator, date and
+                // IsDefault columns are then overwritten. All other fields are carried
                 // over as they are.
                 dataRow[dataColum.ColumnName] = dsTemp.Tables[TABLENAME].Rows[0][dataColum.ColumnName];
             }
@@ -189,6 +189,7 @@ namespace MELVIMEX.BaseInfo.Logic
             dataRow[Base_WareHouse.ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, dataRow["InWareHouseID"]);
             dataRow["DoBillUser"] = UserInfo.InUserID;
             dataRow["DoBillDate"] = DateTime.Now.ToString(SysParameter.DateFormat);
+            dataRow["IsDefault"] = 0;
             dsBase_WareHouse.Tables[TABLENAME].Rows.Add(dataRow);
 
             base.Record = dsBase_WareHouse.Tables[TABLENAME];
@@ -318,8 +319,8 @@ namespace MELVIMEX.BaseInfo.Logic
         {
             string sqlSelect = string.Format("select WareHouseName from Base_WareHouse where InWareHouseID={0}", InWareHouseID);
             object obj = base.DataAccess.GetObject(sqlSelect);
-            // With no matching row the scalar is null, and ToString throws.
-            return obj.ToString();
+            // With no matching row the scalar is null, and an empty name is returned.
+            return obj == null ? string.Empty : obj.ToString();
         }
         #endregion
 
