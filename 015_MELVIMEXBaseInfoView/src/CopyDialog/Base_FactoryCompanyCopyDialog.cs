@@ -120,9 +120,9 @@ namespace MELVIMEX.BaseInfo.View.CopyDialog
                 xfDataGridViewDtl.Columns["QQ"].HeaderText = "QQ";
                 xfDataGridViewDtl.Columns["Sex"].HeaderText = "性别";
                 xfDataGridViewDtl.Columns["Fax"].HeaderText = "传真";
-                SetDataGridViewColumn.SetCustomDefColumn(xfDataGridView);
+                SetDataGridViewColumn.SetCustomDefColumn(xfDataGridViewDtl);
 
-                xfDataGridView.SetDGColumnsStyle();
+                xfDataGridViewDtl.SetDGColumnsStyle();
                 xfDataGridViewDtl.Columns["InFactoryCompanyID"].Visible = false;
                 xfDataGridViewDtl.Columns["SysNo"].Visible = false;
                 
