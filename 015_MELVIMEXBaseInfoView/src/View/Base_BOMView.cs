@@ -494,9 +494,9 @@ namespace MELVIMEX.BaseInfo.View.View
             else if (_OP == "MODI")
             {
 
-                // Only zero is rejected here, despite the "greater than 0" message, so negative
-                // quantities pass.
-                if (QConvert.ToDecimal(xfSubQuantity.Text) == 0)
+                // Zero and negative quantities are rejected here, matching the "greater than 0"
+                // message.
+                if (QConvert.ToDecimal(xfSubQuantity.Text) <= 0)
                 {
                     MsgBox.ShowMsgOKInformation("用量比率需大于0！");
                     return;
@@ -545,7 +545,7 @@ namespace MELVIMEX.BaseInfo.View.View
             }
             else if (_OP == "ADD")
             {
-                if (QConvert.ToDecimal(xfSubQuantity.Text) == 0)
+                if (QConvert.ToDecimal(xfSubQuantity.Text) <= 0)
                 {
                     MsgBox.ShowMsgOKInformation("用量比率需大于0！");
                     return;
