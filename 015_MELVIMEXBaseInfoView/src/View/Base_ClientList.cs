@@ -975,7 +975,9 @@ namespace MELVIMEX.BaseInfo.View.View
 
            // Reapplies the search fields to FilterCondition so the export matches the current
            // field values.
-           base.FilterData(GetFilter());
+           string exportFilter = GetFilter();
+           if (exportFilter.EndsWith(" and ")) exportFilter = exportFilter.Substring(0, exportFilter.Length - " and ".Length);
+           base.FilterData(exportFilter);
 
            DataTable dtview = oParentManager.LoadDataExport(FilterCondition);
            MELVIMEX.UI.Win.Common.ExportToExcel.DataTableExportToExcel(dtview, "客户资料");
