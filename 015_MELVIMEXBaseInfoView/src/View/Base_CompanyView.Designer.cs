@@ -141,7 +141,7 @@ namespace MELVIMEX.BaseInfo.View.View
             // xfLblTelpone
             // 
             xfLblTelpone.ForeColor = System.Drawing.SystemColors.ControlText;
-            xfLblTelpone.Location = new System.Drawing.Point(-2, 91);
+            xfLblTelpone.Location = new System.Drawing.Point(252, 67);
             xfLblTelpone.Name = "xfLblTelpone";
             xfLblTelpone.Size = new System.Drawing.Size(74, 19);
             xfLblTelpone.TabIndex = 12;
@@ -151,7 +151,7 @@ namespace MELVIMEX.BaseInfo.View.View
             // xfLblMobile
             // 
             xfLblMobile.ForeColor = System.Drawing.SystemColors.ControlText;
-            xfLblMobile.Location = new System.Drawing.Point(252, 67);
+            xfLblMobile.Location = new System.Drawing.Point(-2, 91);
             xfLblMobile.Name = "xfLblMobile";
             xfLblMobile.Size = new System.Drawing.Size(74, 19);
             xfLblMobile.TabIndex = 51;
