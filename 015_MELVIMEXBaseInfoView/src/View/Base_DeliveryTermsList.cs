@@ -111,7 +111,10 @@ namespace MELVIMEX.BaseInfo.View.View
         {
             // The box-based clauses come before the incoming filter, which must therefore be a
             // complete condition or empty.
-            base.FilterData(GetFilter() + filter);
+            string boxFilter = GetFilter();
+            if (string.IsNullOrEmpty(filter) && boxFilter.EndsWith(" and "))
+                boxFilter = boxFilter.Substring(0, boxFilter.Length - " and ".Length);
+            base.FilterData(boxFilter + filter);
             this.LoadData();
         }
 
