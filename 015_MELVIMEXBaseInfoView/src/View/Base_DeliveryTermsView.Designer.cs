@@ -294,6 +294,7 @@ namespace MELVIMEX.BaseInfo.View.View
             // 
             // xfDateTimePicDoBillDate
             // 
+            this.xfDateTimePicDoBillDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bsBase_DeliveryTerms, "DoBillDate", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.xfDateTimePicDoBillDate.Enabled = false;
             this.xfDateTimePicDoBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.xfDateTimePicDoBillDate.Location = new System.Drawing.Point(301, 124);
