@@ -130,7 +130,7 @@ namespace MELVIMEX.BaseInfo.View.View
                 // The self-parent check compares the internal key InDeptID (bound to the code
                 // box's Tag) with the tree's Key, not the visible department code, so two
                 // departments sharing a code are not caught here.
-                if (QConvert.ToInt32(this.xfTxtBoxDeptID.Tag) == this.xfComBoxTreParentDeptID.Key)
+                if (QConvert.ToInt32(this.xfTxtBoxDeptID.Tag) != 0 && QConvert.ToInt32(this.xfTxtBoxDeptID.Tag) == this.xfComBoxTreParentDeptID.Key)
                 {
                     MessageBox.Show("【上级部门】与【部门名称】不能一致！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     result = false; return result;
