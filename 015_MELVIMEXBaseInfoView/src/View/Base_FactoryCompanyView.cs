@@ -125,7 +125,7 @@ namespace MELVIMEX.BaseInfo.View.View
                 // before the rows are counted; otherwise a just-entered first contact would be
                 // missed.
                 this.Validate();
-                if (!(dtBase_FactoryCompanyDtl.Rows.Count > 0))
+                if (!(dtBase_FactoryCompanyDtl.Select("", "", DataViewRowState.CurrentRows).Length > 0))
                 {
                     MessageBox.Show("【委外企业联系人】不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     blReturn = false;
