@@ -122,7 +122,7 @@ namespace MELVIMEX.BaseInfo.View.View
                 this.Validate();
                
                 // A carrier with no contact rows cannot be saved.
-                if (dtBase_FreightDtl.Rows.Count <= 0)
+                if (dtBase_FreightDtl.Select(null, null, System.Data.DataViewRowState.CurrentRows).Length <= 0)
                 {
                     MessageBox.Show("【物流公司联系人】不能为空！", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     result = false;
