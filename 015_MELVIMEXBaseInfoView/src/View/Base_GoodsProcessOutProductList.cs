@@ -207,9 +207,9 @@ namespace MELVIMEX.BaseInfo.View.View
                 // row's SysNo is 15, the filter becomes "ParentSysNo=15".
                 string filter = string.Format("ParentSysNo={0}",  xfdgGoodsProcessOutProduct.Rows[xfdgGoodsProcessOutProduct.CurrentCell.RowIndex].Cells["SysNo"].Value.ToString());
                 this.dtBase_GoodsProcessNeedMaterials.DefaultView.RowFilter = filter;
-                // The materials grid is rebound to the filtered DefaultView here. From this point
-                // on it no longer goes through bsBase_GoodsProcessNeedMaterials.
-                this.xfdgGoodsProcessNeedMaterials.DataSource = this.dtBase_GoodsProcessNeedMaterials.DefaultView;
+                // The binding source wraps the table's DefaultView, so the materials grid stays on
+                // bsBase_GoodsProcessNeedMaterials and shows the filtered rows.
+                this.xfdgGoodsProcessNeedMaterials.DataSource = this.bsBase_GoodsProcessNeedMaterials;
             }
         }
 
@@ -344,9 +344,9 @@ namespace MELVIMEX.BaseInfo.View.View
         {
             if (rowCopy != null && rowCopy.Length > 0)
             {
-                // Only the materials grid's current row is checked here. When the cell value is
-                // null, the user is asked to pick an output step first and no rows are added.
-                if (xfdgGoodsProcessNeedMaterials.Rows[xfdgGoodsProcessNeedMaterials.CurrentCell.RowIndex].Cells["InWorkOperationID"].Value != null)
+                // The output grid's current row is checked here. When no saved or added output row
+                // is selected, the user is asked to pick an output step first and no rows are added.
+                if (xfdgGoodsProcessOutProduct.CurrentRow != null && !xfdgGoodsProcessOutProduct.CurrentRow.IsNewRow && !string.IsNullOrEmpty(QConvert.ToString(xfdgGoodsProcessOutProduct.CurrentRow.Cells["SysNo"].Value)))
                 {
                     foreach (DataRow r in rowCopy)
                     {
