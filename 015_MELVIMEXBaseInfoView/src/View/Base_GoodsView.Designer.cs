@@ -1163,7 +1163,7 @@ namespace MELVIMEX.BaseInfo.View.View
             0,
             0});
             this.xfNumUpDowBarCodePassDays.Minimum = new decimal(new int[] {
-            1,
+            0,
             0,
             0,
             0});
