@@ -102,9 +102,8 @@ namespace MELVIMEX.BaseInfo.View.View
                 }
 
                 // A new row has a DBNull InRegionID, which is taken to 0 here, and the parent key
-                // also defaults to 0, so this check must run after the name check and relies on 0
-                // meaning "no parent".
-                if (QConvert.ToInt32(xfTxtBoxRegionID.Tag) == this.xfComBoxTreParentRegionID.Key)
+                // also defaults to 0, so the comparison is skipped while the region ID is 0.
+                if (QConvert.ToInt32(xfTxtBoxRegionID.Tag) != 0 && QConvert.ToInt32(xfTxtBoxRegionID.Tag) == this.xfComBoxTreParentRegionID.Key)
                 {
                     MessageBox.Show("【上级地区名称】与【地区名称】不能一致！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     returnValue = false;
