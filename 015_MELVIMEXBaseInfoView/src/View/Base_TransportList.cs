@@ -112,7 +112,8 @@ namespace MELVIMEX.BaseInfo.View.View
 
             // The table is cleared first so a reload replaces the rows instead of appending to
             // them.
-            dsList.Tables[0].Clear();
+            if (dsList.Tables.Count > 0)
+                dsList.Tables[0].Clear();
             Base_TransportControl.LoadData(base.FilterCondition, dsList);
 
             // The grid is rebound only after the table has been refilled.
