@@ -649,8 +649,8 @@ namespace MELVIMEX.BaseInfo.View.View
             // xfComboBox1
             // 
             this.xfComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsBase_User, "Sex", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.xfComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Tag", this.bsBase_User, "Sex", true));
-            this.xfComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bsBase_User, "Sex", true));
+            this.xfComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Tag", this.bsBase_User, "Sex", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.xfComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bsBase_User, "Sex", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.xfComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.bsBase_User, "Sex", true));
             this.xfComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.xfComboBox1.FormattingEnabled = true;
