@@ -205,6 +205,8 @@ namespace MELVIMEX.BaseInfo.View.View
                     // the record is still saved without the new photo. The return value is not
                     // checked.
                     int retval = _Base_UserManager.UpdateUserImage(QConvert.ToInt32(dr["InUserID"]), imagebytes);
+
+                    imagebytes = null;
                 }
             }
         }
