@@ -78,6 +78,7 @@ namespace MELVIMEX.BaseInfo.View
 
         private void timer1_Tick(object sender, System.EventArgs e)
         {
+            this.timer1.Enabled = false;
             this.Hide();
         }
 
