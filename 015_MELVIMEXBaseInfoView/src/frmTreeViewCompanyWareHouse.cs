@@ -23,7 +23,7 @@ namespace MELVIMEX.BaseInfo.View
         private DataTable dtBase_WareHouse = new DataTable();
         private DataRow[] rowCopy;
         /// <summary>
-        /// Tags of checked nodes, both company and warehouse IDs, in check order; read by
+        /// Tags of checked warehouse nodes, in check order; read by
         /// xfButton1_Click.
         /// </summary>
         private System.Collections.ArrayList arry = new System.Collections.ArrayList();
@@ -123,18 +123,21 @@ namespace MELVIMEX.BaseInfo.View
             xfTreeView1.AfterCheck -= new TreeViewEventHandler(xfTreeView1_AfterCheck);
            
             // Only leaf warehouses (those with no row naming them as ParentWareHouseID) are added
-            // here; the unconditional add below then adds the same tag again, so arry can hold
-            // duplicates, and Remove drops one copy per call.
+            // here; the add below then adds the same tag again for any warehouse node, so arry can hold
+            // duplicates, and an uncheck removes every copy.
             DataRow[] rows = dtBase_WareHouse.Select(string.Format("ParentWareHouseID={0}", QConvert.ToInt32(e.Node.Tag)));
-            if (rows == null || rows.Length <= 0)
+            if (e.Node.Name != "Company" && (rows == null || rows.Length <= 0))
             {
                 if (e.Node.Checked) arry.Add(e.Node.Tag);
-                else arry.Remove(e.Node.Tag);
+                else while (arry.Contains(e.Node.Tag)) arry.Remove(e.Node.Tag);
             }
             if (e.Node.Nodes != null && e.Node.Nodes.Count > 0)
                 CheckOrCanceCheckNode(e.Node.Nodes,e.Node.Checked);
-            if (e.Node.Checked) arry.Add(e.Node.Tag);
-            else arry.Remove(e.Node.Tag);
+            if (e.Node.Name != "Company")
+            {
+                if (e.Node.Checked) arry.Add(e.Node.Tag);
+                else while (arry.Contains(e.Node.Tag)) arry.Remove(e.Node.Tag);
+            }
 
             xfTreeView1.AfterCheck += new TreeViewEventHandler(xfTreeView1_AfterCheck);
         }
@@ -149,7 +152,7 @@ namespace MELVIMEX.BaseInfo.View
                 if (rows == null || rows.Length <= 0)
                 {
                     if (isChecked) arry.Add(node.Tag);
-                    else arry.Remove(node.Tag);
+                    else while (arry.Contains(node.Tag)) arry.Remove(node.Tag);
                 }
                 if (node.Nodes != null && node.Nodes.Count > 0)
                     CheckOrCanceCheckNode(node.Nodes,isChecked);           
@@ -164,11 +167,10 @@ namespace MELVIMEX.BaseInfo.View
                 inWareHouseID += value + ",";
             }
             // Drops the trailing comma: tags 3 and 7 give "3,7". With nothing checked the string
-            // is empty and the IN filter is "InWareHouseID in()".
+            // is empty and no rows are selected.
             if (inWareHouseID.EndsWith(",")) inWareHouseID = inWareHouseID.Substring(0, inWareHouseID.Length - 1);
-            // Company tags in arry also match here if a warehouse shares that number, since both
-            // kinds of ID go into the same list.
-            rowCopy = dtBase_WareHouse.Select(string.Format("InWareHouseID in({0})",inWareHouseID));
+            // Only warehouse tags go into arry, so each matches its own warehouse row.
+            rowCopy = inWareHouseID.Length == 0 ? new DataRow[0] : dtBase_WareHouse.Select(string.Format("InWareHouseID in({0})",inWareHouseID));
             this.DialogResult = DialogResult.OK;
         }
 
