@@ -320,7 +320,7 @@ namespace MELVIMEX.CG.Logic
                 return true;
             // Only modified rows trigger the check. Added or deleted lines alone never cause a
             // reload.
-            if (this.Record.GetChanges(DataRowState.Modified) != null)
+            if (this.Record.DataSet.GetChanges(DataRowState.Modified) != null)
             {
                 // Clone copies the schema only, so the fresh database rows load into empty tables
                 // without touching the user's data.
