@@ -329,6 +329,9 @@ namespace MELVIMEX.CG.Logic
                 return 0;
             }
 
+            // Snapshot of the user's edits, with row states, taken before anything is written.
+            DataSet dsSnapshot = base.Record.DataSet.Copy();
+
             try
             {
                 base.BeginTransaction();
@@ -370,17 +373,18 @@ namespace MELVIMEX.CG.Logic
 
                 base.Commit();
 
-                // AcceptChanges runs only after Commit, so row states stay Added/Modified if the
-                // commit throws and RejectChanges below can restore them.
+                // AcceptChanges runs only after Commit, so if the commit throws the snapshot
+                // below can restore the unsaved row states.
                 base.Record.DataSet.AcceptChanges();
 
                 return returnResult;
             }
             catch (Exception ex)
             {
-                // RejectChanges also undoes the SysNo and key values stamped above, so a retry
-                // starts from the user's original edits.
-                base.Record.DataSet.RejectChanges();
+                // Restoring the snapshot also undoes the SysNo and key values stamped above, so a
+                // retry starts from the user's original edits.
+                base.Record.DataSet.Clear();
+                base.Record.DataSet.Merge(dsSnapshot);
 
                 base.Rollback();
 
