@@ -347,8 +347,8 @@ namespace MELVIMEX.CG.View.View
                     return isAllowContinue;
                 }
 
-                // This check reads the key from one control and the text from another.
-                if (ucBillDeptUserDate1.xfTxtBtnDoBillUser.Key == 0 || ucBillDeptUserDate1.xfTxtBtnInUserID.Text.Trim().Length == 0)
+                // This check reads the key and the text from the salesperson control.
+                if (ucBillDeptUserDate1.xfTxtBtnInUserID.Key == 0 || ucBillDeptUserDate1.xfTxtBtnInUserID.Text.Trim().Length == 0)
                 {
                     MsgBox.ShowMsgOKInformation("【业务员】不能为空！");
                     isAllowContinue = false;
