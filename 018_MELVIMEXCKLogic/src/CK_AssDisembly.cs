@@ -88,7 +88,7 @@ Where CK_AssDisemblyDtl.InAssDisemblyID = @InAssDisemblyID select CK_AssDisembly
             // Barcode rows are found through their parent detail rows, so they are physically
             // deleted first, while the detail rows still match the bill. Detail rows, the header
             // and the approval rows are then only flagged with Dr=1.
-            base.DeleteByInObjectID(@"Delete CK_AssDisemblyBarCode from CK_AssDisemblyBarCode Inner Join CK_AssDisemblyDtl On CK_AssDisemblyDtl.SysNo = CK_AssDisemblyBarCode.ParentSysNo
+            rowsAffected = base.DeleteByInObjectID(@"Delete CK_AssDisemblyBarCode from CK_AssDisemblyBarCode Inner Join CK_AssDisemblyDtl On CK_AssDisemblyDtl.SysNo = CK_AssDisemblyBarCode.ParentSysNo
 Where CK_AssDisemblyDtl.InAssDisemblyID = @InAssDisemblyID update CK_AssDisemblyDtl  set Dr=1   from CK_AssDisemblyDtl inner join CK_AssDisembly on CK_AssDisemblyDtl.InAssDisemblyID = CK_AssDisembly.InAssDisemblyID where  CK_AssDisembly.InAssDisemblyID = @InAssDisemblyID update CK_AssDisembly  set Dr=1   where InAssDisemblyID = @InAssDisemblyID update Sys_Ratify set Dr=1 where TableName='CK_AssDisembly' and KeyColumnName='InAssDisemblyID' and KeyColumnValue=@InAssDisemblyID", inObjectIDValue);
             return rowsAffected;
         }
@@ -172,7 +172,7 @@ Where CK_AssDisemblyDtl.InAssDisemblyID = @InAssDisemblyID update CK_AssDisembly
         /// <param name="inObjectIDValue">拆装单据ID</param>
         public int DeleteAssDisemblyDtlAndBarCode(int sysNo, int inGoodsID, int inObjectIDValue)
         {
-            return base.DeleteByInObjectID("update CK_AssDisemblyDtl  set Dr=1   from CK_AssDisemblyDtl inner join CK_AssDisembly on CK_AssDisemblyDtl.InAssDisemblyID = CK_AssDisembly.InAssDisemblyID where  CK_AssDisembly.InAssDisemblyID = @InAssDisemblyID Delete CK_AssDisemblyBarCode from CK_AssDisemblyBarCode Inner Join CK_AssDisemblyDtl On CK_AssDisemblyDtl.SysNo = CK_AssDisemblyBarCode.ParentSysNo"
+            return base.DeleteByInObjectID("update CK_AssDisemblyDtl  set Dr=1   from CK_AssDisemblyDtl inner join CK_AssDisembly on CK_AssDisemblyDtl.InAssDisemblyID = CK_AssDisembly.InAssDisemblyID where  CK_AssDisembly.InAssDisemblyID = @InAssDisemblyID and CK_AssDisemblyDtl.SysNo=" + sysNo + " and CK_AssDisemblyDtl.InGoodsID=" + inGoodsID + " Delete CK_AssDisemblyBarCode from CK_AssDisemblyBarCode Inner Join CK_AssDisemblyDtl On CK_AssDisemblyDtl.SysNo = CK_AssDisemblyBarCode.ParentSysNo"
                + " Where CK_AssDisemblyDtl.InAssDisemblyID = @InAssDisemblyID and CK_AssDisemblyDtl.InGoodsID="
                + inGoodsID + "and ParentSysNo=" + sysNo, MELVIMEX.SolveZa.QConvert.ToInt32(inObjectIDValue));
         }
