@@ -234,9 +234,8 @@ namespace MELVIMEX.CK.Logic
 				// Each copied detail row gets a fresh SysNo so it does not collide with the source
 				// rows.
 				drNew["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_PlanInDtl");
-				// The foreign key is filled from the bill-number rule for CK_PlanInDtl, not copied
-				// directly from dr["InPlanInID"].
-				drNew["InPlanInID"] = Sys_BillIDRuleManager.GetBillIDValue("CK_PlanInDtl",dr["InPlanInID"]) ;
+				// The foreign key is copied directly from the new header's dr["InPlanInID"].
+				drNew["InPlanInID"] = dr["InPlanInID"] ;
 				dsCK_PlanIn.Tables["CK_PlanInDtl"].Rows.Add(drNew);
 				this.LowerLever["CK_PlanInDtl"].Record = dsCK_PlanIn.Tables["CK_PlanInDtl"];
 			}
