@@ -247,7 +247,7 @@ namespace MELVIMEX.CK.Logic
         {
             int deleteCount = 0;
 
-            base.DeleteByInObjectID(DELETE_BY_INBillID, inObjectIDValue);
+            deleteCount = base.DeleteByInObjectID(DELETE_BY_INBillID, inObjectIDValue);
 
             return deleteCount;
         }
