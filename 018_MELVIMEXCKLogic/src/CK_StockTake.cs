@@ -6,6 +6,7 @@ namespace MELVIMEX.CK.Logic
     using MELVIMEX.SolveZa;
     using System;
     using System.Data;
+    using System.Data.Common;
 
     /// <summary>
     /// Stock-take bill header. It is the top of a three-level chain: header, then CK_StockTakeDtl,
@@ -112,12 +113,12 @@ namespace MELVIMEX.CK.Logic
         }
 
         /// <summary>
-        /// The first statement soft-deletes every detail row of the bill, not only sysNo. The
+        /// The first statement soft-deletes only the detail row sysNo of the bill. The
         /// barcode delete is then the one narrowed by goods and row.
         /// </summary>
         public int DeleteStockTakeDtlAndBarCode(int sysNo, int inGoodsID, int inObjectIDValue)
         {
-            string sql = "update CK_StockTakeDtl  set Dr=1   from CK_StockTakeDtl inner join CK_StockTake on CK_StockTakeDtl.InStockTakeID = CK_StockTake.InStockTakeID where  CK_StockTake.InStockTakeID = @InStockTakeID Delete CK_StockTakeBarCode from CK_StockTakeBarCode Inner Join CK_StockTakeDtl On CK_StockTakeDtl.SysNo = CK_StockTakeBarCode.ParentSysNo Where CK_StockTakeDtl.InStockTakeID = @InStockTakeID and CK_StockTakeDtl.InGoodsID=" + inGoodsID + "and ParentSysNo=" + sysNo;
+            string sql = "update CK_StockTakeDtl  set Dr=1   from CK_StockTakeDtl inner join CK_StockTake on CK_StockTakeDtl.InStockTakeID = CK_StockTake.InStockTakeID where  CK_StockTake.InStockTakeID = @InStockTakeID and CK_StockTakeDtl.SysNo=" + sysNo + " Delete CK_StockTakeBarCode from CK_StockTakeBarCode Inner Join CK_StockTakeDtl On CK_StockTakeDtl.SysNo = CK_StockTakeBarCode.ParentSysNo Where CK_StockTakeDtl.InStockTakeID = @InStockTakeID and CK_StockTakeDtl.InGoodsID=" + inGoodsID + "and ParentSysNo=" + sysNo;
             return base.DeleteByInObjectID(sql, QConvert.ToInt32(inObjectIDValue));
         }
 
@@ -314,21 +315,20 @@ namespace MELVIMEX.CK.Logic
         /// </summary>
         public void UpdateGoodsStock(int inStockTakeID, bool isRatify)
         {
-            base.DataAccess.BeginTransaction();
+            DbTransaction transaction = base.DataAccess.BeginTransaction();
             try
             {
-                // The procedures run on a new data-access object from DALFactory, not on
-                // base.DataAccess, whose transaction was started above.
-                IDataAccess dataAccess = DALFactory.GetDataAccess();
-                dataAccess.GetDataTableByProc("[proc_CK_StockTakeStockWhile]", new object[] { inStockTakeID, isRatify });
-                if (isRatify)
+                // The procedures run on the connection of the transaction started above, so a
+                // failure of the barcode procedure also undoes the stock change.
+                foreach (DbCommand command in new DbCommand[] {
+                    base.DataAccess.GetDatabase.GetStoredProcCommand("[proc_CK_StockTakeStockWhile]", inStockTakeID, isRatify),
+                    base.DataAccess.GetDatabase.GetStoredProcCommand("proc_CK_StockTakeBarCode", inStockTakeID, isRatify ? 1 : 0) })
                 {
-                    dataAccess.GetDataTableByProc("proc_CK_StockTakeBarCode", new object[] { inStockTakeID, 1 });
+                    command.Connection = transaction.Connection;
+                    command.Transaction = transaction;
+                    command.ExecuteNonQuery();
                 }
-                else
-                {
-                    dataAccess.GetDataTableByProc("proc_CK_StockTakeBarCode", new object[] { inStockTakeID, 0 });
-                }
+                base.DataAccess.Commit();
             }
             catch (Exception)
             {
