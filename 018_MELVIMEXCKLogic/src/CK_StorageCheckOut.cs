@@ -245,9 +245,8 @@ namespace MELVIMEX.CK.Logic
 				// Each copied line gets a new SysNo so that it does not collide with the source
 				// lines.
 				drn["SysNo"] = (int)Sys_BillInIDValueManager.GetBillInIDValue("CK_StorageCheckOutDtl");
-				// This stores the rule-generated bill number for the new header's key into the
-				// line's InStorageCheckOutID.
-				drn["InStorageCheckOutID"] = Sys_BillIDRuleManager.GetBillIDValue("CK_StorageCheckOutDtl", dr["InStorageCheckOutID"]);
+				// This stores the new header's key into the line's InStorageCheckOutID.
+				drn["InStorageCheckOutID"] = dr["InStorageCheckOutID"];
 
 				dsCK_StorageCheckOut.Tables["CK_StorageCheckOutDtl"].Rows.Add(drn);
 				// This is set inside the loop, so when the source has no detail lines the lower
@@ -271,6 +270,9 @@ namespace MELVIMEX.CK.Logic
 			if (Record == null) return 0;
 			if (Record.Rows == null) return 0;
 
+			// The user's edits with their row states, put back if the save fails: the adapter has
+			// already accepted the rows it wrote before the failure.
+			DataSet dsBeforeSave = Record.DataSet.Copy();
 			try
 			{
 				BeginTransaction();
@@ -312,7 +314,8 @@ namespace MELVIMEX.CK.Logic
 			}
 			catch (Exception er)
 			{
-				Record.DataSet.RejectChanges();
+				Record.DataSet.Clear();
+				Record.DataSet.Merge(dsBeforeSave);
 				Rollback();
 				throw (er);
 			}
