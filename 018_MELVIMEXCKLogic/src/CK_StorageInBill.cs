@@ -160,7 +160,7 @@ namespace MELVIMEX.CK.Logic
 				}
 				// Each copied line gets a new SysNo here, so SaveBill will not assign another.
 				rowDtlNew["SysNo"]=Sys_BillInIDValueManager.GetBillInIDValue("CK_StorageInBillDtl");
-				rowDtlNew["InStorageInBillID"]=Sys_BillIDRuleManager.GetBillIDValue("CK_StorageInBillDtl",rowNew["InStorageInBillID"]);
+				rowDtlNew["InStorageInBillID"]=rowNew["InStorageInBillID"];
 				dsCK_StorageInBill.Tables["CK_StorageInBillDtl"].Rows.Add(rowDtlNew);
 				base.LowerLever["CK_StorageInBillDtl"].Record=dsCK_StorageInBill.Tables["CK_StorageInBillDtl"];
 			}
@@ -327,6 +327,7 @@ namespace MELVIMEX.CK.Logic
 				// and the isRatify flag. On failure the transaction is rolled back and the error
 				// rethrown.
 				dt=MyDataAccess.GetDataTableByProc("proc_CKStorageInBillStock",new object[]{inStorageInBillID,isRatify});
+				DataAccess.Commit();
 
 			}
 			catch(Exception)
@@ -424,6 +425,7 @@ namespace MELVIMEX.CK.Logic
 				// identified by SysNo. On failure the transaction is rolled back and the error
 				// rethrown.
 				DataAccess.GetDataTableByProc("[proc_AdjustPriceAndQuantity]",new object[]{sysNo,updateQuantity,updatePrice});
+				DataAccess.Commit();
 			}
 			catch(Exception)
 			{
@@ -650,9 +652,9 @@ namespace MELVIMEX.CK.Logic
 		/// <returns></returns>
 		public int DeleteStorageBillDtlAndBarCode(int sysNo,int inGoodsID,int inObjectIDValue)
 		{
-			// The Dr=1 update covers every detail line of the bill. The goods and SysNo filter
-			// applies only to the barcode delete that follows.
-			return base.DeleteByInObjectID("update CK_StorageInBillDtl  set Dr=1  from CK_StorageInBillDtl inner join CK_StorageInBill on CK_StorageInBillDtl.InStorageInBillID = CK_StorageInBill.InStorageInBillID where  CK_StorageInBill.InStorageInBillID = @InStorageInBillID "+
+			// The Dr=1 update covers only the detail line with the given SysNo and goods. The
+			// same filter applies to the barcode delete that follows.
+			return base.DeleteByInObjectID("update CK_StorageInBillDtl  set Dr=1  from CK_StorageInBillDtl inner join CK_StorageInBill on CK_StorageInBillDtl.InStorageInBillID = CK_StorageInBill.InStorageInBillID where  CK_StorageInBill.InStorageInBillID = @InStorageInBillID and CK_StorageInBillDtl.SysNo="+sysNo+" and CK_StorageInBillDtl.InGoodsID="+inGoodsID+" "+
 				"Delete CK_StorageInBillBarCode from CK_StorageInBillBarCode "+
 				"Inner Join CK_StorageInBillDtl On CK_StorageInBillDtl.SysNo = CK_StorageInBillBarCode.ParentSysNo "+
 				"Where CK_StorageInBillDtl.InStorageInBillID = @InStorageInBillID "+
