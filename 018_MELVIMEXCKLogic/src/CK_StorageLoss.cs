@@ -248,10 +248,7 @@ namespace MELVIMEX.CK.Logic
                 // Each copied line gets a fresh SysNo so it does not collide with the source
                 // bill's lines.
                 drDtlCopy["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StorageLossDtl");
-                drDtlCopy["InStorageLossID"] = Sys_BillIDRuleManager.GetBillIDValue(
-                    "CK_StorageLossDtl",
-                    drNew["InStorageLossID"]
-                    );
+                drDtlCopy["InStorageLossID"] = drNew["InStorageLossID"];
                 dsCK_StorageLoss.Tables["CK_StorageLossDtl"].Rows.Add(drDtlCopy);
                 // Repointed on every pass; with no source lines it is never set here, and SaveBill
                 // falls back to the DataSet's detail table.
