@@ -174,7 +174,7 @@ Where CK_StorageOutBillDtl.InStorageOutBillID = @InStorageOutBillID";
 
             foreach (object key in deleteBill)
             {
-                DataAccess.ExecuteProc("proc_CKStorageAvailableStockInOutDelete", new object[] { QConvert.ToInt32(key), "CK_StorageInBill" });
+                DataAccess.ExecuteProc("proc_CKStorageAvailableStockInOutDelete", new object[] { QConvert.ToInt32(key), TABLENAME });
                 result += this.DeleteByInObjectID(@"Delete CK_StorageOutBillBarCode from CK_StorageOutBillBarCode Inner Join CK_StorageOutBillDtl On CK_StorageOutBillDtl.SysNo = CK_StorageOutBillBarCode.ParentSysNo Where CK_StorageOutBillDtl.InStorageOutBillID = @InStorageOutBillID
                 update CK_StorageOutBillDtl  set Dr=1  from CK_StorageOutBillDtl inner join CK_StorageOutBill on CK_StorageOutBillDtl.InStorageOutBillID = CK_StorageOutBill.InStorageOutBillID where  CK_StorageOutBill.InStorageOutBillID = @InStorageOutBillID
                 update CK_StorageOutBill  set Dr=1  where InStorageOutBillID = @InStorageOutBillID
@@ -216,8 +216,8 @@ Where CK_StorageOutBillDtl.InStorageOutBillID = @InStorageOutBillID";
             // The goods ID and SysNo are put straight into the SQL text. Both are ints, so only
             // digits end up in the statement.
             string strSql = @"
-                update CK_StorageOutBillDtl  set Dr=1  from CK_StorageOutBillDtl inner join CK_StorageOutBill on CK_StorageOutBillDtl.InStorageOutBillID = CK_StorageOutBill.InStorageOutBillID where  CK_StorageOutBill.InStorageOutBillID = @InStorageOutBillID
-                Delete CK_StorageOutBillBarCode from CK_StorageOutBillBarCode Inner Join CK_StorageOutBillDtl On CK_StorageOutBillDtl.SysNo = CK_StorageOutBillBarCode.ParentSysNo Where CK_StorageOutBillDtl.InStorageOutBillID = @InStorageOutBillID and CK_StorageOutBillDtl.InGoodsID=" + inGoodsID + "and ParentSysNo=" + sysNo;
+                update CK_StorageOutBillDtl  set Dr=1  from CK_StorageOutBillDtl inner join CK_StorageOutBill on CK_StorageOutBillDtl.InStorageOutBillID = CK_StorageOutBill.InStorageOutBillID where  CK_StorageOutBill.InStorageOutBillID = @InStorageOutBillID and CK_StorageOutBillDtl.SysNo=" + sysNo + " and CK_StorageOutBillDtl.InGoodsID=" + inGoodsID + @"
+                Delete CK_StorageOutBillBarCode from CK_StorageOutBillBarCode Inner Join CK_StorageOutBillDtl On CK_StorageOutBillDtl.SysNo = CK_StorageOutBillBarCode.ParentSysNo Where CK_StorageOutBillDtl.InStorageOutBillID = @InStorageOutBillID and CK_StorageOutBillDtl.InGoodsID=" + inGoodsID + " and ParentSysNo=" + sysNo;
 
             return base.DeleteByInObjectID(strSql, (QConvert.ToInt32(inObjectIDValue)));
         }
