@@ -270,7 +270,7 @@ namespace MELVIMEX.CK.Logic
 			return base.DeleteByInObjectID(@"update CK_TransferDtl " 
 				+" set Dr=1 "
 				+"  from CK_TransferDtl inner join CK_Transfer on CK_TransferDtl.InTransferID = CK_Transfer.InTransferID" 
-				+"  where  CK_Transfer.InTransferID = @InTransferID"+
+				+"  where  CK_Transfer.InTransferID = @InTransferID and CK_TransferDtl.SysNo="+sysNo+
 				" Delete CK_TransferBarCode "+
 				" from CK_TransferBarCode "+
 				" Inner Join CK_TransferDtl On CK_TransferDtl.SysNo = CK_TransferBarCode.ParentSysNo "+
@@ -438,7 +438,7 @@ namespace MELVIMEX.CK.Logic
 				// 行ID
 				newRow["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_TransferDtl");		
 				// 调拨单ID
-				newRow["InTransferID"] = Sys_BillIDRuleManager.GetBillIDValue("CK_TransferDtl", newDAMS001["InTransferID"]);		
+				newRow["InTransferID"] = newDAMS001["InTransferID"];		
 
 				dsCK_Transfer.Tables["CK_TransferDtl"].Rows.Add(newRow);					
 
@@ -611,6 +611,7 @@ namespace MELVIMEX.CK.Logic
 				// The stored procedure gets the bill id and the approve flag in this order.
 				// Rollback happens only when it throws.
 				DataAccess.ExecuteProc("proc_CK_TransferToInAndOutStorage", new object[] {inTransferID,isRatify});	
+				DataAccess.Commit();
 				
 			}
 			catch(Exception)
