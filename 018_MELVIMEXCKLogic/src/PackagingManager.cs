@@ -89,7 +89,7 @@ namespace MELVIMEX.CK.Logic
         public DataTable GetPackagingData()
         {
             IDataAccess dataAccess = DALFactory.GetDataAccess();
-            return dataAccess.GetDataTableBySQL("SELECT InPackagingID,PackagingID,PackagingLayer,StartDate,EndDate, L12, L23, L34, L45 FROM Packaging ORDER BY PackagingID");
+            return dataAccess.GetDataTableBySQL("SELECT InPackagingID,PackagingID,PackagingLayer,StartDate,EndDate, L12, L23, L34, L45 FROM Packaging Where isNull(Dr,0)=0 ORDER BY PackagingID");
         }
 
         public DataTable GetPackagingData(int inPackagingID)
