@@ -94,9 +94,10 @@ namespace MELVIMEX.CK.View
                 }
             }
             #endregion
-            // Quantity goes into VirtualQuantity, not Quantity; the totals further down read
-            // newRow["Quantity"], which this method never sets.
+            // Quantity goes into both VirtualQuantity and Quantity; the totals further down read
+            // newRow["Quantity"].
             newRow["VirtualQuantity"] = quantity;
+            newRow["Quantity"] = quantity;
             if (row.Table.Columns.Contains("Price"))
             {
                 newRow["Price"] = row["Price"];
