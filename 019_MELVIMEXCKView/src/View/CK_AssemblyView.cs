@@ -141,8 +141,8 @@ namespace MELVIMEX.CK.View.View {
         /// BOM版本对BOM子件数据赋值
         /// </summary>
         private void xfComBoxBOMVersions_SelectedIndexChanged(object sender, EventArgs e) {
-            // Every version change rebuilds the component list from scratch; NeedQty is left empty
-            // until the order quantity text changes again or a sales order is picked.
+            // Every version change rebuilds the component list from scratch; NeedQty is filled
+            // from the current order quantity.
             dtCK_AssDisemblyDtl.Rows.Clear();
 
             decimal curCanAssemblyQty = 0;
@@ -174,6 +174,7 @@ namespace MELVIMEX.CK.View.View {
                     newRow["InUnitID"] = dr["InUnitID"];
                     newRow["UnitName"] = dr["UnitName"];
                     newRow["Rate"] = QConvert.ToDecimal(dr["Quantity"]);
+                    newRow["NeedQty"] = (QConvert.ToDecimal(xfQuantity.Text) * QConvert.ToDecimal(dr["Quantity"]));
                     newRow["Price"] = dr["PurchasePrice"];
                     newRow["StockAmount"] = dr["StockAmount"];
                     newRow["CanAssemblyQty"] = dr["CanAssemblyQty"];
@@ -415,7 +416,9 @@ namespace MELVIMEX.CK.View.View {
                 DataTable dt = _Base_GoodsManager.GetWareHouseInfo(xfTxtBtnInGoodsID.Key);
 
                 if (Base_CompanyManager.JudgeIsGroupUser())
-                    xfTxtBtnInWareHouseID.Key = QConvert.ToInt32(dt.Rows[0]["InWareHouseID"]);
+                {
+                    if (dt.Rows.Count > 0) xfTxtBtnInWareHouseID.Key = QConvert.ToInt32(dt.Rows[0]["InWareHouseID"]);
+                }
                 else
                 {
                     Base_WareHouseManager objBase_WareHouseManager = new Base_WareHouseManager();
