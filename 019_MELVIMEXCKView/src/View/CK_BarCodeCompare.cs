@@ -262,6 +262,7 @@ namespace MELVIMEX.CK.View.View
 
                 //初始化model
                 XFDataGridView dgvData = new XFDataGridView();
+                dgvData.BindingContext = this.BindingContext;
                 dgvData.DataSource = dt;
                 ExportToExcel.DataGridViewExportToExcel(dgvData, "条码");
 
