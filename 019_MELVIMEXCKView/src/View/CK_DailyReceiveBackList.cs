@@ -261,7 +261,7 @@ namespace MELVIMEX.CK.View.View
             // dbo.FormatDate so the time of day does not affect the match.
             if (((System.Windows.Forms.DateTimePicker)this.ucBillDefItems1.xfDTPMUserDefDateTime).Checked)
             {
-                filter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                filter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }
