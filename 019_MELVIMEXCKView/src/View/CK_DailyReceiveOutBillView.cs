@@ -283,8 +283,8 @@ namespace MELVIMEX.CK.View.View
             this.ucBillDefItems1.xfDTPMUserDefDateTime.Text = QConvert.ToString(rowMainCopy[0]["MUserDefDateTime"]);
             //单据关联对象
             BillRelObject billRelObject = new BillRelObject();
-            // Every copied line is linked to the first selected requisition header, even when
-            // lines from several requisitions are chosen.
+            // The bill header is linked to the first selected requisition. Each copied line is
+            // linked to its own requisition below.
             billRelObject.InObjectIDValue = QConvert.ToInt32(rowMainCopy[0]["InDailyReceiveID"]);//关联对象的ID值
             billRelObject.ObjectIDValue = QConvert.ToString(rowMainCopy[0]["DailyReceiveID"]);
             billRelObject.ObjectTableName = "CK_DailyReceive";
@@ -308,7 +308,19 @@ namespace MELVIMEX.CK.View.View
                 { 
                     // Only the remaining open quantity is issued, not the requisition's full
                     // quantity.
-                    StorageOutBillDtl(row, QConvert.ToDecimal(row["NoFinishQuantity"]), billRelObject);
+                    BillRelObject lineRelObject = billRelObject;
+                    foreach (DataRow mainRow in rowMainCopy)
+                    {
+                        if (QConvert.ToString(mainRow["DailyReceiveID"]).Equals(QConvert.ToString(row["DailyReceiveID"])))
+                        {
+                            lineRelObject = new BillRelObject();
+                            lineRelObject.InObjectIDValue = QConvert.ToInt32(mainRow["InDailyReceiveID"]);
+                            lineRelObject.ObjectIDValue = QConvert.ToString(mainRow["DailyReceiveID"]);
+                            lineRelObject.ObjectTableName = "CK_DailyReceive";
+                            break;
+                        }
+                    }
+                    StorageOutBillDtl(row, QConvert.ToDecimal(row["NoFinishQuantity"]), lineRelObject);
                 }
             }
             // Removes blank grid rows without goods that the added lines may leave behind.
