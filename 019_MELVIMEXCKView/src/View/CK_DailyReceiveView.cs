@@ -1426,6 +1426,7 @@ namespace MELVIMEX.CK.View.View
             // ToolStripControlsEnabledVisible later sets it again from the operation type.
             xfdgCK_DailyReceiveDtl.AllowUserToDeleteRows = true;       
             this.xfdgCK_DailyReceiveDtl.CellButtonClick += new EventHandler(xfdgCK_DailyReceiveDtl_CellButtonClick);
+            this.xfdgCK_DailyReceiveDtl.UserDeletingRow += new DataGridViewRowCancelEventHandler(xfdgCK_DailyReceiveDtl_UserDeletingRowComplete);
         }
 
         /// <summary>
