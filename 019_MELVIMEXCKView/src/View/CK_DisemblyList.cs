@@ -74,12 +74,13 @@ namespace MELVIMEX.CK.View.View
 
             // Joins the bill-type clause with " and " when a filter already exists. Otherwise the
             // clause becomes the whole filter.
-            if (this.FilterCondition.Length > 0)
-                this.FilterCondition += " and  CK_AssDisembly.InBillTypeID=" + InBillTypeID + " ";
+            string filter = this.FilterCondition;
+            if (filter.Trim().Length > 0)
+                filter += " and  CK_AssDisembly.InBillTypeID=" + InBillTypeID + " ";
             else
-                this.FilterCondition = " CK_AssDisembly.InBillTypeID=" + InBillTypeID + " ";
+                filter = " CK_AssDisembly.InBillTypeID=" + InBillTypeID + " ";
 
-            CK_AssDisemblyControl.LoadData(this.FilterCondition, dsList, this.InCossCompanyID);
+            CK_AssDisemblyControl.LoadData(filter, dsList, this.InCossCompanyID);
             this.ListDataSource = dsList.Tables[0];
         }
         /// <summary>
