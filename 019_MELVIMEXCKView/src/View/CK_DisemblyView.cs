@@ -2865,6 +2865,11 @@ namespace MELVIMEX.CK.View.View
                 {
                     // SelectedValue is null unless an Excel file has been chosen and its sheets
                     // loaded.
+                    if (comBoxTableName.SelectedValue == null)
+                    {
+                        MessageBox.Show("请选择你要导入数据的文件", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
                     ReadExcelBarCode(this.xfTxtBoxFilePath.Text.Trim(), comBoxTableName.SelectedValue.ToString());
                 }
 
