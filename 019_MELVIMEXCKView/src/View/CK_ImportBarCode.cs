@@ -694,8 +694,8 @@ namespace MELVIMEX.CK.View.View
                 // initial receipt and no sales issue.
                 if ((inPurEntStoID <= 0 && inManEntStoID <= 0 && inStartWareHouseID <= 0))
                 {
-                    // Yes returns 0, which the callers treat as skipping this row; No returns -1,
-                    // which stops the rows of this barcode.
+                    // The answer is mapped at the end of the method: Yes gives -1, which stops the
+                    // rows of this barcode; No gives 0, which the callers treat as skipping this row.
                     if (MsgBox.ShowMsgYesNoAsterisk("条码【" + barCodeValue + "】还未入库，不能进行【" + BillTypeName + "】操作，是否结束导入？") == DialogResult.Yes)
                         _Result = 0;
                     else _Result = -1;
@@ -824,6 +824,8 @@ namespace MELVIMEX.CK.View.View
                 }
             }
             #endregion
+            if (_Result != 1)
+                _Result = _Result == 0 ? -1 : 0;
             return _Result;
         }
 
