@@ -345,10 +345,9 @@ namespace MELVIMEX.CK.View.View
             foreach (DataRow dr in dtBarCode.Rows)
             {
                 DataRow row = dsBarCode.Tables[2].NewRow();
-                // Codes that belong to the bill being edited (a non-zero InBillID on the device,
-                // or the same number) are relabelled with _StorageBillID. Every other code keeps
-                // its collector bill number.
-                row["CQQBillID"] = (_inBillID != 0 || cQQBillID.Equals(_StorageBillID)) ? _StorageBillID : cQQBillID;
+                // Every code keeps its collector bill number, which is what the import filters
+                // on through the combo's selected bill.
+                row["CQQBillID"] = cQQBillID;
                 row["BarCode"] = QConvert.ToString(dr["BarCodeValue"]);
                 row["Quantity"] = QConvert.ToInt32(dr["Qty"]);
                 row["InWareHouseID"] = QConvert.ToInt32(dr["InWareHouseID"]);
@@ -414,6 +413,8 @@ namespace MELVIMEX.CK.View.View
             // by the catch below.
             if (filePath == "") return;
 
+            dsBarCode.Tables[1].Rows.Clear();
+            dsBarCode.Tables[2].Rows.Clear();
             string[] strArray = new string[] { };
 
             try
@@ -705,8 +706,8 @@ namespace MELVIMEX.CK.View.View
             string barCodeValue = "";
             int i = 0;
             int InID = 0;
-            // drBarCode is declared outside the loop and is not reset per row. Later rows can
-            // reuse an earlier row's value when deciding whether to apply conversionRatio.
+            // drBarCode is declared outside the loop and is reset for each row, so only a
+            // unit-barcode match applies conversionRatio.
             DataRow[] dr = null;
             DataRow[] drGoods = null;
             DataRow[] drBarCode = null;
@@ -718,6 +719,7 @@ namespace MELVIMEX.CK.View.View
             {
                 i++;
                 barCodeValue = brow["BarCode"].ToString();
+                drBarCode = null;
                 this.Invoke(show, new object[] { 0, dsSource.Tables[1].Rows.Count, i, "【" + i + "/" + dsSource.Tables[1].Rows.Count + "】，" + barCodeValue });
                 decimal Quantity = QConvert.ToDecimal(brow["Quantity"]);
                 // Zero-quantity lines are skipped entirely: no lookup, no prompt.
@@ -932,6 +934,7 @@ namespace MELVIMEX.CK.View.View
             {
                 i++;
                 barCodeValue = brow["BarCode"].ToString();
+                drBarCode = null;
                 this.Invoke(show, new object[] { 0, drpackbarcode.Length, i, "【" + i + "/" + drpackbarcode.Length + "】，" + barCodeValue });
                 decimal Quantity = QConvert.ToDecimal(brow["Quantity"]);
                 if (Quantity != QConvert.ToDecimal(0))
@@ -1004,8 +1007,8 @@ namespace MELVIMEX.CK.View.View
                         row["InUnitID"] = drGoods[0]["InUnitID"];
                         row["UnitName"] = drGoods[0]["UnitName"];
                         row["BarCode"] = drGoods[0]["BarCode"];
-                        // The only test here is for null, so an earlier unit-barcode match leaves
-                        // drBarCode set and the ratio is applied to later goods-barcode rows too.
+                        // drBarCode is reset for each row, so it is set only after a unit-barcode
+                        // match, and only then is the ratio applied.
                         if (drBarCode == null)
                         {
                             row["Quantity"] = Quantity;
