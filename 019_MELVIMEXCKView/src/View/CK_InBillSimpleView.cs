@@ -438,8 +438,8 @@ namespace MELVIMEX.CK.View.View
         {
             bool YesOrNo = true;
             DataRowView drv = bsCK_StorageInBill.Current as DataRowView;
-            // With no current header row, every toolbar command is refused, NEW included.
-            if (drv == null) return false;
+            // With no current header row, every toolbar command except NEW is refused.
+            if (drv == null && !commandName.Equals("NEW")) return false;
             if (commandName.Equals("NEW"))
             {
                 // Starting a new bill resets the gift, old-barcode and barcode toggles so they do
