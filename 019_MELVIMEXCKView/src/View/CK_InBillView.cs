@@ -1160,7 +1160,7 @@ namespace MELVIMEX.CK.View.View
                             int sysNo = AddCK_StorageInBillDtlRows(row, stockQuantity, QConvert.ToInt32(wareHouseRow["InWareHouseID"]), QConvert.ToString(wareHouseRow["WareHouseName"]), billRelObject);
 
                             //明细条码处理
-                            StorageInBillDtlBarCode(QConvert.ToInt32(row["InGoodsID"]), sysNo, CountValue, dtBarCode);
+                            StorageInBillDtlBarCode(QConvert.ToInt32(row["InGoodsID"]), sysNo, stockQuantity, dtBarCode);
                         }
                         count += stockQuantity;
                         CountValue -= stockQuantity;
@@ -1270,7 +1270,7 @@ namespace MELVIMEX.CK.View.View
                     //库存量
                     decimal StockAmount = QConvert.ToDecimal(wareHouseRow["StockAmount"]);
                     //可用库存，扣除单据中其他行已占用的数量
-                    stockQuantity = QConvert.ToDecimal(wareHouseRow["AvailableQuantity"]) - this.HasUseQuantity(QConvert.ToInt32(row["InWareHouseID"]), QConvert.ToInt32(row["SysNo"]));
+                    stockQuantity = QConvert.ToDecimal(wareHouseRow["AvailableQuantity"]) - this.HasUseQuantity(QConvert.ToInt32(wareHouseRow["InWareHouseID"]), QConvert.ToInt32(row["SysNo"]));
 
                     // When no capacity is set and nothing is free, the whole remaining quantity
                     // goes to this warehouse, and allocation stops.
@@ -1934,11 +1934,13 @@ namespace MELVIMEX.CK.View.View
             }
             // Passing null as the related bill means no Rel* fields are set. A batch number is
             // generated only through the cost-method or FIFO branch.
+            int firstNewRow = dtCK_StorageInBillDtl.Rows.Count;
             StorageInBillDtl(dtBase_Goods.Rows[0], rowArr.Length, null, dt);
 
             //字段赋值如实际数量，金额之类
-            foreach (DataRow row in dtCK_StorageInBillDtl.Rows)
+            for (int i = firstNewRow; i < dtCK_StorageInBillDtl.Rows.Count; i++)
             {
+                DataRow row = dtCK_StorageInBillDtl.Rows[i];
                 row["RealPrice"] = row["Price"];
                 row["AmountMoney"] = QConvert.ToDecimal(row["Price"]) * QConvert.ToDecimal(row["Quantity"]);
                 row["TotalMoney"] = QConvert.ToDecimal(row["Price"]) * QConvert.ToDecimal(row["Quantity"]);
