@@ -184,8 +184,8 @@ namespace MELVIMEX.CK.View.View
                 DataTable dt1 = bll.GetTakeMaterialsObject(this._BRO_StorMaterielBill.InObjectIDValue);
                 DataTable dt2 = bll.GetNoFinishSC_TakeMaterialsDtl(this._BRO_StorMaterielBill.InObjectIDValue, true);
                 // The header is filled only when a bill row exists. dt1 is read at row 0, so an
-                // empty result would throw here.
-                if (dtCK_StorageInBill.Rows.Count > 0)
+                // empty result fills nothing.
+                if (dt1.Rows.Count > 0 && dtCK_StorageInBill.Rows.Count > 0)
                 {
                     DataRowView v = this.bsCK_StorageInBill.Current as DataRowView;
                     if (v != null)
