@@ -148,7 +148,7 @@ namespace MELVIMEX.CK.View.View
                 if(dt!=null && dt.Rows.Count > 0)
                 {
                     inWareHouseID = QConvert.ToInt32(dt.Rows[0]["InWareHouseID"]);
-                    wareHouseName = QConvert.ToString(dt.Rows[0]["IWareHouseID"]);
+                    wareHouseName = QConvert.ToString(dt.Rows[0]["WareHouseName"]);
                 }
             }
 			rowNew["InWareHouseID"] = inWareHouseID;
@@ -404,11 +404,11 @@ namespace MELVIMEX.CK.View.View
             // The client's discount rate, on the same scale of 10, fills the total discount box. A
             // blank value is then shown as 10, meaning no discount.
             xfTxtBoxTotalDiscount.Text = QConvert.ToString(sda.GetColumnValueObject("InClientID", xfTxtBtnInCompanyID.Key, "discountRate", "Base_Client"));
-            this.discountRate = QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text);
             if (xfTxtBoxTotalDiscount.Text == "")
             {
                 xfTxtBoxTotalDiscount.Text = "10";
             }
+            this.discountRate = QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text);
 
             // The client's stored address is preferred. The contact row's SAddress is used only
             // when that address is empty.
