@@ -22,6 +22,8 @@ namespace MELVIMEX.CK.View.View
             // Every edit re-applies the rate to all live lines, so a line's Discount always
             // follows the header box after a change.
             discountRate = QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text);
+            // An empty box or 0 means no discount, the same as 10 (full price).
+            if (discountRate == 0) discountRate = 10;
             foreach (DataRow drCK_StorageOutBillDtl in dtCK_StorageOutBillDtl.Rows)
             {
                 // Reading column values of a deleted DataRow throws, so removed lines must be
