@@ -211,10 +211,11 @@ namespace MELVIMEX.CK.View.View
                 CK_AddStorageInDtl CK_AddStorageInDtl = new CK_AddStorageInDtl();
                 CK_AddStorageInDtl.BsCK_StorageInBill = bsCK_StorageInBill;
                 CK_AddStorageInDtl.DtCK_StorageInBillDtl = dtCK_StorageInBillDtl;
-                // Only the first selected detail row is copied. Its remaining quantity is Quantity
+                // Every selected detail row is copied. Its remaining quantity is Quantity
                 // minus FinishQuantity, for example 50 - 20 = 30. No duplicate check is made here,
                 // so copying the same bill twice adds the line twice.
-                CK_AddStorageInDtl.AddCK_StorageInBillDtlRows(rowSubCopy[0], QConvert.ToDecimal(rowSubCopy[0]["Quantity"]) - QConvert.ToDecimal(rowSubCopy[0]["FinishQuantity"]), _BillReLObject);
+                foreach (DataRow rowSub in rowSubCopy)
+                    CK_AddStorageInDtl.AddCK_StorageInBillDtlRows(rowSub, QConvert.ToDecimal(rowSub["Quantity"]) - QConvert.ToDecimal(rowSub["FinishQuantity"]), _BillReLObject);
                 if (bsCK_StorageInBill != null)
                 {
                     DataRowView rowView = bsCK_StorageInBill.Current as DataRowView;
