@@ -162,9 +162,8 @@ namespace MELVIMEX.CK.View.View
             //部门
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                where += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
-                // Department text is matched with LIKE; single quotes are doubled so the text
-                // stays inside the SQL literal.
+                where += string.Format(" CK_PlanIn.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
+                // The department is matched by its ID.
                 if (where.Length > 1) where += " and ";
             }
             // 业务员 
