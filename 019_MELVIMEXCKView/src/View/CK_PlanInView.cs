@@ -196,7 +196,7 @@ namespace MELVIMEX.CK.View.View
                     result = false;
                     return result;
                 }
-                if (this.ucBillDeptUserDate1.xfTxtBtnDoBillUser.Key == 0 || this.ucBillDeptUserDate1.xfTxtBtnInUserID.Text.Trim().Length == 0)
+                if (this.ucBillDeptUserDate1.xfTxtBtnInUserID.Key == 0 || this.ucBillDeptUserDate1.xfTxtBtnInUserID.Text.Trim().Length == 0)
                 {
                     MsgBox.ShowMsgOKInformation("【业务员】不能为空！");
                     result = false;
