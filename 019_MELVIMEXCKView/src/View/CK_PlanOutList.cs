@@ -154,6 +154,10 @@ namespace MELVIMEX.CK.View.View
                 }
                 else
                 {
+                    if (con == xfCmbCompanyID && !UserInfo.IsAdminRight)
+                    {
+                        continue;
+                    }
                     con.Tag = "";
                     con.Text = "";
                     continue;
@@ -164,6 +168,7 @@ namespace MELVIMEX.CK.View.View
         private void xfBtnSelect_Click(object sender, EventArgs e)
         {
             GetData();
+            SetColumnCaption();
         }
 
         private void GetData()
