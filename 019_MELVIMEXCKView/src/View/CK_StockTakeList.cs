@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 
@@ -195,9 +196,10 @@ namespace MELVIMEX.CK.View.View
             {
                 // Both sides pass through dbo.FormatDate, so only the calendar day is compared and
                 // both ends of the range are inclusive. The date values are written into the SQL
-                // with the current culture's DateTime.ToString().
+                // in the culture-independent ISO 8601 form.
                 condition += string.Format(" dbo.FormatDate(StockTakeTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                        xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                        xfDatTimPicSalesBillTime.Value.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture),
+                        xfDaTimePicEnd.Value.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture));
                 if (condition.Length > 1) condition += " and ";
             }
             //自定义查询控件
