@@ -36,6 +36,7 @@ namespace MELVIMEX.CK.View.View
             _BaseForm = this;
             this.xfdgCK_StockTakeDtl.AllowUserToDeleteRows = true;
             this.ucBarCode1.ImportBarCodeComplete += new EventHandler(ucBarCode1_ImportBarCodeComplete);
+            this.xfdgCK_StockTakeDtl.UserDeletingRow += new DataGridViewRowCancelEventHandler(xfdgCK_StockTakeDtl_UserDeletingRowComplete);
         }
 
         public static BaseForm Instance
@@ -833,8 +834,10 @@ namespace MELVIMEX.CK.View.View
         /// <param name="e"></param>
         private void xfChkBoxIsContainZero_CheckedChanged(object sender, EventArgs e)
         {
-            // Toggling the filter reloads even when the whole-warehouse option is off, and this
-            // discards the current rows.
+            // Toggling the filter reloads only when the whole-warehouse option is on and a
+            // warehouse is chosen, since the reload discards the current rows.
+            if (!xfChkBoxISAnalyse.Checked || xfTxtBtnInWareHouseID.Key == 0)
+                return;
             GetStockTakeWareHouseGoods();
         }
 
