@@ -68,9 +68,9 @@ namespace MELVIMEX.CK.View.View
             this.xfTxtBoxOriginalQuantity.Text = storageBillInfo.Rows[0]["Quantity"].ToString();
             this.xfTxtBoxOutQuantity.Text = storageBillInfo.Rows[0]["OutQuantity"].ToString();
 
-            // This makes the shipped-out box editable, although the designer marks it read-only;
-            // the out-quantity button sends this box's value.
-            xfTxtBoxOutQuantity.ReadOnly = false;
+            // This keeps the shipped-out box read-only, as the designer marks it;
+            // the out-quantity button sends the adjusted box's value.
+            xfTxtBoxOutQuantity.ReadOnly = true;
             xfTxtBoxOriginalQuantity.ReadOnly = true;
         }
 
@@ -144,7 +144,7 @@ namespace MELVIMEX.CK.View.View
                 CK_StorageInBillManager _CK_StorageInBillManager = new CK_StorageInBillManager();
                 // A result of exactly 1 is success; any other value is shown as a failure. The
                 // list is not refreshed from here.
-                int res = _CK_StorageInBillManager.UpdateOutQuantity(this.sysnoStorageBillID, MELVIMEX.SolveZa.QConvert.ToDecimal(xfTxtBoxOutQuantity.Text));
+                int res = _CK_StorageInBillManager.UpdateOutQuantity(this.sysnoStorageBillID, MELVIMEX.SolveZa.QConvert.ToDecimal(xfTxtBoxOutQuantityUpdate.Text));
                 if (res == 1)
                 {
                     MELVIMEX.SolveZa.MsgBox.ShowMsgOK("已出库数量修改成功，请在入库页面刷新重新查看数据。");
