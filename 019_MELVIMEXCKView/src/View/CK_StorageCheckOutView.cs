@@ -1250,7 +1250,7 @@ namespace MELVIMEX.CK.View.View
                 drls["InGoodsID"] = inGoodsID;
                 drls["GoodsID"] = da.GetColumnValueObject("InGoodsID", inGoodsID,"GoodsID", "Base_Goods");
                 drls["GoodsName"] = da.GetColumnValueObject("InGoodsID", inGoodsID, "GoodsName", "Base_Goods");
-                drls["Spec"] = da.GetColumnValueObject("InGoodsID", inGoodsID, "GoodsName", "Base_Goods");
+                drls["Spec"] = da.GetColumnValueObject("InGoodsID", inGoodsID, "Spec", "Base_Goods");
                 drls["UnitName"] = da.GetColumnValueObject("inUnitID", unitid, "unitName", "Base_Unit");
                 drls["Quantity"] = rowCopy[0]["ProcessQuantity"];
 
