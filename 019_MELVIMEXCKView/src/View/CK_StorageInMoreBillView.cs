@@ -34,6 +34,7 @@ namespace MELVIMEX.CK.View.View
             // operation type in ToolStripControlsEnabledVisible.
             xfdgCK_StorageInBillDtl.AllowUserToDeleteRows = true;
             this.xfdgCK_StorageInBillDtl.CellButtonClick += new System.EventHandler(this.xfdgCK_StorageInBillDtl_CellButtonClick);
+            this.xfdgCK_StorageInBillDtl.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.xfdgCK_StorageInBillDtl_UserDeletingRowComplete);
         }
 
         #region WindowFrom设计器生成的代码
