@@ -100,6 +100,7 @@ namespace MELVIMEX.CK.View.View
             _BaseForm = this;
             this.xfdgCK_StorageOutBillDtl.AllowUserToDeleteRows = true;
             xfdgCK_StorageOutBillDtl.CellButtonClick += new EventHandler(xfdgCK_StorageOutBillDtl_CellButtonClick);
+            xfdgCK_StorageOutBillDtl.UserDeletingRow += new DataGridViewRowCancelEventHandler(xfdgCK_StorageOutBillDtl_UserDeletingRowComplete);
         }
 
         #endregion
