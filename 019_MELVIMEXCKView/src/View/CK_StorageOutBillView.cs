@@ -285,9 +285,9 @@ namespace MELVIMEX.CK.View.View
                             drCurrent["MUserDefNumeric1"] = tempDTMaster.Rows[0]["MUserDefNumeric1"];
                             drCurrent["MUserDefDateTime"] = tempDTMaster.Rows[0]["MUserDefDateTime"];
                         }
-                        // This line reads row 0 outside the row-count check above, so it needs a
-                        // non-empty master table.
-                        this.xfTxtBoxPoClear.Key = SolveZa.QConvert.ToInt32(tempDTMaster.Rows[0]["InPOClearID"]);
+                        // Row 0 of the master table is read only when the table has rows.
+                        if (tempDTMaster.Rows.Count > 0)
+                            this.xfTxtBoxPoClear.Key = SolveZa.QConvert.ToInt32(tempDTMaster.Rows[0]["InPOClearID"]);
                         drCurrent.EndEdit();
                     }
                 }
@@ -363,9 +363,9 @@ namespace MELVIMEX.CK.View.View
                             drCurrent["MUserDefDateTime"] = tempDTMaster.Rows[0]["MUserDefDateTime"];
 
                         }
-                        // As in the sales-bill copy, this reads row 0 of the master table even
-                        // when the table has no rows.
-                        this.xfTxtBoxPoClear.Key = SolveZa.QConvert.ToInt32(tempDTMaster.Rows[0]["InPOClearID"]);
+                        // Row 0 of the master table is read only when the table has rows.
+                        if (tempDTMaster.Rows.Count > 0)
+                            this.xfTxtBoxPoClear.Key = SolveZa.QConvert.ToInt32(tempDTMaster.Rows[0]["InPOClearID"]);
                         drCurrent.EndEdit();
                     }
                 }
@@ -512,9 +512,10 @@ namespace MELVIMEX.CK.View.View
             if (rowMainCopy == null || rowCopy == null) return;
             if (rowCopy.Length <= 0) return;
             this.xfTxtBoxPoClear.Key = QConvert.ToInt32(rowMainCopy[0]["InPOClearID"]);
-            // Convert.ToDateTime is used here, unlike the QConvert calls around it, so a
-            // PoClearTime value it cannot convert throws.
-            this.xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["PoClearTime"]);
+            // Convert.ToDateTime is used here, unlike the QConvert calls around it; an empty
+            // PoClearTime leaves the box as it is.
+            if (rowMainCopy[0]["PoClearTime"] != DBNull.Value)
+                this.xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["PoClearTime"]);
             this.xfComBoxTreInTransportID.Key = QConvert.ToInt32(rowMainCopy[0]["InTransportID"]);
             this.xfTxtBtnInFreightID.Key = QConvert.ToInt32(rowMainCopy[0]["InFreightID"]);
             this.xfCmbBoxTrePayment.Key = QConvert.ToInt32(rowMainCopy[0]["InPaymentID"]);
@@ -597,7 +598,8 @@ namespace MELVIMEX.CK.View.View
             if (rowMainCopy == null || rowCopy == null) return;
             if (rowCopy.Length <= 0) return;
             xfTxtBoxPoClear.Key = QConvert.ToInt32(rowMainCopy[0]["InPOClearID"]);
-            xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["PoClearTime"]);
+            if (rowMainCopy[0]["PoClearTime"] != DBNull.Value)
+                xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["PoClearTime"]);
             xfComBoxTreInTransportID.Key = QConvert.ToInt32(rowMainCopy[0]["InTransportID"]);
             xfTxtBtnInFreightID.Key = QConvert.ToInt32(rowMainCopy[0]["InFreightID"]);
             xfCmbBoxTrePayment.Key = QConvert.ToInt32(rowMainCopy[0]["InPaymentID"]);
