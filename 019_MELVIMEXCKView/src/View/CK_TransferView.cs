@@ -451,14 +451,16 @@ namespace MELVIMEX.CK.View.View
                                 break;
                             }
 
-                            // This branch also blocks any shortage with a plain OK box, so in both
-                            // settings a quantity above stock stops the save. The only difference
-                            // for these goods is which message is shown.
+                            // For other goods a shortage asks the user whether to continue; the
+                            // save stops only when the user declines.
                             if (InventoryQuantity < QConvert.ToDecimal(dr.Cells["Quantity"].FormattedValue))
                             {
-                                DialogResult dialogResult = System.Windows.Forms.MessageBox.Show("仓库【" + xfTxtBtnInWareHouseID.Text + "】中的 【货品名称:" + dr.Cells["GoodsName"].FormattedValue + "，货品编号:" + dr.Cells["GoodsID"].FormattedValue + " 】库存不足,目前可用库存为:" + (QConvert.ToFormatNumber(InventoryQuantity)).ToString() + dr.Cells["UnitName"].FormattedValue , "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                                result = false;
-                                break;
+                                DialogResult dialogResult = System.Windows.Forms.MessageBox.Show("仓库【" + xfTxtBtnInWareHouseID.Text + "】中的 【货品名称:" + dr.Cells["GoodsName"].FormattedValue + "，货品编号:" + dr.Cells["GoodsID"].FormattedValue + " 】库存不足,目前可用库存为:" + (QConvert.ToFormatNumber(InventoryQuantity)).ToString() + dr.Cells["UnitName"].FormattedValue + "，是否继续保存？", "提示", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+                                if (dialogResult != DialogResult.Yes)
+                                {
+                                    result = false;
+                                    break;
+                                }
                             }
                         }
 
