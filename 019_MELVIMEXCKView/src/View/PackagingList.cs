@@ -151,9 +151,8 @@ namespace MELVIMEX.CK.View.View
             }
 
             // The combo box is DropDownList with "--请选择--" as its first item. If that placeholder
-            // is selected, the text is not empty, so it is still added as a PackagingLayer
-            // condition.
-            if (xfComboBoxPackagingLayer.Text != null && !xfComboBoxPackagingLayer.Text.ToString().Equals(""))
+            // is selected, no PackagingLayer condition is added.
+            if (xfComboBoxPackagingLayer.Text != null && !xfComboBoxPackagingLayer.Text.ToString().Equals("") && !xfComboBoxPackagingLayer.Text.ToString().Equals("--请选择--"))
             {
                 filter += string.Format(" PackagingLayer='{0}'", xfComboBoxPackagingLayer.Text.ToString().Replace("'", "''"));
                 if (filter.Length > 1) filter += " and ";
