@@ -191,6 +191,8 @@ namespace MELVIMEX.CK.View.View
         {
             // This copies the label text that Init filled from Next1BillID, not the property
             // itself. Clipboard.SetText throws ArgumentNullException on a null or empty string.
+            if (string.IsNullOrEmpty(this.xfLblNext1BillID.Text))
+                return;
             Clipboard.SetText(this.xfLblNext1BillID.Text);
             SolveZa.MsgBox.ShowMsgOK(this.xfLblNext1BillID.Text + "已复制到粘贴板！");
         }
@@ -198,6 +200,8 @@ namespace MELVIMEX.CK.View.View
         private void tsmItem_Copy2_Click(object sender, EventArgs e)
         {
             // Same as the outbound copy. The text comes from the label set from Next2BillID.
+            if (string.IsNullOrEmpty(this.xfLblNext2BillID.Text))
+                return;
             Clipboard.SetText(this.xfLblNext2BillID.Text);
             SolveZa.MsgBox.ShowMsgOK(this.xfLblNext2BillID.Text + "已复制到粘贴板！");
         }
