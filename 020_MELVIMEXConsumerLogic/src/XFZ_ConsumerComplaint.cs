@@ -272,7 +272,7 @@ namespace MELVIMEX.Consumer.Logic
 		/// <returns></returns>
 		public DataTable GetNeedConsumerCheck()
 		{
-            // Lists complaints that have no check row yet. The inner join also hides complaints
+            // Lists undeleted complaints that have no undeleted check row yet. The inner join also hides complaints
             // whose DoBillUser has no entry in v_Base_User.
             string sql = @"SELECT     XFZ_ConsumerComplaint.InConsumerID, XFZ_ConsumerComplaint.ConsumerID, XFZ_ConsumerComplaint.BarCodeValue,
                               XFZ_ConsumerComplaint.Consumner, XFZ_ConsumerComplaint.ConsumerPhone, XFZ_ConsumerComplaint.ConsumerAddress, 
@@ -281,9 +281,10 @@ namespace MELVIMEX.Consumer.Logic
                               XFZ_ConsumerComplaint.DoBillUser, v_Base_User.UserName AS DoBillUserName
 FROM         XFZ_ConsumerComplaint INNER JOIN
                       v_Base_User ON XFZ_ConsumerComplaint.DoBillUser = v_Base_User.InUserID
-WHERE     (XFZ_ConsumerComplaint.InConsumerID NOT IN
+WHERE     ISNULL(XFZ_ConsumerComplaint.Dr, 0) = 0 AND (XFZ_ConsumerComplaint.InConsumerID NOT IN
                           (SELECT     InConsumerID
-                            FROM          XFZ_ConsumerCheck)) ";
+                            FROM          XFZ_ConsumerCheck
+                            WHERE      ISNULL(XFZ_ConsumerCheck.Dr, 0) = 0)) ";
 			return base.DataAccess.GetDataTableBySQL(sql);
 		}
 
