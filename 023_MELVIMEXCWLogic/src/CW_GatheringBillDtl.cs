@@ -140,11 +140,11 @@ namespace MELVIMEX.CW.Logic
 			// use the same amount for the sum to return to where it was. A null sum counts as 0.
 			if(ratifySate)
 			{
-				sqlStr = string.Format("update XS_SalesBill set BillPaySumMoney=isnull(BillPaySumMoney,0)+{0} where inSalesBillID={1}",money,inSaleBillID);
+				sqlStr = string.Format(System.Globalization.CultureInfo.InvariantCulture, "update XS_SalesBill set BillPaySumMoney=isnull(BillPaySumMoney,0)+{0} where inSalesBillID={1}",money,inSaleBillID);
 			}
 			else
 			{
-				sqlStr = string.Format("update XS_SalesBill set BillPaySumMoney=isnull(BillPaySumMoney,0)-{0} where inSalesBillID={1}",money,inSaleBillID);
+				sqlStr = string.Format(System.Globalization.CultureInfo.InvariantCulture, "update XS_SalesBill set BillPaySumMoney=isnull(BillPaySumMoney,0)-{0} where inSalesBillID={1}",money,inSaleBillID);
 			}
 			return  this.DataAccess.ExecuteSql(sqlStr);
 		}
