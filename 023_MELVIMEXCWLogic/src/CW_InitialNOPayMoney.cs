@@ -253,7 +253,7 @@ namespace MELVIMEX.CW.Logic
             // Quotes are doubled because the id is put straight into the SQL text.
             string safeCliSupID = CliSupID == null ? null : CliSupID.Replace("'", "''");
             // A null PayTotalMoney counts as 0, e.g. 500 unpaid with no payments gives 500.
-            string strSql = string.Format(@"select NoPayMoney= NoPayTotalMoney-isNull(PayTotalMoney,0) from CW_InitialNOPayMoney where CliSupID='{0}'",safeCliSupID);
+            string strSql = string.Format(@"select NoPayMoney= NoPayTotalMoney-isNull(PayTotalMoney,0) from CW_InitialNOPayMoney where CliSupID='{0}' and isNull(Dr,0)<>1",safeCliSupID);
             // With no row for the supplier the query returns nothing, and the result depends on
             // how QConvert converts that.
             return QConvert.ToDecimal(DataAccess.GetObject(strSql));
