@@ -234,17 +234,16 @@ namespace MELVIMEX.CW.View.View
 
         private void SetDataTotal()
         {
-            // The total is summed as float while Money and RealPay are decimal, so large or
-            // many-decimal amounts can be rounded when written back; e.g. rows of 10.10 and 20.20
-            // sum to about 30.3.
-            float _Total = 0;
+            // The total is summed as decimal, matching Money and RealPay, so amounts are written
+            // back exactly; e.g. rows of 10.10 and 20.20 sum to 30.30.
+            decimal _Total = 0;
             foreach (DataRow dataRow in this.dtCW_CashChargeDtl.Rows)
             {
                 // Deleted and detached rows are skipped because reading a field of a deleted row
                 // throws.
                 if (dataRow.RowState != DataRowState.Deleted && dataRow.RowState != DataRowState.Detached)
                 {
-                    _Total += MELVIMEX.SolveZa.QConvert.ToSingle(dataRow["Money"]);
+                    _Total += MELVIMEX.SolveZa.QConvert.ToDecimal(dataRow["Money"]);
                 }
             }
             xfLblMoney.Text = "金额:" + _Total.ToString();
