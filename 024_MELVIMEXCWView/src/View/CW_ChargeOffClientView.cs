@@ -233,9 +233,8 @@ namespace MELVIMEX.CW.View.View
                     _OtherInClientID = storageOutBillManager.SelectInCompanyID(xfTxtBtnInSalesBillID.Key);
                 }
                 // The client must equal the client of the linked sales bill. When no bill is
-                // linked, the comparison uses whatever _OtherInClientID held from the last dialog
-                // pick or relation open, starting at 0.
-                if (xfTxtBtnInClientID.Key != _OtherInClientID)
+                // linked, there is nothing to compare against and the check is skipped.
+                if (xfTxtBtnInSalesBillID.Key > 0 && xfTxtBtnInClientID.Key != _OtherInClientID)
                 {
                     MsgBox.ShowMsgOKInformation("【客户】与销售开单关联的【客户】不一致,不能保存！");
                     isBefore = false;
