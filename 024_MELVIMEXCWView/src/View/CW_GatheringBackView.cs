@@ -285,8 +285,8 @@ namespace MELVIMEX.CW.View.View
         {
             bool blSuccess = true;
             DataRowView drv = bsCW_Gathering.Current as DataRowView;
-            // With no current header row, every command is refused, including NEW.
-            if (drv == null) return false;
+            // With no current header row, every command except NEW is refused.
+            if (drv == null && !commandName.Equals("NEW")) return false;
             if (commandName.Equals("NEW"))
             {
                 // The balance display is cleared so a new bill does not show the previous
@@ -516,11 +516,11 @@ namespace MELVIMEX.CW.View.View
                             drCW_GatheringBillDtl["SalesBillID"] = drNeedGatheringMoney["StorageInBillID"];
                             drCW_GatheringBillDtl["SalesBillTime"] = drNeedGatheringMoney["StorageBillTime"];
                             drCW_GatheringBillDtl["TotalMainMoney"] = drNeedGatheringMoney["TotalMainMoney"];
-                            // Every detail row receives the summed NeedMoney, not its own amount.
-                            // For example, two bills due 100 and 50 each get 150 as remaining and
+                            // Every detail row receives its own NeedPayMoney.
+                            // For example, two bills due 100 and 50 get 100 and 50 as remaining and
                             // as allocation.
-                            drCW_GatheringBillDtl["LastMoney"] = NeedMoney;
-                            drCW_GatheringBillDtl["GatheringMoney"] = NeedMoney; //把最后金额填进去
+                            drCW_GatheringBillDtl["LastMoney"] = QConvert.ToDecimal(drNeedGatheringMoney["NeedPayMoney"]);
+                            drCW_GatheringBillDtl["GatheringMoney"] = QConvert.ToDecimal(drNeedGatheringMoney["NeedPayMoney"]); //把最后金额填进去
                             dtCW_GatheringBillDtl.Rows.Add(drCW_GatheringBillDtl);
                         }
                     }
