@@ -477,6 +477,7 @@ namespace MELVIMEX.CW.View.View
             // Validate pushes the edited cell value into the bound table so the total and the save
             // checks see it.
             this.Validate();
+            SetDataTotal();
         }
     }
     #endregion
