@@ -458,9 +458,9 @@ namespace MELVIMEX.CW.View.View
                             dr1["PurchaseBillID"] = dr["StorageOutBillID"];
                             dr1["PurchaseBillTime"] = dr["StorageBillTime"];
                             dr1["TotalMainMoney"] = dr["TotalMainMoney"];
-                            dr1["LastMoney"] = num;
+                            dr1["LastMoney"] = dr["NeedPayMoney"];
 
-                            dr1["PaymentMoney"] = num;
+                            dr1["PaymentMoney"] = dr["NeedPayMoney"];
 
                             dtCW_PaymentBillDtl.Rows.Add(dr1);
                         }
