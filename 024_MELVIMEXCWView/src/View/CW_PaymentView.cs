@@ -323,8 +323,8 @@ namespace MELVIMEX.CW.View.View
                                 row2["PurchaseBillID"] = row["StorageInBillID"];
                                 row2["PurchaseBillTime"] = row["StorageBillTime"];
                                 row2["TotalMainMoney"] = row["TotalMainMoney"];
-                                row2["LastMoney"] = d;
-                                row2["PaymentMoney"] = d;
+                                row2["LastMoney"] = row["NeedPayMoney"];
+                                row2["PaymentMoney"] = row["NeedPayMoney"];
                                 this.dtCW_PaymentBillDtl.Rows.Add(row2);
                             }
                         }
@@ -832,6 +832,7 @@ namespace MELVIMEX.CW.View.View
             foreach (DataRow dr in dt.Rows)
             {
                 DataRow dataRow = dtCW_PaymentBillDtl.NewRow();
+                dataRow["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CW_PaymentBillDtl");
                 dataRow["Type"] = dr["Type"];
                 dataRow["InPurchaseBillID"] = dr["InStorageInBillID"];
                 dataRow["PurchaseBillID"] = dr["StorageInBillID"];
