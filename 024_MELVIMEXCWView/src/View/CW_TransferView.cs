@@ -149,10 +149,10 @@ namespace MELVIMEX.CW.View.View
                     isExe = false;
                     return isExe;
                 }
-                // The amount is read through QConvert.ToDecimal, so negative values get past this
-                // check. Text that converts to zero is refused with the "empty" message, so 0.00
+                // The amount is read through QConvert.ToDecimal, and negative values are refused
+                // too. Text that converts to zero is refused with the "empty" message, so 0.00
                 // counts as empty.
-                if (QConvert.ToDecimal(this.xfTxtBoxTransferMoney.Text) == 0)
+                if (QConvert.ToDecimal(this.xfTxtBoxTransferMoney.Text) <= 0)
                 {
                     MsgBox.ShowMsgOKInformation("【金额】不能为空！");
                     isExe = false;
