@@ -434,12 +434,12 @@ namespace MELVIMEX.DataBaseAccess
                     continue;
                 }
                 else if ((cols[0].Table.TableName.Equals("Base_Client")
-                    && dc.ColumnName.Equals("NeedPayMoney")||dc.ColumnName.Equals("Balance")))
+                    && (dc.ColumnName.Equals("NeedPayMoney")||dc.ColumnName.Equals("Balance"))))
                 {
                     continue;
                 }
                 else if ((cols[0].Table.TableName.Equals("Base_Supplier")
-                    && dc.ColumnName.Equals("NeedPayMoney")|| dc.ColumnName.Equals("Balance")))
+                    && (dc.ColumnName.Equals("NeedPayMoney")|| dc.ColumnName.Equals("Balance"))))
                 {
                     continue;
                 }
@@ -693,12 +693,12 @@ namespace MELVIMEX.DataBaseAccess
                     continue;
                 }
                 else if ((cols[0].Table.TableName.Equals("Base_Client")
-                    && dc.ColumnName.Equals("NeedPayMoney") || dc.ColumnName.Equals("Balance")))
+                    && (dc.ColumnName.Equals("NeedPayMoney") || dc.ColumnName.Equals("Balance"))))
                 {
                     continue;
                 }
                 else if ((cols[0].Table.TableName.Equals("Base_Supplier")
-                    && dc.ColumnName.Equals("NeedPayMoney") || dc.ColumnName.Equals("Balance")))
+                    && (dc.ColumnName.Equals("NeedPayMoney") || dc.ColumnName.Equals("Balance"))))
                 {
                     continue;
                 }
@@ -2212,12 +2212,14 @@ namespace MELVIMEX.DataBaseAccess
                 DbCommand insertCommand = null;
                 DbCommand deleteCommand = null;
                 DbCommand updateCommand = null;
+                bool ownTransaction = false;
                 try
                 {
-                    if (transaction == null)
+                    if (transaction == null || transaction.Connection == null)
+                    {
                         transaction = BeginTransaction();
-                    if (transaction.Connection == null)
-                        transaction = BeginTransaction();
+                        ownTransaction = true;
+                    }
                     foreach (DataTable dtSource in dsSource.Tables)
                     {
                         if (dtSource.GetChanges() == null)
@@ -2230,12 +2232,13 @@ namespace MELVIMEX.DataBaseAccess
                         updateCommand.CommandTimeout = 0;
                         result += _SqlDatabase.UpdateDataSet(dtSource.DataSet, dtSource.TableName, insertCommand, updateCommand, deleteCommand, transaction);
                     }
-                    Commit();
+                    if (ownTransaction)
+                        Commit();
                 }
                 catch (Exception ex)
                 {
                     result = 0;
-                    if (transaction != null)
+                    if (ownTransaction && transaction != null)
                         Rollback();
                     throw ex;
                 }
