@@ -193,7 +193,7 @@ FA_AssetBorrow where InAssetBorrowID = @InAssetBorrowID";
 		{
 			int nd = 0;
 			// Soft delete: lines are flagged first, then the header, in one batch.
-			base.DeleteByInObjectID(@"update FA_AssetBorrowDtl  set Dr=1    from FA_AssetBorrowDtl inner join FA_AssetBorrow on FA_AssetBorrowDtl.InAssetBorrowID = FA_AssetBorrow.InAssetBorrowID where  FA_AssetBorrow.InAssetBorrowID = @InAssetBorrowID update FA_AssetBorrow  set Dr=1    where InAssetBorrowID = @InAssetBorrowID",inObjectIDValue);
+			nd = base.DeleteByInObjectID(@"update FA_AssetBorrowDtl  set Dr=1    from FA_AssetBorrowDtl inner join FA_AssetBorrow on FA_AssetBorrowDtl.InAssetBorrowID = FA_AssetBorrow.InAssetBorrowID where  FA_AssetBorrow.InAssetBorrowID = @InAssetBorrowID update FA_AssetBorrow  set Dr=1    where InAssetBorrowID = @InAssetBorrowID",inObjectIDValue);
 			return nd;
         }
         public override int DeleteByInObjectID()
