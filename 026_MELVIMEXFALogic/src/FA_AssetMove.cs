@@ -118,9 +118,8 @@ where  FA_AssetMove.InAssetMoveID = @InAssetMoveID  and (FA_AssetMoveDtl.Dr=0 or
         /// <param name="inObjectIDValue">内码</param>
         public override int DeleteByInObjectID(int inObjectIDValue)
         {
-            // The count of affected rows is not taken from the call, so this overload always
-            // returns 0 even when rows were marked deleted.
-            int intAffects = 0;
+            // The count of affected rows reported by the batch is returned to the caller.
+            int intAffects =
             
             
             //删除单据下的明细信息
