@@ -404,14 +404,13 @@ namespace SelbeRix.Script
 	    }
 
 	    /// <summary>
-	    /// Renders a barcode type that is not sent as a native BARCODE command. The scale factor is
-	    /// an integer division, so a PrintDpi below CommonSettings._Dpi gives 0 and a zero-size
-	    /// bitmap. For example, 300 / 96 = 3, not 3.125.
+	    /// Renders a barcode type that is not sent as a native BARCODE command. The size is scaled
+	    /// by PrintDpi / CommonSettings._Dpi in floating point, for example 300 / 96 = 3.125.
 	    /// </summary>
 	    private void GetBarcodeBitmap(DrawBarcodes barcodes)
 	    {
-		    int width = barcodes.BarcodeRectangle.Width * (LabelConfig.PrintDpi / CommonSettings._Dpi);
-		    int height = barcodes.BarcodeRectangle.Height * (LabelConfig.PrintDpi / CommonSettings._Dpi);
+		    int width = (int)Math.Round((float)barcodes.BarcodeRectangle.Width * (float)LabelConfig.PrintDpi / (float)CommonSettings._Dpi);
+		    int height = (int)Math.Round((float)barcodes.BarcodeRectangle.Height * (float)LabelConfig.PrintDpi / (float)CommonSettings._Dpi);
 		    int pixeltoPoint = Common.PixeltoPoint((float)barcodes.BarcodeRectangle.X, base.PrintPoint);
 		    int y = Common.PixeltoPoint((float)barcodes.BarcodeRectangle.Y, base.PrintPoint);
 		    Bitmap bitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb);
@@ -1205,8 +1204,8 @@ namespace SelbeRix.Script
 	    {
 		    int pixeltoPoint = Common.PixeltoPoint((float)ellipse.Rectangle.X, base.PrintPoint);
 		    int y = Common.PixeltoPoint((float)ellipse.Rectangle.Y, base.PrintPoint);
-		    int width = ellipse.Rectangle.Width * (LabelConfig.PrintDpi / CommonSettings._Dpi);
-		    int height = ellipse.Rectangle.Height * (LabelConfig.PrintDpi / CommonSettings._Dpi);
+		    int width = (int)Math.Round((float)ellipse.Rectangle.Width * (float)LabelConfig.PrintDpi / (float)CommonSettings._Dpi);
+		    int height = (int)Math.Round((float)ellipse.Rectangle.Height * (float)LabelConfig.PrintDpi / (float)CommonSettings._Dpi);
 		    Bitmap bitmap = new Bitmap(width, height);
 		    bitmap.SetResolution((float)LabelConfig.PrintDpi, (float)LabelConfig.PrintDpi);
 		    Graphics graphic = Graphics.FromImage(bitmap);
@@ -1228,8 +1227,8 @@ namespace SelbeRix.Script
 	    {
 		    int pixeltoPoint = Common.PixeltoPoint((float)polygon.Rectangle.X, base.PrintPoint);
 		    int y = Common.PixeltoPoint((float)polygon.Rectangle.Y, base.PrintPoint);
-		    int width = polygon.Rectangle.Width * (LabelConfig.PrintDpi / CommonSettings._Dpi);
-		    int height = polygon.Rectangle.Height * (LabelConfig.PrintDpi / CommonSettings._Dpi);
+		    int width = (int)Math.Round((float)polygon.Rectangle.Width * (float)LabelConfig.PrintDpi / (float)CommonSettings._Dpi);
+		    int height = (int)Math.Round((float)polygon.Rectangle.Height * (float)LabelConfig.PrintDpi / (float)CommonSettings._Dpi);
 		    Bitmap bitmap = new Bitmap(width, height);
 		    bitmap.SetResolution((float)LabelConfig.PrintDpi, (float)LabelConfig.PrintDpi);
 		    Graphics graphic = Graphics.FromImage(bitmap);
