@@ -36,7 +36,7 @@ namespace SelbeRix.Script
         public static bool MatchString(string stringValue)
         {
             // The trailing + makes an empty string fail; null throws.
-            string strRege = "^[A-Za-z0-9 !\"#$%&…()*+,-./<=>?@\\[\\]\\^_{}|~]+$";
+            string strRege = "^[A-Za-z0-9 !\"#$%&'()*+,-./:;<=>?@\\[\\]\\^_`{}|~]+$";
             Regex rege = new Regex(strRege);
             bool result = rege.IsMatch(stringValue);
             return result;
