@@ -864,6 +864,10 @@ namespace CustomControls.BarCode
                         break;
                 }
             }
+            catch (QLabelException err)
+            {
+                throw err;
+            }
             catch
             {
                 ValueText = string.Empty;

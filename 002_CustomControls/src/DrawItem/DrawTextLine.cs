@@ -105,6 +105,10 @@ namespace CustomControls.DrawItem
                         break;
                 }
             }
+            catch (QLabelException)
+            {
+                throw;
+            }
             catch (Exception)
             {
                 valueText = string.Empty;
