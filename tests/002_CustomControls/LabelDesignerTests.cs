@@ -40,6 +40,7 @@ namespace Tests.CustomControlsTests
                 }
                 ZXing.BarcodeReader reader = new ZXing.BarcodeReader();
                 reader.Options.TryHarder = true;
+                reader.Options.AssumeGS1 = true;
                 ZXing.Result result = reader.Decode(bmp);
                 return result == null ? null : result.Text;
             }
@@ -76,6 +77,8 @@ namespace Tests.CustomControlsTests
         [InlineData(BarcodeType.CodeUPC_A, "69212345678", "692123456781")]
         [InlineData(BarcodeType.CodeCodabar, "1234567", "1234567")]
         [InlineData(BarcodeType.Code39, "LABEL1", "LABEL1")]
+        [InlineData(BarcodeType.Code128B, "A,B?", "A,B?")]
+        [InlineData(BarcodeType.CodeEAN128Auto, "10AB,c", "]C110AB,c")]
         public void BarcodeIsDrawnAsAScannableSymbolWithItsCheckDigit(BarcodeType type, string value, string scanned)
         {
             Assert.Equal(scanned, Scan(Barcode(type, value)));
@@ -138,6 +141,44 @@ namespace Tests.CustomControlsTests
             Assert.Equal("255", vars.Rows[0]["NowValue"].ToString());
             Assert.Equal("A00FFZ", Utility.GetSerialNo("SN", true, 1));
             Assert.Equal("-000", Utility.GetSerialNo("missing", true, 0));
+        }
+
+        [Fact]
+        public void PrintingStopsAtASerialNumberPastItsEndValue()
+        {
+            DataTable vars = LabelConfig.CreateVariableTable();
+            vars.Rows.Add("SN", "", "", "1", "5", "6", "1", "0", "0", "", "", "1", "0");
+            LabelConfig.VariableTable = vars;
+            DrawBarcodes b = Barcode(BarcodeType.Code128B, "X");
+            b.TextValue.TextType = ValueTextType.Variable;
+            b.TextValue.VariableName = "SN";
+            b.DrawToPrinter = true;
+            Assert.Throws<QLabelException>(() => b.GetValueText());
+        }
+
+        [Fact]
+        public void ImageFromAFileIsDrawn()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "image-" + Guid.NewGuid() + ".png");
+            using (Bitmap black = new Bitmap(20, 20))
+            {
+                using (Graphics g = Graphics.FromImage(black))
+                    g.Clear(Color.Black);
+                black.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            DrawImage image = new DrawImage(0, 0, 20, 20);
+            image.ImageFrom = ImageSource.File;
+            image.ImageFileName = file;
+            using (Bitmap page = new Bitmap(40, 40))
+            {
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    image.Draw(g);
+                }
+                File.Delete(file);
+                Assert.Equal(Color.Black.ToArgb(), page.GetPixel(10, 10).ToArgb());
+            }
         }
 
         [Fact]
