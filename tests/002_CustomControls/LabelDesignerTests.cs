@@ -182,6 +182,36 @@ namespace Tests.CustomControlsTests
         }
 
         [Fact]
+        public void BarcodePrintedAsABitmapKeepsItsSizeAtThePrintDpi()
+        {
+            string jobs = Environment.GetEnvironmentVariable("PRINTER_STANDIN_JOBS") ?? "/var/tmp/printer-standin/jobs";
+            string value = "DPI" + DateTime.Now.Ticks % 100000000;
+            Designer designer = new Designer();
+            DrawBarcodes bitmapBarcode = Barcode(BarcodeType.Code128B, "AB12");
+            bitmapBarcode.ShowText = false;
+            designer.Items.Add(bitmapBarcode);
+            designer.Items.Add(Barcode(BarcodeType.Code128Auto, value));
+            bool before = LabelConfig.PrintByScript;
+            int dpi = LabelConfig.PrintDpi;
+            LabelConfig.PrintByScript = true;
+            LabelConfig.PrintDpi = 203;
+            int height = (int)Math.Round(bitmapBarcode.BarcodeRectangle.Height * 203f / CommonSettings._Dpi);
+            try { designer.PrintPage(1); }
+            finally { LabelConfig.PrintByScript = before; LabelConfig.PrintDpi = dpi; }
+
+            string job = null;
+            for (int i = 0; i < 50 && job == null; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                job = Directory.Exists(jobs) ? Directory.GetFiles(jobs, "job-*.prn").FirstOrDefault(f => File.ReadAllText(f).Contains(value)) : null;
+            }
+            Assert.NotNull(job);
+            string[] script = File.ReadAllText(job).Split('\n');
+            File.Delete(job);
+            Assert.Contains(script, l => l.StartsWith("BITMAP ") && l.Split(',')[3] == height.ToString());
+        }
+
+        [Fact]
         public void ItemOutsideTheLabelIsMarkedOutOfRange()
         {
             DrawRotateRect inside = new DrawRotateRect(5, 5, 20, 20);
