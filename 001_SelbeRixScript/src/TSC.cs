@@ -1310,13 +1310,12 @@ namespace SelbeRix.Script
 		    }
 		    else
 		    {
-			    int ratio = LabelConfig.PrintDpi / CommonSettings._Dpi;
+			    float ratio = (float)LabelConfig.PrintDpi / (float)CommonSettings._Dpi;
 			    Size offset = new Size();
 			    Bitmap bitmap = line.GetBitmap((float)LabelConfig.PrintDpi, out offset);
 			    // The offset from GetBitmap accounts for the stroke overhang around the minimum
-			    // point. The screen-to-print scale factor here is an integer ratio, so it is not
-			    // the same as PixeltoPoint.
-			    this.GetBitMapScript(bitmap, (minPoint.X - offset.Width) * ratio, (minPoint.Y - offset.Height) * ratio);
+			    // point. The screen-to-print scale factor here is PrintDpi / _Dpi in floating point.
+			    this.GetBitMapScript(bitmap, (int)Math.Round((float)(minPoint.X - offset.Width) * ratio), (int)Math.Round((float)(minPoint.Y - offset.Height) * ratio));
 			    bitmap.Dispose();
 		    }
 	    }
