@@ -86,7 +86,7 @@ namespace MELVIMEX.BarCodeManager.Logic
 			int returnValue = 0;
 			foreach(object o in deleteBill)
 			{
-				returnValue += base.DeleteByInObjectID(DELETE_BY_INBillID,MELVIMEX.SolveZa.QConvert.ToInt32(o));
+				returnValue += DelteSingleBarCodeValue(Convert.ToString(o));
 			}
 
 			return returnValue;
@@ -100,7 +100,7 @@ namespace MELVIMEX.BarCodeManager.Logic
 			int returnValue = 0;
 			foreach(object o in inObjectIDValues)
 			{
-				returnValue += base.DeleteByInObjectID(DELETE_BY_INBillID,MELVIMEX.SolveZa.QConvert.ToInt32(o));
+				returnValue += DelteSingleBarCodeValue(Convert.ToString(o));
 			}
 
 			return returnValue;
