@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Data;
 using System.Windows.Forms;
 using MELVIMEX.AntiChannelConflict.Logic;
@@ -99,7 +100,7 @@ namespace MELVIMEX.AntiChannelConflict.View.View
             {
                 // The date range applies only when the checkbox is ticked. On load it is unticked,
                 // so the first query has no date limit.
-                strFilter += string.Format(" and SelectTime between  dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                strFilter += string.Format(CultureInfo.InvariantCulture, " and SelectTime between  dbo.FormatDate('{0:yyyyMMdd}') and dbo.FormatDate('{1:yyyyMMdd}')", xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
             }
             //获取窜货统计表
             dtSource = _CH_SelectChannelManager.GetCH_SelectChannelStatistics(strFilter);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.SolveZa;
@@ -28,7 +29,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
             _FW_QueryRecordManager = new FW_QueryRecordManager();
             // The first load covers the last SelectDays days, newest first, and replaces the
             // designer's empty table.
-            dtTruth = _FW_QueryRecordManager.SelectFWResult(string.Format(" where dbo.FormatDate(QueryDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')    ORDER BY QueryDate desc", xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value));
+            dtTruth = _FW_QueryRecordManager.SelectFWResult(string.Format(CultureInfo.InvariantCulture, " where dbo.FormatDate(QueryDate) between dbo.FormatDate('{0:yyyyMMdd}') and dbo.FormatDate('{1:yyyyMMdd}')    ORDER BY QueryDate desc", xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value));
             // Rebinding is needed because dtTruth now refers to a different table.
             bsTruthList.DataSource = dtTruth;
             xfdgvTruthList.DataSource = bsTruthList;
@@ -58,7 +59,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
         {
             // Both dates go through dbo.FormatDate on each side, so the range compares by that
             // formatted value and the end day counts in the range.
-            string strWhere = string.Format(" where dbo.FormatDate(QueryDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value);
+            string strWhere = string.Format(CultureInfo.InvariantCulture, " where dbo.FormatDate(QueryDate) between dbo.FormatDate('{0:yyyyMMdd}') and dbo.FormatDate('{1:yyyyMMdd}') ", xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value);
             
             // The blank list item means no channel filter, so no clause is added.
             if (xfCmbBoxQueryType.Text != "")

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using MELVIMEX.AntiCounterfeit.Logic;
 using MELVIMEX.SolveZa;
@@ -29,10 +30,9 @@ namespace MELVIMEX.AntiCounterfeit.View.View
             xfDatTimPicStartDate.Value = DateTime.Now.AddDays(-SysParameter.SelectDays);
             xfDaTimPicEndDate.Value = DateTime.Now;
             // Both sides go through dbo.FormatDate, so the range compares whole days and includes
-            // the end day. The dates are put into the text using the current culture's DateTime
-            // formatting.
-            dtActive = _FW_ProductActiveManager.GetProductActiveList(string.Format(
-                " where dbo.FormatDate(ActiveTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') "
+            // the end day. The dates are put into the text as yyyyMMdd, whatever the culture.
+            dtActive = _FW_ProductActiveManager.GetProductActiveList(string.Format(CultureInfo.InvariantCulture,
+                " where dbo.FormatDate(ActiveTime) between dbo.FormatDate('{0:yyyyMMdd}') and dbo.FormatDate('{1:yyyyMMdd}') "
                 , xfDatTimPicStartDate.Value
                 , xfDaTimPicEndDate.Value
                 ));
@@ -81,8 +81,8 @@ namespace MELVIMEX.AntiCounterfeit.View.View
             // The manager is created here too, so a search works even if Init has not run.
             if (_FW_ProductActiveManager == null)
                 _FW_ProductActiveManager = new FW_ProductActiveManager();
-            dtActive = _FW_ProductActiveManager.GetProductActiveList(string.Format(
-              " where dbo.FormatDate(ActiveTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') "
+            dtActive = _FW_ProductActiveManager.GetProductActiveList(string.Format(CultureInfo.InvariantCulture,
+              " where dbo.FormatDate(ActiveTime) between dbo.FormatDate('{0:yyyyMMdd}') and dbo.FormatDate('{1:yyyyMMdd}') "
               , xfDatTimPicStartDate.Value
               , xfDaTimPicEndDate.Value
               ));

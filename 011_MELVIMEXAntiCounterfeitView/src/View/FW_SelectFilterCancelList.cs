@@ -28,9 +28,9 @@ namespace MELVIMEX.AntiCounterfeit.View.View
             xfDaTimPicEndDate.Value = System.DateTime.Now;
 
             // Both bounds go through dbo.FormatDate, so only the date part is compared and the end
-            // day is included in full. The picker values are formatted into the SQL text, so the
-            // query depends on how the current culture writes a DateTime.
-            dtCancel = _FW_ProductCancelManager.GetProductCancelList(string.Format(" where dbo.FormatDate(FW_ProductCancel.DoBillDate) between dbo.FormatDate('{0}')  and dbo.FormatDate('{1}') ", xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value));
+            // day is included in full. The picker values are put into the SQL text as yyyyMMdd,
+            // whatever the culture.
+            dtCancel = _FW_ProductCancelManager.GetProductCancelList(string.Format(CultureInfo.InvariantCulture, " where dbo.FormatDate(FW_ProductCancel.DoBillDate) between dbo.FormatDate('{0:yyyyMMdd}')  and dbo.FormatDate('{1:yyyyMMdd}') ", xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value));
             // Rebinding replaces the designer's dtCancel, so grid columns come from whatever the
             // manager returns, and later lookups by name depend on those column names.
             bsCancelList.DataSource = dtCancel;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Controls;
@@ -48,7 +49,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
             // Both ends go through dbo.FormatDate, so whole days are compared and records from any
             // time on the end date are included. This replaces the designer's dtTruth with the
             // returned table.
-            dtTruth = _FW_SelectTruthManager.GetSomeTruth(string.Format(" where dbo.FormatDate(SelectTime) between dbo.FormatDate('{0}')  and dbo.FormatDate('{1}') ",
+            dtTruth = _FW_SelectTruthManager.GetSomeTruth(string.Format(CultureInfo.InvariantCulture, " where dbo.FormatDate(SelectTime) between dbo.FormatDate('{0:yyyyMMdd}')  and dbo.FormatDate('{1:yyyyMMdd}') ",
                                                                           xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value));
             //绑定数据源
             bsTruthList.DataSource = dtTruth;
@@ -107,7 +108,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
             // Creates the manager here when Init has not done so.
             if (_FW_SelectTruthManager == null) _FW_SelectTruthManager = new FW_SelectTruthManager();
 
-            dtTruth = _FW_SelectTruthManager.GetSomeTruth(string.Format(" where dbo.FormatDate(SelectTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
+            dtTruth = _FW_SelectTruthManager.GetSomeTruth(string.Format(CultureInfo.InvariantCulture, " where dbo.FormatDate(SelectTime) between dbo.FormatDate('{0:yyyyMMdd}') and dbo.FormatDate('{1:yyyyMMdd}') ",
                                                                         xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value)); 
             // An empty result still rebinds, which clears the old rows, and the search is still
             // logged.

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Data;
 using System.Windows.Forms;
 using MELVIMEX.SolveZa;
@@ -91,7 +92,7 @@ namespace MELVIMEX.BarCodeManager.View.View
             // The fragment starts with " and", so the manager appends it to a WHERE clause of its
             // own. FormatDate is applied to both the stored date and the picker values, so the
             // range is compared in FormatDate form on both ends rather than raw datetimes.
-            sss += string.Format(" and dbo.FormatDate(Code_ApplyBarCode.DoBillDate) between dbo.FormatDate('{0}')and dbo.FormatDate('{1}') ", xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value);
+            sss += string.Format(CultureInfo.InvariantCulture, " and dbo.FormatDate(Code_ApplyBarCode.DoBillDate) between dbo.FormatDate('{0:yyyyMMdd}')and dbo.FormatDate('{1:yyyyMMdd}') ", xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value);
 
             // A Key of 0 means no product was picked, so the product filter is left out and every
             // product in the date range is included.
@@ -145,7 +146,7 @@ namespace MELVIMEX.BarCodeManager.View.View
             string sss = " ";
 
             // Unlike the first tab, this query is also limited to the logged-in user's company.
-            sss += string.Format(" and dbo.FormatDate(Code_ApplyBarCode.DoBillDate) between dbo.FormatDate('{0}')and dbo.FormatDate('{1}') and Code_ApplyBarCode.inComID={2}", xfDTPicStartTime.Value, xfDTPicEndTime.Value, UserInfo.InCompanyID);
+            sss += string.Format(CultureInfo.InvariantCulture, " and dbo.FormatDate(Code_ApplyBarCode.DoBillDate) between dbo.FormatDate('{0:yyyyMMdd}')and dbo.FormatDate('{1:yyyyMMdd}') and Code_ApplyBarCode.inComID={2}", xfDTPicStartTime.Value, xfDTPicEndTime.Value, UserInfo.InCompanyID);
 
             if (xfTxtBtnInGoodsID2.Key != 0)
             {
