@@ -77,6 +77,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
             }
             // Binds even when empty, so the grid clears instead of keeping the previous results.
             bsCancelList.DataSource = dtCancel;
+            SetColumnCaption();
             Sys_LogManager.InsertSys_Log(Text, "历史注销查询", "", "成功");
         }
 
