@@ -3,10 +3,13 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using MELVIMEX.BarCodeManager.Logic;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
+using MELVIMEX.UI.Win.Common;
 using Xunit;
 
 namespace Tests.BarCodeManager
@@ -107,6 +110,48 @@ namespace Tests.BarCodeManager
             finally
             {
                 da.ExecuteSql(string.Format("delete from Code_OperationInStorage where BarCodeValue like '{0}%'", tag));
+            }
+        }
+
+        /// <summary>013 生码管理 未打印条码 删除: deletes the codes the last query showed, not those of dates changed since.</summary>
+        [Fact]
+        public void ManageDeleteRemovesOnlyTheCodesTheQueryShowed()
+        {
+            string tag = "M" + DateTime.Now.Ticks % 10000000;
+            IDataAccess da = DALFactory.GetDataAccess();
+            foreach (string bill in new[] { "2026-01-10", "2026-03-10" })
+            {
+                da.ExecuteSql(string.Format("insert into Code_ApplyBarCode (ApplyBarCodeID, Amount, RatifyState, IsExecute, DoBillDate) values ('{0}{1}', 1, 3, 1, '{1}')", tag, bill));
+                da.ExecuteSql(string.Format("insert into Code_OperationInStorage (BarCodeValue, InApplyBarCodeID, Layer, Seq, State) select '{0}{1}', InApplyBarCodeID, 1, 1, 0 from Code_ApplyBarCode where ApplyBarCodeID = '{0}{1}'", tag, bill));
+            }
+            BaseForm view = Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.View.Code_ManageView");
+            Func<string, dynamic> field = name => view.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+            var ok = new Timer { Interval = 200 }; // 确定要删除条码吗 and 删除成功 answered OK
+            ok.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
+                    box.DialogResult = DialogResult.OK;
+            };
+            try
+            {
+                view.Init();
+                view.Show();
+                field("xfDatTimPicStartDate").Value = new DateTime(2026, 1, 1);
+                field("xfDaTimPicEndDate").Value = new DateTime(2026, 1, 31);
+                view.GetType().GetMethod("xfBtnSelect_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, EventArgs.Empty });
+                field("xfDaTimPicEndDate").Value = new DateTime(2026, 12, 31);
+                ok.Start();
+                view.GetType().GetMethod("xfBtnDelete_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, EventArgs.Empty });
+
+                Assert.Equal(0, Convert.ToInt32(da.GetObject(string.Format("select count(*) from Code_OperationInStorage where BarCodeValue = '{0}2026-01-10'", tag))));
+                Assert.Equal(1, Convert.ToInt32(da.GetObject(string.Format("select count(*) from Code_OperationInStorage where BarCodeValue = '{0}2026-03-10'", tag))));
+            }
+            finally
+            {
+                ok.Dispose();
+                view.Dispose();
+                da.ExecuteSql(string.Format("delete from Code_OperationInStorage where BarCodeValue like '{0}%'", tag));
+                da.ExecuteSql(string.Format("delete from Code_ApplyBarCode where ApplyBarCodeID like '{0}%'", tag));
             }
         }
     }
