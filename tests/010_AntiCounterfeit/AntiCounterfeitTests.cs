@@ -1,11 +1,16 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using MELVIMEX.AntiCounterfeit.Logic;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
+using MELVIMEX.UI.Win.Common;
 using Xunit;
 
 namespace Tests.AntiCounterfeit
@@ -253,6 +258,40 @@ namespace Tests.AntiCounterfeit
             Assert.Equal(2, State("D0001"));
             Assert.Equal(1, State("D0002"));
             Assert.Equal(id, Convert.ToInt32(db.Scalar("select InCancelID from Code_OperationOutStorage where BarCodeValue='D0001'")));
+        }
+
+        /// <summary>历史注销查询 (011 FW_SelectFilterCancelList) on a day-first culture finds the cancellation of the chosen day.</summary>
+        [Fact]
+        public void CancelHistorySearchOnADayFirstCultureFindsTheDaysCancellation()
+        {
+            db.Run(AntiCounterfeitAccount.Name, "insert into FW_ProductCancel (CancelType, InApplyBarCodeID, InGoodsID, CancelReason, OffCount, DoBillUser, DoBillDate) " +
+                "values (N'码段注销', 3, 7, N'日期', 1, 1, '2026-11-20 10:00')");
+            var screen = Function.GetInstance.GetBaseForm("MELVIMEX.AntiCounterfeit.View", "MELVIMEX.AntiCounterfeit.View.View.FW_SelectFilterCancelList");
+            Func<string, dynamic> field = name => screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+            var ok = new Timer { Interval = 200 }; // 没有你所查询的数据信息 answered
+            ok.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
+                    box.DialogResult = DialogResult.OK;
+            };
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            try
+            {
+                screen.Init();
+                System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+                field("xfDatTimPicStartDate").Value = new DateTime(2026, 11, 20);
+                field("xfDaTimPicEndDate").Value = new DateTime(2026, 11, 20);
+                ok.Start();
+                screen.GetType().GetMethod("xfBtnSelect_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+
+                Assert.Equal(new[] { "日期" }, ((DataTable)field("dtCancel")).Rows.Cast<DataRow>().Select(r => r["CancelReason"].ToString()));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                ok.Dispose();
+                screen.Dispose();
+            }
         }
 
         [Fact]
