@@ -154,5 +154,40 @@ namespace Tests.BarCodeManager
                 da.ExecuteSql(string.Format("delete from Code_ApplyBarCode where ApplyBarCodeID like '{0}%'", tag));
             }
         }
+
+        /// <summary>013 生码单 list 删除 with several rows selected deletes each of them.</summary>
+        [Fact]
+        public void ApplyListDeletesEverySelectedBill()
+        {
+            string tag = "L" + DateTime.Now.Ticks % 10000000;
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql(string.Format("insert into Code_ApplyBarCode (ApplyBarCodeID, Amount, RatifyState, IsExecute) values ('{0}1', 1, 1, 0), ('{0}2', 1, 1, 0)", tag));
+            ListStandard list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.View.Code_ApplyBarCodeList");
+            var yes = new Timer { Interval = 200 }; // 确定要删除吗 and 删除成功 answered
+            yes.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
+                    box.DialogResult = DialogResult.Yes;
+            };
+            try
+            {
+                list.Init();
+                list.Show();
+                list.xfDataGridView.ClearSelection();
+                foreach (DataGridViewRow row in list.xfDataGridView.Rows)
+                    row.Selected = row.Cells["ApplyBarCodeID"].Value.ToString().StartsWith(tag);
+                Assert.Equal(2, list.xfDataGridView.SelectedRows.Count);
+                yes.Start();
+                list.Delete();
+
+                Assert.Equal(0, Convert.ToInt32(da.GetObject(string.Format("select count(*) from Code_ApplyBarCode where ApplyBarCodeID like '{0}%' and IFNULL(Dr, 0) <> 1", tag))));
+            }
+            finally
+            {
+                yes.Dispose();
+                list.Dispose();
+                da.ExecuteSql(string.Format("delete from Code_ApplyBarCode where ApplyBarCodeID like '{0}%'", tag));
+            }
+        }
     }
 }
