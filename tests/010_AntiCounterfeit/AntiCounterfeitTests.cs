@@ -144,6 +144,43 @@ namespace Tests.AntiCounterfeit
             Assert.Equal("赵六", list.Rows[0]["SelectUser"]);
         }
 
+        /// <summary>防伪查询 (011 FW_SelectTruthList): a code typed after the lookup of another is saved with its own result.</summary>
+        [Fact]
+        public void DeskCheckSavesACodeChangedAfterTheLookupWithItsOwnResult()
+        {
+            db.Code("T0004", 3, 0, 1);
+            var screen = Function.GetInstance.GetBaseForm("MELVIMEX.AntiCounterfeit.View", "MELVIMEX.AntiCounterfeit.View.View.FW_SelectTruthList");
+            Func<string, dynamic> field = name => screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+            Action<string> click = name => screen.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+            var ok = new Timer { Interval = 200 }; // the result and save boxes answered
+            ok.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
+                    box.DialogResult = DialogResult.OK;
+            };
+            try
+            {
+                screen.Init();
+                ok.Start();
+                field("xfTxtBoxBarCodeValue").Text = "T0004";
+                click("xfBtnSelect_Click");
+                field("xfTxtBoxBarCodeValue").Text = "T9998";
+                field("xfTxtBoxSelectUser").Text = "钱七";
+                field("xfTxtBoxPhone").Text = "0571-2";
+                field("xfTxtBoxArea").Text = "杭州";
+                click("xfBtnSave_Click");
+
+                DataTable list = new FW_SelectTruthManager().GetSomeTruth(" where FW_SelectTruth.BarCodeValue = 'T9998'");
+                Assert.Equal(1, list.Rows.Count);
+                Assert.NotEqual("是正品", list.Rows[0]["Result"]);
+            }
+            finally
+            {
+                ok.Dispose();
+                screen.Dispose();
+            }
+        }
+
         [Fact]
         public void OnlyAnActivatedCodeIsGenuine()
         {
