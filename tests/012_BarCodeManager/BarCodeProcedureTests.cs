@@ -85,6 +85,39 @@ namespace Tests.BarCodeManager
             }
         }
 
+        /// <summary>013 导出销售出库条码 '导出到文件' with a company name typed, not chosen, asks for the company.</summary>
+        [Fact]
+        public void ExportWithATypedCompanyAsksForTheCompany()
+        {
+            BaseForm view = Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.View.Code_OutPutMulitSalesBarCodeList");
+            Func<string, dynamic> field = name => view.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+            bool asked = false;
+            var ok = new Timer { Interval = 200 };
+            ok.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
+                {
+                    asked = true;
+                    box.DialogResult = DialogResult.OK;
+                }
+            };
+            try
+            {
+                view.Init();
+                field("xfTxtBtnInStorageOutBillID").Key = 1;
+                field("xfTxtBtnInCompanyID").Text = "某公司";
+                ok.Start();
+                view.GetType().GetMethod("xfBtnActiveBar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, EventArgs.Empty });
+
+                Assert.True(asked);
+            }
+            finally
+            {
+                ok.Dispose();
+                view.Dispose();
+            }
+        }
+
         /// <summary>CK_SplitView 分割: the new codes take their quantities from the original; a split larger than what is
         /// left answers the refusal and keeps nothing.</summary>
         [Fact]
