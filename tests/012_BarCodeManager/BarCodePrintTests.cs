@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
@@ -12,6 +13,7 @@ using MELVIMEX.BarCodeManager.View.CopyDialog;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
+using MELVIMEX.UI.Win.Common;
 using Xunit;
 
 namespace Tests.BarCodeManager
@@ -126,6 +128,49 @@ namespace Tests.BarCodeManager
             File.Delete(job);
             Assert.Equal(new[] { tag + "3", tag + "2" }, script.Where(l => l.StartsWith("BARCODE ")).Select(l => l.Split('"')[3]));
             Assert.Equal(2, script.Count(l => l == "PRINT 1,1"));
+        }
+
+        /// <summary>导出码 (013 Code_DownPrintView): a path typed into the box, not chosen in the dialog, gets the codes as text.</summary>
+        [Fact]
+        public void ExportToATypedPathWritesTheCodes()
+        {
+            string tag = "D" + DateTime.Now.Ticks % 10000000;
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql("insert into Code_ApplyBarCode (ApplyBarCodeID, Amount, RatifyState, IsExecute) values ('" + tag + "', 1, 3, 1)");
+            int id = Convert.ToInt32(da.GetObject("select InApplyBarCodeID from Code_ApplyBarCode where ApplyBarCodeID = '" + tag + "'"));
+            da.ExecuteSql(string.Format("insert into Code_OperationInStorage (BarCodeValue, InApplyBarCodeID, Layer, Seq, State) values ('{0}1', {1}, 1, 1, 0)", tag, id));
+            string dir = Path.Combine(Path.GetTempPath(), "export-" + tag);
+            Directory.CreateDirectory(dir);
+            EditBaseForm view = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.View.Code_DownPrintView");
+            var ok = new Timer { Interval = 200 }; // 确定要导出条码? answered OK
+            ok.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
+                    box.DialogResult = DialogResult.OK;
+            };
+            try
+            {
+                view.Init();
+                view.Show();
+                view.NewOpenBill();
+                DataTable apply = new DataTable();
+                foreach (string column in new[] { "InApplyBarCodeID", "GoodsName", "ApplyBatch", "Amount", "InRelCodeTypeID" }) apply.Columns.Add(column);
+                apply.Rows.Add(id, "酒", "B1", 1, 1);
+                view.GetType().GetMethod("_Code_ApplyBarCodeCopyDialog_SelectedDataComplete", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new[] { apply.Rows[0] } });
+                ((TextBox)view.GetType().GetField("xfTxtBoxFilePath").GetValue(view)).Text = Path.Combine(dir, "codes.txt");
+                ok.Start();
+                view.GetType().GetMethod("xfBtnDownBarCode_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, EventArgs.Empty });
+
+                Assert.Equal(new[] { tag + "1" }, File.ReadAllLines(Path.Combine(dir, "codes(一级).txt")));
+            }
+            finally
+            {
+                ok.Dispose();
+                view.Dispose();
+                Directory.Delete(dir, true);
+                da.ExecuteSql("delete from Code_OperationInStorage where InApplyBarCodeID = " + id);
+                da.ExecuteSql("delete from Code_ApplyBarCode where InApplyBarCodeID = " + id);
+            }
         }
     }
 }
