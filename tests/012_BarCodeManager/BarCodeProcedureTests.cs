@@ -222,5 +222,38 @@ namespace Tests.BarCodeManager
                 da.ExecuteSql(string.Format("delete from Code_ApplyBarCode where ApplyBarCodeID like '{0}%'", tag));
             }
         }
+
+        /// <summary>013 生码单: a middle level's count that divides evenly into the last level gives that level no extra box.</summary>
+        [Fact]
+        public void ApplyLevelCountThatDividesEvenlyAddsNoTailBox()
+        {
+            EditBaseForm view = (EditBaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.View.Code_ApplyBarCodeView");
+            Func<string, dynamic> field = name => view.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+            try
+            {
+                view.Init();
+                view.Show();
+                view.NewOpenBill();
+                DataTable levels = field("dtCode_ApplyBarCodeLevel");
+                levels.Rows.Clear();
+                foreach (int rate in new[] { 1, 6, 12 })
+                {
+                    DataRow level = levels.NewRow();
+                    level["SysNo"] = rate;
+                    level["Packlevel"] = rate;
+                    level["Rate"] = rate;
+                    levels.Rows.Add(level);
+                }
+                DataGridView grid = field("xfdgCode_ApplyBarCodeLevel");
+                grid.Rows[1].Cells["Count"].Value = 4;
+
+                Assert.Equal(24, Convert.ToInt32(levels.Rows[0]["Count"]));
+                Assert.Equal(2, Convert.ToInt32(levels.Rows[2]["Count"]));
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
     }
 }
