@@ -224,9 +224,6 @@ namespace MELVIMEX.BarCodeManager.View.View
                         ImportOldBarCode();
                     else
                         CreateBarCode();
-                    // The log entry is written as soon as a generation path is started, not after
-                    // it completes.
-                    Sys_LogManager.InsertSys_Log(this.Text, "生成条码", xfTxtBtnInApplyBarCodeID.objectIDValue, "成功");
                 }
             }
         }
@@ -412,6 +409,7 @@ namespace MELVIMEX.BarCodeManager.View.View
             bllCode_ApplyBarCode.UpdateCode_ApplyBarCode(UserInfo.InUserID, inApplyBarCodeID);//修改生码单状态为已执行
             Code_DefRuleManager bllCode_DefRule = new Code_DefRuleManager();
             bllCode_DefRule.UpdateCurrrentSeril(applyCount, inApplyBarCodeID);
+            Sys_LogManager.InsertSys_Log(this.Text, "生成条码", xfTxtBtnInApplyBarCodeID.objectIDValue, "成功");
             MessageBox.Show("生成【 " + applyCount + " 】个条码成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.Close();
         }
@@ -432,6 +430,7 @@ namespace MELVIMEX.BarCodeManager.View.View
                 // foreground thread ends.
                 thread.IsBackground = true;
                 thread.Start();
+                Sys_LogManager.InsertSys_Log(this.Text, "生成条码", xfTxtBtnInApplyBarCodeID.objectIDValue, "成功");
                 // Waits one second before closing the window, while generation continues on the
                 // worker thread.
                 Thread.Sleep(1000);
