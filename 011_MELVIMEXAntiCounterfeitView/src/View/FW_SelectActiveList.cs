@@ -241,7 +241,6 @@ namespace MELVIMEX.AntiCounterfeit.View.View
                  th.Start();
                
                 this.xfLisBoxSalesOutBill.Items.Clear();
-                Sys_LogManager.InsertSys_Log(this.Text, "条码激活", "", "成功");
             }
 
         }
@@ -252,6 +251,7 @@ namespace MELVIMEX.AntiCounterfeit.View.View
             // This runs on the worker thread. The goods key and the start/end text are read here,
             // not captured when the button is pressed.
             msg = _FW_ProductActiveManager.BarCodeStepAcitve(xfTxtBtnGoods.Key, xfTxtBoxStartBar.Text, xfTxtBoxEndBar.Text, UserInfo.InUserID, out activeCount, out msg);
+            Sys_LogManager.InsertSys_Log(this.Text, "条码激活", "", msg.StartsWith("成功") ? "成功" : "失败");
           
             MsgBox.ShowMsgOKInformation(msg);
             ActiveCodeCompleteDelegate ActiveComplete = new ActiveCodeCompleteDelegate(this.ActiveComplete);
