@@ -346,12 +346,22 @@ namespace PDA
                             QConvert.ToInt32(txtBoxInDisposalWayID.Tag), PKID, 1);
 
                         // When wireless, rslt is overwritten by the server call's result, so the
-                        // dialog closes with OK only if the server step reports success.
+                        // dialog closes with OK only if the server step reports success; otherwise
+                        // the local row written above is removed again.
                         if (SysParameter.CommunicationWay.Equals("无线"))
                         {
-                            rslt = PDAUpDown.Create_FA_AssetDispose(inBillID, txtAssetDisposeID.Text.Trim(), QConvert.ToInt32(txtBoxInDisposalWayID.Tag),
-                            SysParameter.InUserID, QConvert.ToDecimal(txtBoxDisposeTotalMoney.Text), QConvert.ToDecimal(txtBoxDisposeMoney.Text),
-                            QConvert.ToInt32(txtBoxInFactoryCompanyID.Tag), txtBoxDisposeReason.Text);
+                            rslt = 0;
+                            try
+                            {
+                                rslt = PDAUpDown.Create_FA_AssetDispose(inBillID, txtAssetDisposeID.Text.Trim(), QConvert.ToInt32(txtBoxInDisposalWayID.Tag),
+                                SysParameter.InUserID, QConvert.ToDecimal(txtBoxDisposeTotalMoney.Text), QConvert.ToDecimal(txtBoxDisposeMoney.Text),
+                                QConvert.ToInt32(txtBoxInFactoryCompanyID.Tag), txtBoxDisposeReason.Text);
+                            }
+                            finally
+                            {
+                                if (rslt <= 0)
+                                    FA_AssetDispose.DeleteFA_AssetDispose(PKID);
+                            }
                         }
 
                         if (rslt > 0)

@@ -620,15 +620,24 @@ namespace PDA
                                                , PKID
                                                , 1);//待同步
                     // In wireless mode the local insert's result is replaced by the server call's
-                    // result. Success therefore depends on the server create, even though the
-                    // local row is already written by then. The salvage income is parsed only
+                    // result. Success therefore depends on the server create; without it the
+                    // local row written above is removed again. The salvage income is parsed only
                     // here, so it is used only in wireless mode.
                     if (SysParameter.CommunicationWay.Equals("无线"))
                     {
-                        result = PDAUpDown.Create_FA_AssetQuit(inBillID
-                                                             , txtAssetQuitID.Text.Trim()
-                                                             , QConvert.ToInt32(txtBoxTagInAssetExitID.Tag)
-                                                             , SysParameter.InUserID, QConvert.ToDecimal(txtBoxResidualsValue.Text));
+                        result = 0;
+                        try
+                        {
+                            result = PDAUpDown.Create_FA_AssetQuit(inBillID
+                                                                 , txtAssetQuitID.Text.Trim()
+                                                                 , QConvert.ToInt32(txtBoxTagInAssetExitID.Tag)
+                                                                 , SysParameter.InUserID, QConvert.ToDecimal(txtBoxResidualsValue.Text));
+                        }
+                        finally
+                        {
+                            if (result <= 0)
+                                FA_AssetQuit.DeleteFA_AssetQuit(PKID);
+                        }
                     }
                     if (result > 0)
                     {
