@@ -71,10 +71,9 @@ namespace PDA
         private void SetDGStyle()
         {
             DataGridTableStyle ts = new DataGridTableStyle();
-            // The table is renamed only in LoadDataSource, so LoadData calls this first with a
-            // table that may still be unnamed. The style then only matches after the name is set
-            // to "FA_AssetQuit".
-            ts.MappingName = dtFA_AssetQuit.TableName;
+            // LoadData calls this before LoadDataSource names the table, so the style maps to the
+            // "FA_AssetQuit" name that LoadDataSource sets.
+            ts.MappingName = "FA_AssetQuit";
 
             DataGridColumnStyle InAssetQuitID = new DataGridTextBoxColumn();
             InAssetQuitID.MappingName = "InAssetQuitID";
