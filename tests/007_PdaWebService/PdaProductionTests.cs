@@ -299,6 +299,32 @@ namespace Tests.PdaWebService
         }
 
         [Fact]
+        public void UseSlipWhoseLineNeedsNoReturnDateIsDownloadedWithAllItsLines()
+        {
+            site.Execute("insert into FA_AssetUse (AssetUseID, UseDate, InComID, RatifyState, Dr) values ('LY27C', getdate(), 1, 3, 0)");
+            int use = Convert.ToInt32(site.Scalar("select max(InAssetUseID) from FA_AssetUse"));
+            site.Execute("insert into FA_AssetUseDtl (InAssetUseID, AssetBarCode, NeedReturn, PlanReturnDate, Dr) values ("
+                + use + ", 'ZC27C01', 0, null, 0), (" + use + ", 'ZC27C03', 1, '2027-01-15', 0)");
+            string canDirect = SysParameter.CanDirect;
+            SysParameter.CanDirect = "True";
+            try
+            {
+                using (var frm = new frmFA_AssetUseView())
+                {
+                    frm.Init();
+                    Field<TextBox>(frm, "txtBoxAssetUseID").Text = "LY27C";
+                    typeof(frmFA_AssetUseView).GetMethod("DownLoadAssetUse", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null);
+                }
+                Assert.Equal(2, FA_AssetUse.GetFA_AssetUseDtl(use).Rows.Count);
+            }
+            finally
+            {
+                SysParameter.CanDirect = canDirect;
+                FA_AssetUse.DeleteFA_AssetUse(Convert.ToString(new DB().GetScalar("Select PKID from FA_AssetUse Where InAssetUseID=" + use)));
+            }
+        }
+
+        [Fact]
         public void CancelScreenTakesAQuitBackOnceAndRefusesAnAssetNotQuit()
         {
             using (var frm = new frmFA_AssetCancelBarCode())
