@@ -325,6 +325,37 @@ namespace Tests.PdaWebService
         }
 
         [Fact]
+        public void UseSlipTheServerRefusesIsNotLeftOnTheHandheld()
+        {
+            site.Execute("insert into FA_AssetUse (AssetUseID, UseDate, InComID, RatifyState, Dr) values ('LY27E', getdate(), 1, 1, 0)");
+            new DB().ExecuteNonQuery("Insert into Base_Dept(InDeptID,DeptID,DeptName,InCompanyID) Values(2701,'D27C','装配部',1)");
+            new DB().ExecuteNonQuery("Insert into Base_User(InUserID,UserID,UserName,InCompanyID,InDeptID) Values(2701,'U27C','张工',1,2701)");
+            string canDirect = SysParameter.CanDirect;
+            SysParameter.CanDirect = "True";
+            try
+            {
+                using (var frm = new frmFA_AssetUseView())
+                {
+                    frm.Init();
+                    frm.Show();
+                    Field<TabControl>(frm, "tabControl1").SelectedIndex = 1;
+                    Field<TextBox>(frm, "txtAssetUseID").Text = "LY27E";
+                    Field<ComboBox>(frm, "comboBoxDept").SelectedIndex = 0;
+                    Field<ComboBox>(frm, "comboBoxUser").SelectedIndex = 0;
+                    frm.OK();
+                    Assert.NotEqual(DialogResult.OK, frm.DialogResult);
+                }
+                Assert.False(FA_AssetUse.JudgeBillExists("LY27E"));
+            }
+            finally
+            {
+                SysParameter.CanDirect = canDirect;
+                new DB().ExecuteNonQuery("Delete from Base_User Where InUserID=2701");
+                new DB().ExecuteNonQuery("Delete from Base_Dept Where InDeptID=2701");
+            }
+        }
+
+        [Fact]
         public void CancelScreenTakesAQuitBackOnceAndRefusesAnAssetNotQuit()
         {
             using (var frm = new frmFA_AssetCancelBarCode())
