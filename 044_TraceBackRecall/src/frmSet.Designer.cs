@@ -109,6 +109,7 @@ namespace TraceBackRecall
             this.xfCheBoxDefaultDBInstance.TabIndex = 28;
             this.xfCheBoxDefaultDBInstance.Text = "使用默认数据库实例";
             this.xfCheBoxDefaultDBInstance.UseVisualStyleBackColor = true;
+            this.xfCheBoxDefaultDBInstance.CheckedChanged += new System.EventHandler(this.xfCheBoxDefaultDBInstance_CheckedChanged);
             // 
             // xfTxtBoxUser
             // 
