@@ -212,6 +212,69 @@ namespace Tests.BaseInfo
         }
 
         [Fact]
+        public void FractionalQuantityConvertsUnderACommaDecimalCulture()
+        {
+            int goods = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('GU2', '纯净水', 1, 0)");
+            db.Insert("insert into Base_GoodsUnit (InGoodsID, InUnitID, ExchangeRate, PackIndex) values (" + goods + ", 7, 24, 1)");
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("vi-VN");
+            try
+            {
+                Assert.Equal(36m, Base_GoodsManager.GetBillUnitQtyToGoodsBaseUnitQty(goods, 7, 1.5m));
+                Assert.Equal(1.5m, Base_GoodsManager.GetBillBaseUnitQtyTransferQuantity(goods, 7, 36m));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void CopyOfTheDefaultWarehouseIsNotDefault()
+        {
+            int source = db.Insert("insert into Base_WareHouse (InWareHouseID, WareHouseID, WareHouseName, InCompanyID, IsDefault, Dr) values (9101, 'WD1', '总仓', 9101, 1, 0)");
+            DataSet ds = new DataSet();
+            Base_WareHouseManager manager = new Base_WareHouseManager();
+            manager.LoadBill(source, ds);
+
+            Assert.True(manager.CopyBill(ds));
+            Assert.True(manager.SaveBill());
+            Assert.Equal(1, Convert.ToInt32(DALFactory.GetDataAccess().GetObject("select count(*) from Base_WareHouse where InCompanyID = 9101 and IsDefault = 1")));
+        }
+
+        [Fact]
+        public void WarehouseNameOfAnUnknownIdIsEmpty()
+        {
+            Assert.Equal("", new Base_WareHouseManager().GetWareHouseName(987654));
+        }
+
+        [Fact]
+        public void SupplierGoodsLeaveOutDeletedLinks()
+        {
+            int supplier = db.Insert("insert into Base_Supplier (SupplierID, SupplierName, Dr) values ('SG1', '供货商甲', 0)");
+            int kept = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('GS1', '面粉', 1, 0)");
+            int dropped = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('GS2', '白糖', 1, 0)");
+            DALFactory.GetDataAccess().ExecuteSql("insert into Base_GoodsSupplier (InGoodsID, InSupplierID, Dr) values (" + kept + ", " + supplier + ", 0), (" + dropped + ", " + supplier + ", 1)");
+
+            DataTable goods = new Base_GoodsSupplier().GetSomeGoodsInfo(supplier);
+
+            Assert.Equal("GS1", ((DataRow)Assert.Single(goods.Rows))["GoodsID"]);
+        }
+
+        [Fact]
+        public void WarehousePickerWithNothingCheckedSelectsNothing()
+        {
+            MELVIMEX.BaseInfo.View.frmTreeViewCompanyWareHouse picker = new MELVIMEX.BaseInfo.View.frmTreeViewCompanyWareHouse();
+            picker.Init();
+            picker.Show();
+
+            ((System.Windows.Forms.Button)picker.GetType().GetField("xfButton1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(picker)).PerformClick(); // 选择
+
+            Assert.Empty(picker.RowCopy);
+            picker.Dispose();
+        }
+
+        [Fact]
         public void ClientPriceTypePicksThePriceColumn()
         {
             int goods = db.Insert("insert into Base_Goods (GoodsID, GoodsName, SalePrice, FirstSalePrice, Dr) values ('GP1', '茶叶', 100, 80, 0)");
