@@ -204,6 +204,32 @@ namespace Tests.UIWin
         }
 
         [Fact]
+        public void CarrierWhoseContactsWereAllDeletedIsNotSaved()
+        {
+            db.Run(ScreenAccount.Name, "insert into Base_Freight (InFreightID, FreightID, FreightName, Dr) values (911, 'F911', N'快运', 0)");
+            db.Run(ScreenAccount.Name, "insert into Base_FreightDtl (InFreightID, Contacter, Dr) values (911, N'李四', 0)");
+            EditBaseForm edit = (EditBaseForm)Function.GetInstance.GetBaseForm(Lib, "MELVIMEX.BaseInfo.View.View.Base_FreightView");
+            try
+            {
+                edit.Show();
+                edit.OpenCurrentBill(911);
+                edit.ModifyBill();
+                DataTable contacts = (DataTable)edit.GetType().GetField("dtBase_FreightDtl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit);
+                contacts.Rows[0].Delete();
+                bool saved = true;
+                List<string> boxes = WithMessageBoxes(delegate { saved = edit.Save(); });
+
+                Assert.False(saved);
+                Assert.Equal(new[] { "【物流公司联系人】不能为空！" }, boxes);
+                Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from Base_FreightDtl where InFreightID=911")));
+            }
+            finally
+            {
+                edit.Dispose();
+            }
+        }
+
+        [Fact]
         public void CollectorModelScreenSavesTheOEMModelTheSettingsOffer()
         {
             // 采集器型号: its OEM型号 box is the model 参数设置 offers and the collector imports look up (bsc-118 is shipped)
