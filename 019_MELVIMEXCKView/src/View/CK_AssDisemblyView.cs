@@ -50,6 +50,7 @@ namespace MELVIMEX.CK.View.View
             xfdgCK_AssDisemblyDtl.AllowUserToDeleteRows = true;
             xfdgCK_AssDisemblyDtl.CellValueChanged += new DataGridViewCellEventHandler(xfdgCK_AssDisemblyDtl_CellValueChanged);
             xfdgCK_AssDisemblyDtl.CellButtonClick += new System.EventHandler(xfdgCK_AssDisemblyDtl_CellButtonClick);
+            xfdgCK_AssDisemblyDtl.UserDeletingRow += new DataGridViewRowCancelEventHandler(xfdgCK_AssDisemblyDtl_UserDeletingRowComplete);
         }
 
         public MELVIMEX.SolveZa.BillRelObject BRO_Assembly

@@ -29,6 +29,7 @@ namespace MELVIMEX.CK.View.View
             xfdgCK_DailyReceiveDtl.AllowUserToDeleteRows = true;
 
             xfdgCK_DailyReceiveDtl.CellButtonClick += new EventHandler(xfdgCK_DailyReceiveDtl_CellButtonClick);
+            xfdgCK_DailyReceiveDtl.UserDeletingRow += new DataGridViewRowCancelEventHandler(xfdgCK_DailyReceiveDtl_UserDeletingRowComplete);
         }
 
         public static BaseForm Instance

@@ -1618,6 +1618,7 @@ namespace MELVIMEX.CK.View.View
             xfdgCK_AssDisemblyDtl.AllowUserToDeleteRows = true;
             this.xfdgCK_AssDisemblyDtl.CellValueChanged += new DataGridViewCellEventHandler(xfdgCK_AssDisemblyDtl_CellValueChanged);
             this.xfdgCK_AssDisemblyDtl.CellButtonClick += new EventHandler(xfdgCK_AssDisemblyDtl_CellButtonClick);
+            this.xfdgCK_AssDisemblyDtl.UserDeletingRow += new DataGridViewRowCancelEventHandler(xfdgCK_AssDisemblyDtl_UserDeletingRowComplete);
         }
 
         public static new BaseForm Instance

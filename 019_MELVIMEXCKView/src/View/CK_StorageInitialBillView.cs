@@ -194,6 +194,7 @@ namespace MELVIMEX.CK.View.View
             xfdgCK_StorageInBillDtl.AllowUserToDeleteRows = true;
 
             xfdgCK_StorageInBillDtl.CellButtonClick += new EventHandler(xfdgCK_StorageInBillDtl_CellButtonClick);
+            xfdgCK_StorageInBillDtl.UserDeletingRow += new DataGridViewRowCancelEventHandler(xfdgCK_StorageInBillDtl_UserDeletingRowComplete);
 
         }
 

@@ -33,6 +33,7 @@ namespace MELVIMEX.CK.View.View
             // operation.
             xfdgCK_TransferDtl.AllowUserToDeleteRows = true;
             xfdgCK_TransferDtl.CellButtonClick += new System.EventHandler(xfdgCK_TransferDtl_CellButtonClick);
+            xfdgCK_TransferDtl.UserDeletingRow += new DataGridViewRowCancelEventHandler(xfdgCK_TransferDtl_UserDeletingRowComplete);
         }
 
         #region 全局变量
