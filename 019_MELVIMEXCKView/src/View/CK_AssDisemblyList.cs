@@ -91,13 +91,14 @@ namespace MELVIMEX.CK.View.View
             dsList.Tables[0].Clear();
             // Every load is restricted to the bill type held in InBillTypeID, so this list only
             // shows that bill type.
-            if (FilterCondition.Length > 0)
-                this.FilterCondition += " and  CK_AssDisembly.InBillTypeID=" + InBillTypeID + " ";
+            string filter = this.FilterCondition;
+            if (filter.Trim().Length > 0)
+                filter += " and  CK_AssDisembly.InBillTypeID=" + InBillTypeID + " ";
             else
-                this.FilterCondition = " CK_AssDisembly.InBillTypeID=" + InBillTypeID + " ";
+                filter = " CK_AssDisembly.InBillTypeID=" + InBillTypeID + " ";
 
             // The result fills dsList.Tables[0], and that table then becomes the grid's source.
-            CK_AssDisemblyControl.LoadData(this.FilterCondition, dsList, InCossCompanyID);
+            CK_AssDisemblyControl.LoadData(filter, dsList, InCossCompanyID);
             ListDataSource = dsList.Tables[0];
         }
 
