@@ -1241,6 +1241,11 @@ namespace MELVIMEX.CK.View.View
                     }
                     else if (xfCheBoxExcel.Checked)
                     {
+                        if (this.comBoxTableName.SelectedValue == null)
+                        {
+                            System.Windows.Forms.MessageBox.Show("请选择你要导入数据的文件", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
                         ReadExcelBarCode(this.xfTxtBoxFilePath.Text.Trim(), this.comBoxTableName.SelectedValue.ToString());
                     }
                     IDataAccess da = DALFactory.GetDataAccess();
