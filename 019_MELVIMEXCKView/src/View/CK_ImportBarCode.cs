@@ -409,11 +409,9 @@ namespace MELVIMEX.CK.View.View
             foreach (DataRow dr in dtBarCode.Rows)
             {
                 DataRow dRow = dsBarCode.Tables[2].NewRow();
-                // Keeps the collector's own number only when the bill is not bound to a document
-                // (InBillID 0) and its number differs from this document's. Otherwise the row is
-                // tagged with StorageBillID. For example, InBillID 0 and number CQ1 on document
-                // RK9 gives CQ1; InBillID 5 gives RK9.
-                dRow["CQQBillID"] = inBillID == 0 && !CQQBillID.Equals(_StorageBillID) ? CQQBillID : _StorageBillID;
+                // Every code keeps its collector bill number, which is what the import filters
+                // on through the combo's selected bill.
+                dRow["CQQBillID"] = CQQBillID;
                 dRow["BarCodeValue"] = QConvert.ToString(dr["BarCodeValue"]);
                 // Zero means the collector stored no warehouse, so the warehouse is looked up from
                 // the barcode.
