@@ -946,14 +946,14 @@ namespace MELVIMEX.CK.View.View
             xs_prow["TotalMoney"] = QConvert.ToDecimal(xs_prow["TaxMoney"]) + QConvert.ToDecimal(xs_prow["AmountMoney"]);
 
             // With no warehouse given, the first warehouse returned for the goods is used, and its
-            // name is read from the IWareHouseID column of that result.
+            // name is read from the WareHouseName column of that result.
             if (inWareHouseID == 0)
             {
                 System.Data.DataTable dtHouse = this._Base_GoodsManager.GetWareHouseInfo(MELVIMEX.SolveZa.QConvert.ToInt32(row["InGoodsID"]));
                 if (dtHouse != null && dtHouse.Rows.Count > 0)
                 {
                     inWareHouseID = MELVIMEX.SolveZa.QConvert.ToInt32(dtHouse.Rows[0]["InWareHouseID"]);
-                    wareHouseName = MELVIMEX.SolveZa.QConvert.ToString(dtHouse.Rows[0]["IWareHouseID"]);
+                    wareHouseName = MELVIMEX.SolveZa.QConvert.ToString(dtHouse.Rows[0]["WareHouseName"]);
                 }
             }
             xs_prow["InWareHouseID"] = inWareHouseID;
