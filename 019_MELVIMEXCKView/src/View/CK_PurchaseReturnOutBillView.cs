@@ -521,9 +521,10 @@ namespace MELVIMEX.CK.View.View
             // An empty selection on either the header side or the line side is ignored.
             if (rowMainCopy == null || rowMainCopy.Length <= 0 || rowSubCopy == null || rowSubCopy.Length <= 0) return;
             xfTxtBoxPoClear.Key = QConvert.ToInt32(rowMainCopy[0]["InPOClearID"]);
-            // Convert.ToDateTime is used here rather than QConvert, so a missing or unreadable
-            // settlement time can throw before any lines are added.
-            xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["PoClearTime"]);
+            // Convert.ToDateTime is used here rather than QConvert; a missing settlement time
+            // leaves the box as it is.
+            if (rowMainCopy[0]["PoClearTime"] != DBNull.Value)
+                xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["PoClearTime"]);
 
             xfComBoxTreInTransportID.Key = QConvert.ToInt32(rowMainCopy[0]["InTransportID"]);
             xfTxtBtnInFreightID.Key = QConvert.ToInt32(rowMainCopy[0]["InFreightID"]);
@@ -585,7 +586,8 @@ namespace MELVIMEX.CK.View.View
         {
             if (rowMainCopy == null || rowMainCopy.Length <= 0 || rowCopy == null || rowCopy.Length <= 0) return;
             xfTxtBoxPoClear.Key = QConvert.ToInt32(rowMainCopy[0]["InPOClearID"]);
-            xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["PoClearTime"]);
+            if (rowMainCopy[0]["PoClearTime"] != DBNull.Value)
+                xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["PoClearTime"]);
 
             xfComBoxTreInTransportID.Key = QConvert.ToInt32(rowMainCopy[0]["InTransportID"]);
             xfTxtBtnInFreightID.Key = QConvert.ToInt32(rowMainCopy[0]["InFreightID"]);

@@ -338,11 +338,11 @@ namespace MELVIMEX.CK.View.View
         {
             if (rowCopy == null || rowCopy.Length <= 0)
                 return;
-            // The header fields are taken from the first picked main row only. Convert.ToDateTime
-            // turns a DBNull POClearTime into DateTime.MinValue, but it throws on a string that is
-            // not a date.
+            // The header fields are taken from the first picked main row only. An empty
+            // POClearTime leaves the box as it is.
             xfTxtBoxPoClear.Key = QConvert.ToInt32(rowMainCopy[0]["InPOClearID"]);
-            this.xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["POClearTime"]);
+            if (rowMainCopy[0]["POClearTime"] != DBNull.Value)
+                this.xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["POClearTime"]);
             xfComBoxTreInTransportID.Key = QConvert.ToInt32(rowMainCopy[0]["InTransportID"]);
             xfTxtBtnInFreightID.Key = QConvert.ToInt32(rowMainCopy[0]["InFreightID"]);
             xfCmbBoxTrePayment.Key = QConvert.ToInt32(rowMainCopy[0]["InPaymentID"]);

@@ -425,9 +425,9 @@ namespace MELVIMEX.CK.View.View
             if (rowCopy == null || rowCopy.Length <= 0) return;
 
             xfTxtBoxPoClear.Key = QConvert.ToInt32(rowMainCopy[0]["InPOClearID"]);
-            // Convert.ToDateTime throws if the source row has no clear time, so a source without
-            // one stops the fill here.
-            xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["POClearTime"]);
+            // A source row without a clear time leaves the box as it is.
+            if (rowMainCopy[0]["POClearTime"] != DBNull.Value)
+                xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["POClearTime"]);
             xfComBoxTreInTransportID.Key = QConvert.ToInt32(rowMainCopy[0]["InTransportID"]);
             xfTxtBtnInFreightID.Key = QConvert.ToInt32(rowMainCopy[0]["InFreightID"]);
             xfCmbBoxTrePayment.Key = QConvert.ToInt32(rowMainCopy[0]["InPaymentID"]);
@@ -521,7 +521,8 @@ namespace MELVIMEX.CK.View.View
             if (rowCopy == null || rowCopy.Length <= 0) return;
 
             xfTxtBoxPoClear.Key = QConvert.ToInt32(rowMainCopy[0]["InPOClearID"]);
-            xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["POClearTime"]);
+            if (rowMainCopy[0]["POClearTime"] != DBNull.Value)
+                xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["POClearTime"]);
             xfComBoxTreInTransportID.Key = QConvert.ToInt32(rowMainCopy[0]["InTransportID"]);
             xfTxtBtnInFreightID.Key = QConvert.ToInt32(rowMainCopy[0]["InFreightID"]);
             xfCmbBoxTrePayment.Key = QConvert.ToInt32(rowMainCopy[0]["InPaymentID"]);
