@@ -91,5 +91,50 @@ namespace Tests.CK
                 view.Dispose();
             }
         }
+
+        /// <summary>修改 a saved bill, 整单折扣 8 typed, then cleared (no discount): the line is back at price 5 × 4.</summary>
+        [Fact]
+        public void ClearedHeaderDiscountPutsTheLineBackAtFullPrice()
+        {
+            var manager = new CK_StorageOutBillManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            DataRow head = ds.Tables["CK_StorageOutBill"].Rows[0];
+            head["InBillTypeID"] = 14;
+            head["InCompanyID"] = db.Client;
+            DataRow line = ds.Tables["CK_StorageOutBillDtl"].NewRow();
+            line["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StorageOutBillDtl");
+            line["InStorageOutBillID"] = head["InStorageOutBillID"];
+            line["InGoodsID"] = db.Goods;
+            line["InUnitID"] = db.Unit;
+            line["InWareHouseID"] = db.WareHouse;
+            line["Quantity"] = line["BaseQuantity"] = 4m;
+            line["Price"] = 5m;
+            line["TaxRate"] = 0m;
+            ds.Tables["CK_StorageOutBillDtl"].Rows.Add(line);
+            Assert.True(manager.SaveBill());
+
+            var view = new CK_StorageOutBillView();
+            try
+            {
+                view.Show();
+                view.OpenCurrentBill(Convert.ToInt32(head["InStorageOutBillID"]));
+                view.ModifyBill();
+                Application.DoEvents();
+                var discount = (Control)typeof(CK_OutBillView).GetField("xfTxtBoxTotalDiscount", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                discount.Text = "8";
+                discount.Text = "";
+
+                DataRow shown = view.ObjectDataSet.Tables["CK_StorageOutBillDtl"].Rows[0];
+                Assert.Equal(20m, Convert.ToDecimal(shown["AmountMoney"]));
+                Assert.Equal(20m, Convert.ToDecimal(shown["TotalMoney"]));
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
     }
 }
