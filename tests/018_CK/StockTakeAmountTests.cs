@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using MELVIMEX.SystemSet.Logic;
@@ -50,6 +51,39 @@ namespace Tests.CK
                 Assert.Equal(15m, Convert.ToDecimal(line["TotalMoney"]));
                 Assert.Equal(15m, Convert.ToDecimal(row.Cells["TotalMoney"].Value));
                 Assert.Equal(5m, Convert.ToDecimal(line["ProfitLossQuantity"]));
+            }
+            finally
+            {
+                if (edit != null) { edit.ObjectDataSet.RejectChanges(); edit.Dispose(); }
+                list.Dispose();
+            }
+        }
+
+        /// <summary>整盘 unticked, a line entered by hand, then 包含0库存 ticked: the hand line stays.</summary>
+        [Fact]
+        public void ZeroStockBoxWithoutWholeWarehouseKeepsTheHandLines()
+        {
+            ListStandard list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.CK.View", "MELVIMEX.CK.View.View.CK_StockTakeList");
+            EditBaseForm edit = null;
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.New(0);
+                edit = (EditBaseForm)list.MainEdit;
+                ((CheckBox)edit.GetType().GetField("xfChkBoxISAnalyse", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit)).Checked = false;
+                DataTable lines = edit.ObjectDataSet.Tables["CK_StockTakeDtl"];
+                DataRow line = lines.NewRow();
+                line["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StockTakeDtl");
+                line["InGoodsID"] = 701;
+                line["GoodsName"] = "螺丝";
+                line["Quantity"] = 65;
+                lines.Rows.Add(line);
+
+                CheckBox zero = (CheckBox)edit.GetType().GetField("xfChkBoxIsContainZero", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit);
+                zero.Checked = !zero.Checked;
+
+                Assert.Same(line, lines.Select("InGoodsID = 701").Single());
             }
             finally
             {
