@@ -121,6 +121,56 @@ namespace Tests.CK
             }
         }
 
+        /// <summary>日常领用出库单 → 引用日常领用单 with two approved 领用单 selected, the lower one current: its line is linked to
+        /// its own 领用单, not to the first selected.</summary>
+        [Fact]
+        public void ReceiveOutBillLinksALineToItsOwnRequisition()
+        {
+            IDataAccess da = DALFactory.GetDataAccess();
+            foreach (int b in new[] { 9891, 9892 })
+            {
+                da.ExecuteSql(string.Format("insert into CK_DailyReceive (InDailyReceiveID, DailyReceiveID, InBillTypeID, RatifyState, InComID, "
+                    + "ReceiveDate, TotalQuantity, Dr) values ({0}, 'LY{0}', 46, 3, 1, now(), 4, 0)", b));
+                da.ExecuteSql(string.Format("insert into CK_DailyReceiveDtl (SysNo, InDailyReceiveID, InGoodsID, InUnitID, Quantity, FinishQuantity, Dr) "
+                    + "values ({0}, {0}, {1}, {2}, 4, 0, 0)", b, db.Goods, db.Unit));
+            }
+
+            var view = new CK_DailyReceiveOutBillView();
+            string current = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var dialog = Application.OpenForms.OfType<CK_DailyReceiveCopyDialogAllDtl>().FirstOrDefault();
+                if (dialog == null) return;
+                timer.Stop();
+                var picked = dialog.xfDataGridView.Rows.Cast<DataGridViewRow>()
+                    .Where(r => new[] { 9891, 9892 }.Contains(Convert.ToInt32(((DataRowView)r.DataBoundItem)["InDailyReceiveID"]))).ToList();
+                dialog.BillList.Position = picked[1].Index;
+                Application.DoEvents();
+                current = Convert.ToString(((DataRowView)picked[1].DataBoundItem)["DailyReceiveID"]);
+                foreach (DataGridViewRow r in picked) r.Selected = true;
+                dialog.xfBtnOK.PerformClick();
+            };
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                timer.Start();
+                view.tsBtn_Execute.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "引用日常领用单").PerformClick();
+
+                DataRow line = view.ObjectDataSet.Tables["CK_StorageOutBillDtl"].Rows.Cast<DataRow>()
+                    .Single(r => r.RowState != DataRowState.Deleted && r["InGoodsID"] != DBNull.Value);
+                Assert.Equal("LY" + line["RelSysNo"], line["RelBillID"]);
+                Assert.Equal(current, line["RelBillID"]);
+            }
+            finally
+            {
+                timer.Dispose();
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
+
         /// <summary>A 日常退还入库单 made from a 日常退还单 by 引用日常退还单 and saved: its approval finishes the 退还单's line (FinishQuantity,
         /// the head's TotalFinishQuantity), so the pick no longer offers it; 撤销审核 opens it again.</summary>
         [Fact]
