@@ -262,7 +262,7 @@ namespace MELVIMEX.CK.View.View
             if (ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
                 // Both sides go through dbo.FormatDate, so the match ignores time of day.
-                filter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                filter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }  
             

@@ -339,7 +339,7 @@ namespace MELVIMEX.CK.View.View
             if (ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
                 filter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  "
-                    , ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                    , ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }

@@ -264,7 +264,7 @@ namespace MELVIMEX.CK.View.View
             // This filter applies only when the checkbox enabled in SetColumnCaption is ticked.
             if (ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
-                filter += string.Format(@" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                filter += string.Format(@" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
             if (xftxtBoxRelBillID.Text != null && !xftxtBoxRelBillID.Text.ToString().Equals(""))

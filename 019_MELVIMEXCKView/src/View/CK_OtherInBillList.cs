@@ -395,7 +395,7 @@ namespace MELVIMEX.CK.View.View
             // This clause is used only when the picker's checkbox is ticked, which Init turns on.
             if (ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
-                str += " " + string.Format("dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                str += " " + string.Format("dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (str.Length > 1)
                     str += " and ";
             }

@@ -333,7 +333,7 @@ namespace MELVIMEX.CK.View.View
             // that checkbox on.
             if (ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
-                selectSql += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                selectSql += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (selectSql.Length > 1)
                     selectSql += " and ";
             }

@@ -231,7 +231,7 @@ namespace MELVIMEX.CK.View.View
 
             if (this.ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
-                strSql += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                strSql += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (strSql.Length > 1) strSql += " and ";
             }
 

@@ -255,7 +255,7 @@ namespace MELVIMEX.CK.View.View
             //自定义日期时间
             if (ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
-                condition += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                condition += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (condition.Length > 1) condition += " and ";
             }
 

@@ -294,7 +294,7 @@ namespace MELVIMEX.CK.View.View
             // because SetColumnCaption sets ShowCheckBox.
             if (ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
-                filter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                filter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
 

@@ -607,7 +607,7 @@ namespace MELVIMEX.CK.View.View
             // SetColumnCaption is what lets the user leave this date unset.
             if (ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
-                strFilter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                strFilter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (strFilter.Length > 1)
                     strFilter += " and ";
             }

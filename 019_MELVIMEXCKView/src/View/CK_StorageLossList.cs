@@ -599,7 +599,7 @@ namespace MELVIMEX.CK.View.View
 
             if (this.ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
-                mFilter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                mFilter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (mFilter.Length > 1)
                     mFilter += " and ";
             }
