@@ -221,7 +221,7 @@ namespace MELVIMEX.CK.View.CopyDialog
             if (xfChbIsWithTime.Checked)
             {
                 filter += string.Format(" dbo.FormatDate(StorageBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                    xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                    xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }

@@ -219,7 +219,7 @@ namespace MELVIMEX.CK.View.CopyDialog
 
             if (this.xfChbIsWithTime.Checked)
             {
-                filterCondition += string.Format(" dbo.FormatDate(StorageBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                filterCondition += string.Format(" dbo.FormatDate(StorageBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filterCondition.Length > 1) filterCondition += " and ";
             }
             return filterCondition;

@@ -308,7 +308,7 @@ namespace MELVIMEX.CK.View.CopyDialog
             // is compared on that function's output and not on raw timestamps.
             if (xfChbIsWithTime.Checked)
             {
-                strFilter += string.Format(" dbo.FormatDate(" + ColumnNames.STORAGE_BILL_TIME + ")  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                strFilter += string.Format(" dbo.FormatDate(" + ColumnNames.STORAGE_BILL_TIME + ")  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (strFilter.Length > 1) strFilter += " and ";
             }
             return strFilter;

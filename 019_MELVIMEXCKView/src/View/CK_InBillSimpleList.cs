@@ -226,7 +226,7 @@ namespace MELVIMEX.CK.View.View
             // ends. The values are inserted with DateTime's default string form.
             if (xfChbIsWithTime.Checked)
             {
-                filter += string.Format(@" dbo.FormatDate(StorageBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                filter += string.Format(@" dbo.FormatDate(StorageBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
             if (ucBillDefItems1.xfTxtBoxMUserDefString.Text != null && !ucBillDefItems1.xfTxtBoxMUserDefString.Text.ToString().Equals(""))

@@ -346,7 +346,7 @@ namespace MELVIMEX.CK.View.View
             // function returns. The between check includes both end dates.
             if (xfChbIsWithTime.Checked)
             {
-                str += " " + string.Format("dbo.FormatDate(StorageBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                str += " " + string.Format("dbo.FormatDate(StorageBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (str.Length > 1)
                     str += " and ";
             }

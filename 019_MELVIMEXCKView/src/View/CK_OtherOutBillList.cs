@@ -285,7 +285,7 @@ namespace MELVIMEX.CK.View.View
             {
                 // FormatDate is applied on both sides, so the range compares dates only. Both the
                 // start and end days are included.
-                selectSql += string.Format(" dbo.FormatDate(StorageBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                selectSql += string.Format(" dbo.FormatDate(StorageBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (selectSql.Length > 1)
                     selectSql += " and ";
             }

@@ -187,7 +187,7 @@ namespace MELVIMEX.CK.View.View
             if (this.xfChbIsWithTime.Checked)
             {
                 strSql += string.Format(" dbo.FormatDate(StorageBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') "
-                                                        , this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                                                        , this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (strSql.Length > 1) strSql += " and ";
 
             }

@@ -185,7 +185,7 @@ namespace MELVIMEX.CK.View.View
             //时间
             if (xfChbIsWithTime.Checked)
             {
-                where += string.Format(" dbo.FormatDate(PlanTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                where += string.Format(" dbo.FormatDate(PlanTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 // Both dates go through dbo.FormatDate and BETWEEN, so both end days are included.
                 if (where.Length > 1) where += " and ";
             }

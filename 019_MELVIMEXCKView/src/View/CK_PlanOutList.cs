@@ -179,7 +179,7 @@ namespace MELVIMEX.CK.View.View
             {
                 // Both sides go through dbo.FormatDate, so the range compares whole days and the
                 // end date is inclusive; with the box unchecked no date limit applies.
-                strWhere += string.Format(" and dbo.FormatDate(SalesBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicStartDate.Value, xfDatTimPicEndTime.Value);               
+                strWhere += string.Format(" and dbo.FormatDate(SalesBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));               
             }
 
             if (xfTxtBoxGoodsID.Text.Trim().Length > 0)  // 货品编号

@@ -133,7 +133,7 @@ namespace MELVIMEX.CK.View.View
             {
                 // Both the stored date and the two picker values go through dbo.FormatDate, and
                 // BETWEEN includes both ends of the range.
-                filter += string.Format(" dbo.FormatDate(CK_SaleSignBack.SignBackDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                filter += string.Format(" dbo.FormatDate(CK_SaleSignBack.SignBackDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }

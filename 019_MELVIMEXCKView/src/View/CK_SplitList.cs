@@ -66,7 +66,7 @@ namespace MELVIMEX.CK.View.View
             if (_CK_SplitManager == null) _CK_SplitManager = new CK_SplitManager();
             // Both ends pass through dbo.FormatDate, so the range compares days rather than times
             // and rows from the whole end day match.
-            string wFilterString = string.Format(" where dbo.FormatDate(CK_Split.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicStartDate.Value, xfDaTimPicEndDate.Value);
+            string wFilterString = string.Format(" where dbo.FormatDate(CK_Split.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimPicEndDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             if (xfTxtBoxOriginalBarCode.Text.Trim().Length > 0)
             {
                 // Single quotes are doubled because the barcode is pasted straight into the SQL

@@ -243,7 +243,7 @@ namespace MELVIMEX.CK.View.View
             //截止日期
             if (xfDatTimPicFinishDate.Checked)
             {
-                condition += string.Format(" dbo.FormatDate(FinishDate) = dbo.FormatDate('{0}')  ", xfDatTimPicFinishDate.Value);
+                condition += string.Format(" dbo.FormatDate(FinishDate) = dbo.FormatDate('{0}')  ", xfDatTimPicFinishDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (condition.Length > 1) condition += " and ";
             }
             //自定义下拉类型1

@@ -557,7 +557,7 @@ namespace MELVIMEX.CK.View.View
             {
                 //仓库单据按单据时间
                 strFilter += string.Format(" dbo.FormatDate(StorageBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                    xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                    xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (strFilter.Length > 1)
                     strFilter += " and ";

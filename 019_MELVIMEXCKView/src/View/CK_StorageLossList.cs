@@ -545,7 +545,7 @@ namespace MELVIMEX.CK.View.View
             // dbo.FormatDate, and BETWEEN includes both end days.
             if (this.xfChbIsWithTime.Checked)
             {
-                mFilter += string.Format(" dbo.FormatDate(StorageBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                mFilter += string.Format(" dbo.FormatDate(StorageBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (mFilter.Length > 1)
                     mFilter += " and ";
             }
