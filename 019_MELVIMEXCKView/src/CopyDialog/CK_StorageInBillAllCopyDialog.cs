@@ -206,8 +206,8 @@ namespace MELVIMEX.CK.View.CopyDialog
             }
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                filter += string.Format(" v_Base_Dept.DeptName like '%{0}%' ",
-                    xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                filter += string.Format(" v_Base_Dept.InDeptID = {0} ",
+                    xfComBoxTreInDeptID.Key);
                 if (filter.Length > 1)
                     filter += " and ";
             }

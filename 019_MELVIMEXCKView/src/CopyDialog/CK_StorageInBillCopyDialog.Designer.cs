@@ -208,7 +208,7 @@ namespace MELVIMEX.CK.View.CopyDialog
             }
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                filterCondition += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                filterCondition += string.Format(" v_Base_Dept.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                 if (filterCondition.Length > 1) filterCondition += " and ";
             }
             if (this.xfTxtBtnSaleUser.Key != 0)

@@ -291,11 +291,10 @@ namespace MELVIMEX.CK.View.CopyDialog
                 if (strFilter.Length > 1) strFilter += " and ";
             }
 
-            // The department is matched by its displayed name with LIKE, so any department whose
-            // name contains the chosen text also matches.
+            // The department is matched by its ID.
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                strFilter += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                strFilter += string.Format(" v_Base_Dept.InDeptID = {0} ", xfComBoxTreInDeptID.Key);
                 if (strFilter.Length > 1) strFilter += " and ";
             }
             if (xfTxtBtnSaleUser.Key != 0)

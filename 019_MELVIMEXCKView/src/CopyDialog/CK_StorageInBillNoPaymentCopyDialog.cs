@@ -117,9 +117,8 @@ namespace MELVIMEX.CK.View.CopyDialog
             /// 部门.
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                // The department is matched by its display name with like, so a name contained in
-                // another department's name matches both.
-                filter = filter + string.Format(" v_Base_Dept.DeptName like '%{0}%' ", xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                // The department is matched by its ID.
+                filter = filter + string.Format(" v_Base_Dept.InDeptID = {0} ", xfComBoxTreInDeptID.Key);
                 if (filter.Length > 1) filter = filter + " and ";
             }
             //业务员

@@ -206,11 +206,10 @@ namespace MELVIMEX.CK.View.View
                 if (filter.Length > 1) filter += " and ";
             }
 
-            // A key of 0 means no department is chosen. The filter then matches on the displayed
-            // department name with a like, not on the key.
+            // A key of 0 means no department is chosen. The department is matched by its ID.
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                filter += string.Format(@" v_Base_Dept.DeptName like '%{0}%' ", xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                filter += string.Format(@" v_Base_Dept.InDeptID = {0} ", xfComBoxTreInDeptID.Key);
                 if (filter.Length > 1) filter += " and ";
             }
 

@@ -327,11 +327,10 @@ namespace MELVIMEX.CK.View.View
                     str += " and ";
             }
 
-            // Department matching uses a LIKE on the department name shown in the tree, not on
-            // InDeptID. Any department whose name contains the selected name also matches.
+            // The department is matched by its InDeptID.
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                str += " " + string.Format("v_Base_Dept.DeptName like '%{0}%' ", xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                str += " " + string.Format("v_Base_Dept.InDeptID = {0} ", xfComBoxTreInDeptID.Key);
                 if (str.Length > 1)
                     str += " and ";
             }

@@ -269,7 +269,7 @@ namespace MELVIMEX.CK.View.View
             // 部门
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                selectSql += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                selectSql += string.Format(" v_Base_Dept.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                 if (selectSql.Length > 1)
                     selectSql += " and ";
             }

@@ -278,12 +278,11 @@ namespace MELVIMEX.CK.View.View
                     xfTxtBoxContacter.Text.ToString().Replace("'", "''"));
                 if (filter.Length > 1) filter += " and ";
             }
-            // Filters by the department's displayed name as a substring, not by its key. A
-            // department whose name contains another's name will also match.
+            // Filters by the department's ID.
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                filter += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", (
-                    xfComBoxTreInDeptID.Text.ToString().Replace("'", "''")));
+                filter += string.Format(" v_Base_Dept.InDeptID = {0} ", (
+                    xfComBoxTreInDeptID.Key));
                 if (filter.Length > 1) filter += " and ";
             }
             if (xfTxtBtnSaleUser.Key != 0)

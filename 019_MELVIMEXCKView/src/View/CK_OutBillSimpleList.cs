@@ -173,7 +173,7 @@ namespace MELVIMEX.CK.View.View
 
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                strSql += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                strSql += string.Format(" v_Base_Dept.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                 if (strSql.Length > 1) strSql += " and ";
             }
             if (xfTxtBtnSaleUser.Key != 0)

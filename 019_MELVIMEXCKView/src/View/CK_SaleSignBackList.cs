@@ -139,9 +139,8 @@ namespace MELVIMEX.CK.View.View
             }
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                // The department is matched by its displayed name with LIKE, not by its key, so
-                // departments whose names contain it also match.
-                filter += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                // The department is matched by its ID.
+                filter += string.Format(" v_Base_Dept.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                 if (filter.Length > 1)
                     filter += " and ";
             }

@@ -236,12 +236,10 @@ namespace MELVIMEX.CK.View.View
                 if (filter.Length > 1) filter += " and ";
             }
 
-            // A department is chosen by key, but the match is a substring match on
-            // v_Base_Dept.DeptName using the displayed text. Any department whose name contains
-            // that text also matches.
+            // A department is chosen by key, and matched by its ID.
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                filter += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                filter += string.Format(" v_Base_Dept.InDeptID = {0} ", xfComBoxTreInDeptID.Key);
                 if (filter.Length > 1) filter += " and ";
             }
 

@@ -157,7 +157,7 @@ namespace MELVIMEX.CK.View.View
             }
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                filter += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                filter += string.Format(" v_Base_Dept.InDeptID = {0} ", xfComBoxTreInDeptID.Key);
                 if (filter.Length > 1) filter += " and ";
             }
             if (xfTxtBtnSaleUser.Key != 0)

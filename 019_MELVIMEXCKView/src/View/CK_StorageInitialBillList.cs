@@ -537,9 +537,8 @@ namespace MELVIMEX.CK.View.View
             //部门
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                // The department is matched by its displayed name with LIKE, not by the selected
-                // key. A department whose name contains another's name also matches.
-                strFilter += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", (this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''")));
+                // The department is matched by its ID.
+                strFilter += string.Format(" v_Base_Dept.InDeptID = {0} ", (this.xfComBoxTreInDeptID.Key));
                 if (strFilter.Length > 1)
                     strFilter += " and ";
             }

@@ -523,12 +523,10 @@ namespace MELVIMEX.CK.View.View
                     mFilter += " and ";
             }
 
-            // A key of 0 means no department was chosen. The match is made on the shown department
-            // name with LIKE, not on the key, so any department whose name contains the chosen
-            // text also matches.
+            // A key of 0 means no department was chosen. The department is matched by its ID.
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                mFilter += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                mFilter += string.Format(" v_Base_Dept.InDeptID = {0} ", xfComBoxTreInDeptID.Key);
                 if (mFilter.Length > 1)
                     mFilter += " and ";
             }
