@@ -591,6 +591,39 @@ namespace Tests.CK
             }
         }
 
+        /// <summary>采购收货入库单 > 扫描申请单条码 (StorageImportBarCode) on a bill with a line typed already: the codes come as a new
+        /// line, the typed line keeps its quantity.</summary>
+        [Fact]
+        public void ApplyBarCodeImportLeavesTheBillsOtherLinesAlone()
+        {
+            int apply = db.Insert("insert into Code_ApplyBarCode (ApplyBarCodeID, InGoodsID) values ('SQ18', " + db.Goods + ")", "InApplyBarCodeID", "Code_ApplyBarCode");
+            DALFactory.GetDataAccess().ExecuteSql("insert into Code_OperationInStorage (BarCodeValue, InApplyBarCodeID, Layer, InGoodsID) values ('SQ18-1', "
+                + apply + ", 1, " + db.Goods + "), ('SQ18-2', " + apply + ", 1, " + db.Goods + ")");
+            var view = new CK_StorageInBillView();
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                DataTable lines = view.ObjectDataSet.Tables["CK_StorageInBillDtl"];
+                DataRow typed = lines.NewRow();
+                typed["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StorageInBillDtl");
+                typed["InGoodsID"] = db.Goods;
+                typed["Quantity"] = typed["BaseQuantity"] = 3m;
+                typed["Price"] = 2m;
+                lines.Rows.Add(typed);
+
+                view.StorageImportBarCode(apply);
+
+                Assert.Equal(3m, Convert.ToDecimal(typed["BaseQuantity"]));
+                Assert.Contains(lines.Rows.Cast<DataRow>(), r => r != typed && Convert.ToDecimal(r["BaseQuantity"]) == 2m);
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
+
         [Fact]
         public void EveryWarehouseMenuRowNamesAScreenOfTheLibrary()
         {
