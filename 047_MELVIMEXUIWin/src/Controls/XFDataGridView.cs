@@ -752,8 +752,10 @@ namespace MELVIMEX.UI.Win.Common
             foreach (DataGridViewRow row in rows)
             {
                 if (row.IsNewRow) continue;
-                object sysNo = SubInIDValue(row);
-                if (sysNo != null && sysNo != DBNull.Value) deletingSysNos.Add(QConvert.ToInt32(sysNo));
+                // 每行先引发 UserDeletingRow(同 .NET 的 Delete 键; 可取消), OnUserDeletingRow 记下它的 SysNo
+                DataGridViewRowCancelEventArgs args = new DataGridViewRowCancelEventArgs(row);
+                OnUserDeletingRow(args);
+                if (args.Cancel) continue;
                 // 绑定的行从数据中删除(.NET 的 Rows.Remove 同样): Mono 的 Rows.Remove 只去掉表格行, 数据行留着并照样保存
                 DataRowView item = row.DataBoundItem as DataRowView;
                 if (item != null) item.Delete(); else this.Rows.Remove(row);
