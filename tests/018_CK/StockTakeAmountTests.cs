@@ -3,6 +3,8 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using MELVIMEX.CK.View.View;
+using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.UI.Win.Common;
 using Tests.UIWin;
@@ -15,8 +17,11 @@ namespace Tests.CK
     [Collection("SysParameter")]
     public class StockTakeAmountTests : IClassFixture<ScreenAccount>
     {
+        readonly ScreenAccount db;
+
         public StockTakeAmountTests(ScreenAccount db)
         {
+            this.db = db;
         }
 
         [Fact]
@@ -89,6 +94,33 @@ namespace Tests.CK
             {
                 if (edit != null) { edit.ObjectDataSet.RejectChanges(); edit.Dispose(); }
                 list.Dispose();
+            }
+        }
+
+        /// <summary>A saved bill's line with a scanned barcode, 修改, the line selected and 删除行: its barcode goes too.</summary>
+        [Fact]
+        public void DeletedLineTakesItsScannedBarcodeAlong()
+        {
+            db.Run(ScreenAccount.Name, "insert into CK_StockTake (InStockTakeID, StockTakeID, RatifyState, Dr) values (9801, 'PD9801', 1, 0)");
+            db.Run(ScreenAccount.Name, "insert into CK_StockTakeDtl (SysNo, InStockTakeID, InGoodsID, InUnitID, Quantity, Dr) values (9811, 9801, 701, 901, 1, 0)");
+            db.Run(ScreenAccount.Name, "insert into CK_StockTakeBarCode (SysNo, ParentSysNo, InGoodsID, BarCodeValue, ScanType, Dr) values (9821, 9811, 701, 'BC9821', 1, 0)");
+            var view = new CK_StockTakeView();
+            try
+            {
+                view.Show();
+                view.OpenCurrentBill(9801);
+                view.ModifyBill();
+                Application.DoEvents();
+                var grid = (XFDataGridView)typeof(CK_StockTakeView).GetField("xfdgCK_StockTakeDtl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                grid.Rows.Cast<DataGridViewRow>().First(r => !r.IsNewRow).Selected = true;
+                grid.ContextMenuStrip.Items["tsmi_Delete"].PerformClick();
+
+                Assert.Equal(0, Convert.ToInt32(DALFactory.GetDataAccess().GetObject("select count(*) from CK_StockTakeBarCode where ParentSysNo=9811")));
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
             }
         }
     }
