@@ -117,11 +117,11 @@ namespace MELVIMEX.CW.Logic
             string sql = "";
             if (ratifySate)
             {
-                sql = $"update CG_PurchaseBill set BillPaySumMoney=isnull(BillPaySumMoney,0)+{money} where inPurchaseBillID={inPurchaseBillID}";
+                sql = System.FormattableString.Invariant($"update CG_PurchaseBill set BillPaySumMoney=isnull(BillPaySumMoney,0)+{money} where inPurchaseBillID={inPurchaseBillID}");
             }
             else
             {
-                sql = $"update CG_PurchaseBill set BillPaySumMoney=isnull(BillPaySumMoney,0)-{money} where inPurchaseBillID={inPurchaseBillID}";
+                sql = System.FormattableString.Invariant($"update CG_PurchaseBill set BillPaySumMoney=isnull(BillPaySumMoney,0)-{money} where inPurchaseBillID={inPurchaseBillID}");
             }
             return base.DataAccess.ExecuteSql(sql);
         }
