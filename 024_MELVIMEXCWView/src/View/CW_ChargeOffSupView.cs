@@ -206,10 +206,9 @@ namespace MELVIMEX.CW.View.View
                     CK.Logic.CK_StorageInBillManager manage = new CK.Logic.CK_StorageInBillManager();
                     _InSupID = manage.SelectInCompanyID(xfTxtBtnInPurchaseBillID.Key); //获取采购入库单对应的供应商ID
                 }
-                // Both sides must agree before saving. When no receipt is linked, _InSupID keeps
-                // its last value, which starts at 0, so a form with a chosen supplier and no
-                // receipt fails here.
-                if ( xfTxtBtnInSupplierID.Key!= _InSupID)
+                // Both sides must agree before saving. When no receipt is linked, there is nothing
+                // to compare against and the check is skipped.
+                if (this.xfTxtBtnInPurchaseBillID.Key > 0 && xfTxtBtnInSupplierID.Key!= _InSupID)
                 {
                     MsgBox.ShowMsgOKInformation("【供应商】与采购开单关联的【供应商】不一致,不能保存！");
                     flag = false;
