@@ -625,5 +625,21 @@ namespace Tests.CW
                 Assert.Equal(2, Convert.ToInt32(edit.MainRow["InRelTypeID"]));
             });
         }
+
+        [Fact]
+        public void ClientWriteOffWithNoSalesBillLinkedIsSaved()
+        {
+            WithNewBill("CW_ChargeOffClientList", edit =>
+            {
+                Field<MELVIMEX.UI.Win.Common.DataControls.XFTextButton>(edit, "xfTxtBtnInClientID").Key = 941;
+                Field<Control>(edit, "xfChargeOffMoney").Text = "40";
+                var timer = new Timer { Interval = 100 }; // closes a refusal's message box
+                timer.Tick += delegate { foreach (Form box in Application.OpenForms) if (box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null) { box.Close(); break; } };
+                timer.Start();
+                try { Assert.True(edit.Save()); }
+                finally { timer.Dispose(); }
+                Assert.Equal(941, Convert.ToInt32(db.Scalar("select InClientID from CW_ChargeOffClient where InChargeOffClientID=" + edit.CurrInObjectIDValue)));
+            });
+        }
     }
 }
