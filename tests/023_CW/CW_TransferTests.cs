@@ -115,5 +115,13 @@ namespace Tests.CW
             Assert.Equal(300m, new CW_InitialNOPayMoney().GetInitialNOPayMoney("S1"));
             Assert.Equal(500m, new CW_InitialNOPayMoney().GetInitialNOPayMoney("S2"));
         }
+
+        [Fact]
+        public void DeletedOpeningPayableIsNotLeftToPay()
+        {
+            _db.Run(CWDatabase.Name, "insert into CW_InitialNOPayMoney (InCliSupID, CliSupID, NoPayTotalMoney, PayTotalMoney, Dr) values (3, 'S3', 500, null, 1)");
+
+            Assert.Equal(0m, new CW_InitialNOPayMoney().GetInitialNOPayMoney("S3"));
+        }
     }
 }
