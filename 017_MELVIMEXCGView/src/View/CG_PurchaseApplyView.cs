@@ -296,9 +296,7 @@ namespace MELVIMEX.CG.View.View
                     rst = false;
                     return rst;
                 }
-                // The key comes from xfTxtBtnDoBillUser but the text from xfTxtBtnInUserID, so
-                // both controls must be filled for this check to pass.
-                if (ucBillDeptUserDate1.xfTxtBtnDoBillUser.Key == 0 || ucBillDeptUserDate1.xfTxtBtnInUserID.Text.Trim().Length == 0)
+                if (ucBillDeptUserDate1.xfTxtBtnInUserID.Key == 0 || ucBillDeptUserDate1.xfTxtBtnInUserID.Text.Trim().Length == 0)
                 {
                     MsgBox.ShowMsgOKInformation("【业务员】不能为空！");
                     rst = false;
