@@ -330,6 +330,23 @@ namespace Tests.CK
         }
 
         [Fact]
+        public void OutBillDeletedFromTheListNoLongerHoldsAvailableStock()
+        {
+            int inBill = SaveInBill(6, 20, "A9");
+            db.Ratify("CK_StorageInBill", "InStorageInBillID", inBill, 3);
+            CK_GoodsStockManager manager = new CK_GoodsStockManager();
+            decimal available = manager.GetGoodsAvailableAmount(1, db.Goods);
+            int outBill = SaveOutBill(5, "A9");
+            int sysNo = Convert.ToInt32(db.Scalar("select SysNo from CK_StorageOutBillDtl where InStorageOutBillID = " + outBill));
+            DALFactory.GetDataAccess().ExecuteProc("proc_CKStorageAvailableStockInOutSave",
+                new object[] { 1, "CK_StorageOutBill", outBill, 14, sysNo, db.Goods, 5m, "", "+" });
+
+            Assert.True(CK_StorageOutBillManager.DeleteBill(new System.Collections.ArrayList { outBill }));
+
+            Assert.Equal(available, manager.GetGoodsAvailableAmount(1, db.Goods));
+        }
+
+        [Fact]
         public void BatchPickerListsABatchWithItsSupplierAndWhatOtherUnapprovedOutBillsHold()
         {
             int inBill = SaveInBill(6, 20, "BP18");
