@@ -285,9 +285,7 @@ WHERE   CG_PurchaseBill.InPurchaseBillID = @InPurchaseBillID
                     drDtlCopy[column.ColumnName] = dr[column.ColumnName];
                 }
                 drDtlCopy["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CG_PurchaseBillDtl");
-                // The foreign key comes from the bill number rule applied to the new internal id,
-                // not from the internal id itself.
-                drDtlCopy["InPurchaseBillID"] = Sys_BillIDRuleManager.GetBillIDValue("CG_PurchaseBillDtl", drCopy["InPurchaseBillID"]);
+                drDtlCopy["InPurchaseBillID"] = drCopy["InPurchaseBillID"];
                 dsCG_PurchaseBill.Tables["CG_PurchaseBillDtl"].Rows.Add(drDtlCopy);
                 this.LowerLever["CG_PurchaseBillDtl"].Record = dsCG_PurchaseBill.Tables["CG_PurchaseBillDtl"];
             }

@@ -299,10 +299,7 @@ namespace MELVIMEX.CG.Logic
                 }
 
                 newDr["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CG_PurchaseOrderDtl");
-                // The line's InPurchaseOrderID is produced by the bill-number rule for the detail
-                // table rather than copied from the new header; SaveBill overwrites it with the
-                // header key only when the table holds added rows, which every copied line is.
-                newDr["InPurchaseOrderID"] = Sys_BillIDRuleManager.GetBillIDValue("CG_PurchaseOrderDtl",newBill["InPurchaseOrderID"]);
+                newDr["InPurchaseOrderID"] = newBill["InPurchaseOrderID"];
                 dsCG_PurchaseOrder.Tables["CG_PurchaseOrderDtl"].Rows.Add(newDr);
                 // The detail record is rebound inside the loop, so with no source lines it stays
                 // as it was before the copy.

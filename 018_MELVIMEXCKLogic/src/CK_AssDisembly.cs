@@ -280,7 +280,7 @@ Where CK_AssDisemblyDtl.InAssDisemblyID = @InAssDisemblyID update CK_AssDisembly
                 // Each copied detail row gets a fresh SysNo, so it cannot collide with the source
                 // row's key.
                 drDtl["SysNo"]= Sys_BillInIDValueManager.GetBillInIDValue("CK_AssDisemblyDtl");
-                drDtl["InAssDisemblyID"] =Sys_BillIDRuleManager.GetBillIDValue("CK_AssDisemblyDtl",dr["InAssDisemblyID"]);
+                drDtl["InAssDisemblyID"] =dr["InAssDisemblyID"];
                 dsCK_AssDisembly.Tables["CK_AssDisemblyDtl"].Rows.Add(drDtl);
                 this.LowerLever["CK_AssDisemblyDtl"].Record = dsCK_AssDisembly.Tables["CK_AssDisemblyDtl"];
             }

@@ -337,7 +337,7 @@ namespace MELVIMEX.CK.Logic
                 // Each copied line gets a new SysNo and is tied to the new bill. Barcodes are not
                 // copied.
                 copyRow["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_DailyReceiveDtl");
-                copyRow["InDailyReceiveID"] = Sys_BillIDRuleManager.GetBillIDValue("CK_DailyReceiveDtl", NewBill["InDailyReceiveID"]);
+                copyRow["InDailyReceiveID"] = NewBill["InDailyReceiveID"];
 
                 dsCK_DailyReceive.Tables["CK_DailyReceiveDtl"].Rows.Add(copyRow);
 

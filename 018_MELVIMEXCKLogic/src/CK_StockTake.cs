@@ -198,10 +198,7 @@ namespace MELVIMEX.CK.Logic
                     row3[column2.ColumnName] = row2[column2.ColumnName];
                 }
                 row3["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StockTakeDtl");
-                // The detail foreign key is taken from GetBillIDValue on the detail table with the
-                // new header ID. This differs from the header, whose InStockTakeID comes from
-                // GetBillInIDValue.
-                row3["InStockTakeID"] = Sys_BillIDRuleManager.GetBillIDValue("CK_StockTakeDtl", row["InStockTakeID"]);
+                row3["InStockTakeID"] = row["InStockTakeID"];
                 dsCK_StockTake.Tables["CK_StockTakeDtl"].Rows.Add(row3);
                 base.LowerLever["CK_StockTakeDtl"].Record = dsCK_StockTake.Tables["CK_StockTakeDtl"];
             }

@@ -384,7 +384,7 @@ Where CK_StorageOutBillDtl.InStorageOutBillID = @InStorageOutBillID";
                 // Every copied line gets a new SysNo, so it cannot collide with the source line's
                 // key.
                 newDtlRow["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StorageOutBillDtl");
-                newDtlRow["InStorageOutBillID"] = Sys_BillIDRuleManager.GetBillIDValue("CK_StorageOutBillDtl", newRow["InStorageOutBillID"]); ;
+                newDtlRow["InStorageOutBillID"] = newRow["InStorageOutBillID"]; ;
                 dsCK_StorageOutBill.Tables["CK_StorageOutBillDtl"].Rows.Add(newDtlRow);
                 LowerLever["CK_StorageOutBillDtl"].Record = dsCK_StorageOutBill.Tables["CK_StorageOutBillDtl"];
             }
