@@ -208,7 +208,7 @@ namespace MELVIMEX.CW.View.View
             {
                 // Both sides are passed through dbo.FormatDate, and the range includes both of the
                 // picked dates.
-                filter += string.Format(" dbo.FormatDate(CW_AdvancePayment.AdvancePaymentDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                filter += string.Format(" dbo.FormatDate(CW_AdvancePayment.AdvancePaymentDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                 {
                     filter += " and ";

@@ -224,7 +224,7 @@ namespace MELVIMEX.CW.View.View
                 // Both the stored date and the two picker values go through dbo.FormatDate, so the
                 // range is compared on the formatted form rather than the raw date and time; the
                 // end date is inclusive because BETWEEN is.
-                filter += string.Format(" dbo.FormatDate(CW_AdvanceSupPayment.AdvancePaymentDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                filter += string.Format(" dbo.FormatDate(CW_AdvanceSupPayment.AdvancePaymentDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }

@@ -138,10 +138,10 @@ namespace MELVIMEX.CW.View.View
             }
             if(this.xfChbIsWithTime.Checked)
             {
-                // The picker values are formatted with the current culture's DateTime text and
+                // The picker values are written as yyyyMMdd, whatever the culture, and
                 // both ends are passed through dbo.FormatDate on the server, so the range compares
                 // formatted dates and includes both end days.
-                result+=string.Format(" dbo.FormatDate(BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",this.xfDatTimPicSalesBillTime.Value,this.xfDaTimePicEnd.Value);
+                result+=string.Format(" dbo.FormatDate(BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if(result.Length>1)result+=" and ";
             }
             return result;

@@ -574,8 +574,8 @@ namespace MELVIMEX.CW.View.View
                 strFilter +=
                     string.Format(
                         " dbo.FormatDate(CW_ChangeSupAddPayment.PaymentDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                        this.xfDatTimPicSalesBillTime.Value,
-                        this.xfDaTimePicEnd.Value);
+                        this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                        this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (strFilter.Length > 1)
                     strFilter += " and ";

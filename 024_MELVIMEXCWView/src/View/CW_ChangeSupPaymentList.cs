@@ -220,7 +220,7 @@ namespace MELVIMEX.CW.View.View
                 // Both the stored payment date and the two picker values pass through
                 // dbo.FormatDate, so the range is compared on formatted values; the range applies
                 // only while xfChbIsWithTime is checked.
-                filter += string.Format(" dbo.FormatDate(CW_ChangeSupPayment.PaymentDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                filter += string.Format(" dbo.FormatDate(CW_ChangeSupPayment.PaymentDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
             return filter;

@@ -201,7 +201,7 @@ namespace MELVIMEX.CW.View.View
                 // BETWEEN includes both ends, so bills on the start and end dates are both
                 // matched.
                 str += string.Format(" dbo.FormatDate(CW_ChargeOffClient.ChargeOffTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                    this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                    this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (str.Length > 1) str += " and ";
             }
 

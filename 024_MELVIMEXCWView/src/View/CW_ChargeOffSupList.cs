@@ -483,7 +483,7 @@ namespace MELVIMEX.CW.View.View
             // picker values go through dbo.FormatDate, and BETWEEN includes both ends.
             if (this.xfChbIsWithTime.Checked == true)
             {
-                result += string.Format(" dbo.FormatDate(CW_ChargeOffSup.ChargeOffTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                result += string.Format(" dbo.FormatDate(CW_ChargeOffSup.ChargeOffTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (result.Length > 1) result += " and ";
             }
             return result;

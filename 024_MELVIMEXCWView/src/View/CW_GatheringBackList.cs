@@ -227,7 +227,7 @@ namespace MELVIMEX.CW.View.View
                 // Both the bill time and the two picker values go through dbo.FormatDate, so the
                 // range is compared on formatted values.
                 filter += string.Format(" dbo.FormatDate(BillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                   this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                   this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                 {
                     filter += " and ";

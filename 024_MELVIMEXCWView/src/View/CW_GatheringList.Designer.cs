@@ -179,7 +179,7 @@ namespace MELVIMEX.CW.View.View
             }
             if (xfChbIsWithTime.Checked == true)
             {
-                tmpFilter += string.Format(" dbo.FormatDate(BillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                tmpFilter += string.Format(" dbo.FormatDate(BillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (tmpFilter.Length > 1) tmpFilter += " and ";
             }
             return tmpFilter;

@@ -210,9 +210,9 @@ namespace MELVIMEX.CW.View.View
             if (this.xfChbIsWithTime.Checked)
             {
                 // Both ends are passed through dbo.FormatDate on each side, so the range compares
-                // whole dates and includes both ends. Only the start value calls ToString
-                // explicitly; the end value goes through String.Format's default formatting.
-                tmpfilter += String.Format(" dbo.FormatDate(CW_GeneralCharge.BillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString(), this.xfDaTimePicEnd.Value);
+                // whole dates and includes both ends. Both values are written as yyyyMMdd,
+                // whatever the culture.
+                tmpfilter += String.Format(" dbo.FormatDate(CW_GeneralCharge.BillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (tmpfilter.Length > 1) tmpfilter += " and ";
             }
             return tmpfilter;

@@ -152,7 +152,7 @@ namespace MELVIMEX.CW.View.View
             //开单日期
             if (this.xfChbIsWithTime.Checked == true)
             {
-                strFilter += string.Format(" dbo.FormatDate(CW_InitialMoney.InitialDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                strFilter += string.Format(" dbo.FormatDate(CW_InitialMoney.InitialDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (strFilter.Length > 1) strFilter += " and ";
             }
             //部门

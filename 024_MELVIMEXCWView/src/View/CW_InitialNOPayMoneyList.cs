@@ -215,7 +215,7 @@ namespace MELVIMEX.CW.View.View
                 // This applies only when the date checkbox is ticked. BETWEEN includes both the
                 // start and the end date.
                 sqlFilter += string.Format(" dbo.FormatDate(CW_InitialNOPayMoney.InitialDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (sqlFilter.Length > 1)
                     sqlFilter += " and ";
             }

@@ -170,7 +170,7 @@ namespace MELVIMEX.CW.View.View
             // inclusive.
             if (this.xfChbIsWithTime.Checked)
             {
-                str = str + $" dbo.FormatDate(CW_OtherCharge.BillTime)  between dbo.FormatDate('{this.xfDatTimPicSalesBillTime.Value}') and dbo.FormatDate('{this.xfDaTimePicEnd.Value}') ";
+                str = str + $" dbo.FormatDate(CW_OtherCharge.BillTime)  between dbo.FormatDate('{this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)}') and dbo.FormatDate('{this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)}') ";
                 if (str.Length > 1)
                 {
                     str = str + " and ";

@@ -249,7 +249,7 @@ namespace MELVIMEX.CW.View.View
             {
                 // Both ends pass through dbo.FormatDate, so the range is compared on the formatted
                 // values of the bill time and the two picker dates.
-                result += string.Format(" dbo.FormatDate(CW_Payment.BillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                result += string.Format(" dbo.FormatDate(CW_Payment.BillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (result.Length > 1) result += " and ";
 

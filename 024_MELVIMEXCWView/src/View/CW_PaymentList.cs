@@ -553,11 +553,11 @@ namespace MELVIMEX.CW.View.View
             }
             if (this.xfChbIsWithTime.Checked)
             {
-                // Both dates are formatted with the current culture's default DateTime text and
+                // Both dates are written as yyyyMMdd, whatever the culture, and
                 // passed through dbo.FormatDate on each side, so the range compares whatever that
                 // function keeps of the value rather than the raw timestamps; the end date is
                 // inclusive because BETWEEN is inclusive.
-                filter += string.Format(" dbo.FormatDate(CW_Payment.BillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                filter += string.Format(" dbo.FormatDate(CW_Payment.BillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
 
             }

@@ -292,7 +292,7 @@ namespace MELVIMEX.CW.View.View
             {
                 // Both ends go through dbo.FormatDate, so the range is compared on the formatted
                 // values and the picker times are not compared directly.
-                filter += string.Format(" dbo.FormatDate(CW_PurchaseVoice.VoiceDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicPurchasesBillTime.Value, this.xfDaTimePicEnd.Value);
+                filter += string.Format(" dbo.FormatDate(CW_PurchaseVoice.VoiceDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicPurchasesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
             return filter;

@@ -196,7 +196,7 @@ namespace MELVIMEX.CW.View.View
 
                 // Both the column and the picker values go through dbo.FormatDate so they are
                 // compared in the same form. BETWEEN includes both the start and end dates.
-                strFilter += string.Format(" dbo.FormatDate(CW_SaleVoice.VoiceDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                strFilter += string.Format(" dbo.FormatDate(CW_SaleVoice.VoiceDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (strFilter.Length > 1) strFilter += " and ";
             }
             return strFilter;
