@@ -188,7 +188,7 @@ namespace MELVIMEX.FA.View.CopyDialog
                 // The range clause is appended only when the box is ticked; otherwise both pickers
                 // are ignored. Both ends pass through dbo.FormatDate on each side, so the
                 // comparison covers whole days from the first picker's day to the second's.
-                tmpResult += string.Format(" dbo.FormatDate(DeleteDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicDeleteDate1.Value, xfDatTimPicDeleteDate2.Value);
+                tmpResult += string.Format(" dbo.FormatDate(DeleteDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicDeleteDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicDeleteDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (tmpResult.Length > 1) tmpResult += " and ";
             }
            

@@ -171,7 +171,7 @@ namespace MELVIMEX.FA.View.CopyDialog
                 // date is later than the second, no rows match. The range is applied only when the
                 // check box is ticked.
                 strReturn += string.Format(" dbo.FormatDate(DisposeDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                    this.xfDatTimPicDisposeDate1.Value, this.xfDatTimPicDisposeDate2.Value);
+                    this.xfDatTimPicDisposeDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicDisposeDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (strReturn.Length > 1) strReturn += " and ";
             }
             return strReturn;

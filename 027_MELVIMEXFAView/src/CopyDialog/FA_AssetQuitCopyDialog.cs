@@ -150,7 +150,7 @@ namespace MELVIMEX.FA.View.CopyDialog
                 // go in as text and both ends pass through dbo.FormatDate, so rows dated on either
                 // end day are included. Nothing swaps the ends, and if the first date is later
                 // than the second, no row matches.
-                procFilter += string.Format(" dbo.FormatDate(QuitDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicQuitDate1.Value, this.xfDatTimPicQuitDate2.Value);
+                procFilter += string.Format(" dbo.FormatDate(QuitDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicQuitDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicQuitDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (procFilter.Length > 1) procFilter += " and ";
             }
             return procFilter;

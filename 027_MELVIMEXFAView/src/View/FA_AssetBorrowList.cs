@@ -202,7 +202,7 @@ namespace MELVIMEX.FA.View.View
                 // Both sides go through dbo.FormatDate, so the range is compared by date rather
                 // than time of day. Both ends are inclusive, e.g. 1st to 3rd keeps loans dated on
                 // the 3rd.
-                strFilterCondition += string.Format(" dbo.FormatDate(BorrowDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicBorrowDate1.Value, xfDatTimPicBorrowDate2.Value);
+                strFilterCondition += string.Format(" dbo.FormatDate(BorrowDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicBorrowDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicBorrowDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (strFilterCondition.Length > 1)
                     strFilterCondition += " and ";

@@ -192,14 +192,14 @@ namespace MELVIMEX.FA.View.View
             // uses the formatted value rather than the raw timestamp.
             if (this.xfChbIsWithTime.Checked)
             {
-                filter += string.Format(" dbo.FormatDate(CheckDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicCheckDate1.Value, this.xfDatTimPicCheckDate2.Value);
+                filter += string.Format(" dbo.FormatDate(CheckDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicCheckDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicCheckDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
             // The service-date range is independent of the plan-date range. Each is applied only
             // when its own checkbox is ticked.
             if (this.xfChbIsWithTime1.Checked)
             {
-                filter += string.Format(" dbo.FormatDate(DoCheckDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicDoCheckDate1.Value, this.xfDatTimPicDoCheckDate2.Value);
+                filter += string.Format(" dbo.FormatDate(DoCheckDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicDoCheckDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicDoCheckDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
             // A Key of 0 means no inspection type has been picked, so no clause is added.

@@ -566,7 +566,7 @@ namespace MELVIMEX.FA.View.View
                 // This applies only when the checkbox is ticked. Both picker values go in as text
                 // and both sides pass through dbo.FormatDate, so the comparison is on formatted
                 // values, not raw datetimes.
-                filter += string.Format(" dbo.FormatDate(RepairDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicRepairDate1.Value, this.xfDatTimPicRepairDate2.Value);
+                filter += string.Format(" dbo.FormatDate(RepairDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicRepairDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicRepairDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
             return filter;

@@ -170,7 +170,7 @@ namespace MELVIMEX.FA.View.View
                 // Both the column and the two picker values go through dbo.FormatDate, so all
                 // three are compared in the same form; "between" keeps both end dates inside the
                 // range.
-                filter += string.Format(" dbo.FormatDate(DeleteDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicDeleteDate1.Value, this.xfDatTimPicDeleteDate2.Value);
+                filter += string.Format(" dbo.FormatDate(DeleteDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicDeleteDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicDeleteDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
             return filter;

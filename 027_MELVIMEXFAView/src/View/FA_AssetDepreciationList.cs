@@ -490,7 +490,7 @@ namespace MELVIMEX.FA.View.View
             // second, no rows match.
             if (this.xfChbIsWithTime.Checked)
             {
-                wstrFilter += string.Format(" dbo.FormatDate(DepreciationDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicDepreciationDate1.Value, this.xfDatTimPicDepreciationDate2.Value);
+                wstrFilter += string.Format(" dbo.FormatDate(DepreciationDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicDepreciationDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicDepreciationDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (wstrFilter.Length > 1)
                     wstrFilter += " and ";

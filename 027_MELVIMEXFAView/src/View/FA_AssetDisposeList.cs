@@ -594,10 +594,9 @@ namespace MELVIMEX.FA.View.View
             // included by between.
             if (xfChbIsWithTime.Checked)
             {
-                // The picker values are formatted with the current culture's DateTime text, which
-                // dbo.FormatDate must be able to parse.
+                // The picker values are written as yyyyMMdd, whatever the culture.
                 filterCondition += string.Format(" dbo.FormatDate(DisposeDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                        xfDatTimPicDisposeDate1.Value, xfDatTimPicDisposeDate2.Value);
+                        xfDatTimPicDisposeDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicDisposeDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filterCondition.Length > 1) filterCondition = filterCondition + " and ";
 
             }

@@ -201,7 +201,7 @@ namespace MELVIMEX.FA.View.View
             // through dbo.FormatDate before the comparison.
             if (this.xfChbIsWithTime.Checked)
             {
-                condition += string.Format(" dbo.FormatDate(MoveDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicMoveDate1.Value, xfDatTimPicMoveDate2.Value);
+                condition += string.Format(" dbo.FormatDate(MoveDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicMoveDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicMoveDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (condition.Length > 1) condition += " and ";
             }
             return condition;

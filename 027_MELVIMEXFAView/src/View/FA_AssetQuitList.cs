@@ -131,10 +131,10 @@ namespace MELVIMEX.FA.View.View
             if (this.xfChbIsWithTime.Checked)
             {
                 // Both bounds and the column go through dbo.FormatDate, and BETWEEN includes both
-                // ends. The picker values are formatted with the default DateTime string, so they
-                // depend on the current culture. The range applies only when the checkbox is
+                // ends. The picker values are written as yyyyMMdd, whatever the culture. The
+                // range applies only when the checkbox is
                 // ticked.
-                filterContent = filterContent + string.Format(" dbo.FormatDate(QuitDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicQuitDate1.Value, this.xfDatTimPicQuitDate2.Value);
+                filterContent = filterContent + string.Format(" dbo.FormatDate(QuitDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicQuitDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicQuitDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filterContent.Length > 1)
                 {
                     filterContent = filterContent + " and ";

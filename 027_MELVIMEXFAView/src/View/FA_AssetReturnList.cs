@@ -200,7 +200,7 @@ namespace MELVIMEX.FA.View.View
                 // Both ends pass through dbo.FormatDate, so the range is compared on formatted
                 // dates and the end day is included. This clause applies only while the checkbox
                 // is ticked.
-                tmpFilter += string.Format(" dbo.FormatDate(ReturnDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicReturnDate1.Value, xfDatTimPicReturnDate2.Value);
+                tmpFilter += string.Format(" dbo.FormatDate(ReturnDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicReturnDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicReturnDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (tmpFilter.Length > 1) tmpFilter += " and ";
             }
             return tmpFilter;

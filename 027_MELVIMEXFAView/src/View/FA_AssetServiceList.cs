@@ -1079,7 +1079,7 @@ namespace MELVIMEX.FA.View.View
             if (this.xfChbIsWithTime2.Checked)
             {
 
-                filter += string.Format(" dbo.FormatDate(CarryServiceDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicCarryServiceDate1.Value, this.xfDatTimPicCarryServiceDate2.Value);
+                filter += string.Format(" dbo.FormatDate(CarryServiceDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicCarryServiceDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicCarryServiceDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }
@@ -1093,13 +1093,13 @@ namespace MELVIMEX.FA.View.View
             }
             if (this.xfChbIsWithTime.Checked)
             {
-                filter += string.Format(" dbo.FormatDate(ServiceDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicServiceDate1.Value, this.xfDatTimPicServiceDate2.Value);
+                filter += string.Format(" dbo.FormatDate(ServiceDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicServiceDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicServiceDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }
             if (this.xfChbIsWithTime3.Checked)
             {
-                filter += string.Format(" dbo.FormatDate(FinishDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicFinishDate1.Value, this.xfDatTimPicFinishDate2.Value);
+                filter += string.Format(" dbo.FormatDate(FinishDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicFinishDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicFinishDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }

@@ -200,7 +200,7 @@ namespace MELVIMEX.FA.View.View
                 // Both sides go through dbo.FormatDate, so the range is compared on formatted
                 // values rather than raw DateTime values. The pickers are ignored unless the
                 // checkbox is ticked.
-                filter += String.Format(" dbo.FormatDate(SplitDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSplitDate1.Value, this.xfDatTimPicSplitDate2.Value);
+                filter += String.Format(" dbo.FormatDate(SplitDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSplitDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicSplitDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
             return filter;

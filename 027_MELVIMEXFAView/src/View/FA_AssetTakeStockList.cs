@@ -219,9 +219,9 @@ namespace MELVIMEX.FA.View.View
             {
                 // Both ends pass through dbo.FormatDate, the same function applied to
                 // TakeStockDate, so the compared values share one form; the picker values are
-                // written with the current culture's DateTime.ToString.
+                // written as yyyyMMdd, whatever the culture.
                 filter += string.Format(@" dbo.FormatDate(TakeStockDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                    this.xfDatTimPicTakeStockDate1.Value, this.xfDatTimPicTakeStockDate2.Value);
+                    this.xfDatTimPicTakeStockDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicTakeStockDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
 

@@ -231,7 +231,7 @@ namespace MELVIMEX.FA.View.View
                 // rather than raw date-time values. The range is only applied while the checkbox
                 // is ticked.
                 filter += String.Format(" dbo.FormatDate(TransferDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                    xfDatTimPicTransferDate1.Value, xfDatTimPicTransferDate2.Value);
+                    xfDatTimPicTransferDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicTransferDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }

@@ -478,7 +478,7 @@ namespace MELVIMEX.FA.View.View
                 // Both sides go through dbo.FormatDate, so the comparison is on formatted dates
                 // and not raw timestamps. BETWEEN includes both ends. The two pickers are used in
                 // the given order, so start after end matches nothing.
-                ls_where += string.Format(" dbo.FormatDate({0})  between dbo.FormatDate('{1}') and dbo.FormatDate('{2}') ", "UseDate", this.xfDatTimPicUseDate1.Value, this.xfDatTimPicUseDate2.Value);
+                ls_where += string.Format(" dbo.FormatDate({0})  between dbo.FormatDate('{1}') and dbo.FormatDate('{2}') ", "UseDate", this.xfDatTimPicUseDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicUseDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (ls_where.Length > 1) ls_where = ls_where + " and ";
             }
 

@@ -182,7 +182,7 @@ namespace MELVIMEX.FA.View.View
                 // formatted date rather than the raw timestamp. The range is applied only while
                 // the check box is ticked.
                 filter += string.Format(" dbo.FormatDate(ReturnDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                   xfDatTimPicReturnDate1.Value, xfDatTimPicReturnDate2.Value);
+                   xfDatTimPicReturnDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicReturnDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
 
                 if (filter.Length > 1) filter += " and ";
