@@ -144,7 +144,7 @@ namespace MELVIMEX.Statistics.View
             {
                 // Both sides go through dbo.FormatDate, so only the date part is compared. BETWEEN
                 // includes the start and end days.
-                filter += string.Format(" and dbo.FormatDate(C.PlanTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                filter += string.Format(" and dbo.FormatDate(C.PlanTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
             //根据公司条件查询
             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

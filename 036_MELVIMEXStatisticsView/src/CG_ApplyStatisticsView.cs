@@ -127,7 +127,7 @@ namespace MELVIMEX.Statistics.View
                 // PlanTime is only filtered when the date checkbox is ticked. Both ends pass
                 // through dbo.FormatDate, so the range includes both the start and the end day.
                 condition += string.Format(" and dbo.FormatDate(D.PlanTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
             //条件必须加验证字段条件
             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

@@ -244,7 +244,7 @@ namespace MELVIMEX.Statistics.View
                         if (xfChbIsWithTime.Checked)
                         {
                             s += string.Format(" and dbo.FormatDate(C.PurchaseBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                           xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                           xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         #endregion
@@ -334,7 +334,7 @@ namespace MELVIMEX.Statistics.View
                         if (xfChbIsWithTime.Checked)
                         {
                             s += string.Format(" and dbo.FormatDate(C.PurchaseBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                           xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                           xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         #endregion
@@ -425,7 +425,7 @@ namespace MELVIMEX.Statistics.View
                         if (xfChbIsWithTime.Checked)
                         {
                             s += string.Format(" and dbo.FormatDate(C.PurchaseBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                           xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                           xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         #endregion

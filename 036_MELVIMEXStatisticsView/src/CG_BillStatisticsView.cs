@@ -152,7 +152,7 @@ namespace MELVIMEX.Statistics.View
                         
                         if (xfChbIsWithTime.Checked)
                         {
-                            strFilter += string.Format(" and dbo.FormatDate(A.PurchaseBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strFilter += string.Format(" and dbo.FormatDate(A.PurchaseBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -216,7 +216,7 @@ namespace MELVIMEX.Statistics.View
                         
                         if (xfChbIsWithTime.Checked)
                         {
-                            strFilter += string.Format(" and dbo.FormatDate(D.PurchaseBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strFilter += string.Format(" and dbo.FormatDate(D.PurchaseBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -279,7 +279,7 @@ namespace MELVIMEX.Statistics.View
                         
                         if (xfChbIsWithTime.Checked)
                         {
-                            strFilter += string.Format(" and dbo.FormatDate(A.PurchaseBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strFilter += string.Format(" and dbo.FormatDate(A.PurchaseBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

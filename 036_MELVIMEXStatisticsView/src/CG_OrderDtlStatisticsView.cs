@@ -230,7 +230,7 @@ namespace MELVIMEX.Statistics.View
                                 // Both dates pass through dbo.FormatDate on both sides, so the
                                 // comparison is by day. BETWEEN includes both the start day and
                                 // the end day.
-                                filter += string.Format(" and dbo.FormatDate(C.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                filter += string.Format(" and dbo.FormatDate(C.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             // A company value of 0, or one that does not convert to a number,
@@ -315,7 +315,7 @@ namespace MELVIMEX.Statistics.View
 
                             if (this.xfChbIsWithTime.Checked)
                             {
-                                filter += string.Format(" and dbo.FormatDate(C.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                filter += string.Format(" and dbo.FormatDate(C.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

@@ -103,7 +103,7 @@ namespace MELVIMEX.Statistics.View
 
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            filter += string.Format(" and dbo.FormatDate(A.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(A.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             filter += " and  InCompanyID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) + "";
@@ -147,7 +147,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            filter += string.Format(" and dbo.FormatDate(D.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(D.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             filter += " and  InCompanyID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) + "";

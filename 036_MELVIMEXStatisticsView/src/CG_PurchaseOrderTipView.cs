@@ -92,7 +92,7 @@ namespace MELVIMEX.Statistics.View
             //验证开单时间
             if (xfChbIsWithTime.Checked)
             {
-                strWhere += string.Format(" and  dbo.FormatDate(OrderTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDaTimePicStart.Value, xfDaTimePicEnd.Value);
+                strWhere += string.Format(" and  dbo.FormatDate(OrderTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDaTimePicStart.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
 
             //查询出所有采购未到货的订单数量

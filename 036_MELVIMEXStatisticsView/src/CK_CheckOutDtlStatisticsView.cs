@@ -350,8 +350,8 @@ namespace MELVIMEX.Statistics.View
                                 if (xfChbIsWithTime.Checked)
                                 {
                                     where += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                        this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                        this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                        this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                        this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                                 }
                                 // A company selection of 0 means all companies. QConvert turns a
                                 // null SelectedValue into a value that fails this test, so no
@@ -442,8 +442,8 @@ namespace MELVIMEX.Statistics.View
                                 if (xfChbIsWithTime.Checked)
                                 {
                                     where += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                        this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                        this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                        this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                        this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                                 }
                                 if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                                 {
@@ -520,8 +520,8 @@ namespace MELVIMEX.Statistics.View
                                 if (xfChbIsWithTime.Checked)
                                 {
                                     where += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                        this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                        this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                        this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                        this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                                 }
                                 if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                                 {
@@ -607,8 +607,8 @@ namespace MELVIMEX.Statistics.View
                                 if (xfChbIsWithTime.Checked)
                                 {
                                     where += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                        this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                        this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                        this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                        this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                                 }
                                 if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                                 {
@@ -694,8 +694,8 @@ namespace MELVIMEX.Statistics.View
                                 if (xfChbIsWithTime.Checked)
                                 {
                                     where += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                        this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                        this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                        this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                        this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                                 }
                                 if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                                 {
@@ -780,8 +780,8 @@ namespace MELVIMEX.Statistics.View
                                 if (xfChbIsWithTime.Checked)
                                 {
                                     where += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                        this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                        this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                        this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                        this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                                 }
                                 if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                                 {
@@ -862,8 +862,8 @@ namespace MELVIMEX.Statistics.View
                                 if (xfChbIsWithTime.Checked)
                                 {
                                     where += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                        this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                        this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                        this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                        this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                                 }
                                 if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                                 {
@@ -950,8 +950,8 @@ namespace MELVIMEX.Statistics.View
                                 if (xfChbIsWithTime.Checked)
                                 {
                                     where += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                        this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                        this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                        this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                        this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                                 }
                                 if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                                 {
@@ -1031,8 +1031,8 @@ namespace MELVIMEX.Statistics.View
                                 if (xfChbIsWithTime.Checked)
                                 {
                                     where += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                        this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                        this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                        this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                        this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                                 }
                                 if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                                 {
@@ -1112,8 +1112,8 @@ namespace MELVIMEX.Statistics.View
                                 if (xfChbIsWithTime.Checked)
                                 {
                                     where += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                        this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                        this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                        this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                        this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                                 }
                                 if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                                 {
@@ -1195,8 +1195,8 @@ namespace MELVIMEX.Statistics.View
                                 if (xfChbIsWithTime.Checked)
                                 {
                                     where += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                        this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                        this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                        this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                        this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                                 }
                                 if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                                 {
@@ -1273,8 +1273,8 @@ namespace MELVIMEX.Statistics.View
                                 if (xfChbIsWithTime.Checked)
                                 {
                                     where += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                        this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                        this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                        this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                        this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                                 }
                                 if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                                 {

@@ -138,8 +138,8 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                    , this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    , this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {
                                 strWhere += " and  A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
@@ -194,8 +194,8 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                    , this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    , this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {
                                 strWhere += " and A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
@@ -247,8 +247,8 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                    , this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    , this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {
                                 strWhere += " and A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
@@ -312,8 +312,8 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", 
-                                    this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {
                                 strWhere += " and  A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
@@ -367,8 +367,8 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                    , this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    , this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {
                                 strWhere += " and  A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
@@ -421,8 +421,8 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                    , this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    , this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {
                                 strWhere += " and  A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
@@ -472,8 +472,8 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                    , this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    , this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {
                                 strWhere += " and  A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
@@ -532,8 +532,8 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                    , this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    , this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {
                                 strWhere += " and  A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
@@ -586,8 +586,8 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                    , this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    , this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {
                                 strWhere += " and  A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
@@ -640,8 +640,8 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                    , this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    , this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {
                                 strWhere += " and  A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
@@ -704,8 +704,8 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                    , this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    , this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {
                                 strWhere += " and  A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
@@ -761,8 +761,8 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(A.CheckTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                    , this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    , this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {
                                 strWhere += " and  A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);

@@ -97,7 +97,7 @@ namespace MELVIMEX.Statistics.View
                 // picker has no checkbox, so its value is always taken then. Both sides and the
                 // stored time go through dbo.FormatDate, and BETWEEN is inclusive, so a range of
                 // 3rd to 5th keeps rows returned on either end day.
-                filter += string.Format(" and dbo.FormatDate(CK_DailyReceive.BackBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicDoTime1.Value, xfDatTimPicDoTime2.Value);
+                filter += string.Format(" and dbo.FormatDate(CK_DailyReceive.BackBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicDoTime1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicDoTime2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
             this._dtNoDailyReceiveBack = this._CK_DailyReceiveManager.GetNoDailyReceiveBackTip(filter);
             xfdgvDailyReceiveBack.DataSource = _dtNoDailyReceiveBack;

@@ -201,7 +201,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (xfChbIsWithTime.Checked)
                         {
-                            strWhere += string.Format(" and dbo.FormatDate(B.ReceiveDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strWhere += string.Format(" and dbo.FormatDate(B.ReceiveDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -264,7 +264,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (xfChbIsWithTime.Checked)
                         {
-                            strWhere += string.Format(" and dbo.FormatDate(B.ReceiveDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strWhere += string.Format(" and dbo.FormatDate(B.ReceiveDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -327,7 +327,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (xfChbIsWithTime.Checked)
                         {
-                            strWhere += string.Format(" and dbo.FormatDate(B.ReceiveDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strWhere += string.Format(" and dbo.FormatDate(B.ReceiveDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {

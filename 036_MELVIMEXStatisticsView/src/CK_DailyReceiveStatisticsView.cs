@@ -127,7 +127,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            filter += string.Format(" and dbo.FormatDate(A.ReceiveDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(A.ReceiveDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (SolveZa.QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -174,7 +174,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            filter += string.Format(" and dbo.FormatDate(A.ReceiveDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(A.ReceiveDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (SolveZa.QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -221,7 +221,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            filter += string.Format(" and dbo.FormatDate(B.ReceiveDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(B.ReceiveDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (SolveZa.QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         {

@@ -86,7 +86,7 @@ namespace MELVIMEX.Statistics.View
                 // has no checkbox, so its value is always the upper bound. Both bounds and the
                 // column go through dbo.FormatDate, so they are compared in the same form.
                 strWhere += string.Format(" and dbo.FormatDate(CK_PlanIn.PlanBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                    xfDatTimPicDoTime1.Value, xfDatTimPicDoTime2.Value);
+                    xfDatTimPicDoTime1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicDoTime2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
 
 

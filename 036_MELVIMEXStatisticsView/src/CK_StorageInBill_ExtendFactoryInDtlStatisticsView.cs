@@ -164,7 +164,7 @@ namespace MELVIMEX.Statistics.View
 
                         if (xfChbIsWithTime.Checked)
                         {
-                            filter += string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -210,7 +210,7 @@ namespace MELVIMEX.Statistics.View
 
                         if (xfChbIsWithTime.Checked)
                         {
-                            filter += string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -257,7 +257,7 @@ namespace MELVIMEX.Statistics.View
 
                         if (xfChbIsWithTime.Checked)
                         {
-                            filter += string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

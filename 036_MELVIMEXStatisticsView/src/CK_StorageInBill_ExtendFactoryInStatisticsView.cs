@@ -115,7 +115,7 @@ namespace MELVIMEX.Statistics.View
                             if (xfChbIsWithTime.Checked)
                             {
                                 sFilter += string.Format(" and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                    this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             #endregion
@@ -172,7 +172,7 @@ namespace MELVIMEX.Statistics.View
                             if (xfChbIsWithTime.Checked)
                             {
                                 sFilter += string.Format(" and dbo.FormatDate(D.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                    this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             #endregion
@@ -229,7 +229,7 @@ namespace MELVIMEX.Statistics.View
                             if (xfChbIsWithTime.Checked)
                             {
                                 sFilter += string.Format(" and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                    this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                    this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             #endregion

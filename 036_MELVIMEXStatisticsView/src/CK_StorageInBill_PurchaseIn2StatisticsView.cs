@@ -554,7 +554,7 @@ namespace MELVIMEX.Statistics.View
                     if (xfTxtBtnUser.Key != 0)
                         strWhere += " and  A.SaleUser= " + xfTxtBtnUser.Key;
                     if (xfChbIsWithTime.Checked)
-                        strWhere += string.Format(" and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                        strWhere += string.Format(" and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                     if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         strWhere += " and  E.InCompanyID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
 
@@ -604,7 +604,7 @@ namespace MELVIMEX.Statistics.View
                     if (xfTxtBtnUser.Key != 0)
                         strWhere += " and  D.SaleUser= " + xfTxtBtnUser.Key;
                     if (xfChbIsWithTime.Checked)
-                        strWhere += string.Format(" and dbo.FormatDate(D.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                        strWhere += string.Format(" and dbo.FormatDate(D.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                     if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         strWhere += " and  E.InCompanyID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
                     if (xfTxtBtnInWareHouseID.Key != 0)
@@ -657,7 +657,7 @@ namespace MELVIMEX.Statistics.View
                     if (xfTxtBtnUser.Key != 0)
                         strWhere += " and  A.SaleUser= " + xfTxtBtnUser.Key;
                     if (xfChbIsWithTime.Checked)
-                        strWhere += string.Format(" and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                        strWhere += string.Format(" and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                     if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         strWhere += " and  D.InCompanyID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
                     if (xfTxtBtnInWareHouseID.Key != 0)

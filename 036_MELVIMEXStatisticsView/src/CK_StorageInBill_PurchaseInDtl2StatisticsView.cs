@@ -212,7 +212,7 @@ namespace MELVIMEX.Statistics.View
                             if (this.xfChbIsWithTime.Checked)       //筛选时间
                             {
                                 filter = filter + string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                                             , xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                                             , xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                             {
@@ -288,7 +288,7 @@ namespace MELVIMEX.Statistics.View
                             if (this.xfChbIsWithTime.Checked)       //筛选时间
                             {
                                 filter = filter + string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                                             , xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                                             , xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                             {
@@ -365,7 +365,7 @@ namespace MELVIMEX.Statistics.View
                             if (this.xfChbIsWithTime.Checked)       //筛选时间
                             {
                                 filter = filter + string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                                                             , xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                                             , xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                             {

@@ -201,7 +201,7 @@ namespace MELVIMEX.Statistics.View
                         //时间
                         if (xfChbIsWithTime.Checked == true)
                             filter = filter + string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
                             filter += " and  G.InCompanyID=" + QConvert.ToInt32(xfCmbCompanyID.SelectedValue);
@@ -282,7 +282,7 @@ namespace MELVIMEX.Statistics.View
                         //时间
                         if (xfChbIsWithTime.Checked == true)
                             filter = filter + string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
                             filter += " and  G.InCompanyID=" + QConvert.ToInt32(xfCmbCompanyID.SelectedValue);
@@ -363,7 +363,7 @@ namespace MELVIMEX.Statistics.View
                         //时间
                         if (xfChbIsWithTime.Checked == true)
                             filter = filter + string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
                             filter += " and  G.InCompanyID=" + QConvert.ToInt32(xfCmbCompanyID.SelectedValue);
@@ -444,7 +444,7 @@ namespace MELVIMEX.Statistics.View
                         //时间
                         if (xfChbIsWithTime.Checked == true)
                             filter = filter + string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
                             filter += " and  G.InCompanyID=" + QConvert.ToInt32(xfCmbCompanyID.SelectedValue);

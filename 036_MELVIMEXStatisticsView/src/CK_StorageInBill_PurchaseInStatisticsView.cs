@@ -572,7 +572,7 @@ namespace MELVIMEX.Statistics.View
                             if (xfChbIsWithTime.Checked)
                             {
                                 filter += string.Format(" and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                     xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                     xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -647,7 +647,7 @@ namespace MELVIMEX.Statistics.View
                             if (xfChbIsWithTime.Checked)
                             {
                                 filter += string.Format(" and dbo.FormatDate(D.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                    xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                    xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -730,7 +730,7 @@ namespace MELVIMEX.Statistics.View
                             if (xfChbIsWithTime.Checked)
                             {
                                 filter += string.Format(" and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                    xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                    xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -816,7 +816,7 @@ namespace MELVIMEX.Statistics.View
                             if (xfChbIsWithTime.Checked)
                             {
                                 filter += string.Format(" and dbo.FormatDate(B.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                    xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                    xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

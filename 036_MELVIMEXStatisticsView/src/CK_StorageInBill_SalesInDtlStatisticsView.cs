@@ -477,8 +477,8 @@ namespace MELVIMEX.Statistics.View
                             if (xfChbIsWithTime.Checked)
                             {
                                 strWhere += string.Format(" and dbo.FormatDate(C.StorageBillTime) " +
-                                    "between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(),
-                                     xfDatTimPicEndTime.Value.ToShortDateString());
+                                    "between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                     xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -539,8 +539,8 @@ namespace MELVIMEX.Statistics.View
                             if (xfChbIsWithTime.Checked)
                             {
                                 strWhere += string.Format(" and dbo.FormatDate(C.StorageBillTime) " +
-                                    "between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(),
-                                     xfDatTimPicEndTime.Value.ToShortDateString());
+                                    "between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                     xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -602,8 +602,8 @@ namespace MELVIMEX.Statistics.View
                             if (xfChbIsWithTime.Checked)
                             {
                                 strWhere += string.Format(" and dbo.FormatDate(C.StorageBillTime) " +
-                                    "between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(),
-                                     xfDatTimPicEndTime.Value.ToShortDateString());
+                                    "between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                     xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

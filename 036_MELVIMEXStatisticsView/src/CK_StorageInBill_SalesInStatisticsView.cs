@@ -95,8 +95,8 @@ namespace MELVIMEX.Statistics.View
                             filter +=
                                 string.Format(" and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}')" +
                                               " and dbo.FormatDate('{1}')",
-                                              xfDatTimPicStartDate.Value.ToShortDateString(),
-                                              xfDatTimPicEndTime.Value.ToShortDateString());
+                                              xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                              xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -141,8 +141,8 @@ namespace MELVIMEX.Statistics.View
                             filter +=
                                 string.Format(" and dbo.FormatDate(D.StorageBillTime) between dbo.FormatDate('{0}')" +
                                               " and dbo.FormatDate('{1}')",
-                                              xfDatTimPicStartDate.Value.ToShortDateString(),
-                                              xfDatTimPicEndTime.Value.ToShortDateString());
+                                              xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                              xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -184,8 +184,8 @@ namespace MELVIMEX.Statistics.View
                             filter +=
                                 string.Format(" and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}')" +
                                               " and dbo.FormatDate('{1}')",
-                                              xfDatTimPicStartDate.Value.ToShortDateString(),
-                                              xfDatTimPicEndTime.Value.ToShortDateString());
+                                              xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                              xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {

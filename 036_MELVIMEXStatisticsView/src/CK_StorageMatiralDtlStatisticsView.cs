@@ -170,8 +170,8 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked)
                         {
                             filter += string.Format(" and dbo.FormatDate(B.TakeMaterialsDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -221,8 +221,8 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked)
                         {
                             filter += string.Format(" and dbo.FormatDate(B.TakeMaterialsDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -271,8 +271,8 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked)
                         {
                             filter += string.Format(" and dbo.FormatDate(B.TakeMaterialsDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -321,8 +321,8 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked)
                         {
                             filter += string.Format(" and dbo.FormatDate(B.TakeMaterialsDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                         }
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)

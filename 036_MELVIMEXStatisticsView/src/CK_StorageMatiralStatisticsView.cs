@@ -153,12 +153,12 @@ namespace MELVIMEX.Statistics.View
                         if (xfChbIsWithTime.Checked)
                         {
                             // Both sides go through dbo.FormatDate, so the record date and the
-                            // picker dates are compared in the same format. ToShortDateString
-                            // follows the current culture.
+                            // picker dates are compared in the same format. The picker dates are
+                            // written as yyyyMMdd, whatever the culture.
                             strWhere += " and " + string.Format(
                               "dbo.FormatDate(A.TakeMaterialsDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                              xfDatTimPicStartDate.Value.ToShortDateString(),
-                              xfDatTimPicEndTime.Value.ToShortDateString());
+                              xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                              xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         // QConvert.ToInt32 yields 0 for the "all" company choice, which skips the
                         // company condition.
@@ -210,8 +210,8 @@ namespace MELVIMEX.Statistics.View
                         {
                             strWhere += " and " + string.Format(
                               "dbo.FormatDate(A.TakeMaterialsDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                              xfDatTimPicStartDate.Value.ToShortDateString(),
-                              xfDatTimPicEndTime.Value.ToShortDateString());
+                              xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                              xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -260,8 +260,8 @@ namespace MELVIMEX.Statistics.View
                         {
                             strWhere += " and " + string.Format(
                               "dbo.FormatDate(A.TakeMaterialsDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                              xfDatTimPicStartDate.Value.ToShortDateString(),
-                              xfDatTimPicEndTime.Value.ToShortDateString());
+                              xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                              xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -315,8 +315,8 @@ namespace MELVIMEX.Statistics.View
                         {
                             strWhere += " and " + string.Format(
                               "dbo.FormatDate(B.TakeMaterialsDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                              xfDatTimPicStartDate.Value.ToShortDateString(),
-                              xfDatTimPicEndTime.Value.ToShortDateString());
+                              xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                              xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {

@@ -763,8 +763,8 @@ namespace MELVIMEX.Statistics.View
                         {
 
                             filter += string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                xfDatTimPicStartDate.Value.ToShortDateString(),
-                                xfDatTimPicEndTime.Value.ToShortDateString());
+                                xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -870,8 +870,8 @@ namespace MELVIMEX.Statistics.View
                         if (xfChbIsWithTime.Checked)
                         {
                             filter += string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                xfDatTimPicStartDate.Value.ToShortDateString(),
-                                xfDatTimPicEndTime.Value.ToShortDateString());
+                                xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -979,8 +979,8 @@ namespace MELVIMEX.Statistics.View
                         if (xfChbIsWithTime.Checked)
                         {
                             filter += string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                xfDatTimPicStartDate.Value.ToShortDateString(),
-                                xfDatTimPicEndTime.Value.ToShortDateString());
+                                xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -1086,8 +1086,8 @@ namespace MELVIMEX.Statistics.View
                         if (xfChbIsWithTime.Checked)
                         {
                             filter += string.Format(" and dbo.FormatDate(C.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                xfDatTimPicStartDate.Value.ToShortDateString(),
-                                xfDatTimPicEndTime.Value.ToShortDateString());
+                                xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

@@ -228,13 +228,12 @@ namespace MELVIMEX.Statistics.View
                         {
                             // Both the bill time and the bounds go through dbo.FormatDate, and
                             // BETWEEN includes both ends, so the whole end date is covered. The
-                            // bounds are passed as ToShortDateString text, whose format follows
-                            // the current culture.
+                            // bounds are passed as yyyyMMdd, whatever the culture.
                             strFilter +=
                                 string.Format(
                                     " and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                    xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    xfDatTimPicEndTime.Value.ToShortDateString());
+                                    xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         // Company value 0 means no company condition. QConvert.ToInt32 is applied
                         // to SelectedValue, so a missing selection also ends up here as no
@@ -321,8 +320,8 @@ namespace MELVIMEX.Statistics.View
                             strFilter +=
                                 string.Format(
                                     " and dbo.FormatDate(D.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                    xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    xfDatTimPicEndTime.Value.ToShortDateString());
+                                    xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -400,8 +399,8 @@ namespace MELVIMEX.Statistics.View
                             strFilter +=
                                 string.Format(
                                     " and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                    xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    xfDatTimPicEndTime.Value.ToShortDateString());
+                                    xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -480,8 +479,8 @@ namespace MELVIMEX.Statistics.View
                             strFilter +=
                                 string.Format(
                                     " and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                    xfDatTimPicStartDate.Value.ToShortDateString(),
-                                    xfDatTimPicEndTime.Value.ToShortDateString());
+                                    xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                    xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {

@@ -427,7 +427,7 @@ namespace MELVIMEX.Statistics.View
                         if (xfChbIsWithTime.Checked)
                         {
                             condition += string.Format(" and dbo.FormatDate(B.TransferTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                                          this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                                          this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -466,7 +466,7 @@ namespace MELVIMEX.Statistics.View
                         if (xfChbIsWithTime.Checked)
                         {
                             condition += string.Format(" and dbo.FormatDate(B.TransferTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                                          this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                                          this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -505,7 +505,7 @@ namespace MELVIMEX.Statistics.View
                         if (xfChbIsWithTime.Checked)
                         {
                             condition += string.Format(" and dbo.FormatDate(B.TransferTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                                          this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                                          this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {

@@ -108,11 +108,11 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (xfChbIsWithTime.Checked)
                         {
-                            // Both dates go through ToShortDateString, so the text follows the
-                            // current culture's short date format. BETWEEN includes both ends, so
+                            // Both dates are written as yyyyMMdd, whatever the culture. BETWEEN
+                            // includes both ends, so
                             // a start and end on the same day cover that whole day as far as
                             // dbo.FormatDate reduces times to dates.
-                            filter += string.Format(" and dbo.FormatDate(A.TransferTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(A.TransferTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         // A company value of 0 means all companies.
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -151,7 +151,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (xfChbIsWithTime.Checked)
                         {
-                            filter += string.Format(" and dbo.FormatDate(A.TransferTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(A.TransferTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -186,7 +186,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (xfChbIsWithTime.Checked)
                         {
-                            filter += string.Format(" and dbo.FormatDate(A.TransferTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(A.TransferTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {

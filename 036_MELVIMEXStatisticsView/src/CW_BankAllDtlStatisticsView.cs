@@ -151,8 +151,8 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked)//如果查询开启，则查询该日期范围内的统计
                         {
                             strWhere = strWhere + String.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                                                this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                                                this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                                                this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                                                this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         // Company value 0 means all companies.
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue)!=0)//判断是否选择了公司

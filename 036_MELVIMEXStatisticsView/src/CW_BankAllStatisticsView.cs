@@ -114,13 +114,13 @@ namespace MELVIMEX.Statistics.View
                         {
                             strWhere = strWhere + " and  CW_AccountantSubject.InSubjectID= " + this.xfTxtBtnInSubjectID.Key;
                         }
-                        // Both bounds are sent as current-culture short date strings and wrapped
+                        // Both bounds are sent as yyyyMMdd, whatever the culture, and wrapped
                         // in dbo.FormatDate. BETWEEN includes both ends.
                         if (this.xfChbIsWithTime.Checked)//如果查询开启，则查询该日期范围内的统计
                         {
                             strWhere = strWhere + String.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                                                this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                                                this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                                                this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                                                this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         // Company value 0 means no company filter.
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue)!=0)//判断是否选择了公司

@@ -105,10 +105,9 @@ namespace MELVIMEX.Statistics.View
                             {
                                 // Both sides go through dbo.FormatDate, so the time of day is
                                 // ignored. BETWEEN includes the start and end days.
-                                // ToShortDateString follows the current culture, so the database
-                                // must parse that format.
+                                // The dates are written as yyyyMMdd, whatever the culture.
                                 strWhere += string.Format(" and dbo.FormatDate(StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                                        xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                                        xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             // A company value of 0 or one QConvert cannot read adds no clause.
@@ -161,7 +160,7 @@ namespace MELVIMEX.Statistics.View
                             if (xfChbIsWithTime.Checked)
                             {
                                 strWhere += string.Format(" and dbo.FormatDate(StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                                        xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                                        xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) !=0)
@@ -207,7 +206,7 @@ namespace MELVIMEX.Statistics.View
                             if (xfChbIsWithTime.Checked)
                             {
                                 strWhere += string.Format(" and dbo.FormatDate(StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                                        xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                                        xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
 
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) !=0)

@@ -208,7 +208,7 @@ namespace MELVIMEX.Statistics.View
                         {
                             // 服务器时间和应用程序时间可能存在误差；所以时间话传参数
                             strWhere += string.Format(" and dbo.FormatDate(B.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                                      xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                                      xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                          
                         }
                         // A company value of 0 means every company is included.

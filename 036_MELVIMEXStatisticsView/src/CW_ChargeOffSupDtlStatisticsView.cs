@@ -142,7 +142,7 @@ namespace MELVIMEX.Statistics.View
                         {
                             // Both ends are passed through dbo.FormatDate, so the range is
                             // compared by date only and includes the whole end day.
-                            filter += string.Format(" and dbo.FormatDate(CW_ChargeOffSup.ChargeOffTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(CW_ChargeOffSup.ChargeOffTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         // A company value of 0 or one that converts to 0 means all companies.
                         if(MELVIMEX .SolveZa .QConvert .ToInt32 (xfCmbCompanyID .SelectedValue )!=0)

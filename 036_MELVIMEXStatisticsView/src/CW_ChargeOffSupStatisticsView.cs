@@ -264,10 +264,10 @@ namespace MELVIMEX.Statistics.View
                             {
                                 // Both ends of the range and the stored time go through
                                 // dbo.FormatDate, so the whole of the end day is included whatever
-                                // time is stored. The dates are passed as short date strings in
-                                // the current culture.
+                                // time is stored. The dates are passed as yyyyMMdd, whatever the
+                                // culture.
                                 mFilter += string.Format(" and dbo.FormatDate(CW_ChargeOffSup.ChargeOffTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')"
-                              , xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                              , xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
                             // A SelectedValue of 0 means no company is chosen, and the company
                             // condition is left out.

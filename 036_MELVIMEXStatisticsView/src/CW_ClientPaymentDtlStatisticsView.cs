@@ -168,7 +168,7 @@ namespace MELVIMEX.Statistics.View
                   {
                      // Both ends go through dbo.FormatDate so the time part is dropped and the end
                      // date is inclusive for the whole day.
-                     strFilter += string.Format(" and dbo.FormatDate(A.AdvancePaymentDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                     strFilter += string.Format(" and dbo.FormatDate(A.AdvancePaymentDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                   }
                   // A company value of 0, which is also what an empty selection converts to, means
                   // all companies.

@@ -94,7 +94,7 @@ namespace MELVIMEX.Statistics.View
                             {
                                 // Both ends go through dbo.FormatDate, and BETWEEN includes both
                                 // ends, so the whole end date counts.
-                                filter += string.Format(" and dbo.FormatDate(A.AdvancePaymentDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                filter += string.Format(" and dbo.FormatDate(A.AdvancePaymentDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                             {

@@ -163,7 +163,7 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (this.xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(A.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                     this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                     this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                                 strWhere += " and  G.InCompanyID=" + QConvert.ToInt32(xfCmbCompanyID.SelectedValue);
                             if (this.xfTxtBtnUser.Key != 0)
@@ -193,7 +193,7 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (this.xfChbIsWithTime.Checked)
                                 strWhere += string.Format(" and dbo.FormatDate(B.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                     this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                     this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                                 strWhere += " and  G.InCompanyID=" + QConvert.ToInt32(xfCmbCompanyID.SelectedValue);
                             if (this.xfTxtBtnUser.Key != 0)

@@ -168,9 +168,9 @@ namespace MELVIMEX.Statistics.View
                         if (xfChbIsWithTime.Checked)
                         {
                             // Both ends are cut to dates by dbo.FormatDate, so the end day is
-                            // counted in full. The dates are written with ToShortDateString, so
-                            // the text follows the current culture's date format.
-                            filter += string.Format(" and dbo.FormatDate(A.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            // counted in full. The dates are written as yyyyMMdd, whatever the
+                            // culture.
+                            filter += string.Format(" and dbo.FormatDate(A.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -205,7 +205,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (xfChbIsWithTime.Checked)
                         {
-                            filter += string.Format(" and dbo.FormatDate(B.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(B.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                         }
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

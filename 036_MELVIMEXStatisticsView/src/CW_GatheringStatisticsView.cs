@@ -117,7 +117,7 @@ namespace MELVIMEX.Statistics.View
                             // time of day, so a range ending today still includes payments made
                             // later today.
                             strWhere += string.Format(" and dbo.FormatDate(A.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         //分公司
                         if (MELVIMEX.SolveZa.QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
@@ -152,7 +152,7 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked)
                         {
                             strWhere += string.Format(" and dbo.FormatDate(B.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         //分公司
                         if (MELVIMEX.SolveZa.QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)

@@ -209,7 +209,7 @@ namespace MELVIMEX.Statistics.View
                         if (xfTxtBtnInSubjectID.Key != 0) { strWhere += " and  A.InSubjectID=" + xfTxtBtnInSubjectID.Key; }
                         if (xfChbIsWithTime.Checked)
                         {
-                            strWhere += string.Format(" and dbo.FormatDate(D.BillTime) between  dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value, this.xfDatTimPicEndTime.Value);
+                            strWhere += string.Format(" and dbo.FormatDate(D.BillTime) between  dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         //客户
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -247,7 +247,7 @@ namespace MELVIMEX.Statistics.View
                         if (xfTxtBtnInSubjectID.Key != 0) { strWhere += " and  A.InSubjectID=" + xfTxtBtnInSubjectID.Key; }
                         if (xfChbIsWithTime.Checked)
                         {
-                            strWhere += string.Format(" and dbo.FormatDate(D.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strWhere += string.Format(" and dbo.FormatDate(D.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         //客户
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -280,7 +280,7 @@ namespace MELVIMEX.Statistics.View
                         if (xfTxtBtnInSubjectID.Key != 0) { strWhere += " and  A.InSubjectID=" + xfTxtBtnInSubjectID.Key; }
                         if (xfChbIsWithTime.Checked)
                         {
-                            strWhere += string.Format(" and dbo.FormatDate(D.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strWhere += string.Format(" and dbo.FormatDate(D.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         //客户
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

@@ -97,10 +97,10 @@ namespace MELVIMEX.Statistics.View {
                     }
                     if (this.xfChbIsWithTime.Checked) {
                         // Both ends go through dbo.FormatDate, so the range is compared by day and
-                        // the end date is inclusive. ToShortDateString follows the current
-                        // culture, so the SQL side must parse that date format.
+                        // the end date is inclusive. The dates are written as yyyyMMdd, whatever
+                        // the culture.
                         filter = filter + string.Format( " and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                            xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                     }
                     if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0) {
                         filter = filter + " and  A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
@@ -143,7 +143,7 @@ namespace MELVIMEX.Statistics.View {
                     }
                     if (this.xfChbIsWithTime.Checked) {
                         filter = filter + string.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                           xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                           xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                     }
                     if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0) {
                         filter = filter + " and  A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);
@@ -175,7 +175,7 @@ namespace MELVIMEX.Statistics.View {
                     }
                     if (this.xfChbIsWithTime.Checked) {
                         filter = filter + string.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                            xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                     }
                     if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0) {
                         filter = filter + " and  A.InComID=" + QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue);

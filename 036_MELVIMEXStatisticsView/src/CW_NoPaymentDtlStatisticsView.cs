@@ -468,9 +468,9 @@ namespace MELVIMEX.Statistics.View
                             tempFilter = tempFilter + " and  A.DoBillUser= " + xfTxtBtnBuyerUser.Key.ToString();
                         }
                         // Both sides go through dbo.FormatDate, so the comparison is by day and
-                        // the end date is inclusive. ToShortDateString follows the current
-                        // culture's date format.
-                        if (xfChbIsWithTime.Checked) tempFilter += String.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                        // the end date is inclusive. The dates are written as yyyyMMdd, whatever
+                        // the culture.
+                        if (xfChbIsWithTime.Checked) tempFilter += String.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         // QConvert maps the selected company to 0 when there is none, and 0 adds
                         // no company condition.
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -504,7 +504,7 @@ namespace MELVIMEX.Statistics.View
                         {
                             tempFilter = tempFilter + " and  A.DoBillUser = " + xfTxtBtnBuyerUser.Key.ToString();
                         }
-                        if (xfChbIsWithTime.Checked) tempFilter += String.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                        if (xfChbIsWithTime.Checked) tempFilter += String.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
                             tempFilter += " and  A.InComID=" + QConvert.ToInt32(xfCmbCompanyID.SelectedValue);
@@ -530,7 +530,7 @@ namespace MELVIMEX.Statistics.View
                         {
                             tempFilter = tempFilter + " and  A.DoBillUser = " + xfTxtBtnBuyerUser.Key.ToString();
                         }
-                        if (xfChbIsWithTime.Checked) tempFilter += String.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                        if (xfChbIsWithTime.Checked) tempFilter += String.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                         {
                             tempFilter += " and  A.InComID=" + QConvert.ToInt32(xfCmbCompanyID.SelectedValue);

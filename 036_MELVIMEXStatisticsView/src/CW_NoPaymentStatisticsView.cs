@@ -89,7 +89,7 @@ namespace MELVIMEX.Statistics.View
                         // comparison works on the date part only. BETWEEN includes both ends, so
                         // bills dated on the end day are counted.
                         if (xfChbIsWithTime.Checked)
-                            where += string.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            where += string.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         // QConvert.ToInt32 of the selected company yields 0 when nothing is
                         // chosen, and that case adds no company filter.
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0) where = where + " and  A.InComID=" + QConvert.ToInt32(xfCmbCompanyID.SelectedValue);
@@ -114,7 +114,7 @@ namespace MELVIMEX.Statistics.View
                         if (xfTxtBtnBuyerUser.Key != 0) where = where + " and  A.DoBillUser= " + xfTxtBtnBuyerUser.Key;
 
                         if (xfChbIsWithTime.Checked)
-                            where += string.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            where += string.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0) where = where + " and  A.InComID=" + QConvert.ToInt32(xfCmbCompanyID.SelectedValue);
 
                         GroupByColumn = "部门";
@@ -135,7 +135,7 @@ namespace MELVIMEX.Statistics.View
                         if (xfTxtBtnBuyerUser.Key != 0) where = where + " and  A.DoBillUser= " + xfTxtBtnBuyerUser.Key;
 
                         if (xfChbIsWithTime.Checked)
-                            where += string.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            where += string.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0) where = where + " and  A.InComID=" + QConvert.ToInt32(xfCmbCompanyID.SelectedValue);
 
                         GroupByColumn = "业务员";

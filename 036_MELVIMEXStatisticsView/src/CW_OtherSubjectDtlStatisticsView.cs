@@ -257,7 +257,7 @@ namespace MELVIMEX.Statistics.View
                             // Both sides pass through dbo.FormatDate, so the range compares dates
                             // without time of day, and BETWEEN includes both the start and end
                             // days.
-                            sqlWhere += string.Format(" and dbo.FormatDate(BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            sqlWhere += string.Format(" and dbo.FormatDate(BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         // A company value of 0 means no company was chosen, so rows from all
                         // companies are listed.

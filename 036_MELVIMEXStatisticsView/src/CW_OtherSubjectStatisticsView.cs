@@ -207,13 +207,13 @@ namespace MELVIMEX.Statistics.View
                             strWhere += " and  CW_AccountantSubject.InSubjectID= " + xfTxtBtnInSubjectID.Key;
                         }
                         // Both sides go through dbo.FormatDate, so the range is compared by day
-                        // and includes the end date. ToShortDateString follows the current
-                        // culture's date format.
+                        // and includes the end date. The dates are written as yyyyMMdd, whatever
+                        // the culture.
                         if (xfChbIsWithTime.Checked)
                         {
                             // 服务器时间和应用程序时间可能存在误差；所以时间话传参数
                             strWhere += string.Format(" and dbo.FormatDate(BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                                      xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                                      xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                         }
                         // A company value of 0 (or one that converts to 0) means no company

@@ -207,9 +207,9 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked == true)
                         {
                             // Both sides go through dbo.FormatDate, so the range compares whole
-                            // days and the end date is inclusive. The dates are written with
-                            // ToShortDateString, so the text follows the client's culture.
-                            filter += string.Format(" and dbo.FormatDate(A.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            // days and the end date is inclusive. The dates are written as
+                            // yyyyMMdd, whatever the client's culture.
+                            filter += string.Format(" and dbo.FormatDate(A.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         // QConvert turns an empty or null SelectedValue into 0, which counts as
@@ -255,7 +255,7 @@ namespace MELVIMEX.Statistics.View
 
                         if (this.xfChbIsWithTime.Checked == true)
                         {
-                            filter += string.Format(" and dbo.FormatDate(B.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            filter += string.Format(" and dbo.FormatDate(B.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)

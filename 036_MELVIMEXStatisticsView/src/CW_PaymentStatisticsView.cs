@@ -81,7 +81,7 @@ namespace MELVIMEX.Statistics.View
                             // Both ends are compared by day through dbo.FormatDate, and BETWEEN
                             // includes the end date. For example, 1 to 3 covers all three days.
                             strWhere += string.Format(" and dbo.FormatDate(A.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                   this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                   this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -114,7 +114,7 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked)
                         {
                             strWhere += string.Format(" and dbo.FormatDate(B.BillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                   this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                   this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         {

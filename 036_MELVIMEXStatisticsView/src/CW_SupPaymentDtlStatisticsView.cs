@@ -152,7 +152,7 @@ namespace MELVIMEX.Statistics.View
                             // days, e.g. start and end both set to one date match every payment
                             // made on that date.
                             filter += string.Format(" and dbo.FormatDate(A.AdvancePaymentDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         // A company value that converts to 0 adds no company clause.
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

@@ -147,10 +147,10 @@ namespace MELVIMEX.Statistics.View
                             if (this.xfChbIsWithTime.Checked)
                             {
                                 // Both the bill time and the picked dates go through
-                                // dbo.FormatDate, and ToShortDateString drops the time of day, so
+                                // dbo.FormatDate, and yyyyMMdd drops the time of day, so
                                 // whole days are compared and both ends are inclusive. The date
-                                // text follows the current culture's short date format.
-                                strFilter = strFilter + " and dbo.FormatDate(StorageBillTime) between dbo.FormatDate('" + xfDatTimPicStartDate.Value.ToShortDateString() + "') and dbo.FormatDate('" + xfDatTimPicEndTime.Value.ToShortDateString() + "')";
+                                // text is yyyyMMdd, whatever the culture.
+                                strFilter = strFilter + " and dbo.FormatDate(StorageBillTime) between dbo.FormatDate('" + xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "') and dbo.FormatDate('" + xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "')";
                             }
                             // A company value that converts to 0 adds no company condition.
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
@@ -204,7 +204,7 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (this.xfChbIsWithTime.Checked)
                             {
-                                strFilter = strFilter + " and dbo.FormatDate(StorageBillTime) between dbo.FormatDate('" + xfDatTimPicStartDate.Value.ToShortDateString() + "') and dbo.FormatDate('" + xfDatTimPicEndTime.Value.ToShortDateString() + "')";
+                                strFilter = strFilter + " and dbo.FormatDate(StorageBillTime) between dbo.FormatDate('" + xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "') and dbo.FormatDate('" + xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "')";
                             }
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {
@@ -246,7 +246,7 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (this.xfChbIsWithTime.Checked)
                             {
-                                strFilter = strFilter + " and dbo.FormatDate(StorageBillTime) between dbo.FormatDate('" + xfDatTimPicStartDate.Value.ToShortDateString() + "') and dbo.FormatDate('" + xfDatTimPicEndTime.Value.ToShortDateString() + "')";
+                                strFilter = strFilter + " and dbo.FormatDate(StorageBillTime) between dbo.FormatDate('" + xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "') and dbo.FormatDate('" + xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "')";
                             }
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {

@@ -118,7 +118,7 @@ namespace MELVIMEX.Statistics.View
                 // datediff(day, picked, PlanReturnDate) is PlanReturnDate minus the picked date.
                 // If the picked date is the 10th, a return planned for the 8th gives -2 and is
                 // kept, and one planned for the 12th gives 2 and is dropped.
-                filter += string.Format(@" and datediff(day,dbo.FormatDate('{0}'), dbo.FormatDate(FA_AssetBorrowDtl.PlanReturnDate))<=0 ", xfDatTimPicDoTime1.Value);
+                filter += string.Format(@" and datediff(day,dbo.FormatDate('{0}'), dbo.FormatDate(FA_AssetBorrowDtl.PlanReturnDate))<=0 ", xfDatTimPicDoTime1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
             // Mono makes the grid's columns anew for a new table (.NET keeps the columns of the same names): the rows go into the shown table
             DataTable dt = _FA_AssetBorrowManager.GetFA_AssetBorrowNoReturnBackTip(filter);

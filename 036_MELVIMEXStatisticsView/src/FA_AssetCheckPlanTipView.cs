@@ -125,10 +125,10 @@ namespace MELVIMEX.Statistics.View
 
            if (this.xfChbIsWithTime1.Checked)
            {
-               // Both picker values are formatted with the current culture's DateTime text and
+               // Both picker values are written as yyyyMMdd, whatever the culture, and
                // passed through dbo.FormatDate, so the range compares whole days on both ends; the
                // check box must be ticked for the range to apply.
-               filter += string.Format(" and dbo.FormatDate(DoCheckDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicDoCheckDate1.Value, this.xfDatTimPicDoCheckDate2.Value);
+               filter += string.Format(" and dbo.FormatDate(DoCheckDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicDoCheckDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicDoCheckDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
            }
 
            if (this.xfTxtBtnInCheckTypeID.Key != 0)

@@ -141,7 +141,7 @@ namespace MELVIMEX.Statistics.View
                 // both sides passed through dbo.FormatDate before the day difference is taken.
                 // When the picker is unchecked no date limit applies at all.
                 filter += string.Format(" and datediff(day,dbo.FormatDate('{0}'), dbo.FormatDate(FA_AssetUseDtl.PlanReturnDate))<=0 "
-                    , xfDatTimPicDoTime1.Value);
+                    , xfDatTimPicDoTime1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
           
             // Mono makes the grid's columns anew for a new table (.NET keeps the columns of the same names): the rows go into the shown table

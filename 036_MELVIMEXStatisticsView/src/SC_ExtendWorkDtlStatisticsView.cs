@@ -123,10 +123,10 @@ namespace MELVIMEX.Statistics.View
                             { strWhere = " and  A.InFactoryCompanyID= " + this.xfTxtBtnInFactoryCompanyID.Key.ToString(); }
                             if (this.xfChbIsWithTime.Checked == true)
                             {
-                                // Both dates are written in the current culture's short date form,
+                                // Both dates are written as yyyyMMdd, whatever the culture,
                                 // and both sides pass through dbo.FormatDate, so only the day part
                                 // is compared.
-                                strWhere = strWhere + (string.Format(" and dbo.FormatDate(A.ExtendWorkDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString()));
+                                strWhere = strWhere + (string.Format(" and dbo.FormatDate(A.ExtendWorkDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)));
                             }
                             // A SelectedValue that converts to 0 means no company filter.
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -160,7 +160,7 @@ namespace MELVIMEX.Statistics.View
                             { strWhere = " and  A.InFactoryCompanyID= " + this.xfTxtBtnInFactoryCompanyID.Key.ToString(); }
                             if (this.xfChbIsWithTime.Checked == true)
                             {
-                                strWhere = strWhere + (string.Format(" and dbo.FormatDate(A.ExtendWorkDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString()));
+                                strWhere = strWhere + (string.Format(" and dbo.FormatDate(A.ExtendWorkDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)));
                             }
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                             {
@@ -187,7 +187,7 @@ namespace MELVIMEX.Statistics.View
                             { strWhere = " and  A.InFactoryCompanyID= " + this.xfTxtBtnInFactoryCompanyID.Key.ToString(); }
                             if (this.xfChbIsWithTime.Checked == true)
                             {
-                                strWhere = strWhere + (string.Format(" and dbo.FormatDate(A.ExtendWorkDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString()));
+                                strWhere = strWhere + (string.Format(" and dbo.FormatDate(A.ExtendWorkDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)));
                             }
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                             {

@@ -87,8 +87,8 @@ namespace MELVIMEX.Statistics.View
             if (this.xfDatTimPicDoTime1.Checked)
             {
                 where += String.Format(" and dbo.FormatDate(SC_ExtendWork.ExtendWorkDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                            this.xfDatTimPicDoTime1.Value,
-                            this.xfDatTimPicDoTime2.Value);
+                            this.xfDatTimPicDoTime1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                            this.xfDatTimPicDoTime2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
 
             SC_ExtendWorkManager sCExtendWorkManager = new SC_ExtendWorkManager();

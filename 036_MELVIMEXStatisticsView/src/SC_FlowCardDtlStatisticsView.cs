@@ -151,7 +151,7 @@ namespace MELVIMEX.Statistics.View
                 // Both sides go through dbo.FormatDate, so the comparison is by date only and the
                 // end day is included in full.
                 filter += string.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", 
-                             xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                             xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
             {

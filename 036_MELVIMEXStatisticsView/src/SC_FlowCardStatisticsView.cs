@@ -172,9 +172,9 @@ namespace MELVIMEX.Statistics.View
 
             if (this.xfChbIsWithTime.Checked)
             {
-                // Both ends go through dbo.FormatDate as short date strings, so the range compares
+                // Both ends go through dbo.FormatDate as yyyyMMdd, so the range compares
                 // whole days and the end date is inclusive.
-                filter += string.Format(@" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                filter += string.Format(@" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
 
             // A company value of 0 means no company is chosen, so results are not restricted by

@@ -144,9 +144,9 @@ namespace MELVIMEX.Statistics.View
             if (this.xfChbIsWithTime.Checked)
             {
                 // Both ends go through dbo.FormatDate, so the range compares whole days and
-                // includes the end date; the dates are sent as short date strings in the client's
+                // includes the end date; the dates are sent as yyyyMMdd, whatever the client's
                 // culture.
-                strWhere += string.Format(" and dbo.FormatDate(A.MPSDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                strWhere += string.Format(" and dbo.FormatDate(A.MPSDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
             // Zero from the company list means no company condition is added.
             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

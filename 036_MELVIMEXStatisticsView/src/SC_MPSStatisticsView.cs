@@ -149,7 +149,7 @@ namespace MELVIMEX.Statistics.View
             {
                 // Each bound goes through dbo.FormatDate, as MPSDate does, so whole days are
                 // compared and a plan dated on the end day still falls inside the range.
-                filter += " and dbo.FormatDate(A.MPSDate) between dbo.FormatDate('" + xfDatTimPicStartDate.Value.ToShortDateString() + "') and dbo.FormatDate('" + xfDatTimPicEndTime.Value.ToShortDateString() + "')";
+                filter += " and dbo.FormatDate(A.MPSDate) between dbo.FormatDate('" + xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "') and dbo.FormatDate('" + xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "')";
 
             }
 

@@ -88,7 +88,7 @@ namespace MELVIMEX.Statistics.View
             }
             if (xfDatTimPicDoTime1.Checked)
             {
-                ls_Where += string.Format(" and dbo.FormatDate(SC_MPS.MPSDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicDoTime1.Value, xfDatTimPicDoTime2.Value);
+                ls_Where += string.Format(" and dbo.FormatDate(SC_MPS.MPSDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicDoTime1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicDoTime2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
 
             SC_MPSManager li_signin = new SC_MPSManager();

@@ -170,8 +170,8 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked)
                         {
                             // BETWEEN keeps both ends, so records on the start and end dates are
-                            // included. Dates are written with the local short date format.
-                            custom += string.Format(" and dbo.FormatDate(A.ManArrangeDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            // included. Dates are written as yyyyMMdd, whatever the culture.
+                            custom += string.Format(" and dbo.FormatDate(A.ManArrangeDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         // A company value of 0 means all companies, so no company condition is
@@ -205,7 +205,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            custom += string.Format(" and dbo.FormatDate(A.ManArrangeDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            custom += string.Format(" and dbo.FormatDate(A.ManArrangeDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
@@ -235,7 +235,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            custom += string.Format(" and dbo.FormatDate(A.ManArrangeDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            custom += string.Format(" and dbo.FormatDate(A.ManArrangeDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)

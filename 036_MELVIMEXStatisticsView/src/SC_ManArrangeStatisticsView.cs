@@ -161,12 +161,11 @@ namespace MELVIMEX.Statistics.View
                         {
                             strFilter += " and  B.WorkUser= " + xfTxtBtnWorkUser.Key.ToString();
                         }
-                        // BETWEEN includes both ends. The dates are written with
-                        // ToShortDateString, so their text follows the current culture's short
-                        // date format.
+                        // BETWEEN includes both ends. The dates are written as yyyyMMdd,
+                        // whatever the culture.
                         if (xfChbIsWithTime.Checked)
                         {
-                            strFilter += string.Format(" and dbo.FormatDate(A.ManArrangeDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            strFilter += string.Format(" and dbo.FormatDate(A.ManArrangeDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         // A company value of 0 means all companies.
                         if (xfCmbCompanyID.SelectedValue.ToInt32() != 0)
@@ -198,7 +197,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (xfChbIsWithTime.Checked)
                         {
-                            strFilter += string.Format(" and dbo.FormatDate(A.ManArrangeDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            strFilter += string.Format(" and dbo.FormatDate(A.ManArrangeDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (xfCmbCompanyID.SelectedValue.ToInt32() != 0)
                         {
@@ -225,7 +224,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (xfChbIsWithTime.Checked)
                         {
-                            strFilter = strFilter + string.Format(" and dbo.FormatDate(A.ManArrangeDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            strFilter = strFilter + string.Format(" and dbo.FormatDate(A.ManArrangeDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (xfCmbCompanyID.SelectedValue.ToInt32() != 0)
                         {

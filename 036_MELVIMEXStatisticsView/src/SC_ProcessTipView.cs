@@ -94,7 +94,7 @@ namespace MELVIMEX.Statistics.View
                 // has no checkbox and always supplies the upper bound. Both sides go through
                 // dbo.FormatDate, so the range compares formatted dates rather than raw DateTime
                 // values, and both ends are inclusive through BETWEEN.
-                fil += string.Format(" and dbo.FormatDate(SC_Processing.ProcessDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicDoTime1.Value, xfDatTimPicDoTime2.Value);
+                fil += string.Format(" and dbo.FormatDate(SC_Processing.ProcessDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicDoTime1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicDoTime2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
 
             SC_ProcessingManager manager = new SC_ProcessingManager();

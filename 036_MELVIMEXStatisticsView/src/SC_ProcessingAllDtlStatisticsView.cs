@@ -162,7 +162,7 @@ namespace MELVIMEX.Statistics.View
                         {
                             // This grouping filters on the plan date, while the other two
                             // groupings filter on the processing date.
-                            strWhere += string.Format(" and dbo.FormatDate(SC_MPS.MPSDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strWhere += string.Format(" and dbo.FormatDate(SC_MPS.MPSDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         // A company value of zero, or one QConvert turns into zero, means no
@@ -213,7 +213,7 @@ namespace MELVIMEX.Statistics.View
 
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            strWhere += string.Format(" and dbo.FormatDate(SC_Processing.ProcessDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strWhere += string.Format(" and dbo.FormatDate(SC_Processing.ProcessDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
@@ -256,7 +256,7 @@ namespace MELVIMEX.Statistics.View
 
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            strWhere += string.Format(" and dbo.FormatDate(SC_Processing.ProcessDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strWhere += string.Format(" and dbo.FormatDate(SC_Processing.ProcessDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

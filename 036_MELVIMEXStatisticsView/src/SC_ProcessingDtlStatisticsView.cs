@@ -136,7 +136,7 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (this.xfChbIsWithTime.Checked)
                             {
-                                strWhere += string.Format(" and dbo.FormatDate(A.ProcessDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                strWhere += string.Format(" and dbo.FormatDate(A.ProcessDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                             {
@@ -173,7 +173,7 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (this.xfChbIsWithTime.Checked)
                             {
-                                strWhere += string.Format(" and dbo.FormatDate(A.ProcessDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                strWhere += string.Format(" and dbo.FormatDate(A.ProcessDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
                             if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                             {

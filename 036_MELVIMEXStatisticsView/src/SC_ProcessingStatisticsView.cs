@@ -161,8 +161,8 @@ namespace MELVIMEX.Statistics.View
                                 strWhere = strWhere +
                                            string.Format(
                                                " and dbo.FormatDate(A.ProcessDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                               this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                               this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                               this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                               this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
                             // A company value of zero or one that does not convert means no
                             // company condition is added.
@@ -209,8 +209,8 @@ namespace MELVIMEX.Statistics.View
                                 strWhere = strWhere +
                                            string.Format(
                                                " and dbo.FormatDate(A.ProcessDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                               this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                               this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                               this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                               this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
                             if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                             {

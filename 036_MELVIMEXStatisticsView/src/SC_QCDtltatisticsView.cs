@@ -243,10 +243,10 @@ namespace MELVIMEX.Statistics.View
                         if (xfChbIsWithTime.Checked)
                         {
                             // Both ends go through dbo.FormatDate, so the range compares dates
-                            // with the same formatting on each side; the bounds come from
-                            // ToShortDateString and so follow the machine's culture.
+                            // with the same formatting on each side; the bounds are written as
+                            // yyyyMMdd, whatever the machine's culture.
                             filter = filter + string.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
 

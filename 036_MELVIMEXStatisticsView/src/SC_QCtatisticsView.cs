@@ -133,7 +133,7 @@ namespace MELVIMEX.Statistics.View
                             // Both sides go through dbo.FormatDate, so records are compared by
                             // date only. Between includes both ends, so the end day counts in
                             // full.
-                            StrWhere += string.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());       
+                            StrWhere += string.Format(" and dbo.FormatDate(A.DoBillDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));       
                         }
                         // A company value that converts to 0 means all companies.
                         if (QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)

@@ -113,10 +113,10 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked)
                         {
                             // Both sides go through dbo.FormatDate, so finish time and bounds are
-                            // compared the same way. The bounds come from ToShortDateString, which
-                            // follows the current culture's date format. With the checkbox
+                            // compared the same way. The bounds are written as yyyyMMdd, whatever
+                            // the culture. With the checkbox
                             // cleared, no date limit applies.
-                            strFilter += string.Format(" and dbo.FormatDate(A.FinishTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strFilter += string.Format(" and dbo.FormatDate(A.FinishTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
 
@@ -166,7 +166,7 @@ namespace MELVIMEX.Statistics.View
                         //判断是否过滤时间
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            strFilter += string.Format(" and dbo.FormatDate(A.FinishTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strFilter += string.Format(" and dbo.FormatDate(A.FinishTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         //判断公司传送参数
@@ -212,7 +212,7 @@ namespace MELVIMEX.Statistics.View
                         //判断是否过滤时间
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            strFilter += string.Format(" and dbo.FormatDate(A.FinishTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strFilter += string.Format(" and dbo.FormatDate(A.FinishTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
 

@@ -76,7 +76,7 @@ namespace MELVIMEX.Statistics.View
                 // Applied only when the date checkbox is ticked. Passing both sides through
                 // dbo.FormatDate compares by day, and between includes both ends, so a range of
                 // one day matches every complaint on that day.
-                string_WhereByMaster += string.Format(" and dbo.FormatDate(ConsumerDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                string_WhereByMaster += string.Format(" and dbo.FormatDate(ConsumerDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
             this.LoadData(enumXFZStatisticsAnalyseType.XFZ_Complain_DoDegree, string_WhereByMaster);
         }  

@@ -138,7 +138,7 @@ namespace MELVIMEX.Statistics.View
                                 // day and the end date counts in full, for example 1st to 1st
                                 // takes that whole day.
                                 sSql += string.Format(" and dbo.FormatDate(ConsumerDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                    xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                    xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
                             // A missing or empty company selection converts to 0 here and adds no
                             // company condition.
@@ -168,7 +168,7 @@ namespace MELVIMEX.Statistics.View
                             if (this.xfChbIsWithTime.Checked)
                             {
                                 sSql += string.Format(" and dbo.FormatDate(ConsumerDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                    xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                                    xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                             }
                             if (MELVIMEX.SolveZa.QConvert.ToInt32(xfCmbCompanyID.SelectedValue) != 0)
                             {

@@ -197,7 +197,7 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked)
                         {
                             filter += string.Format(" and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                            this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                            this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         //区域
                         if (MELVIMEX.SolveZa.QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
@@ -284,7 +284,7 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked)
                         {
                             filter += string.Format(" and dbo.FormatDate(D.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                            this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                            this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         //区域
@@ -372,7 +372,7 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked)
                         {
                             filter += string.Format(" and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                            this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                            this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         //区域
                         if (MELVIMEX.SolveZa.QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
@@ -457,7 +457,7 @@ namespace MELVIMEX.Statistics.View
                         if (this.xfChbIsWithTime.Checked)
                         {
                             filter += string.Format(" and dbo.FormatDate(A.StorageBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                            this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                            this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         //区域
                         if (MELVIMEX.SolveZa.QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)

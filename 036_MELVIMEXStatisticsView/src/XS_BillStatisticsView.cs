@@ -122,7 +122,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            strQuery += string.Format(" and dbo.FormatDate(A.SalesBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strQuery += string.Format(" and dbo.FormatDate(A.SalesBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
@@ -196,7 +196,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            strQuery += string.Format(" and dbo.FormatDate(D.SalesBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strQuery += string.Format(" and dbo.FormatDate(D.SalesBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
@@ -270,7 +270,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            strQuery +=string.Format(" and dbo.FormatDate(A.SalesBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strQuery +=string.Format(" and dbo.FormatDate(A.SalesBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
 
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
@@ -342,7 +342,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            strQuery += string.Format(" and dbo.FormatDate(A.SalesBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strQuery += string.Format(" and dbo.FormatDate(A.SalesBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -413,7 +413,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            strQuery +=string.Format(" and dbo.FormatDate(A.SalesBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strQuery +=string.Format(" and dbo.FormatDate(A.SalesBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         {
@@ -487,7 +487,7 @@ namespace MELVIMEX.Statistics.View
                         }
                         if (this.xfChbIsWithTime.Checked)
                         {
-                            strQuery += string.Format(" and dbo.FormatDate(A.SalesBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToShortDateString(), this.xfDatTimPicEndTime.Value.ToShortDateString());
+                            strQuery += string.Format(" and dbo.FormatDate(A.SalesBillTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         {

@@ -234,14 +234,14 @@ namespace MELVIMEX.Statistics.View
                             strWhere += " and  C.InClientID= " + this.xfTxtBtnInClientID.Key.ToString();
                         }
                         // Both sides go through dbo.FormatDate so the time of day is ignored and
-                        // the range includes both end days. The dates are written with
-                        // ToShortDateString, which follows the current culture.
+                        // the range includes both end days. The dates are written as
+                        // yyyyMMdd, whatever the culture.
                         if (this.xfChbIsWithTime.Checked)
                         {
                             strWhere += string.Format(
                                 " and dbo.FormatDate(C.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         // A company value of 0 means all companies.
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
@@ -316,8 +316,8 @@ namespace MELVIMEX.Statistics.View
                         {
                             strWhere += string.Format(
                                 " and dbo.FormatDate(C.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')",
-                                this.xfDatTimPicStartDate.Value.ToShortDateString(),
-                                this.xfDatTimPicEndTime.Value.ToShortDateString());
+                                this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         if (QConvert.ToInt32(this.xfCmbCompanyID.SelectedValue) != 0)
                         {

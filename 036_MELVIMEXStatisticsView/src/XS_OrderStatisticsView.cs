@@ -118,9 +118,8 @@ namespace MELVIMEX.Statistics.View
                         {
                             // Both ends pass through dbo.FormatDate so only the calendar day
                             // counts; an order at 23:59 on the end date still falls inside the
-                            // range. ToShortDateString follows the current culture, so the server
-                            // must accept that format.
-                            _filter = _filter + string.Format(" and dbo.FormatDate(A.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            // range. The dates are written as yyyyMMdd, whatever the culture.
+                            _filter = _filter + string.Format(" and dbo.FormatDate(A.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         #region 加载组织机构
 
@@ -190,7 +189,7 @@ namespace MELVIMEX.Statistics.View
                         //加载时间过滤器
                         if (xfChbIsWithTime.Checked)
                         {
-                            _filter = _filter + string.Format(" and dbo.FormatDate(D.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                            _filter = _filter + string.Format(" and dbo.FormatDate(D.OrderTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         }
                         #region 加载组织机构
 

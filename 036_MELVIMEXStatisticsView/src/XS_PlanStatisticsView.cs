@@ -156,9 +156,9 @@ namespace MELVIMEX.Statistics.View
 
             if (xfChbIsWithTime.Checked)
             {
-                // Dates are sent as short date strings and both sides go through dbo.FormatDate,
+                // Dates are sent as yyyyMMdd and both sides go through dbo.FormatDate,
                 // so the range is compared by day, including both end dates.
-                strWhere += string.Format(" and dbo.FormatDate(D.PlanTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToShortDateString(), xfDatTimPicEndTime.Value.ToShortDateString());
+                strWhere += string.Format(" and dbo.FormatDate(D.PlanTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
 
             // Zero means no company is chosen and the company condition is left out.

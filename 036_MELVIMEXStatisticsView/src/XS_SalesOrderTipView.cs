@@ -86,7 +86,7 @@ namespace MELVIMEX.Statistics.View
             }
             if (xfChbIsWithTime.Checked)//检测开单时间
             {
-                strFilter += string.Format(" and  dbo.FormatDate(OrderTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDaTimePicStart.Value, xfDaTimePicEnd.Value);
+                strFilter += string.Format(" and  dbo.FormatDate(OrderTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDaTimePicStart.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
 
             XS_SalesOrderManager manager = new XS_SalesOrderManager();
