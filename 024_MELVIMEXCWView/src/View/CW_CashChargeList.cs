@@ -131,9 +131,8 @@ namespace MELVIMEX.CW.View.View
             }
             if(this.xfComBoxTreInDeptID.Key!=0)
             {
-                // Filters by the department's displayed name with a substring match rather than by
-                // its key, so a department whose name contains another's also matches.
-                result+=string.Format(" Base_Dept.DeptName like '%{0}%' ",this.xfComBoxTreInDeptID.Text.ToString().Replace("'","''"));
+                // Filters by the department's key.
+                result+=string.Format(" CW_CashCharge.InDeptID = {0} ",this.xfComBoxTreInDeptID.Key);
                 if(result.Length>1)result+=" and ";
             }
             if(this.xfChbIsWithTime.Checked)

@@ -209,9 +209,8 @@ namespace MELVIMEX.CW.View.View
             }
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                // Department is matched by its displayed name with like, not by InDeptID, so a
-                // name contained in another department's name also matches.
-                filter += string.Format(" v_Base_User.DeptName like '%{0}%' ", xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                // Department is matched by its InDeptID.
+                filter += string.Format(" CW_ChangeSupPayment.InDeptID = {0} ", xfComBoxTreInDeptID.Key);
                 if (filter.Length > 1) filter += " and ";
             }
 

@@ -212,9 +212,8 @@ namespace MELVIMEX.CW.View.View
             //部门ID
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                // The department is matched by the name shown in the box, so departments whose
-                // names contain it also match.
-                filter += string.Format(" Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                // The department is matched by its ID.
+                filter += string.Format(" CW_Gathering.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                 if (filter.Length > 1)
                 {
                     filter += " and ";

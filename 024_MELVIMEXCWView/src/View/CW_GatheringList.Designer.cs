@@ -174,7 +174,7 @@ namespace MELVIMEX.CW.View.View
             }
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                tmpFilter += string.Format(" Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                tmpFilter += string.Format(" CW_Gathering.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                 if (tmpFilter.Length > 1) tmpFilter += " and ";
             }
             if (xfChbIsWithTime.Checked == true)

@@ -195,9 +195,8 @@ namespace MELVIMEX.CW.View.View
 
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                // Filters on the department name with LIKE rather than on InDeptID. Any department
-                // whose name contains the chosen name also matches.
-                tmpfilter += String.Format(" Base_Dept.DeptName like '%{0}%' ", xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                // Filters on the chosen department's InDeptID.
+                tmpfilter += String.Format(" CW_GeneralCharge.InDeptID = {0} ", xfComBoxTreInDeptID.Key);
                 if (tmpfilter.Length > 1) tmpfilter += " and ";
             }
 

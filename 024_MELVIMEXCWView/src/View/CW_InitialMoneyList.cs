@@ -158,7 +158,7 @@ namespace MELVIMEX.CW.View.View
             //部门
             if (xfComBoxTreInDeptID.Key !=0 )
             {
-                strFilter += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                strFilter += string.Format(" v_Base_Dept.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                 if (strFilter.Length > 1) strFilter += " and ";
             }
             return strFilter;

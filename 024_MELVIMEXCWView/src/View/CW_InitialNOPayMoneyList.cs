@@ -223,10 +223,8 @@ namespace MELVIMEX.CW.View.View
             //部门过滤
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                // The Key only checks that a department was picked. The filter itself matches the
-                // department name text as a substring, so departments whose names contain it also
-                // match.
-                sqlFilter += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                // The department picked is matched by its Key.
+                sqlFilter += string.Format(" v_Base_Dept.InDeptID = {0} ", xfComBoxTreInDeptID.Key);
                 if (sqlFilter.Length > 1)
                     sqlFilter += " and ";
             }

@@ -155,11 +155,10 @@ namespace MELVIMEX.CW.View.View
                     str = str + " and ";
                 }
             }
-            // Matches by department name text, not by Key. Key only signals that a department is
-            // chosen, so sub-departments with similar names also match.
+            // Matches the chosen department by its Key.
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                str = str + $" Base_Dept.DeptName like '%{this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''")}%' ";
+                str = str + $" CW_OtherCharge.InDeptID = {this.xfComBoxTreInDeptID.Key} ";
                 if (str.Length > 1)
                 {
                     str = str + " and ";

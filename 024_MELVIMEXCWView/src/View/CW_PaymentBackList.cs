@@ -238,9 +238,8 @@ namespace MELVIMEX.CW.View.View
             }
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                // The department filter compares the shown department name with LIKE, not the key,
-                // so any department whose name contains that text also matches.
-                result += string.Format(" Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                // The department filter compares the chosen department's key.
+                result += string.Format(" CW_Payment.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
 
                 if (result.Length > 1) result += " and ";
 

@@ -545,9 +545,8 @@ namespace MELVIMEX.CW.View.View
             }
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                // The department is matched by its displayed name with LIKE, not by key, so a
-                // department whose name contains another's name also matches that other's bills.
-                filter += string.Format(" Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                // The department is matched by its ID.
+                filter += string.Format(" CW_Payment.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                 if (filter.Length > 1)
                     filter += " and ";
             }

@@ -281,11 +281,10 @@ namespace MELVIMEX.CW.View.View
                 if (filter.Length > 1) filter += " and ";
             }
 
-            // Filters by matching the shown department name, not by InDeptID, so departments whose
-            // names contain the chosen text also match.
+            // Filters by the chosen department's InDeptID.
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                filter += string.Format(" Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                filter += string.Format(" CW_PurchaseVoice.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                 if (filter.Length > 1) filter += " and ";
             }
             if (this.xfChbIsWithTime.Checked)

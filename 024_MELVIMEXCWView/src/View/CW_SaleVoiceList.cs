@@ -186,9 +186,8 @@ namespace MELVIMEX.CW.View.View
             }
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                // A nonzero key only switches this clause on. The match itself is on the
-                // department name text with LIKE, not on the key.
-                strFilter  += string.Format(" Base_Dept.DeptName like '%{0}%' ", xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                // A nonzero key switches this clause on; the department is matched by its key.
+                strFilter  += string.Format(" CW_SaleVoice.InDeptID = {0} ", xfComBoxTreInDeptID.Key);
                 if (strFilter.Length > 1) strFilter += " and ";
             }
             if (this.xfChbIsWithTime.Checked)

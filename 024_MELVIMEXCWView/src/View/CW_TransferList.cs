@@ -97,11 +97,10 @@ namespace MELVIMEX.CW.View.View
                     str = str + " and ";
                 }
             }
-            // Filters on the department name shown in the box, not on the key, so departments
-            // whose names contain it also match.
+            // Filters on the chosen department's key.
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                str = str + string.Format(" v_Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                str = str + string.Format(" v_Base_Dept.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                 if (str.Length > 1)
                 {
                     str = str + " and ";
