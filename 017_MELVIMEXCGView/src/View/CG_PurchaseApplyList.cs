@@ -541,7 +541,7 @@ namespace MELVIMEX.CG.View.View
                 // Both ends are passed through dbo.FormatDate, as is PlanTime, so the range
                 // compares dates on the same footing and includes both the start and the end day.
                 filter += string.Format(@" dbo.FormatDate(PlanTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                    this.xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                    this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (filter.Length > 1) filter += " and ";
             }
@@ -585,7 +585,7 @@ namespace MELVIMEX.CG.View.View
             // turns that checkbox on.
             if (this.ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
-                filter += string.Format(@" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                filter += string.Format(@" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (filter.Length > 1) filter += " and ";
             }

@@ -199,7 +199,7 @@ namespace MELVIMEX.CG.View.View
             if (xfChbIsWithTime.Checked)
             {
                 str += string.Format("  dbo.FormatDate(PurchaseBillTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') "
-                    , xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                    , xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (str.Length > 1)
                     str += " and ";
@@ -337,7 +337,7 @@ namespace MELVIMEX.CG.View.View
             if (ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
                 str += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  "
-                    , ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                    , ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (str.Length > 1)
                     str += " and ";

@@ -353,9 +353,8 @@ namespace MELVIMEX.CG.View.View
             {
                 // Both ends go through dbo.FormatDate, so the range is compared on whatever that
                 // function returns rather than on the raw picker values. The picker values are
-                // formatted with the current culture's DateTime text, which the database must be
-                // able to parse.
-                filter += string.Format(" dbo.FormatDate(OrderTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                // put into the text as yyyyMMdd, whatever the culture.
+                filter += string.Format(" dbo.FormatDate(OrderTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }
@@ -407,7 +406,7 @@ namespace MELVIMEX.CG.View.View
             // SetColumnCaption turns that check box on.
             if (this.ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
-                filter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                filter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }

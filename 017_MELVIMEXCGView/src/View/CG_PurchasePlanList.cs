@@ -194,7 +194,7 @@ namespace MELVIMEX.CG.View.View
                     // Both the plan time and the two picker values go through dbo.FormatDate, so
                     // the range is compared on that function's output; the pickers count only
                     // while the date check box is ticked.
-                    myFilter += string.Format(" dbo.FormatDate(PlanTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                    myFilter += string.Format(" dbo.FormatDate(PlanTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                     if (myFilter.Length > 1) myFilter += " and ";
                 }
 
@@ -235,7 +235,7 @@ namespace MELVIMEX.CG.View.View
                 // through dbo.FormatDate on both sides.
                 if (this.ucBillDefItems1.xfDTPMUserDefDateTime.Checked )
                 {
-                    myFilter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                    myFilter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                     if (myFilter.Length > 1) myFilter += " and ";
                 }
                
