@@ -180,10 +180,10 @@ namespace MELVIMEX.Consumer.View.View
             if (this.xfChbIsWithTime.Checked)
             {
                 // Both dates pass through dbo.FormatDate, so the range compares formatted dates
-                // with both ends included; the picker values are formatted with the current
-                // culture's DateTime.ToString.
+                // with both ends included; the picker values are put into the text as yyyyMMdd,
+                // whatever the culture.
                 rtn += string.Format("  dbo.FormatDate(ActionDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') "
-                    , this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                    , this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (rtn.Length > 1) rtn += " and ";
             }
             return rtn;

@@ -166,8 +166,8 @@ namespace MELVIMEX.Consumer.View.View
                 // Both ends are compared through dbo.FormatDate, and between includes both limits.
                 // For example, the range 1st to 3rd includes checks made on the 3rd.
                 filter += string.Format("  dbo.FormatDate(CheckDate) " +
-                                        " between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value,
-                                        xfDaTimePicEnd.Value);
+                                        " between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                                        xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
             return filter;

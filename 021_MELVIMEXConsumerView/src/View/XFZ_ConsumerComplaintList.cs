@@ -418,7 +418,7 @@ namespace MELVIMEX.Consumer.View.View
                 // Both the stored date and the picker values go through dbo.FormatDate, so the
                 // range compares on the formatted date. This includes both end days, whatever the
                 // time of day.
-                filter += String.Format(" dbo.FormatDate(ConsumerDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                filter += String.Format(" dbo.FormatDate(ConsumerDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }
