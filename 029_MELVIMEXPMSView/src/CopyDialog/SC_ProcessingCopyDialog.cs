@@ -248,7 +248,7 @@ namespace MELVIMEX.PMS.View.CopyDialog
             // dbo.FormatDate, so both picker values are inclusive at whole-date level.
             if (this.xfChbIsWithTime.Checked == true)
             {
-                Filter += String.Format(" dbo.FormatDate(ProcessDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                Filter += String.Format(" dbo.FormatDate(ProcessDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (Filter.Length > 1)
                     Filter += " and ";
             }

@@ -212,7 +212,7 @@ namespace MELVIMEX.PMS.View.View
                 // Both the stored date and the two picker values go through dbo.FormatDate, so
                 // they are compared in the same form. The between is inclusive at both ends. The
                 // date range applies only while the check box is ticked.
-                filter += string.Format(" dbo.FormatDate(SC_ExtendWork.ExtendWorkDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                filter += string.Format(" dbo.FormatDate(SC_ExtendWork.ExtendWorkDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }

@@ -212,7 +212,7 @@ namespace MELVIMEX.PMS.View.View
                 // timestamps, and both end dates are inclusive through between.
                 filter += string.Format(" dbo.FormatDate(SC_MPS.MPSDate) " + 
                     " between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-            xfDatTimPicSalesBillTime.Value,xfDaTimePicEnd.Value);
+            xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (filter.Length > 1)
                     filter += " and ";

@@ -254,8 +254,8 @@ namespace MELVIMEX.PMS.View.View
                 // picker values pass through dbo.FormatDate, so the comparison is made on that
                 // function's output, with both ends inclusive as BETWEEN requires.
                 filter += string.Format(" dbo.FormatDate(SC_ManArrange.ManArrangeDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                    this.xfDatTimPicSalesBillTime.Value,
-                    this.xfDaTimePicEnd.Value);
+                    this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                    this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
 

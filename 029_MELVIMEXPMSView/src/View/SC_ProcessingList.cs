@@ -544,7 +544,7 @@ namespace MELVIMEX.PMS.View.View
             //开单日期
             if (xfChbIsWithTime.Checked)
             {
-                where += string.Format(" dbo.FormatDate(ProcessDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                where += string.Format(" dbo.FormatDate(ProcessDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (where.Length > 1) where += " and ";
             }

@@ -375,7 +375,7 @@ namespace MELVIMEX.PMS.View.View
                 // Both bounds and the column go through dbo.FormatDate, so the range is compared
                 // on that function's output rather than the raw picker values, which include the
                 // time of day.
-                filter += string.Format(" dbo.FormatDate(SC_QC.QCTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                filter += string.Format(" dbo.FormatDate(SC_QC.QCTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
             // Key 0 means no staff member has been picked, so the clause is added only for a real

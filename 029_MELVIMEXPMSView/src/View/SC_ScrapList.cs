@@ -563,7 +563,7 @@ namespace MELVIMEX.PMS.View.View
                 // Both sides pass through dbo.FormatDate, so the range compares the values
                 // FormatDate returns rather than the raw times. BETWEEN includes both ends. This
                 // clause applies only while the check box is ticked, whatever the pickers show.
-                filter += string.Format(" dbo.FormatDate(SC_Scrap.ScrapTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value,this.xfDaTimePicEnd.Value);
+                filter += string.Format(" dbo.FormatDate(SC_Scrap.ScrapTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }
