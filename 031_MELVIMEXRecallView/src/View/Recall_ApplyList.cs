@@ -179,7 +179,7 @@ namespace MELVIMEX.Recall.View.View
                 // Both the stored time and the picker values go through dbo.FormatDate, so the
                 // range compares whole formatted dates and the end day is included.
                 filter += string.Format(" dbo.FormatDate(Recall_Apply.ApplyTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
-                    xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                    xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
 

@@ -209,7 +209,7 @@ namespace MELVIMEX.Recall.View.View
                 // Both ends go through dbo.FormatDate, so the range takes in the whole start and
                 // end days whatever the time of day in the pickers. Start and end are not swapped
                 // when reversed, so a start after the end matches nothing.
-                strWhere += string.Format(" dbo.FormatDate(Recall_Result.RecallTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                strWhere += string.Format(" dbo.FormatDate(Recall_Result.RecallTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (strWhere.Length > 1) strWhere += " and ";
             }
             #endregion
