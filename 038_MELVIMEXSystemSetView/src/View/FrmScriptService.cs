@@ -368,7 +368,7 @@ namespace MELVIMEX.SystemSet.View.View
             // made on the formatted value rather than on raw datetimes.
             if (this.xfChbIsWithTime.Checked)
             {
-                strWhere += string.Format(" and  dbo.FormatDate(Code_ApplyBarCode.DoBillDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicStartBillTime.Value, this.xfDaTimePicEnd.Value);
+                strWhere += string.Format(" and  dbo.FormatDate(Code_ApplyBarCode.DoBillDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicStartBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
             #endregion
 
@@ -416,7 +416,7 @@ namespace MELVIMEX.SystemSet.View.View
                 #region 单据时间
                 if (this.xfChbIsWithTime.Checked)
                 {
-                    strWhere += string.Format(" and dbo.FormatDate(Code_ApplyBarCode.DoBillDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicStartBillTime.Value, this.xfDaTimePicEnd.Value);
+                    strWhere += string.Format(" and dbo.FormatDate(Code_ApplyBarCode.DoBillDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicStartBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 }
                 #endregion
 
