@@ -133,7 +133,7 @@ namespace MELVIMEX.TraceBack.View.View
 
             if (xfChbIsWithTime.Checked)
             {
-                sFilter += string.Format(" dbo.FormatDate(TraceTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                sFilter += string.Format(" dbo.FormatDate(TraceTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (sFilter.Length > 1) sFilter += " and ";
             }
          

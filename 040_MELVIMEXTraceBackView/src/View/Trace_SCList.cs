@@ -211,7 +211,7 @@ namespace MELVIMEX.TraceBack.View.View
             }
             if (xfChbIsWithTime.Checked)
             {
-                filter += string.Format(" dbo.FormatDate(TraceTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value, xfDaTimePicEnd.Value);
+                filter += string.Format(" dbo.FormatDate(TraceTime) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)
                     filter += " and ";
             }
