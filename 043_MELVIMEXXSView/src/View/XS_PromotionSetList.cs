@@ -255,7 +255,7 @@ namespace MELVIMEX.XS.View.View
                 // Both picker values go through dbo.FormatDate on both sides, so the range
                 // compares dates as formatted by that function. Both ends are inclusive because of
                 // BETWEEN.
-                filter += string.Format(" dbo.FormatDate(PromotionDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                filter += string.Format(" dbo.FormatDate(PromotionDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
 

@@ -665,7 +665,7 @@ namespace MELVIMEX.XS.View.View
             }
             if (xfChbIsWithTime.Checked)
             {
-                strFilter += string.Format(" dbo.FormatDate(SalesBillTime) between dbo.FormatDate('{0}')and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                strFilter += string.Format(" dbo.FormatDate(SalesBillTime) between dbo.FormatDate('{0}')and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (strFilter.Length > 1) strFilter += " and ";
             }
             if (this.xfTxtBtnInClientID.Key != 0)
@@ -729,7 +729,7 @@ namespace MELVIMEX.XS.View.View
             }
             if (this.ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
-                strFilter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                strFilter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (strFilter.Length > 1) strFilter += " and ";
             }
 

@@ -747,7 +747,7 @@ namespace MELVIMEX.XS.View.View
             // includes both end days. If the start picker is after the end picker, no rows match.
             if (this.xfChbIsWithTime.Checked)
             {
-                strQuery += string.Format(" dbo.FormatDate(OrderTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                strQuery += string.Format(" dbo.FormatDate(OrderTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (strQuery.Length > 1) strQuery += " and ";
             }
 
@@ -793,7 +793,7 @@ namespace MELVIMEX.XS.View.View
             // SetColumnCaption turns that checkbox on.
             if (this.ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
-                strQuery += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                strQuery += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (strQuery.Length > 1) strQuery += " and ";
             }
 

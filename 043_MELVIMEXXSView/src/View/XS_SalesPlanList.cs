@@ -245,7 +245,7 @@ namespace MELVIMEX.XS.View.View
             // 3rd therefore includes plans finishing on either day.
             if (this.xfChbIsWithTime.Checked)
             {
-                filter += string.Format(" dbo.FormatDate(PlanFinishTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicSalesBillTime.Value, this.xfDaTimePicEnd.Value);
+                filter += string.Format(" dbo.FormatDate(PlanFinishTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (filter.Length > 1) filter += " and ";
             }
@@ -298,7 +298,7 @@ namespace MELVIMEX.XS.View.View
             // adds a clause, and only the day is compared.
             if (this.ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
-                filter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value);
+                filter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (filter.Length > 1) filter += " and ";
             }
