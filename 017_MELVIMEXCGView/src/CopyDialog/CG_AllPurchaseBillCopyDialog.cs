@@ -72,7 +72,7 @@ namespace MELVIMEX.CG.View.CopyDialog
             }
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                vstrTemp = vstrTemp + " v_Base_Dept.DeptName like '%" + xfComBoxTreInDeptID.Text.ToString().Replace("'", "''") + "%' ";
+                vstrTemp = vstrTemp + " CG_PurchaseBill.InDeptID = " + xfComBoxTreInDeptID.Key + " ";
                 if (vstrTemp.Length > 1) vstrTemp = vstrTemp + " and ";
             }
             if (xfTxtBtnBuyerUser.Key != 0)

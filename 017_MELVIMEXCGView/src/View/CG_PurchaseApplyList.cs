@@ -505,12 +505,10 @@ namespace MELVIMEX.CG.View.View
                     this.xfTxtBoxPurchaseApplyID.Text.ToString().Replace("'", "''"));
                 if (filter.Length > 1) filter += " and ";
             }
-            // The department filter matches on the displayed DeptName text rather than the
-            // selected Key, so departments with similar names also match; Key 0 means nothing is
-            // chosen.
+            // The department is matched by its ID; Key 0 means nothing is chosen.
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                filter += string.Format(@" v_Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                filter += string.Format(@" CG_PurchaseApply.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
 
                 if (filter.Length > 1) filter += " and ";
             }

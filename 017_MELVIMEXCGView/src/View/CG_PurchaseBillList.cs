@@ -227,8 +227,8 @@ namespace MELVIMEX.CG.View.View
             //过滤组织
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                str += string.Format(" v_Base_Dept.DeptName like '%{0}%' "
-                    , xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                str += string.Format(" CG_PurchaseBill.InDeptID = {0} "
+                    , xfComBoxTreInDeptID.Key);
 
                 if (str.Length > 1)
                     str += " and ";

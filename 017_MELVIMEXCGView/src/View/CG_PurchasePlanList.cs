@@ -170,9 +170,8 @@ namespace MELVIMEX.CG.View.View
                 }
                 if (this.xfComBoxTreInDeptID.Key != 0)
                 {
-                    // The key only decides whether to filter; the match itself is on the
-                    // department name text, with a LIKE pattern.
-                    myFilter += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                    // The department is matched by its ID.
+                    myFilter += string.Format(" CG_PurchasePlan.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                     if (myFilter.Length > 1) myFilter += " and ";
                 }
                 if (this.xfTxtBtnSalesMan.Key != 0)
