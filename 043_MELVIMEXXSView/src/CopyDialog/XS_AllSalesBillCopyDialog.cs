@@ -254,9 +254,8 @@ namespace MELVIMEX.XS.View.CopyDialog
             }
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                // This filters by department name with like, not by InDeptID. A name that is
-                // contained in another department's name matches both.
-                strFilter += String.Format(" v_Base_Dept.DeptName like '%{0}%' ", (this.xfComBoxTreInDeptID.Text ?? "").Replace("'", "''"));
+                // The department is matched by its ID.
+                strFilter += String.Format(" XS_SalesBill.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                 if (strFilter.Length > 1)
                     strFilter += " and ";
             }

@@ -182,7 +182,7 @@ namespace MELVIMEX.XS.View.CopyDialog
 
             if (xfComBoxTreInDeptID.Key != 0)
             {
-                res += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", SqlText(xfComBoxTreInDeptID.Text));
+                res += string.Format(" XS_SalesOrder.InDeptID = {0} ", xfComBoxTreInDeptID.Key);
                 if (res.Length > 1)
                 {
                     res += " and ";

@@ -234,11 +234,10 @@ namespace MELVIMEX.XS.View.View
                 if (filter.Length > 1) filter += " and ";
             }
 
-            // The department is matched by the displayed name with LIKE, not by key. A selected
-            // department therefore also matches other departments whose names contain its text.
+            // The department is matched by its ID.
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                filter += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                filter += string.Format(" XS_PromotionSet.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                 if (filter.Length > 1) filter += " and ";
             }
 

@@ -681,7 +681,7 @@ namespace MELVIMEX.XS.View.View
             }
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                strFilter += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                strFilter += string.Format(" XS_SalesBill.InDeptID = {0} ", xfComBoxTreInDeptID.Key);
                 if (strFilter.Length > 1) strFilter += " and ";
             }
 

@@ -708,11 +708,10 @@ namespace MELVIMEX.XS.View.View
                 if (strQuery.Length > 1) strQuery += " and ";
             }
 
-            // The department picker's key only decides whether to filter. The match is on the
-            // department name text, so "Sales" also matches "Sales East".
+            // The department is matched by its ID.
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                strQuery += string.Format(" v_Base_Dept.DeptName like '%{0}%' ", QConvert.ToString(this.xfComBoxTreInDeptID.Text).Replace("'", "''"));
+                strQuery += string.Format(" XS_SalesOrder.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
                 if (strQuery.Length > 1) strQuery += " and ";
             }
 

@@ -208,11 +208,10 @@ namespace MELVIMEX.XS.View.View
                 if (filter.Length > 1) filter += " and ";
             }
 
-            // The key only decides whether the clause is used. The match itself is a partial match
-            // on the department's displayed name, so similarly named departments also match.
+            // The key only decides whether the clause is used. The department is matched by its ID.
             if (this.xfComBoxTreInDeptID.Key != 0)
             {
-                filter += string.Format(" Base_Dept.DeptName like '%{0}%' ", this.xfComBoxTreInDeptID.Text.ToString().Replace("'", "''"));
+                filter += string.Format(" XS_SalesPlan.InDeptID = {0} ", this.xfComBoxTreInDeptID.Key);
 
                 if (filter.Length > 1) filter += " and ";
             }
