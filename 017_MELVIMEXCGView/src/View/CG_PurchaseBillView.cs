@@ -1242,7 +1242,8 @@ namespace MELVIMEX.CG.View.View
                 xfTxtBoxContractNO.Text = QConvert.ToString(rowMainCopy[0]["ContractNO"]);
                 xfTxtBoxPurchaseBatchNo.Text = QConvert.ToString(rowMainCopy[0]["PurchaseBathNo"]);
                 xfTxtBoxPoClear.Key = QConvert.ToInt32(rowMainCopy[0]["InPOClearID"]);
-                xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["POClearTime"]);
+                if (rowMainCopy[0]["POClearTime"] != DBNull.Value)
+                    xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["POClearTime"]);
                 xfComBoxTreInTransportID.Key = QConvert.ToInt32(rowMainCopy[0]["InTransportID"]);
                 xfTxtBtnInFreightID.Key = QConvert.ToInt32(rowMainCopy[0]["InFreightID"]);
                 xfCmbBoxTrePayment.Key = QConvert.ToInt32(rowMainCopy[0]["InPaymentID"]);
