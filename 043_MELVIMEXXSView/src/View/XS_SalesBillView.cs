@@ -1280,7 +1280,8 @@ namespace MELVIMEX.XS.View.View
             this.xfTxtBoxContractNO.Text = QConvert.ToString(rowMainCopy[0]["ContractNO"]);
             this.xfTxtBoxSalesBatch.Text = QConvert.ToString(rowMainCopy[0]["SalesBatch"]);
             this.xfTxtBoxPoClear.Key = QConvert.ToInt32(rowMainCopy[0]["InPOClearID"]);
-            this.xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["POClearTime"]);
+            if (rowMainCopy[0]["POClearTime"] != DBNull.Value)
+                this.xfTxtBoxPoClearTime.Value = Convert.ToDateTime(rowMainCopy[0]["POClearTime"]);
             this.xfTxtBtnInFreightID.Key = QConvert.ToInt32(rowMainCopy[0]["InFreightID"]);
             this.xfCmbBoxTreDeliveryTerms.Key = QConvert.ToInt32(rowMainCopy[0]["InDeliveryTermsID"]);
             this.xfCmbBoxTrePayment.Key = QConvert.ToInt32(rowMainCopy[0]["InPaymentID"]);
