@@ -1622,6 +1622,8 @@ namespace MELVIMEX.XS.View.View
             // A bill in RatifyState 3 is never repriced by a discount edit.
             if (BillRatifyState == 3) return;
             discountRate = QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text);
+            // An empty box or 0 means no discount, the same as 10 (full price).
+            if (discountRate == 0) discountRate = 10;
             foreach (DataRow dr in dtXS_SalesBillDtl.Rows)
             {
                 // Deleted rows are skipped, because reading their values would throw.

@@ -2706,6 +2706,8 @@ namespace MELVIMEX.XS.View.View
             // Once a bill reaches ratify state 3, discount changes no longer touch its lines.
             if(BillRatifyState==3) return;//已通过的单据不受影响
             discountRate = QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text);
+            // An empty box or 0 means no discount, the same as 10 (full price).
+            if (discountRate == 0) discountRate = 10;
             foreach (DataRow dr in dtXS_SalesOrderDtl.Rows)
             {
                 dr["Discount"] = discountRate;
