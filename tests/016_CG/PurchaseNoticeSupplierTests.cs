@@ -1,5 +1,7 @@
+using System;
 using System.Data;
 using System.Windows.Forms;
+using MELVIMEX.CG.Logic;
 using MELVIMEX.CG.View.View;
 using Xunit;
 
@@ -44,6 +46,51 @@ namespace Tests.CG
                 Assert.Equal("0571-3", bill["SupPhone"]);
                 Assert.Equal("138", bill["SupMobile"]);
                 Assert.Equal("0571-4", bill["SupFax"]);
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        /// <summary>A purchase order without a clearing time (POClearTime NULL) copied into a new notice: its line is copied.</summary>
+        [Fact]
+        public void OrderWithoutClearingTimeIsCopiedIntoTheNotice()
+        {
+            var manager = new CG_PurchaseOrderManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            DataRow head = ds.Tables["CG_PurchaseOrder"].Rows[0];
+            head["InSupplierID"] = db.Supplier;
+            head["POClearTime"] = DBNull.Value;
+            DataRow line = ds.Tables["CG_PurchaseOrderDtl"].NewRow();
+            line["SysNo"] = 0;
+            line["InGoodsID"] = db.Goods;
+            line["InUnitID"] = db.Unit;
+            line["Quantity"] = 3m;
+            line["Price"] = 2m;
+            ds.Tables["CG_PurchaseOrderDtl"].Rows.Add(line);
+            Assert.True(manager.SaveBill());
+            int order = Convert.ToInt32(head["InPurchaseOrderID"]);
+            db.Ratify("CG_PurchaseOrder", "InPurchaseOrderID", order, 3);
+            var list = new DataSet();
+            list.Tables.Add("dtList");
+            CG_PurchaseOrderManager.LoadData(" CG_PurchaseOrder.InPurchaseOrderID = " + order + " ", list, 0);
+            DataRow main = list.Tables[0].Rows[0];
+            Assert.Equal(DBNull.Value, main["POClearTime"]);
+            DataRow[] lines = manager.GetNoFinishCG_PurchaseOrderDtl(order, db.Supplier).Select();
+
+            var view = new CG_PurchaseBillView();
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                typeof(CG_PurchaseBillView).GetMethod("_CG_PurchaseOrderCopyDialog_SelectedDataComplete", Own)
+                    .Invoke(view, new object[] { new[] { main }, lines });
+
+                DataRow copied = view.ObjectDataSet.Tables["CG_PurchaseBillDtl"].Select("InGoodsID = " + db.Goods)[0];
+                Assert.Equal(3m, Convert.ToDecimal(copied["Quantity"]));
             }
             finally
             {
