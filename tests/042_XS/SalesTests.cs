@@ -434,5 +434,37 @@ namespace Tests.XS
             Assert.Equal(0m, Convert.ToDecimal(db.Scalar("select TotalFinishQuantity from XS_SalesBill where InSalesBillID=" + bill)));
             Assert.Single(da.GetDataTableByProc("proc_CK_PlanOut", "").Select("InSalesBillID=" + bill));
         }
+
+        [Fact]
+        public void SalesBillCopiesAnOrderWithoutClearingTime()
+        {
+            // 043 XS_SalesBillView's order pick (XS_SalesOrderCopyDialog.SelectedDataComplete): an order whose POClearTime is NULL
+            int order = SaveOrder(4m, null);
+            db.Execute("update XS_SalesOrder set POClearTime = null where InSalesOrderID = " + order);
+            db.Ratify("XS_SalesOrder", "InSalesOrderID", order, 3);
+            var list = new DataSet();
+            list.Tables.Add("dtList");
+            XS_SalesOrderManager.LoadData(" XS_SalesOrder.InSalesOrderID = " + order + " ", list, 0);
+            DataRow main = list.Tables[0].Rows[0];
+            DataRow[] lines = new XS_SalesOrderManager().GetNoFinish_XS_SalesOrderDtl(order, db.Client).Select();
+            var view = (MELVIMEX.UI.Win.Common.EditBaseForm)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.View.XS_SalesBillView");
+            try
+            {
+                view.Init();
+                view.NewOpenBill();
+                view.Show();
+                System.Windows.Forms.Application.DoEvents();
+                view.GetType().GetMethod("_XS_SalesOrderCopyDialog_SelectedDataComplete", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(view, new object[] { new[] { main }, lines });
+
+                DataRow copied = view.ObjectDataSet.Tables["XS_SalesBillDtl"].Select("InGoodsID = " + db.Goods)[0];
+                Assert.Equal(4m, Convert.ToDecimal(copied["Quantity"]));
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
     }
 }
