@@ -466,5 +466,38 @@ namespace Tests.XS
             }
         }
 
+        [Fact]
+        public void OrderWithItsHeaderDiscountClearedIsAtFullPrice()
+        {
+            // 043 XS_SalesOrderView: 整单折扣 8 typed, then cleared (no discount)
+            var view = (MELVIMEX.UI.Win.Common.EditBaseForm)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.View.XS_SalesOrderView");
+            try
+            {
+                view.Init();
+                view.NewOpenBill();
+                view.Show();
+                System.Windows.Forms.Application.DoEvents();
+                DataRow line = view.ObjectDataSet.Tables["XS_SalesOrderDtl"].NewRow();
+                line["SysNo"] = 1;
+                line["InGoodsID"] = db.Goods;
+                line["InUnitID"] = db.Unit;
+                line["Quantity"] = 4m;
+                line["Price"] = 5m;
+                line["TaxRate"] = 0m;
+                view.ObjectDataSet.Tables["XS_SalesOrderDtl"].Rows.Add(line);
+                var discount = (System.Windows.Forms.Control)view.GetType().GetField("xfTxtBoxTotalDiscount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view);
+                discount.Text = "8";
+                Assert.Equal(16m, Convert.ToDecimal(line["AmountMoney"]));
+                discount.Text = "";
+
+                Assert.Equal(20m, Convert.ToDecimal(line["AmountMoney"]));
+                Assert.Equal(20m, Convert.ToDecimal(line["TotalMoney"]));
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
     }
 }
