@@ -240,7 +240,7 @@ namespace MELVIMEX.PMS.Logic
 				//设置新的唯一编号
 				subNewRow["SysNo"]=Sys_BillInIDValueManager.GetBillInIDValue("SC_ManArrangeDtl");
 				//设置新的明细对应新增的编号
-				subNewRow["InManArrangerID"]=Sys_BillIDRuleManager.GetBillIDValue("SC_ManArrangeDtl",row["InManArrangerID"]);
+				subNewRow["InManArrangerID"]=row["InManArrangerID"];
 
 				dsSC_ManArrange.Tables["SC_ManArrangeDtl"].Rows.Add(subNewRow);
 

@@ -146,9 +146,7 @@ namespace MELVIMEX.PMS.Logic
 				//赋缺省值
 
 				newRow["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("SC_ProcessLineDtl");
-				// The step row takes its InProcessLineID from the bill ID rule applied to the new
-				// header ID; SaveBill later overwrites it with the header's InProcessLineID.
-				newRow["InProcessLineID"] = Sys_BillIDRuleManager.GetBillIDValue("SC_ProcessLineDtl", newrow["InProcessLineID"]);
+				newRow["InProcessLineID"] = newrow["InProcessLineID"];
 
 				dsSC_ProcessLine.Tables["SC_ProcessLineDtl"].Rows.Add(newRow);
 

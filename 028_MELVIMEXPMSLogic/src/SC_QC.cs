@@ -288,7 +288,7 @@ namespace MELVIMEX.PMS.Logic
                 }
                 //   重新初始化表单信息
                 rowLower["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("SC_QCDtl");
-                rowLower["InQCID"] = Sys_BillIDRuleManager.GetBillIDValue("SC_QCDtl", rowHead["InQCID"]);
+                rowLower["InQCID"] = rowHead["InQCID"];
 
 
 

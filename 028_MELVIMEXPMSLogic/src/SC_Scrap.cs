@@ -267,7 +267,7 @@ namespace MELVIMEX.PMS.Logic
 				// Copied lines get a new SysNo, so saving inserts them rather than updating the
 				// originals.
 				newLRow["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("SC_ScrapDtl");
-				newLRow["InScrapID"] = Sys_BillIDRuleManager.GetBillIDValue("SC_ScrapDtl",Row["InScrapID"]);
+				newLRow["InScrapID"] = Row["InScrapID"];
 				dsSC_Scrap.Tables["SC_ScrapDtl"].Rows.Add(newLRow);
 				//子对象
 				this.LowerLever["SC_ScrapDtl"].Record = dsSC_Scrap.Tables["SC_ScrapDtl"];

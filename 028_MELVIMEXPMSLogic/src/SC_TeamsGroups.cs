@@ -263,7 +263,7 @@ namespace MELVIMEX.PMS.Logic
 				// Each copied member gets a fresh SysNo, so it is stored as a new row, not as an
 				// update of the original.
 				newLRow["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("SC_TeamsGroupsDtl");
-				newLRow["InTeamsGroupsID"] = Sys_BillIDRuleManager.GetBillIDValue("SC_TeamsGroupsDtl",Row["InTeamsGroupsID"]);
+				newLRow["InTeamsGroupsID"] = Row["InTeamsGroupsID"];
 				dsSC_TeamsGroups.Tables["SC_TeamsGroupsDtl"].Rows.Add(newLRow);
 				//子对象
 				this.LowerLever["SC_TeamsGroupsDtl"].Record = dsSC_TeamsGroups.Tables["SC_TeamsGroupsDtl"];
