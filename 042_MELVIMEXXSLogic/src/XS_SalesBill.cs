@@ -326,7 +326,7 @@ namespace MELVIMEX.XS.Logic
                 // Each copied line gets a fresh SysNo from its own sequence so it never collides
                 // with the old bill's lines.
                 drDtl["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("XS_SalesBillDtl");
-                drDtl["InSalesBillID"] = Sys_BillIDRuleManager.GetBillIDValue("XS_SalesBillDtl", dr["InSalesBillID"]);
+                drDtl["InSalesBillID"] = dr["InSalesBillID"];
 
                 dsXS_SalesBill.Tables["XS_SalesBillDtl"].Rows.Add(drDtl);
 

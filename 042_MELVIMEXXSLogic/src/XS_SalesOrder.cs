@@ -168,9 +168,7 @@ namespace MELVIMEX.XS.Logic
 
                 // Every copied line gets a fresh SysNo.
                 drModify["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("XS_SalesOrderDtl");
-                // The line's order link is set from the numbering rule, not by copying the new
-                // header's InSalesOrderID.
-                drModify["InSalesOrderID"] = Sys_BillIDRuleManager.GetBillIDValue("XS_SalesOrderDtl", drSalesOrder["InSalesOrderID"]);
+                drModify["InSalesOrderID"] = drSalesOrder["InSalesOrderID"];
                 dsXS_SalesOrder.Tables["XS_SalesOrderDtl"].Rows.Add(drModify);
                 LowerLever["XS_SalesOrderDtl"].Record = dsXS_SalesOrder.Tables["XS_SalesOrderDtl"];
             }

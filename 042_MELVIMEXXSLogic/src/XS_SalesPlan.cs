@@ -303,7 +303,7 @@ namespace MELVIMEX.XS.Logic
                 // Each copied line gets its own SysNo so it does not clash with the lines of the
                 // source plan.
                 drlower["SysNo"]=Sys_BillInIDValueManager.GetBillInIDValue("XS_SalesPlanDtl");
-                drlower["InSalesPlanID"] = Sys_BillIDRuleManager.GetBillIDValue("XS_SalesPlanDtl", drXS_SalesPlan["InSalesPlanID"]);
+                drlower["InSalesPlanID"] = drXS_SalesPlan["InSalesPlanID"];
                 dsXS_SalesPlan.Tables["XS_SalesPlanDtl"].Rows.Add(drlower);
                 LowerLever["XS_SalesPlanDtl"].Record = dsXS_SalesPlan.Tables["XS_SalesPlanDtl"]; 
             }
