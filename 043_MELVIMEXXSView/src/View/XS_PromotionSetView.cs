@@ -152,9 +152,7 @@ namespace MELVIMEX.XS.View.View
                     returnValue = false;
                     return returnValue;
                 }
-                // The key comes from the DoBillUser picker but the text comes from the InUserID
-                // picker, so either one being empty blocks the save.
-                if (ucBillDeptUserDate1.xfTxtBtnDoBillUser.Key == 0 || ucBillDeptUserDate1.xfTxtBtnInUserID.Text.Trim().Length == 0)
+                if (ucBillDeptUserDate1.xfTxtBtnInUserID.Key == 0 || ucBillDeptUserDate1.xfTxtBtnInUserID.Text.Trim().Length == 0)
                 {
 
                     MsgBox.ShowMsgOKInformation("【业务员】不能为空！");
