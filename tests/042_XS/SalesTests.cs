@@ -205,6 +205,29 @@ namespace Tests.XS
         }
 
         [Fact]
+        public void CopiedSalesBillLinesCarryTheNewBillsKey()
+        {
+            // 复制 of a bill with lines, with a bill-number rule kept for the line table: the lines take the new bill's key
+            db.Execute("insert into Sys_BillIDRule (FunctionID, ShortCode, DataFomat, SerialNumberLenght) values ('XS_SalesBillDtlView', '', 'yy', 0)");
+            try
+            {
+                int id = SaveBill(5m, null);
+                var manager = new XS_SalesBillManager();
+                var ds = new DataSet();
+                manager.LoadBill(id, ds);
+                Assert.True(manager.CopyBill(ds));
+
+                int copy = Convert.ToInt32(ds.Tables["XS_SalesBill"].Rows[0]["InSalesBillID"]);
+                Assert.NotEqual(id, copy);
+                Assert.Equal(copy, Convert.ToInt32(ds.Tables["XS_SalesBillDtl"].Rows[0]["InSalesBillID"]));
+            }
+            finally
+            {
+                db.Execute("delete from Sys_BillIDRule where FunctionID='XS_SalesBillDtlView'");
+            }
+        }
+
+        [Fact]
         public void SalesBillListShowsClientAndMakerAndFiltersAsTheListScreenDoes()
         {
             int id = SaveBill(2m, null);
