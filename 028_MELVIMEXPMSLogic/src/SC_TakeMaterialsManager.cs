@@ -216,7 +216,7 @@ namespace MELVIMEX.PMS.Logic
                 }
                 // Each copied line gets a new SysNo so it does not collide with the source lines.
                 drDtl["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue(SC_TakeMaterialsDtl.TABLENAME);
-                drDtl["InTakeMaterialsID"] = Sys_BillIDRuleManager.GetBillIDValue( SC_TakeMaterialsDtl.TABLENAME, drNew["InTakeMaterialsID"]);
+                drDtl["InTakeMaterialsID"] = drNew["InTakeMaterialsID"];
                 dsSC_TakeMaterials.Tables[SC_TakeMaterialsDtl.TABLENAME].Rows.Add(drDtl);
 				// The detail relation is pointed at the table only inside the loop, so with no
 				// source lines it is left unset.
