@@ -140,8 +140,7 @@ namespace MELVIMEX.XS.Logic
 
             //复制下层表
             dsXS_PromotionSet.Tables[XS_PromotionSetDtl.TABLENAME].Clear();
-            // Each copied line gets a new SysNo. The scheme key column is then filled from the
-            // detail bill-number rule, using the new header's ID.
+            // Each copied line gets a new SysNo and the new header's ID.
             foreach (DataRow dr in ds.Tables[XS_PromotionSetDtl.TABLENAME].Rows)
             {
                 DataRow newDr = dsXS_PromotionSet.Tables[XS_PromotionSetDtl.TABLENAME].NewRow();
@@ -150,7 +149,7 @@ namespace MELVIMEX.XS.Logic
                     newDr[dc.ColumnName] = dr[dc.ColumnName];
                 }
                 newDr["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue(XS_PromotionSetDtl.TABLENAME);
-                newDr[PRIMARYKEY] = Sys_BillIDRuleManager.GetBillIDValue(XS_PromotionSetDtl.TABLENAME, newdr[XS_PromotionSet.PRIMARYKEY]);
+                newDr[PRIMARYKEY] = newdr[XS_PromotionSet.PRIMARYKEY];
 
                 dsXS_PromotionSet.Tables[XS_PromotionSetDtl.TABLENAME].Rows.Add(newDr);
                 LowerLever[XS_PromotionSetDtl.TABLENAME].Record = dsXS_PromotionSet.Tables[XS_PromotionSetDtl.TABLENAME];
