@@ -376,6 +376,7 @@ namespace PDA
                         // the local row written above is removed again.
                         if (SysParameter.CommunicationWay.Equals("无线"))
                         {
+                            returnValue = 0;
                             try
                             {
                                 returnValue = PDAUpDown.Create_FA_AssetUse(
@@ -384,13 +385,11 @@ namespace PDA
                                 QConvert.ToInt32(comboBoxDept.SelectedValue),
                                 QConvert.ToInt32(comboBoxUser.SelectedValue));
                             }
-                            catch
+                            finally
                             {
-                                FA_AssetUse.DeleteFA_AssetUse(PKID);
-                                throw;
+                                if (returnValue <= 0)
+                                    FA_AssetUse.DeleteFA_AssetUse(PKID);
                             }
-                            if (returnValue <= 0)
-                                FA_AssetUse.DeleteFA_AssetUse(PKID);
                         }
                         if (returnValue > 0)
                         {
