@@ -64,12 +64,13 @@ namespace MELVIMEX.FA.View.CopyDialog
         {
             base.LoadData();
             dsList.Tables[0].Clear();
+            string strCondition;
             if (Condition.Length > 0 && FilterCondition.Length > 1)
-                FilterCondition = FilterCondition + " AND " + Condition;
+                strCondition = FilterCondition + " AND " + Condition;
             else
-                FilterCondition = Condition;
+                strCondition = Condition;
             // The result is limited to the signed-in user's company, whatever the filter says.
-            FA_AssetCheckPlanControl.LoadData(FilterCondition, dsList, UserInfo.InCompanyID);
+            FA_AssetCheckPlanControl.LoadData(strCondition, dsList, UserInfo.InCompanyID);
             ListDataSource = dsList.Tables[0];
         }
         /// <summary>
