@@ -92,10 +92,10 @@ namespace MELVIMEX.FA.View.CopyDialog {
             // with the new result.
             this.dsList.Tables[0].Clear();
             // Condition is joined to FilterCondition with " and " only when both are non-empty.
-            // Otherwise FilterCondition takes the value of Condition.
+            // When FilterCondition is empty, it takes the value of Condition.
             if (this.FilterCondition.Trim().Length > 0 && this.Condition.Length > 0)
                 this.FilterCondition = this.FilterCondition+" and "+this.Condition;
-            else this.FilterCondition = this.Condition; 
+            else if (this.FilterCondition.Trim().Length == 0) this.FilterCondition = this.Condition; 
             FA_AssetInfoControl.LoadData(this.FilterCondition, this.dsList);
             // The same DataSet table is reassigned to the list on every load.
             this.ListDataSource = this.dsList.Tables[0];
