@@ -243,13 +243,13 @@ namespace MELVIMEX.FA.View.CopyDialog
             {
                 // Doubling single quotes keeps typed quotes inside the string literal. The match
                 // can fall anywhere in the value.
-                filter += string.Format(" AssetStateID like '%{0}%' ", this.xfTxtBoxAssetStateID.Text.ToString().Replace("'", "''"));
+                filter += string.Format(" AssetTypeID like '%{0}%' ", this.xfTxtBoxAssetStateID.Text.ToString().Replace("'", "''"));
                 if (filter.Length > 1)
                     filter += " and ";
             }
             if (this.xfTxtBoxAssetStateName.Text != null && !this.xfTxtBoxAssetStateName.Text.ToString().Equals(""))
             {
-                filter += string.Format(" AssetStateName like '%{0}%' ", this.xfTxtBoxAssetStateName.Text.ToString().Replace("'", "''"));
+                filter += string.Format(" AssetTypeName like '%{0}%' ", this.xfTxtBoxAssetStateName.Text.ToString().Replace("'", "''"));
                 if (filter.Length > 1)
                     filter += " and ";
             }
