@@ -206,11 +206,11 @@ namespace MELVIMEX.FA.View.CopyDialog
             // Cleared first so repeated loads replace rows instead of appending to them.
             dsList.Tables[0].Clear();
 
-            // Joins with " and " only when both parts are non-blank; otherwise FilterCondition
-            // becomes Condition alone, even if Condition is blank.
+            // Joins with " and " only when both parts are non-blank; a blank FilterCondition
+            // becomes Condition alone, and a non-blank one is kept when Condition is blank.
             if (this.FilterCondition.Trim().Length > 0 && this.Condition.Trim().Length > 0)
                 this.FilterCondition += (" and " + this.Condition);
-            else
+            else if (this.FilterCondition.Trim().Length == 0)
                 this.FilterCondition = this.Condition;
 
             #region 使用DatasetObject
