@@ -41,8 +41,8 @@ namespace MELVIMEX.FA.View.View
 
             xfdgvFA_AssetInfoDtl.FormName = this.Name;
 
-            // bsFA_AssetInfoDtl is bound here. Adding records later rebinds the grid through a
-            // different binding source.
+            // bsFA_AssetInfoDtl is bound here. Adding records later keeps the grid on this same
+            // binding source.
             bsFA_AssetInfoDtl.DataSource = dtFA_AssetInfo;
             xfdgvFA_AssetInfoDtl.DataSource = bsFA_AssetInfoDtl;
 
@@ -369,10 +369,10 @@ namespace MELVIMEX.FA.View.View
                 }
             }
 
-            // The grid is rebound through bsFA_AssetInfo, not bsFA_AssetInfoDtl, which Init bound.
-            // Both wrap the same dtFA_AssetInfo, so the rows shown are the same.
-            bsFA_AssetInfo.DataSource = dtFA_AssetInfo;
-            xfdgvFA_AssetInfoDtl.DataSource = bsFA_AssetInfo;
+            // The grid stays on bsFA_AssetInfoDtl, which Init bound, so its columns are kept.
+            // It wraps dtFA_AssetInfo, so the rows just added are shown.
+            bsFA_AssetInfoDtl.DataSource = dtFA_AssetInfo;
+            xfdgvFA_AssetInfoDtl.DataSource = bsFA_AssetInfoDtl;
 
             // Runs after the rebind, so the cleanup acts on the grid as it now stands, with the
             // rows just added.
