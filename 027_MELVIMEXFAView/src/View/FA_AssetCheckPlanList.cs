@@ -203,7 +203,7 @@ namespace MELVIMEX.FA.View.View
                 if (filter.Length > 1) filter += " and ";
             }
             // A Key of 0 means no inspection type has been picked, so no clause is added.
-            if (this.xfTxtBtnInCheckTypeID.Key != 0)
+            if (this.xfTxtBtnInCheckTypeID.Key != 0 && !this.xfTxtBtnInCheckTypeID.Text.ToString().Equals(""))
             {
                 filter += string.Format(" FA_AssetCheckPlan.InCheckTypeID = '{0}' ", this.xfTxtBtnInCheckTypeID.Key);
                 if (filter.Length > 1) filter += " and ";
@@ -231,8 +231,9 @@ namespace MELVIMEX.FA.View.View
         {
             // If the dialog returns nothing, the current inspection type is kept.
             if (rowCopy == null || rowCopy.Length <= 0) return;
-            // Only the Key is set here. The text shown in the box is not changed by this handler.
+            // The Key and the text shown in the box are both set from the selected row.
             xfTxtBtnInCheckTypeID.Key = QConvert.ToInt32(rowCopy[0]["InCheckTypeID"]);
+            xfTxtBtnInCheckTypeID.Text = QConvert.ToString(rowCopy[0]["CheckTypeName"]);
         }
     }
 }
