@@ -369,9 +369,9 @@ namespace MELVIMEX.FA.View.View
                         }
                         continue;
                     }
-                    // This check reads QuitState, not Dr, to decide whether the asset counts as
+                    // This check reads Dr, the deleted flag, to decide whether the asset counts as
                     // deleted.
-                    if (QConvert.ToInt32(dt.Rows[0]["QuitState"]) != 1)//资产条码未删除，不能取消删除
+                    if (QConvert.ToInt32(dt.Rows[0]["Dr"]) != 1)//资产条码未删除，不能取消删除
                     {
                         if (MsgBox.ShowMsgYesNo("资产条码" + barCode + "未删除,不能取消删除，是否继续?") == DialogResult.No)
                         {
