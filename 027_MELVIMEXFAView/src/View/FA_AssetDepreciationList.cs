@@ -499,7 +499,7 @@ namespace MELVIMEX.FA.View.View
             {
                 // Style 120 cut to char(7) yields a yyyy-MM string, so any day within the chosen
                 // month matches the stored month.
-                wstrFilter += string.Format(" convert(char(7),DepreciationMonth,120)=convert(char(7),'{0}',120)", xfDatTimPicDepreciationMonth.Value);
+                wstrFilter += string.Format(" convert(char(7),DepreciationMonth,120)=convert(char(7),'{0}',120)", xfDatTimPicDepreciationMonth.Value.ToString("yyyy-MM", System.Globalization.CultureInfo.InvariantCulture));
                 if (wstrFilter.Length > 1)
                     wstrFilter += " and ";
 
