@@ -405,7 +405,7 @@ namespace MELVIMEX.FA.View.View
                 {
                     MsgBox.ShowMsgOK("单据中已经存在 资产名称：" + row["AssetInfoName"].ToString() + " 资产编号：" + row["AssetInfoID"].ToString() + " 资产条码：" + row["AssetBarCode"].ToString() + "的记录!");
                     isExist = true;
-                    break;
+                    continue;
                 }
                 if (isExist) continue;
                 AddDepreciationAsset(row);
@@ -446,6 +446,7 @@ namespace MELVIMEX.FA.View.View
             if (dtFA_AssetDepreciationDtl.Columns.Contains("AccumulatedDepreciation")) rowNew["AccumulatedDepreciation"] = row["AccumulatedDepreciation"];
             if (dtFA_AssetDepreciationDtl.Columns.Contains("NetWorth")) rowNew["NetWorth"] = row["NetWorth"];
             rowNew["UseYear"] = row["UseYear"];
+            if (row.Table.Columns.Contains("InDepreciationTypeID")) rowNew["InDepreciationTypeID"] = row["InDepreciationTypeID"];
             dtFA_AssetDepreciationDtl.Rows.Add(rowNew);
         }
 
@@ -466,6 +467,7 @@ namespace MELVIMEX.FA.View.View
             {
                 foreach (DataRow row in dtFA_AssetDepreciationDtl.Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted) continue;
                     decimal monthCarryDepreciation = QConvert.ToDecimal(row["MonthCarryDepreciation"]);
                     #region 获取本月折旧额   int AssetDepreciation.GetMonthDepreciationValue(Decimal ResidualsRate, Decimal UseYear, Decimal OriginalCost, Decimal NetWorth, Int32 DepreciationTypeId)
                     // Rows that already hold a positive 本月折旧额 are left alone. This keeps a second
