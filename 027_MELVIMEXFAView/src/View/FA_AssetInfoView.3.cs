@@ -192,6 +192,7 @@ namespace MELVIMEX.FA.View.View
 
                                 // Only iMaxNum - 1 new rows are made, because the current row
                                 // stays as the last unit. With quantity 3, two rows are added.
+                                DataTable dtArr = dtFA_AssetInfoPic.Copy();
                                 for (int i = 1; i <= iMaxNum - 1; i++)
                                 {
                                     DataRow rowNew = dtFA_AssetInfo.NewRow();
@@ -240,11 +241,10 @@ namespace MELVIMEX.FA.View.View
                                     }
                                     dtFA_AssetInfo.Rows.Add(rowNew);
 
-                                    // The pictures are copied into a snapshot first, because rows
-                                    // are added to dtFA_AssetInfoPic inside the loop. Looping over
-                                    // the live table would change it while it is being read, and
-                                    // would copy the copies again.
-                                    DataTable dtArr = dtFA_AssetInfoPic.Copy();
+                                    // The pictures were copied into a snapshot before the loop,
+                                    // because rows are added to dtFA_AssetInfoPic inside the loop.
+                                    // Looping over the live table would change it while it is being
+                                    // read, and would copy the copies again.
                                     if (dtArr != null && dtArr.Rows.Count > 0)
                                     {
                                         foreach (DataRow drImage in dtArr.Rows)
@@ -419,7 +419,7 @@ namespace MELVIMEX.FA.View.View
 
             // Stock is updated only for new assets registered from a goods-receipt line. The
             // quantity from the form is reduced against that receipt line.
-            if (_rowStorageInDtl !=null && base.OperationType.Equals("NEW"))
+            if (blnResult && _rowStorageInDtl !=null && base.OperationType.Equals("NEW"))
             {
                 int iStorageInID = QConvert.ToInt32( _rowStorageInDtl["SysNo"]);
                 decimal iQuantity = QConvert.ToDecimal(xfDecTxtBoxQuantity.Text);
