@@ -356,11 +356,10 @@ namespace MELVIMEX.FA.View.View
                     }
                 }
             }
-            // The grid is rebound here to bsFA_AssetInfo, the binding source that also feeds the
-            // category tree box, instead of bsFA_AssetInfoDtl set in Init. Both point at the same
-            // FA_AssetInfo table.
-            bsFA_AssetInfo.DataSource = dtFA_AssetInfo;
-            xfdgvFA_AssetInfoDtl.DataSource = bsFA_AssetInfo;
+            // The grid stays on bsFA_AssetInfoDtl set in Init, so its captioned and hidden
+            // columns are kept. Both point at the same FA_AssetInfo table.
+            bsFA_AssetInfoDtl.DataSource = dtFA_AssetInfo;
+            xfdgvFA_AssetInfoDtl.DataSource = bsFA_AssetInfoDtl;
             // Rows without a barcode are dropped from the grid after each pick.
             SetDataGridViewColumn.RemoveDataGridViewNullRowBarCode(xfdgvFA_AssetInfoDtl, "AssetBarCode");
 
