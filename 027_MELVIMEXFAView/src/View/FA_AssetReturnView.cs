@@ -760,9 +760,9 @@ namespace MELVIMEX.FA.View.View
 
             xfdgFA_AssetReturnDtl.FormName = this.Name;
             // The grid lookup offers only assets that are not deleted and whose borrow state is
-            // 已在库.
+            // not 已在库.
             xfdgFA_AssetReturnDtl.DataFilter = " isnull(FA_AssetInfo.Dr,0)=0 " +
-                " and isnull(FA_AssetInfo.BorrowState,0)=" + (int)EnumBorrowState.已在库 + "  ";
+                " and isnull(FA_AssetInfo.BorrowState,0)<>" + (int)EnumBorrowState.已在库 + "  ";
             xfdgFA_AssetReturnDtl.SubObjectName = MainObjectName + "Dtl";
             xfdgFA_AssetReturnDtl.SubInIDName = "SysNo";
 
