@@ -1065,6 +1065,11 @@ namespace MELVIMEX.FA.View.View
                 MsgBox.ShowMsgOKInformation("拆分数量不能大于总数量!");
                 return;
             }
+            if (QConvert.ToDecimal(xfDecTxtBoxSplitQty.Text) < 1)
+            {
+                MsgBox.ShowMsgOKInformation("拆分份数必须大于0!");
+                return;
+            }
             if (Quantity < 2)
             {
                 MsgBox.ShowMsgOKInformation("拆分数量必须是大于或等于2才可以拆分!");
@@ -1226,7 +1231,7 @@ namespace MELVIMEX.FA.View.View
                 foreach (DataColumn dc in dtFA_AssetSplitDtl.Columns)
                 {
                     if (dc.ColumnName.Equals("SysNo")) row["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("FA_AssetSplitDtl");
-                    else if (dc.ColumnName.Equals("InAssetSplitID")) row["InAssetSplitID"] = QConvert.ToInt32(xfTxtBtnInAssetInfoID.Tag);
+                    else if (dc.ColumnName.Equals("InAssetSplitID")) row["InAssetSplitID"] = QConvert.ToInt32(xfTxtBoxAssetSplitID.Tag);
                     else if (dc.ColumnName.Equals("AssetBarCode")) row["AssetBarCode"] = dr["AssetBarCode"];
                     else if (dc.ColumnName.Equals("Remark")) row["Remark"] = "";
                     else if (dc.ColumnName.Equals("Dr")) row["Dr"] = false;
