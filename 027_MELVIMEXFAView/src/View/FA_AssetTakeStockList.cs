@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using MELVIMEX.UI.Win.Common;
 using MELVIMEX.UI.Win.Common.DataControls;
@@ -230,7 +231,7 @@ namespace MELVIMEX.FA.View.View
                 // Style 120 with char(7) keeps only yyyy-mm, so any day in the picked month
                 // matches, e.g. 2015-03-17 and 2015-03-01 both give 2015-03.
                 filter += string.Format(" convert(char(7),TakeStockMonth,120)=convert(char(7),'{0}',120)",
-                    this.xfDatTimPicTakeStockMonth.Value);
+                    this.xfDatTimPicTakeStockMonth.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
                 if (filter.Length > 1) filter += " and ";
             }
             return filter;
