@@ -181,7 +181,7 @@ namespace MELVIMEX.FA.View.View
                 // Both ends and the column go through dbo.FormatDate, so rows are matched on the
                 // formatted date rather than the raw timestamp. The range is applied only while
                 // the check box is ticked.
-                filter += string.Format(" dbo.FormatDate(ReturnDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
+                filter += string.Format(" dbo.FormatDate(UseReturnDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ",
                    xfDatTimPicReturnDate1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicReturnDate2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
 
