@@ -35,7 +35,8 @@ namespace MELVIMEX.PMS.Logic
 		public const string  SELECT_BY_INBillID="select SC_MRPManufacture.* from SC_MRPManufacture " 
 												+" inner join SC_MRP on SC_MRPManufacture.InGoodsID = SC_MRP.InMRPID " 
 												+" where " 
-												+" SC_MRP.InMRPID = @InMRPID";
+												+" SC_MRP.InMRPID = @InMRPID"
+												+" and isnull(SC_MRPManufacture.Dr,0) <> 1";
 		///<summary>
 		///通过INBillID删除语句名称.
 		///</summary>
@@ -75,7 +76,7 @@ namespace MELVIMEX.PMS.Logic
 			relation.RelParam=INBillID;
 			relation.PrimaryKey=PRIMARYKEY;			
 			relation.Foreignkey=SC_MRPManufacture.FOREIGNKEY;
-			// The delete is a soft delete setting Dr to 1; the load query does not filter on Dr.
+			// The delete is a soft delete setting Dr to 1; the load query skips rows with Dr set to 1.
 			relation.Delete_By_RelSql=SC_MRPManufacture.DELETE_BY_INBillID;
 			relation.LoadData_By_RelSql = SC_MRPManufacture.SELECT_BY_INBillID;
 			this.DORelation = relation;
