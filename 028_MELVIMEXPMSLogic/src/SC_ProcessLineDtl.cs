@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using MELVIMEX.ListData;
 using MELVIMEX.DataBaseAccess;
 
@@ -60,10 +61,10 @@ namespace MELVIMEX.PMS.Logic
 
         public DataTable GetProcessLineDtl(int inProcessLineID)
         {
-            // Soft-deleted steps (Dr=1) are not filtered out here, unlike SELECT_BY_INBillID.
+            // Soft-deleted steps (Dr=1) are filtered out here, as in SELECT_BY_INBillID.
             string strSql = string.Format("select SC_ProcessLineDtl.*,WorkOperationName from SC_ProcessLineDtl"+
                 " left join SC_WorkOperation on SC_WorkOperation.InWorkOperationID=SC_ProcessLineDtl.InWorkOperationID" +
-                " where inProcessLineID={0}", inProcessLineID);
+                " where inProcessLineID={0} and (SC_ProcessLineDtl.Dr=0 or SC_ProcessLineDtl.Dr is null)", inProcessLineID);
             return base.DataAccess.GetDataTableBySQL(strSql);
         }
 
@@ -75,7 +76,7 @@ namespace MELVIMEX.PMS.Logic
             // which has BOMDtlSysNo 0 and NeedQty equal to qty. Each component needs ToRootQty ×
             // (1 + LossRatio/100) × qty, rounded to a whole number. For example, 2 × (1 + 5/100) ×
             // 10 = 21.
-            string strSql = string.Format("select ALLProcessingHalfProd.*,BOMDtlSysNo from "
+            string strSql = string.Format(CultureInfo.InvariantCulture, "select ALLProcessingHalfProd.*,BOMDtlSysNo from "
                 + "( select v_Base_Goods.*, NeedQty=round(((Base_BOMDtl.ToRootQty+Base_BOMDtl.ToRootQty*Base_BOMDtl.LossRatio*0.01)*{0}),0), "
                 + "BOMDtlSysNo=Base_BOMDtl.SysNo "
                 + "from Base_BOM inner join Base_BOMDtl on Base_BOM.InBOMID=Base_BOMDtl.InBOMID "
@@ -102,7 +103,7 @@ namespace MELVIMEX.PMS.Logic
             // Returns the direct children of one BOM line, excluding goods type 3. NeedQty is
             // Quantity × (1 + LossRatio/100) × qty, rounded; for example, 4 × 1.1 × 3 = 13.2,
             // which rounds to 13.
-            string strSql = string.Format("select V_Base_Goods.* , "
+            string strSql = string.Format(CultureInfo.InvariantCulture, "select V_Base_Goods.* , "
                 + "NeedQty=round(((Base_BOMDtl.Quantity+Base_BOMDtl.Quantity*Base_BOMDtl.LossRatio*0.01)*{0}),0) "
                 + "from Base_BOMDtl inner join V_Base_Goods on Base_BOMDtl.InGoodsID=V_Base_Goods.InGoodsID and InGoodsTypeID not in(3) "
                 + "where ParentSysNo={1} and  InBOMID={2} ", qty, SysNo, inBOMID);
@@ -124,7 +125,7 @@ namespace MELVIMEX.PMS.Logic
             // appear, with null names.
             string strSql = string.Format
             (
-                "select OutInGoodsID,GoodsID,GoodsName,InUnitID,UnitName,Spec,ShortName,BarCode,  "+
+                CultureInfo.InvariantCulture, "select OutInGoodsID,GoodsID,GoodsName,InUnitID,UnitName,Spec,ShortName,BarCode,  "+
                 "GoodsTypeName,PassDays,MemoryCode,StockMostCount,StockLeastCount,ProcessLineName,  "+
                 "UserDef1,UserDef2,UserDef3,UserDef4,UserDef5,UserDef6,UserDef7,UserDef8,UserDef9,  "+
                 "UserDef10,UserDef11,UserDef12,Model,GoodsCustomAName,GoodsCustomBName,  "+
@@ -151,7 +152,7 @@ namespace MELVIMEX.PMS.Logic
         {
             string strSql = string.Format
             (
-                "select V_Base_Goods.*,NeedQty=Quantity*{0} "+
+                CultureInfo.InvariantCulture, "select V_Base_Goods.*,NeedQty=Quantity*{0} "+
                 "from dbo.Base_GoodsProcessNeedMaterials "+
                 "left join V_Base_Goods "+
                 "on Base_GoodsProcessNeedMaterials.NeedInGoodsID=V_Base_Goods.InGoodsID "+
