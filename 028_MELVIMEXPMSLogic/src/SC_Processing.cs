@@ -151,7 +151,7 @@ namespace MELVIMEX.PMS.Logic
                 // Each copied line gets a new SysNo so the saved lines do not collide with the
                 // source lines.
                 newRow["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("SC_ProcessingDtl");
-                newRow["InGoodsID"] =  Sys_BillIDRuleManager.GetBillIDValue("SC_ProcessingDtl", newRowMaster["InProcessingID"]);
+                newRow["InProcessingID"] = newRowMaster["InProcessingID"];
 
                 dsSC_Processing.Tables["SC_ProcessingDtl"].Rows.Add(newRow);
                 this.LowerLever["SC_ProcessingDtl"].Record = dsSC_Processing.Tables["SC_ProcessingDtl"];
