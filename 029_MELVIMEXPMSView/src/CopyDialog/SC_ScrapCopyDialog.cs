@@ -62,6 +62,7 @@ namespace MELVIMEX.PMS.View.CopyDialog
 			((System.Windows.Forms.ContainerControl)(this)).AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			((System.Windows.Forms.Form)(this)).ClientSize = new System.Drawing.Size(742, 516);
 			((System.Windows.Forms.Control)(this)).Name = "SC_ScrapCopyDialog";
+			this.Load += new System.EventHandler(this.SC_ScrapCopyDialog_Load);
             this.xfSplitContainer1.Panel1.ResumeLayout(false);
             this.xfSplitContainer1.Panel2.ResumeLayout(false);
             ((System.Windows.Forms.SplitContainer)(this.xfSplitContainer1)).ResumeLayout(false);
