@@ -131,9 +131,9 @@ namespace MELVIMEX.PMS.View.CopyDialog
             strInsert.Append((QConvert.ToSingle(this.xfSendYCount.Text))).Append(",");//正品数量
             strInsert.Append((QConvert.ToSingle(this.xfSendNCount.Text))).Append(",");//次品数量
             strInsert.Append(this.xfTxtBtnSendUser.Key).Append(",");   //报送人
-            // The date is written with the picker value's default DateTime string form, so the
-            // text the database receives follows the current culture.
-            strInsert.Append("'").Append(this.xfDatTimPicSendDate.Value).Append("',");   //报送时间
+            // The date is written in a fixed year-month-day form with the invariant culture, so the
+            // text the database receives does not depend on the current culture.
+            strInsert.Append("'").Append(this.xfDatTimPicSendDate.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)).Append("',");   //报送时间
             // Quotes in the remark are doubled so the text stays inside its SQL literal. A null
             // Text becomes an empty string first.
             strInsert.Append("'").Append((this.xfMulTxtBoxRemark.Text ?? "").Replace("'", "''")).Append("',");   //备注
