@@ -2286,9 +2286,9 @@ namespace MELVIMEX.PMS.View.View
         private void xfdgSC_WorkFlowCardDtl_Accept_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // Shows the barcodes whose ParentSysNo equals the double-clicked row's SysNo.
-            if (e == null) return;
+            if (e == null || e.RowIndex < 0) return;
             int SysNo;
-            SysNo = QConvert.ToInt32(this.xfdgSC_WorkFlowCardDtl_Accept.CurrentRow.Cells["SysNo"].Value);
+            SysNo = QConvert.ToInt32(this.xfdgSC_WorkFlowCardDtl_Accept.Rows[e.RowIndex].Cells["SysNo"].Value);
             SC_BarCodeValue SC_BarCodeValue1 = new SC_BarCodeValue();
             SC_BarCodeValue1.DtSource = this.dtSC_FlowCardAcceptBarCode;
             SC_BarCodeValue1.ParentSysNo = SysNo;
@@ -2298,9 +2298,9 @@ namespace MELVIMEX.PMS.View.View
         //报送基本信息
         private void xfdgSC_WorkFlowCardDtl_Send_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e == null) return;
+            if (e == null || e.RowIndex < 0) return;
             int SysNo;
-            SysNo = QConvert.ToInt32(this.xfdgSC_WorkFlowCardDtl_Send.CurrentRow.Cells["SysNo"].Value);
+            SysNo = QConvert.ToInt32(this.xfdgSC_WorkFlowCardDtl_Send.Rows[e.RowIndex].Cells["SysNo"].Value);
             SC_BarCodeValue SC_BarCodeValue1 = new SC_BarCodeValue();
             SC_BarCodeValue1.DtSource = this.dtSC_FlowCardSendBarCode;
             SC_BarCodeValue1.ParentSysNo = SysNo;
@@ -2345,7 +2345,7 @@ namespace MELVIMEX.PMS.View.View
             if (sqlUpdate.Length > 0) iCount += dataAccess.ExecuteSql(sqlUpdate);
 
             // The local row is removed only after the database update has been sent.
-            dtSC_FlowCardSend.Rows.RemoveAt(rowIndex);
+            dtSC_FlowCardSend.Rows.Remove(((DataRowView)this.xfdgSC_WorkFlowCardDtl_Send.Rows[rowIndex].DataBoundItem).Row);
         }
         #endregion
 
@@ -2472,18 +2472,21 @@ namespace MELVIMEX.PMS.View.View
             {
                 // A returnValue of "0" means the server removed this barcode pair. The matching
                 // local row is removed with the same key fields so the grid stays in step with the
-                // database. The filter expects that row to already be in the local table.
+                // database. If no such row is in the local table, nothing is removed locally.
                 if (dtReturn.Rows[0]["returnValue"].ToString().Equals("0"))
                 {
                     // Single quotes are doubled because the barcode text goes into a
                     // DataTable.Select filter as a string literal. For example, AB'1 becomes
                     // 'AB''1'.
+                    DataRow[] drsRemove;
                     if(this.xfChbScan.Checked)
-                    dtSC_FlowCardProcessScan.Rows.Remove(dtSC_FlowCardProcessScan.Select(string.Format(" InFlowCardID={0} and InWorkPostID={1} and BarCodeValue='{2}' and RelBarCodeValue='{3}' "
-                        , QConvert.ToInt32(this.xfTxtBoxWorkFlowCardID.Tag), QConvert.ToInt32(this.xfComBoxWorkPost.SelectedValue), this.xfTxtBoxSubBarCodeValue.Text.Replace("'", "''"), this.xfTxtBoxMainBarCodeValue.Text.Replace("'", "''")))[0]);
+                    drsRemove = dtSC_FlowCardProcessScan.Select(string.Format(" InFlowCardID={0} and InWorkPostID={1} and BarCodeValue='{2}' and RelBarCodeValue='{3}' "
+                        , QConvert.ToInt32(this.xfTxtBoxWorkFlowCardID.Tag), QConvert.ToInt32(this.xfComBoxWorkPost.SelectedValue), this.xfTxtBoxSubBarCodeValue.Text.Replace("'", "''"), this.xfTxtBoxMainBarCodeValue.Text.Replace("'", "''")));
                     else
-                        dtSC_FlowCardProcessScan.Rows.Remove(dtSC_FlowCardProcessScan.Select(string.Format(" InFlowCardID={0} and InWorkPostID={1} and RelBarCodeValue='{2}' "
-                        , QConvert.ToInt32(this.xfTxtBoxWorkFlowCardID.Tag), QConvert.ToInt32(this.xfComBoxWorkPost.SelectedValue), this.xfTxtBoxMainBarCodeValue.Text.Replace("'", "''")))[0]);
+                        drsRemove = dtSC_FlowCardProcessScan.Select(string.Format(" InFlowCardID={0} and InWorkPostID={1} and RelBarCodeValue='{2}' "
+                        , QConvert.ToInt32(this.xfTxtBoxWorkFlowCardID.Tag), QConvert.ToInt32(this.xfComBoxWorkPost.SelectedValue), this.xfTxtBoxMainBarCodeValue.Text.Replace("'", "''")));
+                    if (drsRemove.Length > 0)
+                        dtSC_FlowCardProcessScan.Rows.Remove(drsRemove[0]);
                 }
                 // The server's message is shown for every message-row outcome, not only removals.
                 MessageBox.Show(dtReturn.Rows[0]["returnInfo"].ToString());
