@@ -403,7 +403,7 @@ namespace MELVIMEX.PMS.View.View
             // 
             // xfChkBoxIsSafeStoreage
             // 
-            this.xfChkBoxIsSafeStoreage.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsSC_MRP, "IsSafeStoreage", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.xfChkBoxIsSafeStoreage.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bsSC_MRP, "IsSafeStoreage", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.xfChkBoxIsSafeStoreage.Location = new System.Drawing.Point(98, 34);
             this.xfChkBoxIsSafeStoreage.Name = "xfChkBoxIsSafeStoreage";
             this.xfChkBoxIsSafeStoreage.Size = new System.Drawing.Size(18, 21);
@@ -420,7 +420,7 @@ namespace MELVIMEX.PMS.View.View
             // 
             // xfChkBoxIsWeekMerge
             // 
-            this.xfChkBoxIsWeekMerge.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsSC_MRP, "IsWeekMerge", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.xfChkBoxIsWeekMerge.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bsSC_MRP, "IsWeekMerge", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.xfChkBoxIsWeekMerge.Location = new System.Drawing.Point(270, 34);
             this.xfChkBoxIsWeekMerge.Name = "xfChkBoxIsWeekMerge";
             this.xfChkBoxIsWeekMerge.Size = new System.Drawing.Size(17, 21);
@@ -437,7 +437,7 @@ namespace MELVIMEX.PMS.View.View
             // 
             // xfChkBoxIsLossRatio
             // 
-            this.xfChkBoxIsLossRatio.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsSC_MRP, "IsLossRatio", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.xfChkBoxIsLossRatio.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bsSC_MRP, "IsLossRatio", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.xfChkBoxIsLossRatio.Location = new System.Drawing.Point(416, 34);
             this.xfChkBoxIsLossRatio.Name = "xfChkBoxIsLossRatio";
             this.xfChkBoxIsLossRatio.Size = new System.Drawing.Size(18, 21);
