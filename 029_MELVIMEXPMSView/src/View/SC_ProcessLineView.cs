@@ -169,7 +169,7 @@ namespace MELVIMEX.PMS.View.View
             int rowIndex = xfdgSC_ProcessLineDtl.CurrentRow.Index;
             // The first row cannot move up. rowIndex > 0 means InsertIndex below is never
             // negative.
-            if (rowIndex > 0)
+            if (rowIndex > 0 && !xfdgSC_ProcessLineDtl.CurrentRow.IsNewRow)
             {
                 string CurSeqNo = xfdgSC_ProcessLineDtl.CurrentRow.Cells["SeqNo"].Value.ToString();
                 // Rows are looked up by SeqNo as text. This expects each SeqNo to appear only once
@@ -349,12 +349,13 @@ namespace MELVIMEX.PMS.View.View
         {
             if (rowCopy != null && rowCopy.Length > 0)
             {
+                int seqNo = this.xfdgSC_ProcessLineDtl.CurrentRow.Index + 1;
                 foreach (System.Data.DataRow dr in rowCopy)
                 {
                     System.Data.DataRow newRow = this.dtSC_ProcessLineDtl.NewRow();
-                    // Every row picked in one dialog pass gets the same SeqNo, the current row's
-                    // position plus one.
-                    newRow["SeqNo"] = this.xfdgSC_ProcessLineDtl.CurrentRow.Index + 1;
+                    // Rows picked in one dialog pass get consecutive SeqNo values, starting at the
+                    // current row's position plus one.
+                    newRow["SeqNo"] = seqNo++;
                     newRow["InWorkOperationID"] = dr["InWorkOperationID"];
                     newRow["WorkOperationName"] = dr["WorkOperationName"];
                     this.dtSC_ProcessLineDtl.Rows.Add(newRow);
