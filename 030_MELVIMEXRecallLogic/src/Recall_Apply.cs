@@ -121,7 +121,7 @@ namespace MELVIMEX.Recall.Logic
             int num = 0;
             // Detail lines are marked Dr=1 before the header, in one batch for the same
             // @InApplyID.
-            base.DeleteByInObjectID(
+            num = base.DeleteByInObjectID(
                                          "update Recall_ApplyDtl " +
                                                " set Dr=1  " +
                                                " from Recall_ApplyDtl inner join Recall_Apply on Recall_ApplyDtl.InApplyID = Recall_Apply.InApplyID where  " +
