@@ -126,8 +126,8 @@ namespace MELVIMEX.Recall.Logic
         {
             // Returns the same columns as the relation's load statement. Client, goods and sales
             // bill number are joined with left joins, so a missing reference gives nulls instead
-            // of dropping the line. This query has no Dr condition, so lines marked Dr=1 are
-            // returned as well.
+            // of dropping the line. Like the load statement, only lines whose Dr is 0 or null
+            // are returned.
             string sql = string.Format(@"SELECT 
                                                                                         Recall_ApplyDtl.SysNo, 
                                                                                         Recall_ApplyDtl.InApplyID, 
@@ -146,7 +146,8 @@ namespace MELVIMEX.Recall.Logic
                                                                             Left JOIN Base_Goods ON Recall_ApplyDtl.InGoodsID = Base_Goods.InGoodsID 
                                                                             Left JOIN CK_StorageOutBill ON Recall_ApplyDtl.InSalesBillID = CK_StorageOutBill.InStorageOutBillID 
                                                                         WHERE  
-                                                                                        Recall_Apply.InApplyID = {0} ", inApplyID);
+                                                                                        Recall_Apply.InApplyID = {0} 
+                                                                                        and (Recall_ApplyDtl.Dr=0 or Recall_ApplyDtl.Dr is null)", inApplyID);
             // Runs through the DataAccess of the base object, and the result is a new DataTable
             // each call.
             return DataAccess.GetDataTableBySQL(sql);
