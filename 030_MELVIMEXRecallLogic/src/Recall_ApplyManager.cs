@@ -204,7 +204,7 @@ namespace MELVIMEX.Recall.Logic
         {
             return base.DeleteByInObjectID(@"update Recall_ResultDtl  set Dr=1   from Recall_ResultDtl
                                                         inner join Recall_Result on  Recall_ResultDtl.InResultID = Recall_Result.InResultID 
-                                                        where  Recall_Result.InResultID = @InResultID " +
+                                                        where  Recall_Result.InResultID = @InResultID and Recall_ResultDtl.SysNo=" + sysNo + " " +
              @"Delete Recall_ResultBarCodeValue from Recall_ResultBarCodeValue 
                                        Inner Join Recall_ResultDtl On Recall_ResultDtl.SysNo = Recall_ResultBarCodeValue.ParentSysNo
                                        Where Recall_ResultDtl.InResultID = @InResultID and Recall_ResultDtl.InClientID=" + inClientID +
