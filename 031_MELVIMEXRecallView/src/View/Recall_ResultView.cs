@@ -18,7 +18,7 @@ namespace MELVIMEX.Recall.View.View
 {
     public partial class Recall_ResultView : EditStardardForm
     {
-        private Recall_ResultManager _Recall_ResultManager = null;
+        private Recall_ResultManager _Recall_ResultManager = new Recall_ResultManager();
         private static BaseForm _BaseForm;
         private Recall_ResultControl _Recall_ResultControl;
 
@@ -278,6 +278,16 @@ namespace MELVIMEX.Recall.View.View
                 Recall_ApplyManager _Recall_ApplyManager = new Recall_ApplyManager();
                 
                 DataTable dtSource = _Recall_ApplyManager.GetReCall_ApplyDtlInfo(xfTxtBtnInApplyID.Key);
+                // The lines and barcodes of an earlier pick are removed, so the bill holds only the
+                // lines of the application picked now.
+                foreach (DataRow oldRow in dtRecall_ResultDtl.Select())
+                {
+                    oldRow.Delete();
+                }
+                foreach (DataRow oldRow in dtResultBarCodeValue.Select())
+                {
+                    oldRow.Delete();
+                }
                 foreach (DataRow dr in dtSource.Rows)
                 {
                     DataRow newRow = dtRecall_ResultDtl.NewRow();
