@@ -83,6 +83,14 @@ namespace MELVIMEX.RFID.CETC7.CSR_1910
         {
             if (!this.disposed)
             {
+                if (disposing)
+                {
+                    Stop();
+                }
+                else
+                {
+                    ReleaseMemory();
+                }
                 disposed = true;
 
             }
@@ -493,9 +501,9 @@ namespace MELVIMEX.RFID.CETC7.CSR_1910
         {
             IList<string> TempTagList = new List<string>();
 
-            iReturn = CSRReader.RGetReaderTagData(readerInfo.Name, p);
+            int ret = CSRReader.RGetReaderTagData(readerInfo.Name, p);
 
-            if (iReturn == 0)
+            if (ret == 0)
             {
                 TagData = (CSRReader.READER_TAG_DATA_TYPE)Marshal.PtrToStructure(p, typeof(CSRReader.READER_TAG_DATA_TYPE));
 
