@@ -444,7 +444,7 @@ namespace MELVIMEX.RFID.Quatanix
             mHex = mHex.Replace(" ", "");
             if (mHex.Length <= 0) return "";
             byte[] vBytes = new byte[mHex.Length / 2];
-            for (int i = 0; i < mHex.Length; i += 2)
+            for (int i = 0; i + 1 < mHex.Length; i += 2)
                 if (!byte.TryParse(mHex.Substring(i, 2), System.Globalization.NumberStyles.HexNumber, null, out vBytes[i / 2]))
                     vBytes[i / 2] = 0;
             return Encoding.Default.GetString(vBytes);
