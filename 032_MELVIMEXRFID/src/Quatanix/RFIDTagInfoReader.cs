@@ -136,6 +136,7 @@ namespace MELVIMEX.RFID.Quatanix
         private void multi_query()
         {
             multi_get_thread = new Thread(new ThreadStart(_multi_get));
+            multi_get_thread.IsBackground = true;
             int ret = sr_api.Multi_Query_Tags_Epc(0x00); //调用循环查询
             if (0 == ret)
             {
@@ -157,7 +158,8 @@ namespace MELVIMEX.RFID.Quatanix
             {
                 multi_query_epc_t tags = default(multi_query_epc_t);
                 int ret;
-                // The loop has no other exit; it ends when btnStop_Click aborts this thread.
+                // The loop has no other exit; it ends when btnStop_Click or closing the form aborts
+                // this thread.
                 if (!multi_get_thread.IsAlive)
                     return;
 
@@ -269,7 +271,10 @@ namespace MELVIMEX.RFID.Quatanix
         //添加标签信息到标签列表
         private void tags_list_add(ScannedTag item)
         {
-            tags_list.Add(item);
+            lock (tags_list)
+            {
+                tags_list.Add(item);
+            }
         }
 
         //epc格式转换
@@ -341,6 +346,8 @@ namespace MELVIMEX.RFID.Quatanix
             // templist is the same list object as tags_list, not a copy, and Count is re-read on
             // every pass.
             templist = tags_list;
+            lock (templist)
+            {
             for (int i = 0; i < templist.Count; i++)
             {
                 string templetter = templist[i].epc;
@@ -355,6 +362,7 @@ namespace MELVIMEX.RFID.Quatanix
                     // New codes are inserted at the top, so the newest appear first.
                     dt.Rows.InsertAt(dr, 0);
                 }
+            }
             }
             // This counts distinct decoded codes, not individual reads.
             lblCount.Text = "总数量:" + dt.Rows.Count.ToString();
@@ -393,6 +401,22 @@ namespace MELVIMEX.RFID.Quatanix
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        /// <summary>
+        /// Closing the form while scanning (the title bar's close) ends the reader thread and the
+        /// continuous query and closes the reader connection, as the stop button does.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (multi_get_thread != null && multi_get_thread.IsAlive)
+            {
+                timer_scan.Enabled = false;
+                multi_get_thread.Abort();
+                sr_api.Stop_Multi_Query_Tags_Epc();
+                sr_api.net_trans_close();
+            }
+            base.OnFormClosing(e);
         }
     }
 }
