@@ -840,7 +840,7 @@ namespace MELVIMEX.Statistics.View
                                     StringBuilder myInGoodsTypeID = new StringBuilder();
                                     string strInGoodsTypeID = _Base_GoodsTypeManager.GetAllInGoodsTypeID(myInGoodsTypeID, xfComBoxTreInGoodsTypeID.Key).ToString();
                                     strInGoodsTypeID = strInGoodsTypeID.Remove(strInGoodsTypeID.Length - 1, 1);
-                                    where += string.Format(" and C.InGoodsTypeID in ( {0})  ", strInGoodsTypeID);
+                                    where += string.Format(" and E.InGoodsTypeID in ( {0})  ", strInGoodsTypeID);
                                 }
                                 if (xfTxtBoxGoodsName.Text.Length != 0)
                                 {
