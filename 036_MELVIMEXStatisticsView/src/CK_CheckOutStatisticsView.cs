@@ -774,7 +774,7 @@ namespace MELVIMEX.Statistics.View
                             this._dicStatisticsColumnSet.Add("合格数量", 0);
                             this._dicStatisticsColumnSet.Add("不合格数量", 0);
 
-                            this.LoadData(eumStorageStatisticsAnalyseType.CK_StorageCheckOut_XS_Sum_inUserrID, strWhere);
+                            this.LoadData(eumStorageStatisticsAnalyseType.CK_StorageCheckOut_Others_Sum_inUserID, strWhere);
 
                             break;
 
