@@ -74,8 +74,8 @@ namespace MELVIMEX.Statistics.View
             this.xfDataGridView.Columns["货品编号"].Frozen = true;
 
             this.xfDataGridView.CellPainting += new DataGridViewCellPaintingEventHandler(xfDataGridView_CellPainting);
-            // These counts fix the export's merged-header widths. They are taken here, after the
-            // first load.
+            // These counts fix the export's merged-header widths. They are taken after each
+            // load.
             this.willIInCount = dtIn.Rows.Count;
             this.willOutCount = dtOut.Rows.Count;
         }
@@ -192,6 +192,8 @@ namespace MELVIMEX.Statistics.View
         private void xfBtnSelect_Click(object sender, EventArgs e)
         {
             LoadData();
+            this.willIInCount = dtIn.Rows.Count;
+            this.willOutCount = dtOut.Rows.Count;
         }
 
 
