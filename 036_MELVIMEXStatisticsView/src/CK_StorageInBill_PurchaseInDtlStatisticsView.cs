@@ -392,7 +392,7 @@ namespace MELVIMEX.Statistics.View
                     case "按仓库统计":
                         if (intBillTypeID == 0)
                         {
-                            filter = filter + "  and ( C.InBillTypeID in  (23,6,31,33,55,57,48,53,72,75,45,50,15))";
+                            filter = filter + "  and ( C.InBillTypeID in  (23,6,31,33,55,57,48,53,72,75,45,50,15) Or ( FunctionID='CK_StorageInBillView' and IsSysBill =0))";
                         }
                         else
                             filter += " and C.InBillTypeID=" + intBillTypeID;
