@@ -763,7 +763,7 @@ namespace MELVIMEX.Statistics.View
                             }
                             else
                             {
-                                filter += "  and (B.InBillTypeID in  (23,6,31,33,55,57,48,53,72,75,45,50,15))";
+                                filter += "  and (B.InBillTypeID in  (23,6,31,33,55,57,48,53,72,75,45,50,15) Or ( FunctionID='CK_StorageInBillView' and IsSysBill =0))";
                             }
                           
 
