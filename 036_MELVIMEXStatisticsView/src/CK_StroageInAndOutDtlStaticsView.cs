@@ -174,25 +174,23 @@ namespace MELVIMEX.Statistics.View
                             if (column.ColumnName == "LastQuantity")
                             {
                                 //结存数量
-                                if (dt.Rows.Count > 0)
                                 {
-                                    // The running quantity always builds on the last row added to
-                                    // dt. For an item with an opening row, that is the opening row
+                                    // The running quantity builds on the last row added to dt when
+                                    // it belongs to the same item, and on zero otherwise. For an item with an opening row, that is the opening row
                                     // or the previous movement. Example: opening 100, in 20, out 5
                                     // gives 100 + 20 - 5 = 115 on this row.
-                                    var q = QConvert.ToDecimal(dt.Rows[dt.Rows.Count - 1]["LastQuantity"]);
+                                    var q = LastValueOf(dt, row1["InGoodsID"], "LastQuantity");
                                     newRow["LastQuantity"] = q + QConvert.ToDecimal(row1["InStorageQuantity"]) - QConvert.ToDecimal(row1["OutStorageQuantity"]);
                                 }
                             }
                             else if (column.ColumnName == "LastMoney")
                             {
                                 //结存金额
-                                if (dt.Rows.Count > 0)
                                 {
                                     // The running value adds the receipt amount and subtracts the
                                     // issue cost amount, not the issue sales amount. Example:
                                     // opening 500, inAmountMoney 80, outCostMoney 30 gives 550.
-                                    var m = QConvert.ToDecimal(dt.Rows[dt.Rows.Count - 1]["LastMoney"]);
+                                    var m = LastValueOf(dt, row1["InGoodsID"], "LastMoney");
                                     newRow["LastMoney"] = m + QConvert.ToDecimal(row1["inAmountMoney"]) - QConvert.ToDecimal(row1["outCostMoney"]);
                                 }
                             }
@@ -287,6 +285,14 @@ namespace MELVIMEX.Statistics.View
                 xfDataGridView.Columns["outCostMoney"].Visible = false;
             }
             this.Cursor = Cursors.Default;
+        }
+
+        private decimal LastValueOf(DataTable dt, object inGoodsID, string columnName)
+        {
+            if (dt.Rows.Count == 0)
+                return 0m;
+            DataRow prev = dt.Rows[dt.Rows.Count - 1];
+            return prev["InGoodsID"].Equals(inGoodsID) ? QConvert.ToDecimal(prev[columnName]) : 0m;
         }
 
         public override void FilterData(string filter)
