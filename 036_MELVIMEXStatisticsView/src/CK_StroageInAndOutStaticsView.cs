@@ -636,6 +636,7 @@ namespace MELVIMEX.Statistics.View
             // The filter passed in by the base is ignored. Conditions always come from this form's
             // own controls through GetFilter, and LoadData is given an empty string.
             LoadData("");
+            SetColumnNumber();
         }
 
         private string GetFilter()
