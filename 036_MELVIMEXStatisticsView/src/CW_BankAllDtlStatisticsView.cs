@@ -211,10 +211,10 @@ namespace MELVIMEX.Statistics.View
                     return;
                 }
                 string strClass = QConvert.ToString(xfDataGridView.CurrentRow.Cells["模块"].Value);
-                // The user may open bills only if a right exists for this view's FunctionName. The
-                // check does not use the target module.
+                // The user may open bills only if a right exists for the target module named in the
+                // hidden 模块 column.
                 DataRow[] drRight =
-                           SysParameter.UserRightFunction.Select(string.Format("FunctionID='{0}'", this.FunctionName));
+                           SysParameter.UserRightFunction.Select(string.Format("FunctionID='{0}'", strClass));
                 if (drRight == null || drRight.Length <= 0)
                 {
                     this.Cursor = Cursors.Default;
