@@ -117,6 +117,7 @@ namespace MELVIMEX.Statistics.View
             //换装、重新计算时传参，不传参统一取INI配置路径中的值
             xfDataGridView.ModelName = "CW_GatheringBackDtlStatisticsView";
             xfDataGridView.ModoleDGName = "xfdgCW_GatheringDtl";
+            this._StatisticsType = this.xfComboBoxStatisticsType.Text;
             xfDataGridView.StatisticsTypeName = this._StatisticsType;
             // Column styles are looked up per grouping type, so this must run after the new data
             // source and _StatisticsType are set.
