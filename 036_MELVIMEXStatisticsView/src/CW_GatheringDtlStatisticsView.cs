@@ -119,8 +119,8 @@ namespace MELVIMEX.Statistics.View
             xfDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             xfDataGridView.ModelName = "CW_GatheringDtlStatisticsView";
             xfDataGridView.ModoleDGName = "xfdgCW_GatheringDtl";
-            xfDataGridView.StatisticsTypeName = _StatisticsType;
-            xfDataGridView.SetDGColumnsStyleStatistics(xfDataGridView.ModelName, xfDataGridView.ModoleDGName, _StatisticsType);
+            xfDataGridView.StatisticsTypeName = xfComboBoxStatisticsType.Text;
+            xfDataGridView.SetDGColumnsStyleStatistics(xfDataGridView.ModelName, xfDataGridView.ModoleDGName, xfComboBoxStatisticsType.Text);
         }
         //过滤
         public override void FilterData(string filter)
