@@ -160,6 +160,7 @@ namespace MELVIMEX.Statistics.View
             this.xfDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             xfDataGridView.ModelName = "CW_GeneralChargeDtlStatisticsView";
             xfDataGridView.ModoleDGName = "xfdgCW_GeneralChargeDtl";
+            _StatisticsType = xfComboBoxStatisticsType.Text;
             xfDataGridView.StatisticsTypeName = _StatisticsType;
             xfDataGridView.SetDGColumnsStyleStatistics(xfDataGridView.ModelName, xfDataGridView.ModoleDGName, _StatisticsType);
         }
