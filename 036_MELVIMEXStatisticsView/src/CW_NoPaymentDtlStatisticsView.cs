@@ -615,9 +615,9 @@ namespace MELVIMEX.Statistics.View
                 else if (tempType == "")
                     return;
 
-                // Permission is checked against this view's FunctionName, which Init sets to
-                // "CK_StorageInBillList", not against the form being opened.
-                DataRow[] row = SysParameter.UserRightFunction.Select(string.Format("FunctionID='{0}'", FunctionName));
+                // Permission is checked against the form being opened or, as EditBaseForm.HasRight
+                // does, its list: the rights editor grants the lists, not the hidden edit forms.
+                DataRow[] row = SysParameter.UserRightFunction.Select(string.Format("FunctionID='{0}' or FunctionID='{1}'", tempFormName, tempFormName.Replace("View", "List")));
                 if (row == null || row.Length <= 0)
                 {
                     MessageBox.Show("你没有权限打开此模块功能，请联系管理员", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
