@@ -122,6 +122,7 @@ namespace MELVIMEX.Statistics.View
             xfDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             xfDataGridView.ModelName = "CW_OtherChargeDtlStatisticsView";
             xfDataGridView.ModoleDGName = "xfdgCW_OtherChargeDtl";
+            _StatisticsType = xfComboBoxStatisticsType.Text;
             xfDataGridView.StatisticsTypeName = _StatisticsType;
             // The grid style is looked up by model name, grid name and the current statistics
             // type. The three properties above must be set first.
