@@ -169,8 +169,8 @@ namespace MELVIMEX.Statistics.View
             this.xfDataGridView.ModoleDGName = "xfdgCW_PaymentDtl";
             // The grid style set is selected by statistics type, so each grouping gets its own
             // column layout.
-            this.xfDataGridView.StatisticsTypeName = _StatisticsType;
-            this.xfDataGridView.SetDGColumnsStyleStatistics(this.xfDataGridView.ModelName, this.xfDataGridView.ModoleDGName, _StatisticsType); 
+            this.xfDataGridView.StatisticsTypeName = xfComboBoxStatisticsType.Text;
+            this.xfDataGridView.SetDGColumnsStyleStatistics(this.xfDataGridView.ModelName, this.xfDataGridView.ModoleDGName, xfComboBoxStatisticsType.Text); 
         }
 
 
