@@ -114,13 +114,13 @@ namespace MELVIMEX.Statistics.View
                             if (this.xfTxtBtnInGoodsID.Key != 0)
                             { strWhere = " and  A.InGoodsID= " + this.xfTxtBtnInGoodsID.Key.ToString(); }
                             if (this.xfTxtBoxGoodsName.Text.Trim().Length > 0)
-                            { strWhere = string.Format(" and  B.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''")); }
+                            { strWhere += string.Format(" and  B.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''")); }
                             if (this.xfComBoxTreInGoodsTypeID.Key != 0 && this.xfComBoxTreInGoodsTypeID.Text.Trim().Length > 0)
-                            { strWhere = " and  B.InGoodsTypeID= " + this.xfComBoxTreInGoodsTypeID.Key.ToString(); }
+                            { strWhere += " and  B.InGoodsTypeID= " + this.xfComBoxTreInGoodsTypeID.Key.ToString(); }
                             if (this.xfTxtBtnInMPSID.Key != 0)
-                            { strWhere = " and  A.InMPSID= " + this.xfTxtBtnInMPSID.Key.ToString(); }
+                            { strWhere += " and  A.InMPSID= " + this.xfTxtBtnInMPSID.Key.ToString(); }
                             if (this.xfTxtBtnInFactoryCompanyID.Key != 0)
-                            { strWhere = " and  A.InFactoryCompanyID= " + this.xfTxtBtnInFactoryCompanyID.Key.ToString(); }
+                            { strWhere += " and  A.InFactoryCompanyID= " + this.xfTxtBtnInFactoryCompanyID.Key.ToString(); }
                             if (this.xfChbIsWithTime.Checked == true)
                             {
                                 // Both dates are written as yyyyMMdd, whatever the culture,
@@ -151,13 +151,13 @@ namespace MELVIMEX.Statistics.View
                             if (this.xfTxtBtnInGoodsID.Key != 0)
                             { strWhere = " and  A.InGoodsID= " + this.xfTxtBtnInGoodsID.Key.ToString(); }
                             if (this.xfTxtBoxGoodsName.Text.Trim().Length > 0)
-                            { strWhere = string.Format(" and  B.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''")); }
+                            { strWhere += string.Format(" and  B.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''")); }
                             if (this.xfComBoxTreInGoodsTypeID.Key != 0 && this.xfComBoxTreInGoodsTypeID.Text.Trim().Length > 0)
-                            { strWhere = " and  B.InGoodsTypeID= " + this.xfComBoxTreInGoodsTypeID.Key.ToString(); }
+                            { strWhere += " and  B.InGoodsTypeID= " + this.xfComBoxTreInGoodsTypeID.Key.ToString(); }
                             if (this.xfTxtBtnInMPSID.Key != 0)
-                            { strWhere = " and  A.InMPSID= " + this.xfTxtBtnInMPSID.Key.ToString(); }
+                            { strWhere += " and  A.InMPSID= " + this.xfTxtBtnInMPSID.Key.ToString(); }
                             if (this.xfTxtBtnInFactoryCompanyID.Key != 0)
-                            { strWhere = " and  A.InFactoryCompanyID= " + this.xfTxtBtnInFactoryCompanyID.Key.ToString(); }
+                            { strWhere += " and  A.InFactoryCompanyID= " + this.xfTxtBtnInFactoryCompanyID.Key.ToString(); }
                             if (this.xfChbIsWithTime.Checked == true)
                             {
                                 strWhere = strWhere + (string.Format(" and dbo.FormatDate(A.ExtendWorkDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)));
@@ -178,13 +178,13 @@ namespace MELVIMEX.Statistics.View
                             if (this.xfTxtBtnInGoodsID.Key != 0)
                             { strWhere = " and  A.InGoodsID= " + this.xfTxtBtnInGoodsID.Key.ToString(); }
                             if (this.xfTxtBoxGoodsName.Text.Trim().Length > 0)
-                            { strWhere = string.Format(" and  B.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''")); }
+                            { strWhere += string.Format(" and  B.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''")); }
                             if (this.xfComBoxTreInGoodsTypeID.Key != 0 && this.xfComBoxTreInGoodsTypeID.Text.Trim().Length > 0)
-                            { strWhere = " and  B.InGoodsTypeID= " + this.xfComBoxTreInGoodsTypeID.Key.ToString(); }
+                            { strWhere += " and  B.InGoodsTypeID= " + this.xfComBoxTreInGoodsTypeID.Key.ToString(); }
                             if (this.xfTxtBtnInMPSID.Key != 0)
-                            { strWhere = " and  A.InMPSID= " + this.xfTxtBtnInMPSID.Key.ToString(); }
+                            { strWhere += " and  A.InMPSID= " + this.xfTxtBtnInMPSID.Key.ToString(); }
                             if (this.xfTxtBtnInFactoryCompanyID.Key != 0)
-                            { strWhere = " and  A.InFactoryCompanyID= " + this.xfTxtBtnInFactoryCompanyID.Key.ToString(); }
+                            { strWhere += " and  A.InFactoryCompanyID= " + this.xfTxtBtnInFactoryCompanyID.Key.ToString(); }
                             if (this.xfChbIsWithTime.Checked == true)
                             {
                                 strWhere = strWhere + (string.Format(" and dbo.FormatDate(A.ExtendWorkDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicStartDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDatTimPicEndTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)));
