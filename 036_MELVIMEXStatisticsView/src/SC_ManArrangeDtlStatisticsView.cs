@@ -126,7 +126,7 @@ namespace MELVIMEX.Statistics.View
             xfDataGridView.ModelName = "SC_ManArrangeDtlStatisticsView";
             xfDataGridView.ModoleDGName = "xfdgSC_ManArrangeDtl";
             // The grid keeps the type held in _StatisticsType, which is set by the StatisticsType
-            // setter or its default.
+            // setter, its default, or the combo text when the filter runs.
             xfDataGridView.StatisticsTypeName = _StatisticsType;
             // Column styles are looked up by model name, grid name and statistics type. They are
             // applied after ListDataSource is set so the styles find the loaded columns.
@@ -150,6 +150,7 @@ namespace MELVIMEX.Statistics.View
             // the three labels falls to the default branch and loads nothing.
             if (string.IsNullOrEmpty(this.xfComboBoxStatisticsType.SelectedText))
             {
+                _StatisticsType = this.xfComboBoxStatisticsType.Text;
                 switch (this.xfComboBoxStatisticsType.Text)
                 {
                     case "按生产线统计":
