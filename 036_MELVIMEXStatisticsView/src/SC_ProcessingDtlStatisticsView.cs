@@ -93,8 +93,8 @@ namespace MELVIMEX.Statistics.View
             this.xfDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             this.xfDataGridView.ModelName = "SC_ProcessingDtlStatisticsView";
             this.xfDataGridView.ModoleDGName = "xfdgSC_ProcessingDtl";
-            this.xfDataGridView.StatisticsTypeName = this._StatisticsType;
-            this.xfDataGridView.SetDGColumnsStyleStatistics(xfDataGridView.ModelName, xfDataGridView.ModoleDGName, _StatisticsType);
+            this.xfDataGridView.StatisticsTypeName = this.xfComboBoxStatisticsType.Text;
+            this.xfDataGridView.SetDGColumnsStyleStatistics(xfDataGridView.ModelName, xfDataGridView.ModoleDGName, this.xfComboBoxStatisticsType.Text);
             this.xfDataGridView.Columns["加工数量"].DefaultCellStyle.Format = string.Format("N{0}", SysParameter.FormatNumber);
             this.xfDataGridView.Columns["完工数量"].DefaultCellStyle.Format = string.Format("N{0}", SysParameter.FormatNumber);
         }
