@@ -5,6 +5,7 @@ using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
 
 using System.Data.SqlServerCe;
+using System.Globalization;
 
 
 namespace MELVIMEX.SystemSet.Logic
@@ -97,7 +98,7 @@ namespace MELVIMEX.SystemSet.Logic
                                     DataColumn dc = (DataColumn)column;
                                     if (dc.DataType.Name.StartsWith("Int") || dc.DataType.Name.StartsWith("Decimal"))
                                     {
-                                        sql = sql + dc.ColumnName + "=" + QConvert.ToInt32(row[dc.ColumnName]) + ",";
+                                        sql = sql + dc.ColumnName + "=" + ToSqlNumber(row[dc.ColumnName], dc) + ",";
                                     }
                                     else if (dc.ColumnName.Equals("IsGift"))
                                     {
@@ -122,7 +123,7 @@ namespace MELVIMEX.SystemSet.Logic
                                 {
                                     DataColumn dc = (DataColumn)column;
                                     if (dc.DataType.Name.StartsWith("Int") || dc.DataType.Name.StartsWith("Decimal"))
-                                        sql = sql + QConvert.ToInt32(row[dc.ColumnName]) + ",";
+                                        sql = sql + ToSqlNumber(row[dc.ColumnName], dc) + ",";
                                     else
                                         sql = sql + "'" + QConvert.ToString(row[dc.ColumnName]).Replace("'", "''") + "',";
 
@@ -149,6 +150,13 @@ namespace MELVIMEX.SystemSet.Logic
                 }
             }
 
+        }
+
+        private static string ToSqlNumber(object value, DataColumn dc)
+        {
+            if (!dc.DataType.Name.StartsWith("Decimal")) return QConvert.ToInt32(value).ToString();
+            if (value == null || value == DBNull.Value) return "0";
+            return Convert.ToDecimal(value).ToString(CultureInfo.InvariantCulture);
         }
 
         public static void GetKeyField(string tableName, ref string keyField)
