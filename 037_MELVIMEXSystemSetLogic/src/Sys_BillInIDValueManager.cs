@@ -108,6 +108,7 @@ namespace MELVIMEX.SystemSet.Logic
 			catch(Exception)
 			{
 				da.Rollback();
+				throw;
 			}
 			return inBillIDValue;
 		}
