@@ -129,7 +129,7 @@ namespace MELVIMEX.SystemSet.Logic
       }
       DataRow dr = dsSys_BillShare.Tables[TABLENAME].NewRow();
 			// The new ID comes from IDCreator, not from the per-table counter.
-			dr["InBillShareID"]=new IDCreator().GetIdentity();
+			dr["BillShareID"]=new IDCreator().GetIdentity();
 			dr["DoBillUser"]					= UserInfo.InUserID;	
 			dr["DoBillDate"]					= DateTime.Now.ToString(SysParameter.DateFormat);
 			
@@ -231,7 +231,7 @@ namespace MELVIMEX.SystemSet.Logic
 			string insertStr="Insert into Sys_BillShare (BillShareID,FunctionID, "+
 				"TableName,KeyColumnName,KeyColumnValue,OutColumnValue,DoBillUser,ShareToUser,DoBillDate,ShareFromUser)   "+
 				"Values('{0}','{1}','{2}','{3}',{4},'{5}',{6},{7},'{8}',{9}) ";
-			string sql=string.Format(insertStr,id,EscapeSql(functionID),EscapeSql(tableName),EscapeSql(keyColumnName),keyColumnValue,outColumnValue.Replace("'","''"),UserInfo.InUserID,shareUser,DateTime.Now,UserInfo.InUserID);
+			string sql=string.Format(insertStr,id,EscapeSql(functionID),EscapeSql(tableName),EscapeSql(keyColumnName),keyColumnValue,outColumnValue.Replace("'","''"),UserInfo.InUserID,shareUser,DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss",System.Globalization.CultureInfo.InvariantCulture),UserInfo.InUserID);
 			return this.DataAccess.ExecuteSql(sql);
 		}
 		
