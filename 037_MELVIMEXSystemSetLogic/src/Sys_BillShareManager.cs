@@ -100,10 +100,9 @@ namespace MELVIMEX.SystemSet.Logic
         public static DataTable LoadData(string condition)
         {
             IDataAccess m_DataAccess = DALFactory.GetDataAccess();
-            // This overload passes UserInfo.UserID and three arguments, while the overload below
-            // passes the company, the internal user ID, the condition and the cross-company ID;
-            // the two argument lists differ in both shape and user field.
-            return m_DataAccess.GetDataTableByProc("pro_Sys_BillShare", new object[] { UserInfo.UserID, condition, "" });
+            // This overload passes the company, the internal user ID, the condition and the current
+            // company as cross-company ID, in the same order as the overload below.
+            return m_DataAccess.GetDataTableByProc("pro_Sys_BillShare", new object[] { UserInfo.InCompanyID, UserInfo.InUserID, condition, UserInfo.InCompanyID });
           
         }
 
