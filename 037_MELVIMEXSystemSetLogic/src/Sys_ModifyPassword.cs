@@ -73,8 +73,8 @@ namespace MELVIMEX.SystemSet.Logic
         public override int DeleteByInObjectID(int inObjectIDValue)
         {
             int iresult = 0;
-            base.DeleteByInObjectID(DELETE_BY_INBillID, inObjectIDValue);
-            // This overload always returns 0, whatever the delete affected.
+            iresult = base.DeleteByInObjectID(DELETE_BY_INBillID, inObjectIDValue);
+            // This overload returns the count the delete affected.
             return iresult;
         }
         #endregion
