@@ -144,11 +144,12 @@ namespace MELVIMEX.SystemSet.Logic
                 //增加时系统自动赋主表的主键值      
                 if (this.LowerLever["Sys_RightGroupDtl"].Record.GetChanges(DataRowState.Added) != null)
                 {
-                    // Every row is visited once any row was added, but only rows whose SysNo or
-                    // key is null, empty or 0 get filled, so rows that already have values keep
-                    // them.
+                    // Every row except deleted ones is visited once any row was added, but only
+                    // rows whose SysNo or key is null, empty or 0 get filled, so rows that already
+                    // have values keep them.
                     foreach (DataRow dr in this.LowerLever["Sys_RightGroupDtl"].Record.Rows)
                     {
+                        if (dr.RowState == DataRowState.Deleted) continue;
                         if (dr["SysNo"] == System.DBNull.Value || QConvert.ToInt32(dr["SysNo"]) == 0) dr["SysNo"] = this.GetBillSysNoValue("Sys_RightGroupDtl");
                         if (dr["InRightGroupID"] == System.DBNull.Value || QConvert.ToString(dr["InRightGroupID"]).Equals("") || QConvert.ToString(dr["InRightGroupID"]).Equals("0"))
                         {
@@ -169,6 +170,7 @@ namespace MELVIMEX.SystemSet.Logic
                 {
                     foreach (DataRow dr in this.LowerLever["Sys_RightGroupDtl1"].Record.Rows)
                     {
+                        if (dr.RowState == DataRowState.Deleted) continue;
                         if (dr["SysNo"] == System.DBNull.Value || QConvert.ToInt32(dr["SysNo"]) == 0) dr["SysNo"] = this.GetBillSysNoValue("Sys_RightGroupDtl1");
                         if (dr["InRightGroupID"] == System.DBNull.Value || QConvert.ToString(dr["InRightGroupID"]).Equals("") || QConvert.ToString(dr["InRightGroupID"]).Equals("0"))
                         {
