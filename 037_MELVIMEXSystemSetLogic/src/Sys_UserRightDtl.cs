@@ -50,7 +50,7 @@ namespace MELVIMEX.SystemSet.Logic
 		/// <summary>
 		/// 根据业务单号查询业务数据的SQL
 		/// </summary>
-		public const string SELECT_BY_INBillID="select Sys_UserRightDtl.* from Sys_UserRightDtl  inner join Sys_UserRight on Sys_UserRightDtl.InUserID = Sys_UserRight.InUserRightID where  Sys_UserRight.InUserRightID = @InUserRightID and (Sys_UserRightDtl.Dr=0 or Sys_UserRightDtl.Dr is null)";
+		public const string SELECT_BY_INBillID="select Sys_UserRightDtl.* from Sys_UserRightDtl  inner join Sys_UserRight on Sys_UserRightDtl.InUserRightID = Sys_UserRight.InUserRightID where  Sys_UserRight.InUserRightID = @InUserRightID and (Sys_UserRightDtl.Dr=0 or Sys_UserRightDtl.Dr is null)";
 
 
 		/// <summary>
