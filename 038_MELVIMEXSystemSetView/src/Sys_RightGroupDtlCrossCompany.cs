@@ -180,9 +180,9 @@ namespace MELVIMEX.SystemSet.View
             //当前公司用户自己当前的企业本来默认是有权限的，是不需要在这里显示的，所以如果有这个企业则移除
             if (dtBase_Company != null && dtBase_Company.Rows.Count > 0)
             {
-                // The row whose InCompanyID equals UserInfo.InUserID is removed. Only the first
+                // The row whose InCompanyID equals UserInfo.InCompanyID is removed. Only the first
                 // match is removed.
-                DataRow[] drBase_Company = dtBase_Company.Select(string.Format("InCompanyID={0}", UserInfo.InUserID));
+                DataRow[] drBase_Company = dtBase_Company.Select(string.Format("InCompanyID={0}", UserInfo.InCompanyID));
                 if (drBase_Company != null && drBase_Company.Length > 0)
                     dtBase_Company.Rows.Remove(drBase_Company[0]);
             }
