@@ -101,7 +101,7 @@ namespace MELVIMEX.SystemSet.View.View
             {
 
                 MessageBox.Show(ex.Message);
-                throw;
+                this.xfBtnExcute.Enabled = true;
             }
         }
 
@@ -144,7 +144,7 @@ namespace MELVIMEX.SystemSet.View.View
             {
 
                 MessageBox.Show(ex.Message);
-                throw;
+                this.xfBtnSelect.Enabled = true;
             }
         }
 
@@ -493,6 +493,7 @@ namespace MELVIMEX.SystemSet.View.View
                 catch (Exception ex)
                 {
 
+                    this.Cursor = Cursors.Default;
                     MessageBox.Show(ex.Message);
                 }
             }
@@ -586,8 +587,7 @@ namespace MELVIMEX.SystemSet.View.View
                     sr.Close();
                     fs.Close();
                     lineResult = 0;
-                    MessageBox.Show(ex.Message);
-                    return lineResult;
+                    throw;
                 }
             }
 
