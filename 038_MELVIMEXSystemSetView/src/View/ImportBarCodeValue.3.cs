@@ -65,8 +65,7 @@ namespace MELVIMEX.SystemSet.View.View
                         {
                             DataRow drItemc = dtItemCloumn.NewRow();
                             // A segment line with fewer than six fields throws here. The catch
-                            // below then ends the read and leaves the rows added so far in the
-                            // tables.
+                            // below then ends the read, empties the tables and reports the error.
                             string[] encArrItem = encString.Split(',');
                             drItemc[0] = encArrItem[0];
                             if (encArrItem[0].Equals("流水码"))
@@ -142,8 +141,12 @@ namespace MELVIMEX.SystemSet.View.View
                 }
 
             }
-            catch (Exception )
+            catch (Exception ex)
             {
+                dtItemCloumn.Rows.Clear();
+                dtProBarItem.Rows.Clear();
+                dtProBar.Rows.Clear();
+                MsgBox.ShowMsgOK("读取文件失败：" + ex.Message);
             }
         }
 
@@ -287,7 +290,7 @@ namespace MELVIMEX.SystemSet.View.View
                 DataRow[] rightRows;
                 // Filtering by bill applies only when real bill numbers are listed and the
                 // placeholder is not chosen. Otherwise every row in dtBarCode is imported.
-                if (xfCmbBoxInBillID.Items.Count >1 && QConvert.ToString(xfCmbBoxInBillID.SelectedText)!="--请选择单号--")
+                if (xfCmbBoxInBillID.Items.Count >1 && QConvert.ToString(xfCmbBoxInBillID.Text)!="--请选择单号--")
                 {
                     rightRows = dtOldProBarImport.Select(string.Format(" CQQBillID='{0}' ", xfCmbBoxInBillID.SelectedValue));
                 }
