@@ -107,6 +107,13 @@ namespace MELVIMEX.SystemSet.View.View
             this.xfdgImportData.CellLeave += new DataGridViewCellEventHandler(xfdgImportData_CellLeave);
             this.xfdgImportData.CellClick += new DataGridViewCellEventHandler(xfdgImportData_CellClick);
             this.xfdgImportData.CellFormatting += new DataGridViewCellFormattingEventHandler(xfdgImportData_CellFormatting);
+            this.xfdgImportData.CellParsing += new DataGridViewCellParsingEventHandler(xfdgImportData_CellParsing);
+        }
+
+        private void xfdgImportData_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex != this.xfdgImportData.Columns["默认值"].Index) return;
+            this.xfdgImportData.Rows[e.RowIndex].Cells["默认值ID"].Value = DBNull.Value;
         }
 
         private void comboxSourceColumn_SelectedIndexChanged(object sender, EventArgs e)
@@ -389,7 +396,7 @@ namespace MELVIMEX.SystemSet.View.View
             // An empty or null selection leaves the row unchanged.
             if (rowCopy == null || rowCopy.Length <= 0) return;
             // The lookup handlers write the selected ID into hidden 默认值ID and its name into the
-            // visible cell. The import reads the ID, not the name.
+            // visible cell. The import reads the ID when one is set, otherwise the typed text.
             this.xfdgImportData.CurrentRow.Cells["默认值ID"].Value = rowCopy[0]["InCliClassID"].ToString();
             this.xfdgImportData.CurrentCell.Value = rowCopy[0]["CliClassName"].ToString();
         }
@@ -486,9 +493,9 @@ namespace MELVIMEX.SystemSet.View.View
                         // fall through to their own branches.
                         if (!r["默认值"].ToString().Equals("") && !r["主键"].ToString().Equals("1"))
                         {
-                            // The hidden 默认值ID is stored, not the visible 默认值 text. A default
-                            // typed by hand without using a lookup dialog leaves 默认值ID unchanged.
-                            drImport[clumName] = r["默认值ID"].ToString();
+                            // The hidden 默认值ID is stored when set, otherwise the visible 默认值
+                            // text. A default typed by hand clears 默认值ID.
+                            drImport[clumName] = r["默认值ID"].ToString().Equals("") ? r["默认值"].ToString() : r["默认值ID"].ToString();
                         }
                         else if (r["主键"].ToString().Equals("1"))
                         {
