@@ -175,9 +175,10 @@ namespace MELVIMEX.SystemSet.View.View
             if (modelName.EndsWith("List")) modelName = modelName.Substring(0, modelName.Length - 4) + "View";
             this.Cursor = Cursors.WaitCursor;
             BaseForm aa = Function.GetInstance.OpenFunctionEditBase(modelName, intKeyFieldValue);
-            // The opened form must be an EditStardardForm; any other type makes frm null and the
-            // next line throws.
+            // OpenFunctionEditBase has already opened the bill on an edit form; a form of another
+            // type than EditStardardForm is only shown.
             EditStardardForm frm = aa as EditStardardForm;
+            if (frm == null) { aa.Show(); this.Cursor = Cursors.Default; return; }
             frm.OperationType = "OPEN";
             frm.OpenCurrentBill(intKeyFieldValue);
             frm.Show();
