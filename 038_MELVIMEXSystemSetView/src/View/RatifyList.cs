@@ -212,6 +212,7 @@ namespace MELVIMEX.SystemSet.View.View
             if (e.Node.Parent == null)
             {
                 BillList.Filter = "1=1";
+                FilterCondition = " ";
             }
             else if (e.Node.IsSelected && e.Node.Tag == null)
             {
