@@ -259,9 +259,10 @@ namespace MELVIMEX.SystemSet.View.View
                 catch (Exception ex)
                 {
 
-                    // Failures here are written to the console only, so the log entry and the exit
-                    // are skipped and the form stays open.
+                    // Failures here are written to the console and shown to the user, so the log
+                    // entry and the exit are skipped and the form stays open.
                     Console.WriteLine(ex.Message);
+                    MessageBox.Show("初始化数据失败：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
 
