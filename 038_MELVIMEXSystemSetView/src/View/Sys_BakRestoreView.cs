@@ -49,8 +49,8 @@ namespace MELVIMEX.SystemSet.View.View
         private void FrmDatabaseBuckupRestore_Load(object sender, EventArgs e)
         {
             xfPanAutoBakUp.ReadAble(true);
-            LoadSystemSetXML();
             SetDataBaseAccount();
+            LoadSystemSetXML();
             if (_MSDBOperation == null)
             { _MSDBOperation = new MELVIMEX.DataBaseAccess.MSDBOperation(); }
             xflblSID.Text = "SQLAgent$XB"+MELVIMEX.SolveZa.SysParameter.SID;
@@ -81,7 +81,9 @@ namespace MELVIMEX.SystemSet.View.View
             this.xfTxtBoxPath.Text = autoBakUpDataBase.HandBakSavePath;//备份账套信息保存路径
             if (!MELVIMEX.SolveZa.QConvert.ToString(autoBakUpDataBase.HandBakDataBaseName).Equals(""))
                 autoBakUpDataBase.HandBakDataBaseName = MELVIMEX.SolveZa.EncryptDecrypt.Decrypt(autoBakUpDataBase.HandBakDataBaseName);
-            this.cmbDataBase.SelectedValue = autoBakUpDataBase.HandBakDataBaseName;//手动备份账套
+            // A setting never saved keeps the combo's own default; Mono throws on a null SelectedValue.
+            if (!MELVIMEX.SolveZa.QConvert.ToString(autoBakUpDataBase.HandBakDataBaseName).Equals(""))
+                this.cmbDataBase.SelectedValue = autoBakUpDataBase.HandBakDataBaseName;//手动备份账套
             if (!MELVIMEX.SolveZa.QConvert.ToString(autoBakUpDataBase.HandBakSaveDataBaseName).Equals(""))
                 autoBakUpDataBase.HandBakSaveDataBaseName = MELVIMEX.SolveZa.EncryptDecrypt.Decrypt(autoBakUpDataBase.HandBakSaveDataBaseName);
             this.xfTxtBoxName.Text = "XBDB" + MELVIMEX.SolveZa.SysParameter.SID + DateTime.Now.ToString("yyyyMMddmmhhss");
@@ -99,7 +101,8 @@ namespace MELVIMEX.SystemSet.View.View
             this.xfTxtBoxAuto.Text = autoBakUpDataBase.AutoBakDataBaseName;//源账套
             if (!MELVIMEX.SolveZa.QConvert.ToString(autoBakUpDataBase.AutoBakSavePath).Equals(""))
                 autoBakUpDataBase.AutoBakSavePath = MELVIMEX.SolveZa.EncryptDecrypt.Decrypt(autoBakUpDataBase.AutoBakSavePath);
-            this.xfComBoxDataBase.SelectedValue = autoBakUpDataBase.AutoBakSavePath;//备份路径
+            if (!MELVIMEX.SolveZa.QConvert.ToString(autoBakUpDataBase.AutoBakSavePath).Equals(""))
+                this.xfComBoxDataBase.SelectedValue = autoBakUpDataBase.AutoBakSavePath;//备份路径
             if (!MELVIMEX.SolveZa.QConvert.ToString(autoBakUpDataBase.DayTime).Equals(""))
                 autoBakUpDataBase.DayTime = autoBakUpDataBase.DayTime;
             this.xfComBoxTime.Text = autoBakUpDataBase.DayTime.ToString();//备份时间点
@@ -109,7 +112,8 @@ namespace MELVIMEX.SystemSet.View.View
             this.xfTxtBoxPoision.Text = autoBakUpDataBase.ReStoreSourePath;//数据源路径
             if (!MELVIMEX.SolveZa.QConvert.ToString(autoBakUpDataBase.ReStoreDataBaseName).Equals(""))
                 autoBakUpDataBase.ReStoreDataBaseName = MELVIMEX.SolveZa.EncryptDecrypt.Decrypt(autoBakUpDataBase.ReStoreDataBaseName);
-            this.xfComBoxReStoreDataBaseName.SelectedValue = autoBakUpDataBase.ReStoreDataBaseName;//选择账套
+            if (!MELVIMEX.SolveZa.QConvert.ToString(autoBakUpDataBase.ReStoreDataBaseName).Equals(""))
+                this.xfComBoxReStoreDataBaseName.SelectedValue = autoBakUpDataBase.ReStoreDataBaseName;//选择账套
         }
 
         /// <summary>
@@ -152,13 +156,14 @@ namespace MELVIMEX.SystemSet.View.View
             cmbDataBase.DisplayMember = "DataBaseCaption";
 
             //设置自动备份账套
-            this.xfComBoxDataBase.DataSource = MELVIMEX.SolveZa.SysParameter.DtDataBaseAccount;
+            // Each combo gets a view of its own, so choosing in one does not move the others.
+            this.xfComBoxDataBase.DataSource = new DataView(MELVIMEX.SolveZa.SysParameter.DtDataBaseAccount);
             this.xfComBoxDataBase.ValueMember = "DataBaseName";
             this.xfComBoxDataBase.DisplayMember = "DataBaseCaption";
             this.xfComBoxDataBase.Text = MELVIMEX.SolveZa.SysParameter.DataBaseName;
 
             //账套还原
-            this.xfComBoxReStoreDataBaseName.DataSource = MELVIMEX.SolveZa.SysParameter.DtDataBaseAccount;
+            this.xfComBoxReStoreDataBaseName.DataSource = new DataView(MELVIMEX.SolveZa.SysParameter.DtDataBaseAccount);
             this.xfComBoxReStoreDataBaseName.ValueMember = "DataBaseName";
             xfComBoxReStoreDataBaseName.DisplayMember = "DataBaseCaption";
         }
@@ -415,7 +420,7 @@ namespace MELVIMEX.SystemSet.View.View
                         }
                         else
                         {
-                            sqlString = string.Format(@"use msdb EXEC sp_update_jobschedule @job_name = '{0}_bakdata', @name = 'BakData{0}', @active_start_time = {1} ", SqlString(dataBaseName), strTime);
+                            sqlString = string.Format(@"use msdb EXEC sp_update_job @job_name = '{0}_bakdata', @enabled = 1 EXEC sp_update_jobschedule @job_name = '{0}_bakdata', @name = 'BakData{0}', @active_start_time = {1} ", SqlString(dataBaseName), strTime);
                             if (sqlString != null && sqlString.ToString().Length > 0) _MSDBOperation.Execute(sqlString.ToString());
 
                             sqlString = string.Format(@"USE msdb EXEC sp_update_jobstep @job_name = '{0}_bakdata', @step_id = 1, @step_name = 'bakdata', @subsystem = 'TSQL', @command = 'EXEC BakUpDataBase {1}{2}{3},{4}{0}{5}', @database_name='msdb' ", SqlString(dataBaseName), "\"", SqlString(saveDataPath), "\"", "\"", "\"");
