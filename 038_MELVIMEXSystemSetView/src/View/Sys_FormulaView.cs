@@ -291,7 +291,7 @@ namespace MELVIMEX.SystemSet.View.View
                 }
                 else if (operation.Equals("UPDATE"))
                 {
-                    judgeNum = _Sys_FormulaManager.UpdateFormula(formulaUser, formulaStrSys, 0);
+                    judgeNum = _Sys_FormulaManager.UpdateFormula(formulaUser, formulaStrSys, sysNO);
                     MELVIMEX.SystemSet.Logic.Sys_LogManager.InsertSys_Log(this.Text, "修改", "", "成功");
                 }
 
