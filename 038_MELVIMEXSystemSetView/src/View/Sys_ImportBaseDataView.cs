@@ -1173,6 +1173,8 @@ namespace MELVIMEX.SystemSet.View.View
                                                 else
                                                     _rowHead[_targetColumnName] = 0;
                                             }
+                                            else if (rowSource[_dataSourceColumnName].ToString().Trim().Equals("") && dsImportBaseData.Tables[0].Columns[_targetColumnName].DataType != typeof(string))
+                                                _rowHead[_targetColumnName] = DBNull.Value;
                                             else
                                                 _rowHead[_targetColumnName] = rowSource[_dataSourceColumnName].ToString().Trim();
                                         }
@@ -1219,6 +1221,8 @@ namespace MELVIMEX.SystemSet.View.View
                             {
                                 _rowDate[_targetColumnName] = _inID;
                             }
+                            else if ((_columnRow["类型"].ToString().ToLower().Equals("smallint") || _columnRow["类型"].ToString().ToLower().Equals("int") || _columnRow["类型"].ToString().ToLower().Equals("numeric") || _columnRow["类型"].ToString().ToLower().Equals("decimal")) && rowSource[_dataSourceColumnName].ToString().Trim().Equals(""))
+                                _rowDate[_targetColumnName] = 0;
                             else
                                 _rowDate[_targetColumnName] = rowSource[_dataSourceColumnName].ToString().Trim();
                         }
@@ -1448,6 +1452,7 @@ namespace MELVIMEX.SystemSet.View.View
                 {
                     // One unknown product aborts the whole import. No head or detail rows are
                     // saved.
+                    dsBom.RejectChanges();
                     MsgBox.ShowMsgOK("请先导入货品资料，再导入BOM信息！");
                     return;
                 }
