@@ -67,14 +67,15 @@ namespace MELVIMEX.SystemSet.View.View
         private void LoadData()
         {
             this.dsList.Tables[0].Clear();
-            if (FilterCondition.Length > 0)
+            string condition = FilterCondition;
+            if (condition.Length > 0)
             {
-                if (FilterCondition.Contains("dbo.FormatDate(Sys_Log.DoBillDate)"))
-                    FilterCondition = " and " + FilterCondition;
+                if (condition.Contains("dbo.FormatDate(Sys_Log.DoBillDate)"))
+                    condition = " and " + condition;
                 else
-                    FilterCondition = FilterCondition;
+                    condition = FilterCondition;
             }
-            MELVIMEX.SystemSet.Logic.Sys_LogManager.LoadData(FilterCondition + GetFilter(), dsList,InCossCompanyID);
+            MELVIMEX.SystemSet.Logic.Sys_LogManager.LoadData(condition + GetFilter(), dsList,InCossCompanyID);
             ListDataSource = this.dsList.Tables[0];
         }
         public override void InitForm()
