@@ -123,7 +123,8 @@ namespace MELVIMEX.SystemSet.View.View
                 {
                     // The session copy is updated only after the save succeeds, so a failed save
                     // keeps the old password valid for the check on line 74.
-                    UserInfo.Password = QConvert.ToString(xfTxtBoxOkNewPassword.Text);
+                    if (_InUserID == UserInfo.InUserID)
+                        UserInfo.Password = QConvert.ToString(xfTxtBoxOkNewPassword.Text);
                     MsgBox.ShowMsgOKInformation("修改密码成功！");
                     Sys_LogManager.InsertSys_Log(this.Text, "修改密码", "", "成功");
                     this.Close();
