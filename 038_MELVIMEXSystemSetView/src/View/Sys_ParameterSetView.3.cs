@@ -266,7 +266,7 @@ namespace MELVIMEX.SystemSet.View.View
             xfNumUpDownBeforeFABorrowDay.Enabled = _UserSystemSet.IsBeforeFABorrow;
             xfNumUpDownBeforeFABorrowDay.Value = _UserSystemSet.BeforeFABorrowDay.Equals("") ? 5 : _UserSystemSet.BeforeFABorrowDay;
             xfChekBoxIsBeforeFAUse.Checked = _UserSystemSet.IsBeforeFAUse;
-            xfChekBoxIsBeforeFAUse.Enabled = _UserSystemSet.IsBeforeFAUse;
+            xfNumUpDownBeforeFAUseDay.Enabled = _UserSystemSet.IsBeforeFAUse;
             xfNumUpDownBeforeFAUseDay.Value = _UserSystemSet.BeforeFAUseDay.Equals("") ? 5 : _UserSystemSet.BeforeFAUseDay;
             //待审核单据
             xfCheBoxIsTipRatifyBill.Enabled = _UserSystemSet.IsTipRatifyBill;
