@@ -828,7 +828,7 @@ namespace MELVIMEX.SystemSet.View.View
                         filter += string.Format("'{0}',", parentrow["FunctionID"].ToString());
                     }
                     filter = QConvert.RemoveEndWithString(filter);
-                    DataRow[] sybrows = dtSys_RightGroupDtl.Select(string.Format("FunctionID in({0})",filter));
+                    DataRow[] sybrows = filter.Length == 0 ? new DataRow[0] : dtSys_RightGroupDtl.Select(string.Format("FunctionID in({0})",filter));
                     foreach (DataRow sybrow in sybrows)
                     {
                         if (QConvert.ToBoolean(sybrow[e.ColumnIndex]))
