@@ -186,7 +186,7 @@ namespace MELVIMEX.SystemSet.View.View
             // 
             this.bsSys_UserRightDtl.DataMember = "Sys_UserRightDtl";
             this.bsSys_UserRightDtl.DataSource = this.dsSys_UserRightDtl;
-            this.bsSys_UserRightDtl.Sort = "Sequence";
+            this.bsSys_UserRightDtl.Sort = "SysNo";
             // 
             // xfPanel2
             // 
