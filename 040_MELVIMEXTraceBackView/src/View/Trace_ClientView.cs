@@ -353,9 +353,13 @@ namespace MELVIMEX.TraceBack.View.View
             // empty record leaves the goods tab unbound to fresh data.
             if (drv != null && !QConvert.ToString(drv["BarCodeValue"]).Equals(""))
             {
-                dtGoods = _Code_OperationOutStorageManager.GetGoodsInfo(QConvert.ToString(drv["BarCodeValue"]));
-                // The goods text boxes bind through bsGoods. Pointing it at the returned table
-                // replaces the designer binding to the dtGoods member of dsTrace_Client.
+                DataTable dtGoodsInfo = _Code_OperationOutStorageManager.GetGoodsInfo(QConvert.ToString(drv["BarCodeValue"]));
+                dtGoods.Clear();
+                // Load, not Merge: the designer's columns are text and the query's PassDays is an
+                // integer, which Merge refuses as a type mismatch; Load converts the values.
+                if (dtGoodsInfo != null) dtGoods.Load(dtGoodsInfo.CreateDataReader());
+                // The goods text boxes bind through bsGoods. Pointing it at dtGoods, which stays
+                // in dsTrace_Client, replaces the designer binding to the dtGoods member.
                 bsGoods.DataSource = dtGoods;
             } 
             // The related tables are refilled whenever a record is current, even when its barcode
