@@ -429,9 +429,13 @@ namespace MELVIMEX.TraceBack.View.View
                 {
                     dtCK_StorageOutBill = this._CK_StorageOutBillManager.StorageOutBillByPurchaseBatch(xfTxtBoxBarCodeValue.Text);
                     xfdgvIsVisible();
-                    // With no issue bill found, the grids are not rebound.
+                    // With no issue bill found, the grids are cleared of the previous results.
                     if (dtCK_StorageOutBill.Rows.Count == 0)
+                    {
+                        this.xfdgvAssemblyOutBill.DataSource = dtCK_StorageOutBill;
+                        this.xfdgvAssemblyOutBillDtl.DataSource = null;
                         return;
+                    }
                     dtCK_StorageOutBillDtl = this._CK_StorageOutBillManager.GetStorageBillDtl(QConvert.ToInt32(dtCK_StorageOutBill.Rows[0]["InStorageOutBillID"]));
 
                     this.xfdgvAssemblyOutBill.DataSource = dtCK_StorageOutBill;
