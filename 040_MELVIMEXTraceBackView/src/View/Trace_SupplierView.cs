@@ -408,10 +408,12 @@ namespace MELVIMEX.TraceBack.View.View {
             base.EndInit();
 
             DataRowView drv = bsTraceManagement.Current as DataRowView;
-            // Goods details are loaded only when the record carries a non-empty barcode. The table
-            // reference is replaced, so bsGoods is rebound to the new table.
+            // Goods details are loaded only when the record carries a non-empty barcode. The rows
+            // are loaded into the existing table, so it stays part of the trace dataset (Load, not
+            // Merge: the designer's PassDays is text, the query's an integer, which Merge refuses).
             if (drv != null && !QConvert.ToString(drv["BarCodeValue"]).Equals("")) {
-                dtGoods = _Code_OperationOutStorageManager.GetGoodsInfo(QConvert.ToString(drv["BarCodeValue"]));
+                dtGoods.Clear();
+                dtGoods.Load(_Code_OperationOutStorageManager.GetGoodsInfo(QConvert.ToString(drv["BarCodeValue"])).CreateDataReader());
                 bsGoods.DataSource = dtGoods;
             }
 
