@@ -116,24 +116,33 @@ namespace MELVIMEX.SolveZa
         /// <param name="Recordset">Recordset</param>
         private static void PostItemsFillRecordset(string Recordset)
         {
-            // Builds the JSON body by string concatenation from the static properties; values are
-            // inserted as they are, so Recordset must already be valid JSON.
+            // Builds the JSON body by string concatenation from the static properties; string values
+            // are escaped, but Recordset is inserted as it is, so it must already be valid JSON.
             _postSubmitter.PostItems.Add("CustData",
-"{\"ProductID\":\"" + ProductID
-+ "\",\"AccountDB\":\"" + AccountDB
-+ "\",\"UserID\":\"" + UserID
-+ "\",\"PassWord\":\"" + PassWord
+"{\"ProductID\":\"" + JsonEscape(ProductID)
++ "\",\"AccountDB\":\"" + JsonEscape(AccountDB)
++ "\",\"UserID\":\"" + JsonEscape(UserID)
++ "\",\"PassWord\":\"" + JsonEscape(PassWord)
 + "\",\"CurrentPage\":" + CurrentPage
 + ",\"ItemsOfPage\":" + ItemsOfPage
                 //Data
 + ",\"Data\":{"
-                + "\"DBServerIP\":\"" + DBServerIP
-                + "\",\"Action\":\"" + Action
+                + "\"DBServerIP\":\"" + JsonEscape(DBServerIP)
+                + "\",\"Action\":\"" + JsonEscape(Action)
                 + "\",\"Sql\":\"\""
                 + ",\"Recordset\":"
                     + "[" + Recordset + "] "
 + "}"
 + "}");
+        }
+
+        /// <summary>
+        /// Escapes backslash and double quote so the value can sit inside a JSON string.
+        /// </summary>
+        private static string JsonEscape(string value)
+        {
+            if (value == null) return "";
+            return value.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
 
         /// <summary>
