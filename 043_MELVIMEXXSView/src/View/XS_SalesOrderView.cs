@@ -1903,8 +1903,9 @@ namespace MELVIMEX.XS.View.View
                         { errStr += (DGRow.Index + 1) + "、"; }
                         // A gift line is never checked against the floor price. For any other line
                         // whose real price is below LowerSalePrice, the line number goes into
-                        // errStr1 whatever NeedComparePrice says, and the user is asked whether to
-                        // go on.
+                        // errStr1 when NeedComparePrice (may go on below the floor) is set, and the
+                        // user is asked whether to go on; otherwise into errStr2, which refuses the
+                        // save.
                         if (!QConvert.ToBoolean(DGRow.Cells["IsGift"].FormattedValue) && QConvert.ToDecimal(DGRow.Cells["RealPrice"].FormattedValue) < QConvert.ToDecimal(DGRow.Cells["LowerSalePrice"].FormattedValue))
                         {
                             if (SysParameter.NeedComparePrice)
@@ -1912,7 +1913,7 @@ namespace MELVIMEX.XS.View.View
                                 errStr1 += (DGRow.Index + 1) + "、";
                             }
                             else
-                            { errStr1 += (DGRow.Index + 1) + "、"; }
+                            { errStr2 += (DGRow.Index + 1) + "、"; }
                         }
                     }
                     i++;
@@ -1936,8 +1937,7 @@ namespace MELVIMEX.XS.View.View
                         return IsExecute;
                     }
                 }
-                // Nothing in this method adds to errStr2, so this block is reached only if
-                // something fills errStr2 before it.
+                // errStr2 holds the lines below the floor price when NeedComparePrice is not set.
                 if (!errStr2.Equals(""))
                 {
                     UI.Win.Common.frmMsgBoxOkCancel msgBox2 = new UI.Win.Common.frmMsgBoxOkCancel("销售实际价小于销售限价", "第" + errStr2 + "行记录的货品销售实际价小于销售限价,不能开单保存！", false);
@@ -2205,9 +2205,11 @@ namespace MELVIMEX.XS.View.View
             dr["BaseQuantity"] = decQuantity;
             dr["Price"] = row["Price"];
             dr["Discount"] = row["Discount"];
-            // AmountMoney here is quantity times the list price with no discount applied, even
-            // though Discount is copied from the source row.
-            dr["AmountMoney"] = quantity * QConvert.ToDecimal(row["Price"]);
+            // AmountMoney here is quantity times the list price with the copied discount applied,
+            // where 10 means full price and a blank or 0 discount means none.
+            decimal discount = QConvert.ToDecimal(row["Discount"]);
+            if (discount == 0) discount = 10;
+            dr["AmountMoney"] = quantity * QConvert.ToDecimal(row["Price"]) * discount / 10m;
             // A zero or missing tax rate in the source falls back to the system goods tax rate;
             // when the source has no TaxRate column at all, the line's tax rate stays empty.
             if(row.Table.Columns.Contains("TaxRate")) dr["TaxRate"] = QConvert.ToDecimal(row["TaxRate"]) == QConvert.ToDecimal(0) ? MELVIMEX.SolveZa.SysParameter.GoodsTaxRate : QConvert.ToDecimal(row["TaxRate"]);
@@ -2669,6 +2671,7 @@ namespace MELVIMEX.XS.View.View
             // Otherwise each new line's price is looked up for the goods and the client.
             if (QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text) > 0 && QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text) != 10m)
             {
+                discountRate = QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text);
                 foreach (int index in list)
                 {
                     int i = index;
@@ -2732,11 +2735,12 @@ namespace MELVIMEX.XS.View.View
             {
                 // Stock is updated only for lines whose stop state actually changes; the flag is
                 // still written on every line.
-                if (!QConvert.ToBoolean(dr["IsSStop"]) && xfChBoxIsMStop.Checked)
-                    AvailableStockStopBill(true, QConvert.ToInt32(dr["SysNo"]));
-                if (QConvert.ToBoolean(dr["IsSStop"]) && !xfChBoxIsMStop.Checked)
-                    AvailableStockStopBill(false, QConvert.ToInt32(dr["SysNo"]));
+                bool wasSStop = QConvert.ToBoolean(dr["IsSStop"]);
                 dr["IsSStop"] = xfChBoxIsMStop.Checked;
+                if (!wasSStop && xfChBoxIsMStop.Checked)
+                    AvailableStockStopBill(true, QConvert.ToInt32(dr["SysNo"]));
+                if (wasSStop && !xfChBoxIsMStop.Checked)
+                    AvailableStockStopBill(false, QConvert.ToInt32(dr["SysNo"]));
             }
             xfChBoxIsMStop.CheckedChanged += new EventHandler(xfChBoxIsMStop_CheckedChanged);
         }
