@@ -240,6 +240,7 @@ namespace TraceBackRecall
                     return;
                 }
                 Application.Exit();
+                return;
             }
 
             if (isChangeUser)
