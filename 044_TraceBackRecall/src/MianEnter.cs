@@ -85,8 +85,15 @@ namespace TraceBackRecall
                 // start that thread.
                 ThreadStart threadStart = delegate
                 {
-                    WebReference.WebServiceRegister ws = new TraceBackRecall.WebReference.WebServiceRegister();
-                    ws.Sys_Exception(message, source, MELVIMEX.SolveZa.SysParameter.SID + MELVIMEX.SolveZa.SecretDog.GetDID());
+                    try
+                    {
+                        WebReference.WebServiceRegister ws = new TraceBackRecall.WebReference.WebServiceRegister();
+                        ws.Sys_Exception(message, source, MELVIMEX.SolveZa.SysParameter.SID + MELVIMEX.SolveZa.SecretDog.GetDID());
+                    }
+                    catch (Exception we)
+                    {
+                        System.Console.WriteLine(we.Message);
+                    }
                 };
                 new Thread(threadStart).Start();
             }
