@@ -57,8 +57,18 @@ namespace TraceBackRecall
             // The service call runs synchronously on the UI thread, so the wait cursor is the only
             // sign of progress until it returns.
             Cursor = Cursors.WaitCursor;
-            WebServiceRegister webserviceregister = new WebServiceRegister();
-            int retValue = webserviceregister.Question(xfTxtBoxCompanyName.Text.Trim(), xfTxtBoxContacter.Text.Trim(), xfTxtBoxTelPhone.Text.Trim(), xfTxtBoxEmail.Text.Trim(), xfTxtBoxQQ.Text.Trim(), richTextBoxQuestion.Text.Trim());
+            int retValue;
+            try
+            {
+                WebServiceRegister webserviceregister = new WebServiceRegister();
+                retValue = webserviceregister.Question(xfTxtBoxCompanyName.Text.Trim(), xfTxtBoxContacter.Text.Trim(), xfTxtBoxTelPhone.Text.Trim(), xfTxtBoxEmail.Text.Trim(), xfTxtBoxQQ.Text.Trim(), richTextBoxQuestion.Text.Trim());
+            }
+            catch (Exception ex)
+            {
+                Cursor = Cursors.Default;
+                MsgBox.ShowMsgOKInformation("提交失败：" + ex.Message);
+                return;
+            }
             Cursor = Cursors.Default;
             // Only a return value of 1 counts as success; any other value leaves the dialog open,
             // input kept, with no message.
