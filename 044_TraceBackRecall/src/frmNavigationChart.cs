@@ -24,7 +24,7 @@ namespace TraceBackRecall
             // Form.Shown fires only the first time the form is displayed, so the start panel opens
             // once per instance.
             this.Shown += new EventHandler(frmNavigationChart_Shown);
-            this.KeyPress += new KeyPressEventHandler(frmNavigationChart_KeyPress);
+            this.KeyDown += new KeyEventHandler(frmNavigationChart_KeyDown);
         }
 
         private static frmNavigationChart _frmNavigationChart = null;
@@ -297,7 +297,7 @@ namespace TraceBackRecall
         {
             // The previous area panel is removed before the new one is added, so xfPnlRight holds
             // at most one panel at a time.
-            if(this.xfPnlRight.Controls.Count>0) this.xfPnlRight.Controls.Clear();
+            while (this.xfPnlRight.Controls.Count > 0) this.xfPnlRight.Controls[0].Dispose();
             this.xfPnlRight.Dock = DockStyle.Fill;
             // Keys are matched against the same Chinese captions used when the buttons are built.
             // A key with no case still empties the right panel and leaves it empty.
@@ -482,24 +482,19 @@ namespace TraceBackRecall
             }
         }
 
-        void frmNavigationChart_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmNavigationChart_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e == null) return;
-            // KeyPress delivers the typed character, so this compares a character code, not a Keys
-            // value. The form is hidden while the border and window state change, then shown
-            // again. Nothing in this class restores the border afterwards.
-            if (e.KeyChar == (char)122)
-            {
-                //不显示
-                this.Visible = false;
-                //无边框
-                this.FormBorderStyle = FormBorderStyle.None;
-                //最大化显示
-                this.WindowState = FormWindowState.Maximized;
-                //显示
-                this.Visible = true; 
-                return;
-            }
+            if (e == null || e.KeyCode != Keys.F11) return;
+            // The form is hidden while the border and window state change, then shown again.
+            // Nothing in this class restores the border afterwards.
+            //不显示
+            this.Visible = false;
+            //无边框
+            this.FormBorderStyle = FormBorderStyle.None;
+            //最大化显示
+            this.WindowState = FormWindowState.Maximized;
+            //显示
+            this.Visible = true;
         }
 
         /// <summary>
