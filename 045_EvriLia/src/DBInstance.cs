@@ -22,10 +22,13 @@ namespace EvriLia
 
             if (sc != null)
             {
-                // The service is started only when it is not already running; nothing waits for it
-                // to reach Running before the databases are attached.
+                // The service is started only when it is not already running, and it is waited on
+                // until it reaches Running before the databases are attached.
                 if (sc.Status != ServiceControllerStatus.Running)
+                {
                     sc.Start();
+                    sc.WaitForStatus(ServiceControllerStatus.Running);
+                }
 
 
                 string connsql = "";

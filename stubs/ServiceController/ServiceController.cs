@@ -4,7 +4,8 @@
 // `using System.ServiceProcess;`. The "service" is the SQL Server stand-in (stubs/sqlserver) on this machine:
 // Status is Running while the server of ConfigFile\UserID.xml (SysParameter.ServerName, "host,port"; port
 // else the setting SQLSERVER_STANDIN_PORT, default 14330) answers, Stopped otherwise; Start and Stop run
-// stubs/sqlserver/start.sh and stop.sh (found from the program folder bin/ as ../stubs/sqlserver).
+// stubs/sqlserver/start.sh and stop.sh (found from the program folder bin/ as ../stubs/sqlserver); WaitForStatus
+// polls Status.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -62,6 +63,15 @@ namespace EvriLia
         public void Stop()
         {
             Run("stop.sh");
+        }
+
+        /// <summary>
+        /// Returns once Status is the one asked for, checking every quarter second.
+        /// </summary>
+        public void WaitForStatus(ServiceControllerStatus desiredStatus)
+        {
+            while (Status != desiredStatus)
+                System.Threading.Thread.Sleep(250);
         }
 
         /// <summary>
