@@ -127,8 +127,8 @@ namespace EvriLia
         private void FrmDatabaseBuckupRestore_Load(object sender, EventArgs e)
         {           
             xfPanAutoBakUp.ReadAble(true);           
-            LoadSystemSetXML();
             SetDataBaseAccount();
+            LoadSystemSetXML();
             // The button handlers use _MSDBOperation without a null check, so it has to be created
             // here.
             if (_MSDBOperation==null)
@@ -164,7 +164,10 @@ namespace EvriLia
 
             if (!(QConvert.ToString(dbAutoBakUpDataBaseXml.HandBakDataBaseName).Equals("")))
                 dbAutoBakUpDataBaseXml.HandBakDataBaseName = EncryptDecrypt.Decrypt(dbAutoBakUpDataBaseXml.HandBakDataBaseName);
-            cmbDataBase.SelectedValue = dbAutoBakUpDataBaseXml.HandBakDataBaseName;
+            // A combo whose choice was never saved (a new file holds none) stays on its first
+            // account; a bound combo refuses a null SelectedValue.
+            if (!(QConvert.ToString(dbAutoBakUpDataBaseXml.HandBakDataBaseName).Equals("")))
+                cmbDataBase.SelectedValue = dbAutoBakUpDataBaseXml.HandBakDataBaseName;
 
             if (!(QConvert.ToString(dbAutoBakUpDataBaseXml.HandBakSaveDataBaseName).Equals("")))
                 dbAutoBakUpDataBaseXml.HandBakSaveDataBaseName = EncryptDecrypt.Decrypt(dbAutoBakUpDataBaseXml.HandBakSaveDataBaseName);
@@ -190,7 +193,8 @@ namespace EvriLia
             // AutoBakSavePath holds the selected data set and AutoBakDataBaseName holds the folder
             // text. UpdateSystemSetXML writes them the same way, so load and save must be changed
             // together.
-            xfComBoxDataBase.SelectedValue = dbAutoBakUpDataBaseXml.AutoBakSavePath;
+            if (!(QConvert.ToString(dbAutoBakUpDataBaseXml.AutoBakSavePath).Equals("")))
+                xfComBoxDataBase.SelectedValue = dbAutoBakUpDataBaseXml.AutoBakSavePath;
 
             if (!(QConvert.ToString(dbAutoBakUpDataBaseXml.DayTime).Equals("")))
                 dbAutoBakUpDataBaseXml.DayTime = dbAutoBakUpDataBaseXml.DayTime;
@@ -202,7 +206,8 @@ namespace EvriLia
 
             if (!(QConvert.ToString(dbAutoBakUpDataBaseXml.ReStoreDataBaseName).Equals("")))
                 dbAutoBakUpDataBaseXml.ReStoreDataBaseName = EncryptDecrypt.Decrypt(dbAutoBakUpDataBaseXml.ReStoreDataBaseName);
-            xfComBoxReStoreDataBaseName.SelectedValue = dbAutoBakUpDataBaseXml.ReStoreDataBaseName;
+            if (!(QConvert.ToString(dbAutoBakUpDataBaseXml.ReStoreDataBaseName).Equals("")))
+                xfComBoxReStoreDataBaseName.SelectedValue = dbAutoBakUpDataBaseXml.ReStoreDataBaseName;
 
 
 
@@ -247,11 +252,11 @@ namespace EvriLia
             cmbDataBase.ValueMember = "DataBaseName";
             cmbDataBase.DisplayMember = "DataBaseCaption";
 
-            xfComBoxDataBase.DataSource = SysParameter.DtDataBaseAccount;
+            xfComBoxDataBase.DataSource = new DataView(SysParameter.DtDataBaseAccount);
             xfComBoxDataBase.ValueMember = "DataBaseName";
             xfComBoxDataBase.DisplayMember = "DataBaseCaption";
 
-            xfComBoxReStoreDataBaseName.DataSource = SysParameter.DtDataBaseAccount;
+            xfComBoxReStoreDataBaseName.DataSource = new DataView(SysParameter.DtDataBaseAccount);
             xfComBoxReStoreDataBaseName.ValueMember = "DataBaseName";
             xfComBoxReStoreDataBaseName.DisplayMember = "DataBaseCaption";
         }
@@ -509,8 +514,11 @@ namespace EvriLia
 
                         }
                         else {
-                            // An existing job only gets its start time and its step command
-                            // updated.
+                            // An existing job is enabled again and gets its start time and its
+                            // step command updated.
+                            Sql = string.Format("use msdb EXEC sp_update_job @job_name = '{0}_bakdata', @enabled = 1 ", SqlText(strSelDataBase));
+                            if (Sql != null && Sql.ToString().Length > 0)
+                                _MSDBOperation.Execute(Sql.ToString());
                             Sql = string.Format("use msdb EXEC sp_update_jobschedule @job_name = '{0}_bakdata', @name = 'BakData{0}', @active_start_time = {1} ", SqlText(strSelDataBase), strTime);
                             if (Sql != null && Sql.ToString().Length > 0)
                                 _MSDBOperation.Execute(Sql.ToString());
