@@ -66,11 +66,15 @@ namespace EvriLia
                 System.IO.File.Copy(Application.StartupPath + string.Format("\\XBDB{0}_log.ldf", SysParameter.SID), strLdf);
 
 
-                // CreateDataBase shows its own error and returns 0 instead of throwing, and its
-                // result is not checked, so the insert below still runs.
+                // CreateDataBase shows its own error and returns 0 instead of throwing, and in
+                // that case the insert below is skipped.
                 DBOpreateion db = new DBOpreateion();
                 //第一步创建数据库
-                db.CreateDataBase(strAccoutName, strMdf, strLdf);
+                if (db.CreateDataBase(strAccoutName, strMdf, strLdf) == 0)
+                {
+                    this.Cursor = Cursors.Default;
+                    return;
+                }
 
                 //第二步向账套表里添加数据
                 int a = 0;
