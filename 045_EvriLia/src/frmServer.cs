@@ -195,6 +195,8 @@ namespace EvriLia
                     // frmServer_Load.
                     DataTable dt = _DBOpreateion.GetLogonInfo(dataBaseName);
 
+                    dtLogonInfoCopy.Rows.Clear();
+
                     foreach(DataRow dr in dt.Rows)
                     {
                         // A DBNull cell turns into an empty string, so the second test is what
