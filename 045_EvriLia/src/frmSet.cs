@@ -114,6 +114,7 @@ namespace EvriLia
                 }
                 catch (Exception ex)
                 {
+                    this.Cursor = Cursors.Default;
                     MessageBox.Show(ex.Message);
                 }
             }
@@ -154,7 +155,7 @@ namespace EvriLia
         /// <summary>
         /// Runs the script as separate batches split on GO lines, all on one connection and with no
         /// transaction opened here. Returns the rows affected by the last batch. On any error it
-        /// shows the message and returns 0 instead of throwing.
+        /// closes the file and rethrows the exception to the caller.
         /// </summary>
         public  int ExecuteSQLFile(string connectionString, string sqlFileName)
         {
@@ -201,13 +202,11 @@ namespace EvriLia
                     fs.Close();
                     return result;
                 }
-                catch (Exception e)
+                catch (Exception)
                 {
                     sr.Close();
                     fs.Close();
-                    result = 0;
-                    MessageBox.Show(e.Message);
-                    return result;
+                    throw;
                 }
             }
         }
