@@ -57,8 +57,8 @@ namespace MELVIMEX.FA.View.CopyDialog
         /// <summary>
         /// Clears the list table before reloading so rows from an earlier filter are not kept.
         /// Condition is appended with AND only when FilterCondition holds more than one character;
-        /// otherwise Condition replaces it. For example, " " plus "X" gives "X", and "X" plus "Y"
-        /// gives "X AND Y".
+        /// otherwise Condition replaces it, and a blank Condition keeps FilterCondition. For
+        /// example, " " plus "X" gives "X", "X" plus "" gives "X", and "X" plus "Y" gives "X AND Y".
         /// </summary>
         public override void LoadData()
         {
@@ -68,7 +68,7 @@ namespace MELVIMEX.FA.View.CopyDialog
             if (Condition.Length > 0 && FilterCondition.Length > 1)
                 strCondition = FilterCondition + " AND " + Condition;
             else
-                strCondition = Condition;
+                strCondition = FilterCondition.Length > 1 ? FilterCondition : Condition;
             // The result is limited to the signed-in user's company, whatever the filter says.
             FA_AssetCheckPlanControl.LoadData(strCondition, dsList, UserInfo.InCompanyID);
             ListDataSource = dsList.Tables[0];
