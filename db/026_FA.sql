@@ -669,10 +669,15 @@ BEGIN
   RETURN DATEDIFF(p_To, p_From);
 END;;
 
--- A screen's condition with T-SQL's datediff(day, ...) in MariaDB form (Sys_Where does the rest).
+-- A screen's condition with T-SQL's datediff(day, ...) and convert(char(n), ..., 120) in MariaDB form (Sys_Where does the rest).
 CREATE OR REPLACE FUNCTION FA_Condition(p_Condition TEXT) RETURNS TEXT DETERMINISTIC
 BEGIN
-  RETURN REGEXP_REPLACE(IFNULL(p_Condition, ''), '(?i)\\bdatediff\\s*\\(\\s*day\\s*,', 'FA_DateDiffDay(');
+  DECLARE c TEXT DEFAULT REGEXP_REPLACE(IFNULL(p_Condition, ''), '(?i)\\bdatediff\\s*\\(\\s*day\\s*,', 'FA_DateDiffDay(');
+  -- convert(char(n), x, 120) of the month filters: a quoted text is only cut to n, a date column is first written as
+  -- T-SQL's style 120/121 text (yyyy-mm-dd hh:mi:ss)
+  SET c = REGEXP_REPLACE(c, '(?i)\\bconvert\\s*\\(\\s*n?(?:var)?char\\s*\\(\\s*([0-9]+)\\s*\\)\\s*,\\s*(''[^'']*'')\\s*,\\s*[0-9]+\\s*\\)', 'LEFT(\\2, \\1)');
+  RETURN REGEXP_REPLACE(c, '(?i)\\bconvert\\s*\\(\\s*n?(?:var)?char\\s*\\(\\s*([0-9]+)\\s*\\)\\s*,\\s*([A-Za-z_][A-Za-z0-9_.]*)\\s*,\\s*12[01]\\s*\\)',
+    'LEFT(DATE_FORMAT(\\2, ''%Y-%m-%d %H:%i:%s''), \\1)');
 END;;
 
 -- Company scope of a bill list called as (InCompanyID, InUserID, Condition, InCrossCompanyID): 0 = the user's
