@@ -698,5 +698,213 @@ namespace Tests.FA
                 Application.ThreadException -= failed;
             }
         }
+
+        const System.Reflection.BindingFlags Hidden = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+
+        static T Field<T>(object form, string name) { return (T)form.GetType().GetField(name, Hidden).GetValue(form); }
+
+        static void Call(object form, string method, params object[] args) { form.GetType().GetMethod(method, Hidden).Invoke(form, args); }
+
+        /// <summary>Answers OK to the message boxes that come up while a step runs.</summary>
+        static void AnsweringOK(Action step)
+        {
+            using (var answer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                answer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
+                        box.DialogResult = DialogResult.OK;
+                };
+                answer.Start();
+                step();
+            }
+        }
+
+        static DataRow[] Cards(params string[] codes)
+        {
+            var picked = new DataSet();
+            picked.Tables.Add(new DataTable("FA_AssetInfo"));
+            FA_AssetInfoManager.LoadData(" FA_AssetInfo.AssetBarCode in ('" + string.Join("','", codes) + "')", picked);
+            return picked.Tables[0].Select("", "AssetBarCode");
+        }
+
+        [Fact]
+        public void SplitLinesBelongToTheSplitBill()
+        {
+            string code = db.NewAsset();
+            db.Exec("update FA_AssetInfo set Quantity=2 where AssetBarCode='" + code + "'");
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetSplitList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.New(0);
+                var edit = (EditBaseForm)list.MainEdit;
+                Call(edit, "_FA_AssetInfoCopyDialog_SelectedDataComplete", new object[] { Cards(code) });
+                AnsweringOK(() => Call(edit, "xfBtnSplit_Click", null, EventArgs.Empty));
+
+                object bill = edit.ObjectDataSet.Tables["FA_AssetSplit"].Rows[0]["InAssetSplitID"];
+                Assert.NotEqual(0, Convert.ToInt32(bill));
+                Assert.All(edit.ObjectDataSet.Tables["FA_AssetSplitDtl"].Select(), line => Assert.Equal(Convert.ToInt32(bill), Convert.ToInt32(line["InAssetSplitID"])));
+                edit.ObjectDataSet.RejectChanges();
+                edit.Close();
+            }
+            finally
+            {
+                list.Dispose();
+            }
+        }
+
+        [Fact]
+        public void DepreciationPickAddsTheAssetsAfterOneAlreadyOnTheBill()
+        {
+            string first = db.NewAsset(), second = db.NewAsset();
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetDepreciationList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.New(0);
+                var edit = (EditBaseForm)list.MainEdit;
+                Call(edit, "_FA_AssetInfoCopyDialog_SelectedDataComplete", new object[] { Cards(first) });
+                AnsweringOK(() => Call(edit, "_FA_AssetInfoCopyDialog_SelectedDataComplete", new object[] { Cards(first, second) }));
+
+                Assert.Equal(new[] { first, second }, edit.ObjectDataSet.Tables["FA_AssetDepreciationDtl"].Select("", "AssetBarCode").Select(r => Convert.ToString(r["AssetBarCode"])).ToArray());
+                edit.ObjectDataSet.RejectChanges();
+                edit.Close();
+            }
+            finally
+            {
+                list.Dispose();
+            }
+        }
+
+        [Fact]
+        public void DepreciationRunsOnAnOpenedBillWithADeletedLine()
+        {
+            string kept = db.NewAsset(), removed = db.NewAsset();
+            int id = db.SaveBill(new FA_AssetDepreciationManager(), "FA_AssetDepreciation", "InAssetDepreciationID", r => r["DepreciationMonth"] = DateTime.Today, kept, removed);
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetDepreciationList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.Open(id);
+                var edit = (EditBaseForm)list.MainEdit;
+                DataTable lines = edit.ObjectDataSet.Tables["FA_AssetDepreciationDtl"];
+                lines.Select("AssetBarCode='" + kept + "'")[0]["MonthCarryDepreciation"] = 20m;
+                lines.Select("AssetBarCode='" + removed + "'")[0].Delete();
+
+                AnsweringOK(() => Call(edit, "tsBtn_Depreciation_Click", null, EventArgs.Empty));
+
+                Assert.Equal(20m, Convert.ToDecimal(lines.Select("AssetBarCode='" + kept + "'")[0]["MonthDepreciationValue"]));
+                edit.ObjectDataSet.RejectChanges();
+                edit.Close();
+            }
+            finally
+            {
+                list.Dispose();
+            }
+        }
+
+        [Fact]
+        public void DepreciationListFiltersByTheMonthPicked()
+        {
+            string code = db.NewAsset();
+            int id = db.SaveBill(new FA_AssetDepreciationManager(), "FA_AssetDepreciation", "InAssetDepreciationID", r => r["DepreciationMonth"] = new DateTime(2023, 3, 15), code);
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetDepreciationList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                Field<CheckBox>(list, "xfChbIsWithTime2").Checked = true;
+                Field<DateTimePicker>(list, "xfDatTimPicDepreciationMonth").Value = new DateTime(2023, 3, 1);
+                list.FilterData(" 1=1 ");
+
+                Assert.Contains(list.ListDataSource.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["InAssetDepreciationID"]) == id);
+            }
+            finally
+            {
+                list.Dispose();
+            }
+        }
+
+        [Fact]
+        public void UseReturnListFiltersByTheReturnDates()
+        {
+            int id = db.SaveBill(new FA_AssetUseReturnManager(), "FA_AssetUseReturn", "InAssetUseReturnID", r => r["UseReturnDate"] = DateTime.Today, db.NewAsset());
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetUseReturnList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                Field<CheckBox>(list, "xfChbIsWithTime").Checked = true;
+                Field<DateTimePicker>(list, "xfDatTimPicReturnDate1").Value = DateTime.Today.AddDays(-1);
+                Field<DateTimePicker>(list, "xfDatTimPicReturnDate2").Value = DateTime.Today;
+                list.FilterData(" 1=1 ");
+
+                Assert.Contains(list.ListDataSource.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["InAssetUseReturnID"]) == id);
+            }
+            finally
+            {
+                list.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AssetTypePickFindsATypeByItsCode()
+        {
+            using (var dialog = new MELVIMEX.FA.View.CopyDialog.FA_AssetTypeCopyDialog())
+            {
+                dialog.Init();
+                Field<Control>(dialog, "xfTxtBoxAssetStateID").Text = "03";
+                dialog.FilterData(" 1=1 ");
+
+                Assert.Equal("运输设备", Assert.Single(dialog.ListDataSource.Select())["AssetTypeName"]);
+            }
+        }
+
+        [Fact]
+        public void AssetPickKeepsTheTypedBarCodeWithoutACallerCondition()
+        {
+            string code = db.NewAsset();
+            db.NewAsset();
+            using (var dialog = new MELVIMEX.FA.View.CopyDialog.FA_AssetInfoCopyDialog())
+            {
+                dialog.Init();
+                Field<Control>(dialog, "xfTxtBoxAssetBarCode").Text = code;
+                dialog.FilterData(" 1=1 ");
+
+                Assert.Equal(code, Assert.Single(dialog.ListDataSource.Select())["AssetBarCode"]);
+            }
+        }
+
+        [Fact]
+        public void ReturnBillOffersABorrowedAsset()
+        {
+            string borrowed = db.NewAsset();
+            db.Exec("update FA_AssetInfo set BorrowState=1 where AssetBarCode='" + borrowed + "'");
+            var list = (ListStandard)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetReturnList");
+            try
+            {
+                list.Show();
+                Application.DoEvents();
+                list.New(0);
+                var edit = (EditBaseForm)list.MainEdit;
+                // the asset pick of the lines' grid (XFDataGridView.OpenPickList) takes the grid's DataFilter as its Condition
+                using (var dialog = new MELVIMEX.FA.View.CopyDialog.FA_AssetInfoCopyDialog())
+                {
+                    dialog.Condition = Field<XFDataGridView>(edit, "xfdgFA_AssetReturnDtl").DataFilter;
+                    dialog.Init();
+                    Assert.Contains(dialog.ListDataSource.Rows.Cast<DataRow>(), r => Convert.ToString(r["AssetBarCode"]) == borrowed);
+                }
+                edit.ObjectDataSet.RejectChanges();
+                edit.Close();
+            }
+            finally
+            {
+                list.Dispose();
+            }
+        }
     }
 }
