@@ -3,6 +3,8 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.Recall.Logic;
 using MELVIMEX.SolveZa;
@@ -165,6 +167,51 @@ namespace Tests.Recall
 
             Assert.True(Recall_ResultManager.DeleteBill(new ArrayList { id }));
             Assert.Equal(0, Recall_ResultManager.LoadData(" Recall_Result.InResultID = " + id).Rows.Count);
+        }
+
+        [Fact]
+        public void DeletingOneResultLineKeepsTheOtherLines()
+        {
+            foreach (string sql in new[] {
+                "insert into Recall_Result (InResultID, ResultID, InApplyID, Dr) values (7101, 'ZHJG7101', 0, 0)",
+                "insert into Recall_ResultDtl (SysNo, InResultID, InClientID, InGoodsID, Quantity, Dr) values (7101, 7101, 11, 1, 1, 0)",
+                "insert into Recall_ResultDtl (SysNo, InResultID, InClientID, InGoodsID, Quantity, Dr) values (7102, 7101, 12, 1, 1, 0)",
+                "insert into Recall_ResultBarCodeValue (SysNo, ParentSysNo, InClientID, BarCodeValue) values (7101, 7101, 11, 'RD1')",
+                "insert into Recall_ResultBarCodeValue (SysNo, ParentSysNo, InClientID, BarCodeValue) values (7102, 7102, 12, 'RD2')" })
+                Da.ExecuteSql(sql);
+
+            new Recall_ResultManager().DeleteRecallResultDtlAndBarCode(7101, 11, 7101);
+            DataSet after = new DataSet();
+            new Recall_ResultManager().LoadBill(7101, after);
+            Assert.Equal(7102, Convert.ToInt32(Assert.Single(after.Tables["Recall_ResultDtl"].Rows.Cast<DataRow>())["SysNo"]));
+            Assert.Equal("RD2", Assert.Single(after.Tables["Recall_ResultBarCodeValue"].Rows.Cast<DataRow>())["BarCodeValue"]);
+        }
+
+        [Fact]
+        public void PickingTheApplicationAgainGivesOnlyItsLiveLines()
+        {
+            int apply = NewApplication("再选", 3);
+            Da.ExecuteSql("insert into Recall_ApplyDtl (SysNo, InApplyID, InClientID, InGoodsID, Quantity, Dr) values (7201, " + apply + ", 2, 1, 5, 1)");
+            DataTable picked = new DataTable();
+            picked.Columns.Add("InApplyID", typeof(int));
+            picked.Rows.Add(apply);
+            MELVIMEX.UI.Win.Common.BaseForm view = MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.Recall.View",
+                "MELVIMEX.Recall.View.View.Recall_ResultView");
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            try
+            {
+                view.Init();
+                MethodInfo pick = view.GetType().GetMethod("_Recall_ApplyCopyDialog_SelectedDataComplete", flags);
+                pick.Invoke(view, new object[] { new[] { picked.Rows[0] } });
+                DataTable codes = (DataTable)view.GetType().GetField("dtResultBarCodeValue", flags).GetValue(view);
+                codes.Rows.Add(codes.NewRow());
+                pick.Invoke(view, new object[] { new[] { picked.Rows[0] } });
+
+                DataTable lines = (DataTable)view.GetType().GetField("dtRecall_ResultDtl", flags).GetValue(view);
+                Assert.Equal(4m, Convert.ToDecimal(Assert.Single(lines.Select())["VirtualQuantity"]));
+                Assert.Empty(codes.Select());
+            }
+            finally { view.Dispose(); }
         }
 
         /// <summary>
