@@ -3,6 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Reflection;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
@@ -216,6 +217,26 @@ namespace Tests.TraceBack
                 Assert.Empty(ds.Tables[3].Rows);
             }
             finally { UserInfo.InCompanyID = company; }
+        }
+
+        [Fact]
+        public void OpenedRecordsGoodsStayInTheTraceDataSet()
+        {
+            DALFactory.GetDataAccess().ExecuteSql("insert into Code_OperationOutStorage (BarCodeValue, InGoodsID) values ('TRC-G-0001', 9001)");
+            int id = NewTrace("TRC-G-0001", "经销商追溯");
+            var view = (MELVIMEX.UI.Win.Common.EditBaseForm)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.TraceBack.View",
+                "MELVIMEX.TraceBack.View.View.Trace_ClientView");
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            try
+            {
+                view.Init();
+                view.OpenCurrentBill(id);
+                // the trace button clears and refills dsTrace_Client and reads dtGoods to tell found from not found
+                DataTable goods = (DataTable)view.GetType().GetField("dtGoods", flags).GetValue(view);
+                Assert.Same(((DataSet)view.GetType().GetField("dsTrace_Client", flags).GetValue(view)).Tables["dtGoods"], goods);
+                Assert.Equal("追溯成品", goods.Rows[0]["GoodsName"]);
+            }
+            finally { view.Dispose(); }
         }
 
         [Fact]
