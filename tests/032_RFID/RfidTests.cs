@@ -167,5 +167,12 @@ namespace Tests.RFID
                 Assert.Equal(new[] { "00099", "ABCD1234" }, grid.Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
             }
         }
+
+        [Fact]
+        public void HexWithAnOddDigitTurnsIntoTextOfItsWholeBytes()
+        {
+            using (var view = new MELVIMEX.RFID.Quatanix.QuatanixRFIDTagWriteView())
+                Assert.Equal("AB", view.HexToStr("41424"));
+        }
     }
 }
