@@ -57,7 +57,7 @@ namespace MELVIMEX.Statistics.View
 
             InObjectIDName = "单据内部号";
             ListFormType = 2;
-            xfComboBoxStatisticsType.Text = "按科目统计";
+            StatisticsType = "按科目统计";
             // The combo box is set to by-subject first so this initial call loads data.
             FilterData("");
         }
