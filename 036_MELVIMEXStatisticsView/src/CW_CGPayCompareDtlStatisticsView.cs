@@ -429,9 +429,9 @@ namespace MELVIMEX.Statistics.View
                 else if (BillType == "POS入库开单")
                     functionName = "CK_MelvimexInBillView";
 
-                // The permission check looks up this view's FunctionName ("CK_StorageInBillList"),
-                // not the editor picked above, so one right covers all three document types.
-                DataRow[] _dtRightFunction = SysParameter.UserRightFunction.Select("FunctionID='" + this.FunctionName + "'");
+                // The permission check looks up the editor picked above or, as
+                // EditBaseForm.HasRight does, its list, so each document type needs its own right.
+                DataRow[] _dtRightFunction = SysParameter.UserRightFunction.Select("FunctionID='" + functionName + "' or FunctionID='" + functionName.Replace("View", "List") + "'");
                 if (_dtRightFunction == null || _dtRightFunction.Length <= 0)
                 {
                     MessageBox.Show("你没有权限打开此模块功能，请联系管理员", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -314,9 +314,9 @@ namespace MELVIMEX.Statistics.View
                     FunctionID = "CW_InitialNOPayMoneyView";
                 else if (BillsType == "")
                     return;
-                // The permission lookup uses this form's FunctionName, not the FunctionID of the
-                // bill being opened.
-                DataRow[] drs = SysParameter.UserRightFunction.Select(string.Format("FunctionID='{0}'", this.FunctionName));//是否有这功能的权限
+                // The permission lookup uses the FunctionID of the bill being opened or, as
+                // EditBaseForm.HasRight does, its list: the rights editor grants the lists.
+                DataRow[] drs = SysParameter.UserRightFunction.Select(string.Format("FunctionID='{0}' or FunctionID='{1}'", FunctionID, FunctionID.Replace("View", "List")));//是否有这功能的权限
                 if (drs == null || drs.Length <= 0)
                 {
                     MessageBox.Show("你没有权限打开此模块功能，请联系管理员", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

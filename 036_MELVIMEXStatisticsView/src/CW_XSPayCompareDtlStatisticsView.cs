@@ -382,9 +382,10 @@ namespace MELVIMEX.Statistics.View
                 else if (tmp == "POS出库开单")
                     strFunctionID = "CK_MelvimexOutBillView";
 
-                // The right is looked up for this window's FunctionName in the user's function
-                // table. No matching row blocks the open.
-                DataRow[] CheckUserRight = SysParameter.UserRightFunction.Select(string.Format("FunctionID='{0}'", FunctionName));
+                // The right is looked up for the edit window picked above, or its list (as
+                // EditBaseForm.HasRight does), in the user's function table. No matching row
+                // blocks the open.
+                DataRow[] CheckUserRight = SysParameter.UserRightFunction.Select(string.Format("FunctionID='{0}' or FunctionID='{1}'", strFunctionID, strFunctionID.Replace("View", "List")));
                 if (CheckUserRight == null || CheckUserRight.Length <= 0)
                 {
                     MessageBox.Show("你没有权限打开此模块功能，请联系管理员", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
