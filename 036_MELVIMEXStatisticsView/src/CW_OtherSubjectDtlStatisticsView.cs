@@ -219,8 +219,8 @@ namespace MELVIMEX.Statistics.View
             xfDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             this.xfDataGridView.ModelName = "CW_CashChargeDtlStatisticsView";
             this.xfDataGridView.ModoleDGName = "xfdgCW_CashChargeDtl";
-            // Grid styling uses the _StatisticsType field, not the combo box text. The field stays
-            // "按单位统计" unless the StatisticsType property is set.
+            // Grid styling uses the statistics type the combo box text chose for this load.
+            this._StatisticsType = xfComboBoxStatisticsType.Text;
             this.xfDataGridView.StatisticsTypeName = this._StatisticsType;
             this.xfDataGridView.SetDGColumnsStyleStatistics(xfDataGridView.ModelName, xfDataGridView.ModoleDGName, _StatisticsType);
         }

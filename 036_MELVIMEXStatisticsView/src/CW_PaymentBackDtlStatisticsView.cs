@@ -151,6 +151,7 @@ namespace MELVIMEX.Statistics.View
             //设置列
             this.xfDataGridView.ModelName = "CW_PaymentBackDtlStatisticsView";
             this.xfDataGridView.ModoleDGName = "xfdgCW_PaymentDtl";
+            this._StatisticsType = this.xfComboBoxStatisticsType.Text;
             this.xfDataGridView.StatisticsTypeName = this._StatisticsType;
             // Column styles are applied after ListDataSource is set, because they are looked up by
             // model, grid name and statistics type for the columns just loaded.

@@ -76,6 +76,7 @@ namespace MELVIMEX.Statistics.View
             this.xfDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             this.xfDataGridView.ModelName = "SC_ExtendWorkDtlStatisticsView";
             this.xfDataGridView.ModoleDGName = "xfdgSC_ExtendWorkDtl";
+            _StatisticsType = this.xfComboBoxStatisticsType.Text;
             this.xfDataGridView.StatisticsTypeName = _StatisticsType;
             // Column styles are applied after the data source is set, so they reach the columns
             // the procedure returned.
