@@ -126,9 +126,9 @@ namespace MELVIMEX.Statistics.View
                     case "按货品名称统计":
                         if (this.xfTxtBtnInGoodsID.Key != 0)
                         {
-                            // Each later filter in this block assigns strWhere rather than
-                            // appending, so only the last matching one survives; e.g. goods 12
-                            // plus sales order 7 yields just the sales order condition.
+                            // Each later filter in this block appends to strWhere, so all
+                            // matching conditions combine; e.g. goods 12 plus sales order 7
+                            // yields both conditions.
                             strWhere = " and  SC_MPS.InGoodsID= " + this.xfTxtBtnInGoodsID.Key.ToString();
                         }
 
@@ -137,27 +137,27 @@ namespace MELVIMEX.Statistics.View
                             // Single quotes are doubled so a goods name such as O'Neil stays one
                             // SQL string literal, since the value is spliced into the text sent to
                             // the procedure.
-                            strWhere = String.Format(" and  Base_Goods.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''"));
+                            strWhere += String.Format(" and  Base_Goods.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''"));
                         }
                         // The Key check alone is not enough; a cleared tree box with zero-length
                         // text is treated as no goods type selected.
                         if (this.xfComBoxTreInGoodsTypeID.Key != 0 && this.xfComBoxTreInGoodsTypeID.Text.Trim().Length > 0)
                         {
-                            strWhere = " and  Base_Goods.InGoodsTypeID= " + this.xfComBoxTreInGoodsTypeID.Key.ToString();
+                            strWhere += " and  Base_Goods.InGoodsTypeID= " + this.xfComBoxTreInGoodsTypeID.Key.ToString();
                         }
                         if (this.xfTxtBtnInMPSID.Key != 0)
                         {
-                            strWhere = " and  SC_MPS.InMPSID= " + this.xfTxtBtnInMPSID.Key.ToString();
+                            strWhere += " and  SC_MPS.InMPSID= " + this.xfTxtBtnInMPSID.Key.ToString();
                         }
 
 
                         if (this.xfTxtBtnInSalesOrderID.Key != 0)
                         {
-                            strWhere = " and  SC_MPS.InSalesOrderID= " + this.xfTxtBtnInSalesOrderID.Key.ToString();
+                            strWhere += " and  SC_MPS.InSalesOrderID= " + this.xfTxtBtnInSalesOrderID.Key.ToString();
                         }
 
                         // Date and company conditions are appended with +=, so they combine with
-                        // whichever single condition the assignments above left in place.
+                        // the conditions above.
                         if (this.xfChbIsWithTime.Checked)
                         {
                             // This grouping filters on the plan date, while the other two
@@ -194,21 +194,21 @@ namespace MELVIMEX.Statistics.View
 
                         if (this.xfTxtBoxGoodsName.Text.Trim().Length > 0)
                         {
-                            strWhere = String.Format(" and  Base_Goods.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''"));
+                            strWhere += String.Format(" and  Base_Goods.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''"));
                         }
                         if (this.xfComBoxTreInGoodsTypeID.Key != 0 && this.xfComBoxTreInGoodsTypeID.Text.Trim().Length > 0)
                         {
-                            strWhere = " and  Base_Goods.InGoodsTypeID= " + this.xfComBoxTreInGoodsTypeID.Key.ToString();
+                            strWhere += " and  Base_Goods.InGoodsTypeID= " + this.xfComBoxTreInGoodsTypeID.Key.ToString();
                         }
                         if (this.xfTxtBtnInMPSID.Key != 0)
                         {
-                            strWhere = " and  SC_MPS.InMPSID= " + this.xfTxtBtnInMPSID.Key.ToString();
+                            strWhere += " and  SC_MPS.InMPSID= " + this.xfTxtBtnInMPSID.Key.ToString();
                         }
 
 
                         if (this.xfTxtBtnInSalesOrderID.Key != 0)
                         {
-                            strWhere = " and  SC_MPS.InSalesOrderID= " + this.xfTxtBtnInSalesOrderID.Key.ToString();
+                            strWhere += " and  SC_MPS.InSalesOrderID= " + this.xfTxtBtnInSalesOrderID.Key.ToString();
                         }
 
                         if (this.xfChbIsWithTime.Checked)
@@ -237,21 +237,21 @@ namespace MELVIMEX.Statistics.View
 
                         if (this.xfTxtBoxGoodsName.Text.Trim().Length > 0)
                         {
-                            strWhere = String.Format(" and  Base_Goods.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''"));
+                            strWhere += String.Format(" and  Base_Goods.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''"));
                         }
                         if (this.xfComBoxTreInGoodsTypeID.Key != 0 && this.xfComBoxTreInGoodsTypeID.Text.Trim().Length > 0)
                         {
-                            strWhere = " and  Base_Goods.InGoodsTypeID= " + this.xfComBoxTreInGoodsTypeID.Key.ToString();
+                            strWhere += " and  Base_Goods.InGoodsTypeID= " + this.xfComBoxTreInGoodsTypeID.Key.ToString();
                         }
                         if (this.xfTxtBtnInMPSID.Key != 0)
                         {
-                            strWhere = " and  SC_MPS.InMPSID= " + this.xfTxtBtnInMPSID.Key.ToString();
+                            strWhere += " and  SC_MPS.InMPSID= " + this.xfTxtBtnInMPSID.Key.ToString();
                         }
 
 
                         if (this.xfTxtBtnInSalesOrderID.Key != 0)
                         {
-                            strWhere = " and  SC_MPS.InSalesOrderID= " + this.xfTxtBtnInSalesOrderID.Key.ToString();
+                            strWhere += " and  SC_MPS.InSalesOrderID= " + this.xfTxtBtnInSalesOrderID.Key.ToString();
                         }
 
                         if (this.xfChbIsWithTime.Checked)
