@@ -138,9 +138,9 @@ namespace MELVIMEX.Statistics.View
                             if (this.xfTxtBoxGoodsName.Text.Trim().Length > 0)
                             {
                                 // Single quotes are doubled so the typed name stays inside the SQL
-                                // string literal, e.g. O'Neil becomes O''Neil. This assignment
-                                // replaces any text built before it, not appending to it.
-                                strWhere = string.Format(" and  B.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''"));
+                                // string literal, e.g. O'Neil becomes O''Neil. The condition is
+                                // appended to the goods condition built before it.
+                                strWhere += string.Format(" and  B.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''"));
                             }
 
                             // The type key is used only while the tree box also shows text, so a
@@ -193,7 +193,7 @@ namespace MELVIMEX.Statistics.View
                             }
                             if (this.xfTxtBoxGoodsName.Text.Trim().Length > 0)
                             {
-                                strWhere = string.Format(" and  B.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''"));
+                                strWhere += string.Format(" and  B.GoodsName = '{0}' ", this.xfTxtBoxGoodsName.Text.ToString().Replace("'", "''"));
                             }
 
                             if (xfComBoxTreInGoodsTypeID.Key != 0 && xfComBoxTreInGoodsTypeID.Text.Trim().Length > 0)
