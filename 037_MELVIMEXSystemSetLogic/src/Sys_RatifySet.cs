@@ -108,11 +108,13 @@ namespace MELVIMEX.SystemSet.Logic
                     LowerLever["Sys_RatifySetDtl"].Record = Record.DataSet.Tables["Sys_RatifySetDtl"];
 
                 // Only when added rows exist does every detail row get its SysNo and foreign key.
-                // The foreign key is also written onto rows that already existed.
+                // The foreign key is also written onto rows that already existed; deleted rows are
+                // skipped.
                 if (LowerLever["Sys_RatifySetDtl"].Record.GetChanges(DataRowState.Added) != null)
                 {
                     foreach (DataRow row in LowerLever["Sys_RatifySetDtl"].Record.Rows)
                     {
+                        if (row.RowState == DataRowState.Deleted) continue;
                         //需要自动编号的：先获取系统自动生成编号值，之后才能保存从表
                         if (row["SysNo"] == DBNull.Value || QConvert.ToInt32(row["SysNo"]) == 0)
                             row["SysNo"] = GetBillSysNoValue("Sys_RatifySetDtl");

@@ -53,6 +53,7 @@ namespace MELVIMEX.SystemSet.Logic
 				{
 					foreach(DataRow dr in LowerLever["Sys_UserRightDtl"].Record.Rows)
 					{
+						if (dr.RowState == DataRowState.Deleted) continue;
 						if(dr["InUserRightID"]==System.DBNull.Value || 
                             QConvert.ToString(dr["InUserRightID"]).Equals("") || QConvert.ToString(dr["InUserRightID"]).Equals("0"))
 						{
