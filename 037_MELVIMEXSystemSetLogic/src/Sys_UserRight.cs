@@ -249,7 +249,7 @@ namespace MELVIMEX.SystemSet.Logic
                 return;
             string comSql = "select * from " + TABLENAME + " where " + INObjectID + " = @" + INObjectID
                         +" select Sys_UserRightDtl.* from Sys_UserRightDtl "+
-                        " inner join "+Sys_UserRight.TABLENAME+" on Sys_UserRightDtl.InUserID = "+Sys_UserRight.TABLENAME+"." + INObjectID + " where " +
+                        " inner join "+Sys_UserRight.TABLENAME+" on Sys_UserRightDtl.InUserRightID = "+Sys_UserRight.TABLENAME+"." + INObjectID + " where " +
 						Sys_UserRight.TABLENAME+"." + INObjectID + " = @" + INObjectID + " and (Sys_UserRightDtl.Dr=0 or Sys_UserRightDtl.Dr is null) ";
             base.LoadDataByInObjectIDSql(comSql,inObjectIDValue, new string[] { TABLENAME,"Sys_UserRightDtl"}, dsSource);
             Record = dsSource.Tables[TABLENAME];
