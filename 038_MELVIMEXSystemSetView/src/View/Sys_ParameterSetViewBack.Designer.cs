@@ -2419,7 +2419,7 @@ namespace MELVIMEX.SystemSet.View.View
             // 
             // comboBox1
             // 
-            this.comboBox1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bsSys_ParameterSet, "ClearTime", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.comboBox1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bsSys_ParameterSet, "ClearTime", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.comboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsSys_ParameterSet, "ClearTime", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox1.FormattingEnabled = true;
