@@ -158,6 +158,45 @@ namespace Tests.SystemSet
             }
         }
 
+        // 权限组管理: one module row removed and another added before saving; the keying loop read the removed row and the save
+        // rolled back.
+        [Fact]
+        public void RightGroupSavedWithOneModuleRemovedAndOneAddedKeepsTheNewOne()
+        {
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_RightGroup (InRightGroupID, RightGroupID, RightGroupName, Dr) values (3804, 'QXZ3804', '改组', 0)");
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_RightGroupDtl (InRightGroupID, FunctionID, Description, Sequence, Dr) values (3804, 'Base_ClientList', '客户', 1, 0)");
+            var manager = new Sys_RightGroupManager();
+            var ds = new DataSet();
+            manager.LoadBill(3804, ds);
+
+            ds.Tables["Sys_RightGroupDtl"].Rows[0].Delete();
+            DataRow added = ds.Tables["Sys_RightGroupDtl"].NewRow();
+            added["FunctionID"] = "Base_GoodsList";
+            added["Sequence"] = 2;
+            ds.Tables["Sys_RightGroupDtl"].Rows.Add(added);
+
+            manager.SaveBill();
+            Assert.Equal(1, Convert.ToInt32(db.Scalar(SystemAccountDatabase.Name, "select count(*) from Sys_RightGroupDtl where InRightGroupID=3804 and (Dr=0 or Dr is null)")));
+            Assert.Equal("Base_GoodsList", db.Scalar(SystemAccountDatabase.Name, "select FunctionID from Sys_RightGroupDtl where InRightGroupID=3804 and (Dr=0 or Dr is null)"));
+        }
+
+        // 用户权限: a user's right whose id is not the user's id loads the groups given to that right.
+        [Fact]
+        public void UserRightLoadsTheGroupsOfItsOwnRightId()
+        {
+            db.Run(SystemAccountDatabase.Name, "insert into Base_User (InUserID, UserID, UserName, InCompanyID, Dr) values (3806, 'u3806', '权限单用户', 1, 0)");
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_UserRight (InUserRightID, InUserID, Password, IsRatifyRight, IsAdminRight, Dr) values (3906, 3806, '', 0, 0, 0)");
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_UserRightDtl (InUserRightID, InUserID, InRightGroupID, RightGroupName, Dr) values (3906, 3806, 1, '系统管理员', 0)");
+            var bill = new DataSet();
+            var details = new DataSet();
+
+            new Sys_UserRightManager().LoadBill(3906, bill);
+            new Sys_UserRightDtl().LoadDataByInObjectIDSql(3906, details);
+
+            Assert.Equal(3806, Convert.ToInt32(((DataRow)Assert.Single(bill.Tables["Sys_UserRightDtl"].Rows))["InUserID"]));
+            Assert.Equal(3806, Convert.ToInt32(((DataRow)Assert.Single(details.Tables["Sys_UserRightDtl"].Rows))["InUserID"]));
+        }
+
         [Fact]
         public void LogEntryIsListedUnderTheListsColumnNames()
         {
