@@ -61,7 +61,10 @@ namespace EvriLia
             if (sc != null)
             {
                 if (sc.Status != ServiceControllerStatus.Running)
+                {
                     sc.Start();
+                    sc.WaitForStatus(ServiceControllerStatus.Running);
+                }
 
 
                 string connsql = "";
