@@ -1,7 +1,11 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using System.Xml.Serialization;
 using EvriLia;
 using MELVIMEX.CSharp.Metadata.Logic;
@@ -97,6 +101,34 @@ namespace Tests.AccountTool
             this.srv = srv;
         }
 
+        static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        static void Call(object form, string name, params object[] args)
+        {
+            form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        }
+
+        /// <summary>Answers every message box that comes up with the given button; their texts go to seen.</summary>
+        static Timer AnswerBoxes(DialogResult answer, List<string> seen)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text == null) continue;
+                    seen.Add((string)text.GetValue(open));
+                    open.DialogResult = answer;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
         [Fact]
         public void NewAccountIsAttachedFromTheTemplateAndListed()
         {
@@ -163,6 +195,126 @@ namespace Tests.AccountTool
 
             Assert.True(File.Exists(file));
             Assert.Equal(1, Convert.ToInt32(srv.Scalar(name, "select count(*) from Marker")));
+        }
+
+        [Fact]
+        public void BackupFormShowsEachSavedAccountChoice()
+        {
+            string first = srv.NewAccount(null, "Backup A"), second = srv.NewAccount(null, "Backup B");
+            FieldInfo path = typeof(Sys_BakRestoreView).GetField("_FilePath", BindingFlags.Static | BindingFlags.NonPublic);
+            object pathBefore = path.GetValue(null);
+            Directory.CreateDirectory(Path.Combine(srv.Folder, "ConfigFile"));
+            var saved = new AutoBakUpDataBase
+            {
+                HandBakDataBaseName = EncryptDecrypt.Encrypt(first), AutoBakSavePath = EncryptDecrypt.Encrypt(second),
+                ReStoreDataBaseName = EncryptDecrypt.Encrypt(first), DayTime = 3
+            };
+            using (var w = new StreamWriter(Path.Combine(srv.Folder, "ConfigFile", "AutoBakUpDataBase.xml"))) new XmlSerializer(typeof(AutoBakUpDataBase)).Serialize(w, saved);
+            path.SetValue(null, srv.Folder);
+            try
+            {
+                using (var form = new Sys_BakRestoreView())
+                {
+                    IntPtr handle = form.Handle;
+                    Call(form, "FrmDatabaseBuckupRestore_Load", form, EventArgs.Empty);
+
+                    Assert.Equal(first, ((ComboBox)Field(form, "cmbDataBase")).SelectedValue);
+                    Assert.Equal(second, ((ComboBox)Field(form, "xfComBoxDataBase")).SelectedValue);
+                    Assert.Equal(first, ((ComboBox)Field(form, "xfComBoxReStoreDataBaseName")).SelectedValue);
+                }
+            }
+            finally
+            {
+                path.SetValue(null, pathBefore);
+            }
+        }
+
+        [Fact]
+        public void AutoBackupCheckedAgainEnablesTheJobAgain()
+        {
+            string name = srv.NewAccount(null, "Auto backup");
+            FieldInfo path = typeof(Sys_BakRestoreView).GetField("_FilePath", BindingFlags.Static | BindingFlags.NonPublic);
+            object pathBefore = path.GetValue(null);
+            Directory.CreateDirectory(Path.Combine(srv.Folder, "ConfigFile"));
+            path.SetValue(null, srv.Folder);
+            var seen = new List<string>();
+            Timer answer = AnswerBoxes(DialogResult.Yes, seen);
+            try
+            {
+                using (var form = new Sys_BakRestoreView())
+                {
+                    IntPtr handle = form.Handle;
+                    Call(form, "FrmDatabaseBuckupRestore_Load", form, EventArgs.Empty);
+                    ((ComboBox)Field(form, "xfComBoxDataBase")).SelectedValue = name;
+                    ((TextBox)Field(form, "xfTxtBoxAuto")).Text = srv.Folder;
+                    ((ComboBox)Field(form, "xfComBoxTime")).Text = "3";
+                    CheckBox autoBackup = (CheckBox)Field(form, "xfCheBoxKey");
+
+                    foreach (bool on in new[] { true, false, true })
+                    {
+                        autoBackup.Checked = on;
+                        Call(form, "SetAutoBakUpDataBase");
+                    }
+
+                    Assert.Equal(3, seen.Count(m => m == "设置自动备份账套成功!"));
+                    Assert.Equal(1, Convert.ToInt32(srv.Scalar("msdb", "select enabled from sysjobs where name='" + name + "_bakdata'")));
+                }
+            }
+            finally
+            {
+                answer.Dispose();
+                path.SetValue(null, pathBefore);
+                foreach (string table in new[] { "sysjobsteps", "sysschedules", "sysjobservers" })
+                    srv.Run("msdb", "delete from " + table + " where job_id in (select job_id from sysjobs where name='" + name + "_bakdata')");
+                srv.Run("msdb", "delete from sysjobs where name='" + name + "_bakdata'");
+            }
+        }
+
+        [Fact]
+        public void LogonGridShowsOnlyTheChosenAccountsClients()
+        {
+            string used = srv.NewAccount(null, "Logged on"), idle = srv.NewAccount(null, "Idle");
+            string sidBefore = SysParameter.SID, metaBefore = SysParameter.MetaDB;
+            SysParameter.MetaDB = "StandInTest"; SysParameter.SID = "045";
+            try
+            {
+                using (var form = new frmServer())
+                using (var client = new SqlConnection(string.Format("Data Source={0};Initial Catalog={1};User ID=sa;Password=;Pooling=false", srv.Server, used)))
+                {
+                    client.Open();
+                    DataTable grid = (DataTable)Field(form, "dtLogonInfoCopy");
+                    foreach (string column in new[] { "计算机名", "IP地址", "登陆时间" }) grid.Columns.Add(column);
+
+                    Call(form, "GetLogonInfo", used);
+                    Assert.Single(grid.Rows);
+                    Call(form, "GetLogonInfo", idle);
+                    Assert.Empty(grid.Rows);
+                }
+            }
+            finally
+            {
+                SysParameter.MetaDB = metaBefore; SysParameter.SID = sidBefore;
+            }
+        }
+
+        [Fact]
+        public void UpgradeScriptWithAFailingBatchThrows()
+        {
+            string name = srv.NewAccount(null, "Upgrade");
+            string script = Path.Combine(srv.Folder, "upgrade.sql");
+            File.WriteAllText(script, "insert into Marker values (1)\r\nGO\r\nselect * from NoSuchTable\r\nGO\r\n");
+            var seen = new List<string>();
+            Timer answer = AnswerBoxes(DialogResult.OK, seen);
+            try
+            {
+                using (var form = new frmSet())
+                    Assert.ThrowsAny<SqlException>(() => form.ExecuteSQLFile(string.Format("Data Source={0};Initial Catalog={1};User ID=sa;password =", srv.Server, name), script));
+                Assert.Empty(seen);
+            }
+            finally
+            {
+                answer.Dispose();
+            }
         }
 
         [Fact]
