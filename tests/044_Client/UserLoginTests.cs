@@ -354,4 +354,39 @@ namespace Tests.Client
             }
         }
     }
+
+    /// <summary>
+    /// 意见反馈 (Question) sends its form to the maker's web service; in the tests that service's address
+    /// (www.register.example) can't be reached.
+    /// </summary>
+    public class QuestionTests
+    {
+        [Fact]
+        public void FeedbackWithTheServiceUnreachableSaysItFailed()
+        {
+            var messages = new List<string>();
+            using (Question form = new Question())
+            {
+                foreach (string box in new[] { "xfTxtBoxCompanyName", "xfTxtBoxContacter", "xfTxtBoxTelPhone", "xfTxtBoxEmail", "xfTxtBoxQQ", "richTextBoxQuestion" })
+                    ((Control)typeof(Question).GetField(box, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = "1";
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        if (text == null) continue;
+                        messages.Add((string)text.GetValue(open));
+                        open.Close();
+                    }
+                };
+                timer.Start();
+                try { typeof(Question).GetMethod("xfBtnGetRegisterID_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }); }
+                finally { timer.Stop(); timer.Dispose(); }
+
+                Assert.StartsWith("提交失败：", Assert.Single(messages));
+                Assert.Equal(Cursors.Default, form.Cursor);
+            }
+        }
+    }
 }
