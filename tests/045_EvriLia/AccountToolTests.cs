@@ -209,10 +209,19 @@ namespace Tests.AccountTool
                 HandBakDataBaseName = EncryptDecrypt.Encrypt(first), AutoBakSavePath = EncryptDecrypt.Encrypt(second),
                 ReStoreDataBaseName = EncryptDecrypt.Encrypt(first), DayTime = 3
             };
-            using (var w = new StreamWriter(Path.Combine(srv.Folder, "ConfigFile", "AutoBakUpDataBase.xml"))) new XmlSerializer(typeof(AutoBakUpDataBase)).Serialize(w, saved);
+            string file = Path.Combine(srv.Folder, "ConfigFile", "AutoBakUpDataBase.xml");
+            File.Delete(file);
             path.SetValue(null, srv.Folder);
             try
             {
+                using (var form = new Sys_BakRestoreView())
+                {
+                    IntPtr handle = form.Handle;
+                    Call(form, "FrmDatabaseBuckupRestore_Load", form, EventArgs.Empty); // no settings yet: the form writes them
+
+                    Assert.Equal(0, ((ComboBox)Field(form, "cmbDataBase")).SelectedIndex);
+                }
+                using (var w = new StreamWriter(file)) new XmlSerializer(typeof(AutoBakUpDataBase)).Serialize(w, saved);
                 using (var form = new Sys_BakRestoreView())
                 {
                     IntPtr handle = form.Handle;
