@@ -241,10 +241,10 @@ namespace MELVIMEX.XS.View.View
             }
 
             // Both ends pass through dbo.FormatDate and between is inclusive. A range of 1st to
-            // 3rd therefore includes plans finishing on either day.
+            // 3rd therefore includes plans billed on either day.
             if (this.xfChbIsWithTime.Checked)
             {
-                filter += string.Format(" dbo.FormatDate(PlanFinishTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
+                filter += string.Format(" dbo.FormatDate(PlanTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}')", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
 
                 if (filter.Length > 1) filter += " and ";
             }
