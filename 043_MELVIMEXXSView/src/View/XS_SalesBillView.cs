@@ -457,6 +457,7 @@ namespace MELVIMEX.XS.View.View
                 bool result = false;
                 foreach (DataRow row in dtDetail.Rows)
                 {
+                    msg = "";
                     dtShipment = salesbillMag.GetShipMent(QConvert.ToInt32(row["InGoodsID"]));
                     if (dtShipment == null || dtShipment.Rows.Count <= 0)
                     {
