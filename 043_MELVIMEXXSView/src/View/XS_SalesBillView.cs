@@ -363,10 +363,12 @@ namespace MELVIMEX.XS.View.View
                 this.xfdgXS_SalesBillDtl.Controls.Clear();
 
                 MELVIMEX.BaseInfo.Logic.Base_ClientManager clientManager = new MELVIMEX.BaseInfo.Logic.Base_ClientManager();
-                // The prepaid flag and balance are read fresh at save time, so the balance check
-                // uses current figures rather than those cached when the customer was picked.
+                // The prepaid flag, balance and credit figures are read fresh at save time, so the
+                // checks use the bill's current customer rather than the one picked last.
                 isUseAdvPay = clientManager.GetIsUseAdvPay(this.xfTxtBtnInClientID.Key);
                 balance = clientManager.GetBalance(this.xfTxtBtnInClientID.Key);
+                inCreditID = QConvert.ToInt32(clientManager.GetObject("CreditRatings", this.xfTxtBtnInClientID.Key));
+                needPayMoney = QConvert.ToDecimal(clientManager.GetObject("needPayMoney", this.xfTxtBtnInClientID.Key));
 
                 int rows = xfdgXS_SalesBillDtl.Rows.Count;
                 // A single remaining row is the new-row placeholder alone. A bill with no goods
@@ -532,9 +534,8 @@ namespace MELVIMEX.XS.View.View
                     }
                 }
 
-                // inCreditID and needPayMoney are set only when a customer is picked through the
-                // client dialog. For a bill whose customer was loaded in another way, they keep
-                // their earlier values, and a value of 0 skips this check.
+                // inCreditID and needPayMoney are read above for the bill's current customer, and
+                // a value of 0 skips this check.
                 if (inCreditID != 0)
                 {
                     MELVIMEX.BaseInfo.Logic.Base_CreditabilityManager BaseCreditabilityManager = new MELVIMEX.BaseInfo.Logic.Base_CreditabilityManager();
@@ -1175,7 +1176,7 @@ namespace MELVIMEX.XS.View.View
             isUseAdvPay = clientManager.GetIsUseAdvPay(xfTxtBtnInClientID.Key);
             balance = clientManager.GetBalance(this.xfTxtBtnInClientID.Key);
             // The customer's prepaid, balance and credit figures are cached here. The save check
-            // reads inCreditID and needPayMoney from this cache, not from fresh data.
+            // reads them again for the bill's current customer.
             inCreditID = QConvert.ToInt32(clientManager.GetObject("CreditRatings", xfTxtBtnInClientID.Key));
             needPayMoney = QConvert.ToDecimal(clientManager.GetObject("needPayMoney", xfTxtBtnInClientID.Key));
             WriteTextBack(xfTxtBoxMobile, xfTxtBoxCliFax, xfTxtBoxTotalDiscount);
