@@ -206,7 +206,7 @@ namespace MELVIMEX.XS.View.CopyDialog
             }
             if (xfChbIsWithTime.Checked)
             {
-                res += string.Format(" SalesBillTime  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value,xfDaTimePicEnd.Value);
+                res += string.Format(" dbo.FormatDate(OrderTime)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (res.Length > 1)
                 {
                     res += " and ";
