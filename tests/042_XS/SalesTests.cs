@@ -3,6 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
@@ -515,6 +516,97 @@ namespace Tests.XS
 
                 Assert.Equal(20m, Convert.ToDecimal(line["AmountMoney"]));
                 Assert.Equal(20m, Convert.ToDecimal(line["TotalMoney"]));
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void OrderLineBelowItsFloorPriceIsRefusedWhereGoingOnIsNotAllowed()
+        {
+            // 043 XS_SalesOrderView 保存 with 销售价低于销售限价可继续开单 (NeedComparePrice) off
+            bool allowed = SysParameter.NeedComparePrice;
+            SysParameter.NeedComparePrice = false;
+            var view = (MELVIMEX.UI.Win.Common.EditBaseForm)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.View.XS_SalesOrderView");
+            try
+            {
+                view.Init();
+                view.NewOpenBill();
+                view.Show();
+                System.Windows.Forms.Application.DoEvents();
+                System.Reflection.BindingFlags field = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                dynamic client = view.GetType().GetField("xfTxtBtnInClientID", field).GetValue(view);
+                client.Key = db.Client;
+                client.Text = "华东商贸";
+                dynamic people = view.GetType().GetField("ucBillDeptUserDate1", field).GetValue(view);
+                people.xfTxtBtnInCompanyID.Key = 1; people.xfTxtBtnInCompanyID.Text = "公司";
+                people.xfComBoxTreInDeptID.Key = 1; people.xfComBoxTreInDeptID.Text = "销售部";
+                people.xfTxtBtnInUserID.Key = 1; people.xfTxtBtnInUserID.Text = "admin";
+                DataRow line = view.ObjectDataSet.Tables["XS_SalesOrderDtl"].NewRow();
+                line["SysNo"] = 1;
+                line["InGoodsID"] = db.Goods;
+                line["InUnitID"] = db.Unit;
+                line["Quantity"] = 2m;
+                line["Price"] = line["RealPrice"] = 5m;
+                line["LowerSalePrice"] = 6m;
+                view.ObjectDataSet.Tables["XS_SalesOrderDtl"].Rows.Add(line);
+                System.Windows.Forms.Application.DoEvents();
+
+                var messages = new System.Collections.Generic.List<string>();
+                var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form open in new System.Collections.Generic.List<System.Windows.Forms.Form>(System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>()))
+                    {
+                        if (!open.Modal) continue;
+                        foreach (System.Windows.Forms.Control c in open.Controls) if (c is System.Windows.Forms.Label) messages.Add(c.Text);
+                        System.Reflection.FieldInfo text = open.GetType().GetField("msgbox_text", field);
+                        if (text != null) messages.Add((string)text.GetValue(open));
+                        open.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                    }
+                };
+                answer.Start();
+                bool saved;
+                try { saved = view.ExecuteToolStripCommandBefore("SAVE"); }
+                finally { answer.Dispose(); }
+
+                Assert.False(saved);
+                Assert.Contains(messages, m => m.Contains("小于销售限价,不能开单保存"));
+            }
+            finally
+            {
+                SysParameter.NeedComparePrice = allowed;
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void OrderMadeFromAPlanLineKeepsTheLinesDiscount()
+        {
+            // 043 XS_SalesOrderView's plan pick: a plan line at discount 8 (10 = full price); a line without one is at full price
+            int plan = SavePlan(6m);
+            db.Execute("update XS_SalesPlanDtl set Discount = 8 where InSalesPlanID = " + plan);
+            db.Ratify("XS_SalesPlan", "InSalesPlanID", plan, 3);
+            DataRow planLine = new XS_SalesPlanManager().GetNoFinishXS_SalesPlanDtl(plan).Rows[0];
+            var view = (MELVIMEX.UI.Win.Common.EditBaseForm)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.View.XS_SalesOrderView");
+            try
+            {
+                view.Init();
+                view.NewOpenBill();
+                view.Show();
+                System.Windows.Forms.Application.DoEvents();
+                System.Reflection.MethodInfo add = view.GetType().GetMethod("AddXS_SalesOrderDtls", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                DataTable lines = view.ObjectDataSet.Tables["XS_SalesOrderDtl"];
+                add.Invoke(view, new object[] { planLine, 6m, null });
+                Assert.Equal(14.4m, Convert.ToDecimal(lines.Rows[lines.Rows.Count - 1]["AmountMoney"]));
+
+                planLine["Discount"] = DBNull.Value;
+                add.Invoke(view, new object[] { planLine, 6m, null });
+                Assert.Equal(18m, Convert.ToDecimal(lines.Rows[lines.Rows.Count - 1]["AmountMoney"]));
             }
             finally
             {
