@@ -524,27 +524,56 @@ namespace Tests.XS
             }
         }
 
+        /// <summary>A new bill on the screen with its client, company, department and salesperson filled in.</summary>
+        MELVIMEX.UI.Win.Common.EditBaseForm OpenNewBill(string view, int client)
+        {
+            var form = (MELVIMEX.UI.Win.Common.EditBaseForm)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.View." + view);
+            form.Init();
+            form.NewOpenBill();
+            form.Show();
+            System.Windows.Forms.Application.DoEvents();
+            System.Reflection.BindingFlags field = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            dynamic picker = form.GetType().GetField("xfTxtBtnInClientID", field).GetValue(form);
+            picker.Key = client;
+            picker.Text = "客户";
+            dynamic people = form.GetType().GetField("ucBillDeptUserDate1", field).GetValue(form);
+            people.xfTxtBtnInCompanyID.Key = 1; people.xfTxtBtnInCompanyID.Text = "公司";
+            people.xfComBoxTreInDeptID.Key = 1; people.xfComBoxTreInDeptID.Text = "销售部";
+            people.xfTxtBtnInUserID.Key = 1; people.xfTxtBtnInUserID.Text = "admin";
+            return form;
+        }
+
+        /// <summary>The screen's checks before 保存, answering 取消 to each message box; gives the boxes' texts.</summary>
+        static System.Collections.Generic.List<string> CheckSaveAnsweringCancel(MELVIMEX.UI.Win.Common.EditBaseForm view, out bool passed)
+        {
+            var messages = new System.Collections.Generic.List<string>();
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                {
+                    if (!open.Modal) continue;
+                    foreach (System.Windows.Forms.Control c in open.Controls) if (c is System.Windows.Forms.Label) messages.Add(c.Text);
+                    System.Reflection.FieldInfo text = open.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    if (text != null) messages.Add((string)text.GetValue(open));
+                    open.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                }
+            };
+            answer.Start();
+            try { passed = view.ExecuteToolStripCommandBefore("SAVE"); }
+            finally { answer.Dispose(); }
+            return messages;
+        }
+
         [Fact]
         public void OrderLineBelowItsFloorPriceIsRefusedWhereGoingOnIsNotAllowed()
         {
             // 043 XS_SalesOrderView 保存 with 销售价低于销售限价可继续开单 (NeedComparePrice) off
             bool allowed = SysParameter.NeedComparePrice;
             SysParameter.NeedComparePrice = false;
-            var view = (MELVIMEX.UI.Win.Common.EditBaseForm)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.View.XS_SalesOrderView");
+            var view = OpenNewBill("XS_SalesOrderView", db.Client);
             try
             {
-                view.Init();
-                view.NewOpenBill();
-                view.Show();
-                System.Windows.Forms.Application.DoEvents();
-                System.Reflection.BindingFlags field = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-                dynamic client = view.GetType().GetField("xfTxtBtnInClientID", field).GetValue(view);
-                client.Key = db.Client;
-                client.Text = "华东商贸";
-                dynamic people = view.GetType().GetField("ucBillDeptUserDate1", field).GetValue(view);
-                people.xfTxtBtnInCompanyID.Key = 1; people.xfTxtBtnInCompanyID.Text = "公司";
-                people.xfComBoxTreInDeptID.Key = 1; people.xfComBoxTreInDeptID.Text = "销售部";
-                people.xfTxtBtnInUserID.Key = 1; people.xfTxtBtnInUserID.Text = "admin";
                 DataRow line = view.ObjectDataSet.Tables["XS_SalesOrderDtl"].NewRow();
                 line["SysNo"] = 1;
                 line["InGoodsID"] = db.Goods;
@@ -555,30 +584,51 @@ namespace Tests.XS
                 view.ObjectDataSet.Tables["XS_SalesOrderDtl"].Rows.Add(line);
                 System.Windows.Forms.Application.DoEvents();
 
-                var messages = new System.Collections.Generic.List<string>();
-                var answer = new System.Windows.Forms.Timer { Interval = 100 };
-                answer.Tick += delegate
-                {
-                    foreach (System.Windows.Forms.Form open in new System.Collections.Generic.List<System.Windows.Forms.Form>(System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>()))
-                    {
-                        if (!open.Modal) continue;
-                        foreach (System.Windows.Forms.Control c in open.Controls) if (c is System.Windows.Forms.Label) messages.Add(c.Text);
-                        System.Reflection.FieldInfo text = open.GetType().GetField("msgbox_text", field);
-                        if (text != null) messages.Add((string)text.GetValue(open));
-                        open.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-                    }
-                };
-                answer.Start();
-                bool saved;
-                try { saved = view.ExecuteToolStripCommandBefore("SAVE"); }
-                finally { answer.Dispose(); }
-
-                Assert.False(saved);
+                bool passed;
+                var messages = CheckSaveAnsweringCancel(view, out passed);
+                Assert.False(passed);
                 Assert.Contains(messages, m => m.Contains("小于销售限价,不能开单保存"));
             }
             finally
             {
                 SysParameter.NeedComparePrice = allowed;
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
+
+        [Fact]
+        public void SalesBillOverItsClientsCreditLineIsRefused()
+        {
+            // 043 XS_SalesBillView 保存 for a client with a credit line of 100 owing 90, not picked through the client dialog
+            db.Execute("insert into Base_Creditability (CreditabilityID, CreditabilityName, CreditLine, Dr) values ('XY42', '一般', 100, 0)");
+            int credit = Convert.ToInt32(db.Scalar("select max(InCreditabilityID) from Base_Creditability"));
+            db.Execute("insert into Base_Client (ClientID, ClientName, CreditRatings, NeedPayMoney, Dr) values ('C42C', '欠款商行', " + credit + ", 90, 0)");
+            int client = Convert.ToInt32(db.Scalar("select max(InClientID) from Base_Client"));
+            bool over = SysParameter.EnableOverCreditXSBill;
+            SysParameter.EnableOverCreditXSBill = false;
+            var view = OpenNewBill("XS_SalesBillView", client);
+            try
+            {
+                DataRow line = view.ObjectDataSet.Tables["XS_SalesBillDtl"].NewRow();
+                line["SysNo"] = 1;
+                line["InGoodsID"] = db.Goods;
+                line["InUnitID"] = db.Unit;
+                line["Quantity"] = 4m;
+                line["Price"] = line["RealPrice"] = 5m;
+                line["AmountMoney"] = line["TotalMoney"] = 20m;
+                view.ObjectDataSet.Tables["XS_SalesBillDtl"].Rows.Add(line);
+                view.MainRow["TotalMainMoney"] = 20m;
+                System.Windows.Forms.Application.DoEvents();
+
+                bool passed;
+                var messages = CheckSaveAnsweringCancel(view, out passed);
+                Assert.False(passed);
+                Assert.Contains(messages, m => m.Contains("超过了设定的信用额度"));
+            }
+            finally
+            {
+                SysParameter.EnableOverCreditXSBill = over;
                 view.ObjectDataSet.RejectChanges();
                 view.Dispose();
             }
