@@ -204,7 +204,8 @@ namespace MELVIMEX.PMS.View.View
                 strReturn += string.Format(" SC_WorkShop.InWorkShopID = '{0}' ", xfTxtBtnInWorkShopID.Key);
                 if (strReturn.Length > 1) strReturn += " and ";
             }
-            // Only Key is read here. The selection handler below sets Tag and Text, not Key.
+            // Only Key is read here. The pick box sets it from the chosen user's InUserID before the
+            // selection handler below sets Tag and Text.
             if (xfTxtBtnCharger.Key != 0)
             {
                 strReturn += string.Format(" SC_ProductLine.Charger='{0}' ", xfTxtBtnCharger.Key);
