@@ -2386,7 +2386,7 @@ namespace MELVIMEX.PMS.View.View
 
                 if (strSql.Length > 0)
                     iCount += dataAccess.ExecuteSql(strSql);
-                dtSC_FlowCardAccept.Rows.RemoveAt(rowIndex);
+                dtSC_FlowCardAccept.Rows.Remove(((DataRowView)this.xfdgSC_WorkFlowCardDtl_Accept.Rows[rowIndex].DataBoundItem).Row);
             }
         }
         #endregion
