@@ -168,10 +168,10 @@ namespace MELVIMEX.PMS.View.CopyDialog
                 _SCFlowCardForRepair_AcceptInfo.Append(QConvert.ToDecimal(this.xfAcceptYCount.Text)).Append(",");
                 _SCFlowCardForRepair_AcceptInfo.Append(QConvert.ToDecimal(this.xfAcceptNCount.Text)).Append(",");
                 _SCFlowCardForRepair_AcceptInfo.Append(this.xfTxtBtnAcceptUser.Key).Append(",'");
-                // The date goes in as DateTime.ToString() under the current culture, inside
-                // quotes. The picker is disabled in the designer, so this is whatever value it was
+                // The date goes in quoted, in a fixed year-month-day form under the invariant culture.
+                // The picker is disabled in the designer, so this is whatever value it was
                 // initialised with.
-                _SCFlowCardForRepair_AcceptInfo.Append(this.xfDatTimPicAcceptDate.Value).Append("','");
+                _SCFlowCardForRepair_AcceptInfo.Append(this.xfDatTimPicAcceptDate.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)).Append("','");
                 // Single quotes in the remark are doubled so the literal stays closed inside the
                 // built SQL text. The numeric keys and the date are appended without quoting
                 // changes.

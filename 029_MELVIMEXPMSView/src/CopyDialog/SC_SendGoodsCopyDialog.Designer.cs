@@ -182,7 +182,7 @@ namespace MELVIMEX.PMS.View.CopyDialog
             sb.Append(MELVIMEX.SolveZa.QConvert.ToDecimal(this.xfSendYCount.Text)).Append(",");
             sb.Append(MELVIMEX.SolveZa.QConvert.ToDecimal(this.xfSendNCount.Text)).Append(",");
             sb.Append(this.xfTxtBtnSendUser.Key).Append(",'");
-            sb.Append(this.xfDatTimPicSendDate.Value).Append("','");
+            sb.Append(this.xfDatTimPicSendDate.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)).Append("','");
             sb.Append(this.xfMulTxtBoxRemark.Text.Replace("'", "''")).Append("',1,");
             sb.Append(MELVIMEX.SolveZa.QConvert.ToDecimal(this.xfSendYCount.Text)).Append(");");
             //更新流程单表汇总正品完成数
