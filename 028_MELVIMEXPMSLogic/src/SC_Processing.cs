@@ -231,11 +231,11 @@ namespace MELVIMEX.PMS.Logic
             string strSql = string.Empty;
             if (ratity)//审核执行
             {
-                strSql = string.Format(" update SC_MPS set ReleasedQuantity=isnull(ReleasedQuantity,0)+{0} where inMPSID={1}", quantity, inMPSID);
+                strSql = string.Format(System.Globalization.CultureInfo.InvariantCulture, " update SC_MPS set ReleasedQuantity=isnull(ReleasedQuantity,0)+{0} where inMPSID={1}", quantity, inMPSID);
             }
             else//弃审时候执行
             {
-                strSql = string.Format(" update SC_MPS set ReleasedQuantity=isnull(ReleasedQuantity,0)-{0} where inMPSID={1}", quantity, inMPSID);
+                strSql = string.Format(System.Globalization.CultureInfo.InvariantCulture, " update SC_MPS set ReleasedQuantity=isnull(ReleasedQuantity,0)-{0} where inMPSID={1}", quantity, inMPSID);
             }
             this.DataAccess.ExecuteSql(strSql);
         }

@@ -165,8 +165,8 @@ namespace MELVIMEX.PMS.View.CopyDialog
                 // Counts are parsed back from the text boxes as decimals, so a typed fraction such
                 // as 2.5 is stored as it stands, even though the YCount and NCount properties are
                 // int.
-                _SCFlowCardForRepair_AcceptInfo.Append(QConvert.ToDecimal(this.xfAcceptYCount.Text)).Append(",");
-                _SCFlowCardForRepair_AcceptInfo.Append(QConvert.ToDecimal(this.xfAcceptNCount.Text)).Append(",");
+                _SCFlowCardForRepair_AcceptInfo.Append(QConvert.ToDecimal(this.xfAcceptYCount.Text).ToString(System.Globalization.CultureInfo.InvariantCulture)).Append(",");
+                _SCFlowCardForRepair_AcceptInfo.Append(QConvert.ToDecimal(this.xfAcceptNCount.Text).ToString(System.Globalization.CultureInfo.InvariantCulture)).Append(",");
                 _SCFlowCardForRepair_AcceptInfo.Append(this.xfTxtBtnAcceptUser.Key).Append(",'");
                 // The date goes in quoted, in a fixed year-month-day form under the invariant culture.
                 // The picker is disabled in the designer, so this is whatever value it was

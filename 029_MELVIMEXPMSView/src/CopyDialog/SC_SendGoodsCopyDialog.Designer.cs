@@ -179,15 +179,15 @@ namespace MELVIMEX.PMS.View.CopyDialog
             sb.Append(new MELVIMEX.SolveZa.IDCreator().GetIdentity()).Append("',");
             sb.Append(this.InFlowCardID).Append(",");
             sb.Append(this.xfTxtBtnNext_InWorkOperationID.Key).Append(",");
-            sb.Append(MELVIMEX.SolveZa.QConvert.ToDecimal(this.xfSendYCount.Text)).Append(",");
-            sb.Append(MELVIMEX.SolveZa.QConvert.ToDecimal(this.xfSendNCount.Text)).Append(",");
+            sb.Append(MELVIMEX.SolveZa.QConvert.ToDecimal(this.xfSendYCount.Text).ToString(System.Globalization.CultureInfo.InvariantCulture)).Append(",");
+            sb.Append(MELVIMEX.SolveZa.QConvert.ToDecimal(this.xfSendNCount.Text).ToString(System.Globalization.CultureInfo.InvariantCulture)).Append(",");
             sb.Append(this.xfTxtBtnSendUser.Key).Append(",'");
             sb.Append(this.xfDatTimPicSendDate.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)).Append("','");
             sb.Append(this.xfMulTxtBoxRemark.Text.Replace("'", "''")).Append("',1,");
-            sb.Append(MELVIMEX.SolveZa.QConvert.ToDecimal(this.xfSendYCount.Text)).Append(");");
+            sb.Append(MELVIMEX.SolveZa.QConvert.ToDecimal(this.xfSendYCount.Text).ToString(System.Globalization.CultureInfo.InvariantCulture)).Append(");");
             //更新流程单表汇总正品完成数
             sb.Append("update SC_FlowCard set TotalFinishQuantity=isnull(TotalFinishQuantity,0)+");
-            sb.Append(MELVIMEX.SolveZa.QConvert.ToDecimal(this.xfSendYCount.Text));
+            sb.Append(MELVIMEX.SolveZa.QConvert.ToDecimal(this.xfSendYCount.Text).ToString(System.Globalization.CultureInfo.InvariantCulture));
             sb.Append(" where InFlowCardID=");
             sb.Append(InFlowCardID).Append(";");
             sa.ExecuteSql(sb.ToString());

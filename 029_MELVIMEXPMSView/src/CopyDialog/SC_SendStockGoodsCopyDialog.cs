@@ -128,8 +128,8 @@ namespace MELVIMEX.PMS.View.CopyDialog
             strInsert.Append(this.xfTxtBtnInWareHouseID.Key).Append(","); //接收仓库
             // Both quantities are converted with QConvert.ToSingle and written unquoted. The
             // controls start at "0.00", and neither value is checked for range before the insert.
-            strInsert.Append((QConvert.ToSingle(this.xfSendYCount.Text))).Append(",");//正品数量
-            strInsert.Append((QConvert.ToSingle(this.xfSendNCount.Text))).Append(",");//次品数量
+            strInsert.Append((QConvert.ToSingle(this.xfSendYCount.Text)).ToString(System.Globalization.CultureInfo.InvariantCulture)).Append(",");//正品数量
+            strInsert.Append((QConvert.ToSingle(this.xfSendNCount.Text)).ToString(System.Globalization.CultureInfo.InvariantCulture)).Append(",");//次品数量
             strInsert.Append(this.xfTxtBtnSendUser.Key).Append(",");   //报送人
             // The date is written in a fixed year-month-day form with the invariant culture, so the
             // text the database receives does not depend on the current culture.

@@ -2340,7 +2340,7 @@ namespace MELVIMEX.PMS.View.View
             string sqlUpdate = string.Format(" Update SC_FlowCardSend Set Dr=1 Where SysNo={0}; ", subSysno);
 
             //生成累计数量
-            sqlUpdate += string.Format("update SC_FlowCard set TotalFinishQuantity=isnull(TotalFinishQuantity,0)-{0} where InFlowCardID={1}", _FinishQuantity, _SysNo);
+            sqlUpdate += string.Format(System.Globalization.CultureInfo.InvariantCulture, "update SC_FlowCard set TotalFinishQuantity=isnull(TotalFinishQuantity,0)-{0} where InFlowCardID={1}", _FinishQuantity, _SysNo);
 
             if (sqlUpdate.Length > 0) iCount += dataAccess.ExecuteSql(sqlUpdate);
 
