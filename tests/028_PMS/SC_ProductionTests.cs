@@ -370,5 +370,40 @@ namespace Tests.PMS
             Assert.Equal(32, manager.GetNextInWorkOperationID(9303));
             Assert.Equal(0, manager.GetNextInWorkOperationID(9304));
         }
+
+        [Fact]
+        public void CopiedProcessingBillLinesKeepTheirGoodsAndTakeTheNewBillsKey()
+        {
+            db.Exec("insert into SC_Processing (InProcessingID, ProcessingID, InGoodsID, RatifyState, Dr) values (9501, 'JG9501', 9001, 3, 0)");
+            db.Exec("insert into SC_ProcessingDtl (SysNo, InProcessingID, InGoodsID, Quantity, Dr) values (9501, 9501, 9001, 5, 0)");
+            var manager = new SC_ProcessingManager();
+            var ds = new DataSet();
+            manager.LoadBill(9501, ds);
+            Assert.True(manager.CopyBill(ds));
+            Assert.True(manager.SaveBill());
+
+            int copy = Convert.ToInt32(ds.Tables["SC_Processing"].Rows[0]["InProcessingID"]);
+            Assert.NotEqual(9501, copy);
+            Assert.Equal(9001, Convert.ToInt32(db.Scalar("select InGoodsID from SC_ProcessingDtl where InProcessingID = " + copy)));
+        }
+
+        [Fact]
+        public void BomNeedQuantitiesAreReadUnderACommaDecimalCulture()
+        {
+            db.Exec("insert into Base_Goods (InGoodsID, GoodsID, GoodsName, InUnitID, InGoodsTypeID, Dr) values (9502, 'G9502', '螺栓', 1, 1, 0)");
+            db.Exec("insert into Base_BOMDtl (SysNo, InBOMID, InGoodsID, Quantity, LossRatio, ParentSysNo, ToRootQty, Dr) values (9502, 95, 9502, 4, 0, '9500', 4, 0)");
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                // 4 x 2.5 = 10 needed
+                DataTable need = new SC_ProcessLineManager().GetProcessLineDtl3(95, 9500, 2.5m);
+                Assert.Equal(10m, Convert.ToDecimal(need.Rows[0]["NeedQty"]));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }
