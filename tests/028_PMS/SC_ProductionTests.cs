@@ -179,6 +179,19 @@ namespace Tests.PMS
         }
 
         [Fact]
+        public void ProcessingPickerListsABillMadeFromAPlan()
+        {
+            db.Exec("insert into SC_MPS (InMPSID, MPSID, InGoodsID, Dr) values (9402, 'MPS9402', 9001, 0)");
+            db.Exec("insert into SC_Processing (InProcessingID, ProcessingID, InMPSID, RatifyState, InComID, Dr) values (9402, 'JG9402', 9402, 3, " + UserInfo.InCompanyID + ", 0)");
+            var dialog = (MELVIMEX.UI.Win.Common.CopyMulitMainORSubDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_ProcessingCopyDialog");
+            using (dialog)
+            {
+                dialog.Init();
+                Assert.Equal("MPS9402", dialog.ListDataSource.Select("InProcessingID = 9402")[0]["MPSID"]);
+            }
+        }
+
+        [Fact]
         public void MasterPlanIsSavedReadBackAndDeleted()
         {
             var manager = new SC_MPSManager();
