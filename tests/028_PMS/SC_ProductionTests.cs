@@ -192,6 +192,28 @@ namespace Tests.PMS
         }
 
         [Fact]
+        public void TickedMrpOptionIsSetOnTheBill()
+        {
+            var view = (MELVIMEX.UI.Win.Common.EditBaseForm)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.View.SC_MRPView");
+            try
+            {
+                view.FunctionID = "SC_MRPView";
+                view.Init();
+                view.NewOpenBill();
+                view.Show();
+                var box = (System.Windows.Forms.CheckBox)view.Controls.Find("xfChkBoxIsWeekMerge", true)[0];
+                box.Checked = true;
+                view.EndEdit();
+                Assert.Equal(true, view.ObjectDataSet.Tables["SC_MRP"].Rows[0]["IsWeekMerge"]);
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
+
+        [Fact]
         public void MasterPlanIsSavedReadBackAndDeleted()
         {
             var manager = new SC_MPSManager();
