@@ -39,9 +39,8 @@ namespace MELVIMEX.PMS.Logic{
 		public override void LoadDataByInObjectIDSql(int inObjectIDValue,DataSet dsSource){
 			// One batch returns four result sets, mapped in order to SC_MRP, SC_MRPPurchase,
 			// SC_MRPManufacture and SC_MRPWarning, so the SELECT order and the name array must
-			// stay aligned. Purchase and manufacture lines join on InGoodsID while warning lines
-			// join on InMRPID.
-			base.LoadDataByInObjectIDSql("select * from SC_MRP where InMRPID = @InMRPID select SC_MRPPurchase.* from SC_MRPPurchase  inner join SC_MRP on SC_MRPPurchase.InGoodsID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID select SC_MRPManufacture.* from SC_MRPManufacture  inner join SC_MRP on SC_MRPManufacture.InGoodsID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID select SC_MRPWarning.* from SC_MRPWarning  inner join SC_MRP on SC_MRPWarning.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID",inObjectIDValue,new string[]{TABLENAME,"SC_MRPPurchase","SC_MRPManufacture","SC_MRPWarning" },dsSource);		
+			// stay aligned. All three kinds of lines join on InMRPID, under which SaveBill stores them.
+			base.LoadDataByInObjectIDSql("select * from SC_MRP where InMRPID = @InMRPID select SC_MRPPurchase.* from SC_MRPPurchase  inner join SC_MRP on SC_MRPPurchase.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID select SC_MRPManufacture.* from SC_MRPManufacture  inner join SC_MRP on SC_MRPManufacture.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID select SC_MRPWarning.* from SC_MRPWarning  inner join SC_MRP on SC_MRPWarning.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID",inObjectIDValue,new string[]{TABLENAME,"SC_MRPPurchase","SC_MRPManufacture","SC_MRPWarning" },dsSource);		
 			base.Record = dsSource.Tables[TABLENAME];
 			// Each LowerLever entry must already be registered under these names, otherwise the
 			// indexer lookup fails.
@@ -59,7 +58,7 @@ namespace MELVIMEX.PMS.Logic{
 			int result = 0;
 			// Child lines are marked Dr=1 before the header, all in one batch; the header's own
 			// count is discarded and 0 is returned.
-			base.DeleteByInObjectID("update SC_MRPPurchase  set Dr=1   from SC_MRPPurchase inner join SC_MRP on SC_MRPPurchase.InGoodsID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPManufacture  set Dr=1   from SC_MRPManufacture inner join SC_MRP on SC_MRPManufacture.InGoodsID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPWarning  set Dr=1  from SC_MRPWarning inner join SC_MRP on SC_MRPWarning.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRP  set Dr=1   where InMRPID = @InMRPID",inObjectIDValue);
+			base.DeleteByInObjectID("update SC_MRPPurchase  set Dr=1   from SC_MRPPurchase inner join SC_MRP on SC_MRPPurchase.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPManufacture  set Dr=1   from SC_MRPManufacture inner join SC_MRP on SC_MRPManufacture.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPWarning  set Dr=1  from SC_MRPWarning inner join SC_MRP on SC_MRPWarning.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRP  set Dr=1   where InMRPID = @InMRPID",inObjectIDValue);
             return result;
 		}
 		/// <summary>
@@ -70,7 +69,7 @@ namespace MELVIMEX.PMS.Logic{
 			if(base.Record.Rows.Count > 0){
 				// The ID comes from the first row of Record; an empty Record deletes nothing and
 				// returns 0.
-				result = base.DeleteByInObjectID("update SC_MRPPurchase  set Dr=1   from SC_MRPPurchase inner join SC_MRP on SC_MRPPurchase.InGoodsID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPManufacture  set Dr=1   from SC_MRPManufacture inner join SC_MRP on SC_MRPManufacture.InGoodsID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPWarning  set Dr=1  from SC_MRPWarning inner join SC_MRP on SC_MRPWarning.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRP  set Dr=1   where InMRPID = @InMRPID",QConvert.ToInt32(base.Record.Rows[0]["InMRPID"]));
+				result = base.DeleteByInObjectID("update SC_MRPPurchase  set Dr=1   from SC_MRPPurchase inner join SC_MRP on SC_MRPPurchase.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPManufacture  set Dr=1   from SC_MRPManufacture inner join SC_MRP on SC_MRPManufacture.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPWarning  set Dr=1  from SC_MRPWarning inner join SC_MRP on SC_MRPWarning.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRP  set Dr=1   where InMRPID = @InMRPID",QConvert.ToInt32(base.Record.Rows[0]["InMRPID"]));
 			}
 			return result;
 		}
@@ -81,7 +80,7 @@ namespace MELVIMEX.PMS.Logic{
       	   	if(deleteBill == null)return 0;
          	  	int result = 0;
 			foreach(object billValue in deleteBill){
-				result += base.DeleteByInObjectID("update SC_MRPPurchase  set Dr=1   from SC_MRPPurchase inner join SC_MRP on SC_MRPPurchase.InGoodsID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPManufacture  set Dr=1   from SC_MRPManufacture inner join SC_MRP on SC_MRPManufacture.InGoodsID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPWarning  set Dr=1  from SC_MRPWarning inner join SC_MRP on SC_MRPWarning.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRP  set Dr=1   where InMRPID = @InMRPID",QConvert.ToInt32(billValue));
+				result += base.DeleteByInObjectID("update SC_MRPPurchase  set Dr=1   from SC_MRPPurchase inner join SC_MRP on SC_MRPPurchase.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPManufacture  set Dr=1   from SC_MRPManufacture inner join SC_MRP on SC_MRPManufacture.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPWarning  set Dr=1  from SC_MRPWarning inner join SC_MRP on SC_MRPWarning.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRP  set Dr=1   where InMRPID = @InMRPID",QConvert.ToInt32(billValue));
 			}
 			return result;
 		}
@@ -93,7 +92,7 @@ namespace MELVIMEX.PMS.Logic{
 			foreach(object billValue in inObjectIDValues){
 				// Each ID runs its own batch and the counts are summed, so the total reflects what
 				// the base call reports per batch, not the number of bills.
-				result += base.DeleteByInObjectID("update SC_MRPPurchase  set Dr=1   from SC_MRPPurchase inner join SC_MRP on SC_MRPPurchase.InGoodsID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPManufacture  set Dr=1   from SC_MRPManufacture inner join SC_MRP on SC_MRPManufacture.InGoodsID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPWarning  set Dr=1  from SC_MRPWarning inner join SC_MRP on SC_MRPWarning.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRP  set Dr=1   where InMRPID = @InMRPID",QConvert.ToInt32(billValue));
+				result += base.DeleteByInObjectID("update SC_MRPPurchase  set Dr=1   from SC_MRPPurchase inner join SC_MRP on SC_MRPPurchase.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPManufacture  set Dr=1   from SC_MRPManufacture inner join SC_MRP on SC_MRPManufacture.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRPWarning  set Dr=1  from SC_MRPWarning inner join SC_MRP on SC_MRPWarning.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID update SC_MRP  set Dr=1   where InMRPID = @InMRPID",QConvert.ToInt32(billValue));
 			}
 			return result;
 		}

@@ -33,7 +33,7 @@ namespace MELVIMEX.PMS.Logic
 		///通过INBillID查询语句名称.
 		///</summary>
 		public const string  SELECT_BY_INBillID="select SC_MRPManufacture.* from SC_MRPManufacture " 
-												+" inner join SC_MRP on SC_MRPManufacture.InGoodsID = SC_MRP.InMRPID " 
+												+" inner join SC_MRP on SC_MRPManufacture.InMRPID = SC_MRP.InMRPID " 
 												+" where " 
 												+" SC_MRP.InMRPID = @InMRPID"
 												+" and isnull(SC_MRPManufacture.Dr,0) <> 1";
@@ -42,7 +42,7 @@ namespace MELVIMEX.PMS.Logic
 		///</summary>
 		public const string  DELETE_BY_INBillID="update SC_MRPManufacture  set Dr=1   " 
 												+" from SC_MRPManufacture " 
-												+" inner join SC_MRP on SC_MRPManufacture.InGoodsID = SC_MRP.InMRPID " 
+												+" inner join SC_MRP on SC_MRPManufacture.InMRPID = SC_MRP.InMRPID " 
 												+" where " 
 												+" SC_MRP.InMRPID = @InMRPID";
 		#endregion

@@ -52,16 +52,16 @@ namespace MELVIMEX.PMS.Logic
 		/// <summary>
 		/// 通过主键值查询子表条的Sql
 		/// </summary>
-		public const String SELECT_BY_INBillID = @"select SC_MRPPurchase.* from SC_MRPPurchase  inner join SC_MRP on SC_MRPPurchase.InGoodsID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID";
+		public const String SELECT_BY_INBillID = @"select SC_MRPPurchase.* from SC_MRPPurchase  inner join SC_MRP on SC_MRPPurchase.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID";
 		
 		/// <summary>
 		/// 通过主键值删除子表条的Sql
 		/// </summary>
-		public const String DELETE_BY_INBillID = @"update SC_MRPPurchase  set Dr=1   from SC_MRPPurchase inner join SC_MRP on SC_MRPPurchase.InGoodsID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID";
+		public const String DELETE_BY_INBillID = @"update SC_MRPPurchase  set Dr=1   from SC_MRPPurchase inner join SC_MRP on SC_MRPPurchase.InMRPID = SC_MRP.InMRPID where  SC_MRP.InMRPID = @InMRPID";
 
 
 		/// <summary>
-		/// The purchase lines link to the MRP master by matching their InGoodsID against InMRPID,
+		/// The purchase lines link to the MRP master by sharing its InMRPID,
 		/// as both statements below do.
 		/// </summary>
 		public SC_MRPPurchase():base()
