@@ -214,6 +214,22 @@ namespace Tests.PMS
         }
 
         [Fact]
+        public void MrpBillsPurchaseAndManufactureLinesComeBackWhenReopened()
+        {
+            var manager = new SC_MRPManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            ds.Tables["SC_MRPPurchase"].Rows.Add(0, 0, 9001, 30);
+            ds.Tables["SC_MRPManufacture"].Rows.Add(0, 0, 9001, 20);
+            Assert.True(manager.SaveBill());
+
+            var again = new DataSet();
+            new SC_MRPManager().LoadBill(Convert.ToInt32(ds.Tables["SC_MRP"].Rows[0]["InMRPID"]), again);
+            Assert.Equal(new[] { 1, 1 }, new[] { again.Tables["SC_MRPPurchase"].Rows.Count, again.Tables["SC_MRPManufacture"].Rows.Count });
+        }
+
+        [Fact]
         public void MasterPlanIsSavedReadBackAndDeleted()
         {
             var manager = new SC_MPSManager();
