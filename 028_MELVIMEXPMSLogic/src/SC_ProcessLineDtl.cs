@@ -86,7 +86,7 @@ namespace MELVIMEX.PMS.Logic
                 + "inner join v_Base_Goods on Base_BOM.InGoodsID=v_Base_Goods.InGoodsID "
                 + "where Base_BOM.InGoodsID={1} and Base_BOM.Versions='{3}' ) as ALLProcessingHalfProd "
                 + "left join SC_ProcessLineDtl on ALLProcessingHalfProd.InWorkOperationID=SC_ProcessLineDtl.InWorkOperationID "
-                + "and SC_ProcessLineDtl.InProcessLineID={2} order by SeqNo DESC ", qty, inGoodsID, inProcessLineID, safeVersions);
+                + "and SC_ProcessLineDtl.InProcessLineID={2} and (SC_ProcessLineDtl.Dr=0 or SC_ProcessLineDtl.Dr is null) order by SeqNo DESC ", qty, inGoodsID, inProcessLineID, safeVersions);
 
             return base.DataAccess.GetDataTableBySQL(strSql);
         }
