@@ -405,7 +405,6 @@ namespace MELVIMEX.FA.View.View
                 {
                     MsgBox.ShowMsgOK("单据中已经存在 资产名称：" + row["AssetInfoName"].ToString() + " 资产编号：" + row["AssetInfoID"].ToString() + " 资产条码：" + row["AssetBarCode"].ToString() + "的记录!");
                     isExist = true;
-                    continue;
                 }
                 if (isExist) continue;
                 AddDepreciationAsset(row);
