@@ -1,388 +1,265 @@
 using System.Data;
+
 using System.Collections;
+
 using MELVIMEX.SystemSet.Logic;
+
+
+
 using MELVIMEX.ListData;
+
+
+
 using MELVIMEX.SolveZa;
+
+
+
 using MELVIMEX.DataBaseAccess;
+
 
 
 namespace MELVIMEX.Recall.Logic
 {
     /// <summary>
-    /// 召回处理单
+    /// 召回申请单处理类。
     /// </summary>
-    public class Recall_Result : DataObjectBase
+    public class Recall_ApplyManager
     {
-        /// <summary>
-        /// The internal key InResultID links this table to Recall_ResultDtl. ResultID holds the
-        /// bill number that users see.
-        /// </summary>
-        public const string TABLENAME = "Recall_Result";
-        public const string PRIMARYKEY = "InResultID";
-
-        public const string INObjectID = "InResultID";
-        public const string ObjectID = "ResultID";
-
-        /// <summary>
-        /// 根据外键删除明细记录
-        /// </summary>
-        public new const string DELETE_BY_INBillID = "update Recall_Result  set Dr=1   where InResultID = @InResultID";
-
-        /// <summary>
-        /// 根据ID查询单据数据
-        /// </summary>
-        public const string SELECT_BY_INBillID = "select * from Recall_Result where InResultID = @InResultID";
-
-        public Recall_Result()
+        public Recall_ApplyManager()
         {
-            // The relation tells the base class which table, key and SQL statements to use when
-            // loading or deleting by InResultID.
-            DataObjectRelation dorelation = new DataObjectRelation();
-            dorelation.TableName = TABLENAME;
-            dorelation.BillID = ObjectID;
-            dorelation.RelParam = INObjectID;
-            dorelation.PrimaryKey = PRIMARYKEY;
-            dorelation.LoadData_By_RelSql = SELECT_BY_INBillID;
-            dorelation.Delete_By_RelSql = DELETE_BY_INBillID;
-            DORelation = dorelation;
+            // The head object and the detail object are linked both ways under fixed names. Code
+            // that looks up LowerLever["Recall_ApplyDtl"] or HigherUp["Recall_Apply"] depends on
+            // these names.
+            _Recall_Apply = new Recall_Apply();
+            _Recall_ApplyDtl = new Recall_ApplyDtl();
+            _Recall_Apply.LowerLever.Add("Recall_ApplyDtl", _Recall_ApplyDtl);
+            _Recall_ApplyDtl.HigherUp.Add("Recall_Apply", _Recall_Apply);
         }
 
+        private Recall_Apply _Recall_Apply = null;
+        private Recall_ApplyDtl _Recall_ApplyDtl = null;
+
         /// <summary>
-        /// 根据主文档数据的PrimaryKey的值获取对象数据
+        /// 召回申请单对象
+        /// </summary>
+        public Recall_Apply Recall_Apply
+        {
+            get
+            {
+                return _Recall_Apply;
+            }
+
+        }
+        /// <summary>
+        /// 明细对象
+        /// </summary>
+        public Recall_ApplyDtl Recall_ApplyDtl
+        {
+            get
+            {
+                return _Recall_ApplyDtl;
+            }
+
+        }
+
+        #region 单据操作
+
+        #region 加载和装载单据数据
+
+        /// <summary>
+        /// 获取单据数据
         /// </summary>
         /// <param name="inObjectIDValue"></param>
         /// <param name="dsSource"></param>
-        public override void LoadDataByInObjectIDSql(int inObjectIDValue, DataSet dsSource)
+        public void LoadBill(int inObjectIDValue, DataSet dsSource)
         {
-            if (dsSource == null)
+            _Recall_Apply.LoadDataByInObjectIDSql(inObjectIDValue, dsSource);
+        }
+
+        #endregion
+
+        #region 删除单据
+
+        /// <summary>
+        /// 删除单据
+        /// </summary>
+        /// <param name="inObjectIDValue"></param>
+        public void DeleteBill(int inObjectIDValue)
+        {
+            _Recall_Apply.DeleteByInObjectID(inObjectIDValue);
+        }
+
+        /// <summary>
+        /// 删除单据
+        /// </summary>
+        /// <param name="inObjectIDValue"></param>
+        public void DeleteBill(int[] inObjectIDValue)
+        {
+            _Recall_Apply.DeleteByInObjectID(inObjectIDValue);
+        }
+
+        /// <summary>
+        /// 删除当前单据
+        /// </summary>
+        public bool DeleteCurrentBill()
+        {
+            // The result is false when no bill is loaded, because the delete then affects 0 rows.
+            return _Recall_Apply.DeleteByInObjectID() > 0;
+        }
+
+        /// <summary>
+        /// 删除多张单据
+        /// </summary>
+        public static bool DeleteBill(ArrayList deleteBills)
+        {
+            // This static overload uses a new Recall_Apply that is not linked to any detail
+            // object. The result is true only if at least one row was affected.
+            Recall_Apply objRecall_Apply = new Recall_Apply();
+            int count = objRecall_Apply.DeleteByInObjectID(deleteBills);
+
+            return count > 0;
+        }
+
+        #endregion
+
+        #region 新增加一张单据
+
+        /// <summary>
+        ///  启动一张新的单据
+        /// </summary>
+        /// <param name="dsRecall_Apply"></param>
+        public bool NewBill(DataSet dsRecall_Apply)
+        {
+            return _Recall_Apply.NewBill(dsRecall_Apply);
+        }
+
+        #endregion
+
+        #region 保存单据
+
+        /// <summary>
+        /// 保存单据
+        /// </summary>
+        /// <returns></returns>
+        public bool SaveBill()
+        {
+            // Success means the save reported a count above zero. An exception from the save is
+            // not caught here and reaches the caller.
+            return _Recall_Apply.SaveBill() > 0;
+        }
+
+        #endregion
+
+        #endregion
+
+        #region 加载和装载数据
+
+        /// <summary>
+        /// 加载单据数据。
+        /// </summary>
+        /// <param name="addedCon">查询条件</param>
+        /// <returns></returns>
+        public DataTable LoadDataScalarSet(string addedCon)
+        {
+            // The current user's id is passed with the condition, so the rows returned depend on
+            // who is logged in.
+            return _Recall_Apply.LoadDataScalarSet(UserInfo.InUserID, addedCon);
+        }
+
+        #endregion
+
+        #region 操作明细表数据
+
+        #region 给当前单据添加明细
+
+        /// <summary>
+        /// 给当前单据添加明细
+        /// </summary>
+        /// <param name="drAdd"></param>
+        public bool AddRecall_ApplyDtl(DataRow drAdd)
+        {
+            // A call counts as successful only when Add, Modify or Delete reports more than zero
+            // rows.
+            return _Recall_ApplyDtl.Add(drAdd) > 0;
+        }
+
+        #endregion
+
+        #region 给当前单据修改明细
+
+        /// <summary>
+        /// 给当前单据修改明细
+        /// </summary>
+        /// <param name="drModify"></param>
+        public bool ModifyRecall_ApplyDtl(DataRow drModify)
+        {
+            return _Recall_ApplyDtl.Modify(drModify) > 0;
+        }
+
+        #endregion
+
+        #region 给当前单据删除明细
+
+        /// <summary>
+        /// 给当前单据删除明细
+        /// </summary>
+        /// <param name="drDelete"></param>
+        public bool DeleteRecall_ApplyDtl(DataRow[] drDelete)
+        {
+            return _Recall_ApplyDtl.Delete(drDelete) > 0;
+        }
+
+        #endregion
+
+        #endregion
+
+        #region 召回申请单查询
+
+        /// <summary>
+        /// 获取召回申请单数据
+        /// </summary>
+        /// <param name="condition"></param>
+        public static DataTable LoadData(string condition)
+        {
+
+            IDataAccess accessObj = DALFactory.GetDataAccess();
+
+            // The procedure receives the user id, the condition and an empty third argument.
+            return accessObj.GetDataTableByProc("pro_Recall_Apply",
+                                             new object[] { UserInfo.InUserID, condition, "" });
+        }
+
+        /// <summary>
+        /// Recall_Apply
+        /// </summary>
+        /// <param name="condition"></param>
+        /// <param name="dsList"></param>
+        /// <param name="inCrossCompanyID"></param>
+        public static void LoadData(string condition, DataSet dsList,int inCrossCompanyID)
+        {
+            // The result is written into the first table of dsList, so that table must exist and
+            // is selected by its name.
+            if (dsList == null)
                 return;
 
-            // These are three SELECT statements sent in one batch. Their results fill the three
-            // table names given below, in the same order, so the order of the statements and of
-            // the names must match. Detail rows with Dr set to 1 are left out. Barcodes are not
-            // filtered by Dr, but the delete methods remove them outright rather than flagging
-            // them.
-            string _sqlSelect = @"select * from Recall_Result where InResultID = @InResultID " +
+            IDataAccess accessObj = DALFactory.GetDataAccess();
 
-                              @"SELECT     Recall_ResultDtl.SysNo, Recall_ResultDtl.InResultID,   Recall_ResultDtl.InClientID,    Recall_ResultDtl.InSalesBillID,    
-                                 Recall_ResultDtl.InGoodsID,    Recall_ResultDtl.Quantity,  SalesBillID=CK_StorageOutBill.StorageOutBillID, 
-                                 v_Base_Goods.GoodsName, v_Base_Client.ClientName FROM  Recall_ResultDtl  Left JOIN  Recall_Result ON Recall_ResultDtl.InResultID = Recall_Result.InResultID  
-                                 Left JOIN   CK_StorageOutBill ON Recall_ResultDtl.InSalesBillID = CK_StorageOutBill.InStorageOutBillID  
-                                 Left JOIN v_Base_Goods ON  Recall_ResultDtl.InGoodsID = v_Base_Goods.InGoodsID  
-                                 Left JOIN  v_Base_Client ON Recall_ResultDtl.InClientID = v_Base_Client.InClientID  WHERE     (Recall_Result.InResultID = @InResultID)  and (Recall_ResultDtl.Dr=0 or Recall_ResultDtl.Dr is null) " +
-
-                              @"SELECT  Recall_ResultBarCodeValue.*  from Recall_ResultBarCodeValue 
-                                Inner Join Recall_ResultDtl On Recall_ResultDtl.SysNo = Recall_ResultBarCodeValue.ParentSysNo
-                                Where Recall_ResultDtl.InResultID = @InResultID ";
-
-            // Record is set after the load, so the head level and the two lower levels hold the
-            // tables just filled in dsSource.
-            LoadDataByInObjectIDSql(_sqlSelect, inObjectIDValue, new string[] { TABLENAME,"Recall_ResultDtl","Recall_ResultBarCodeValue" }, dsSource);
-
-            Record = dsSource.Tables[TABLENAME];
-            LowerLever["Recall_ResultDtl"].Record = dsSource.Tables["Recall_ResultDtl"];
-            LowerLever["Recall_ResultDtl"].LowerLever["Recall_ResultBarCodeValue"].Record = dsSource.Tables["Recall_ResultBarCodeValue"];
-
-            // AcceptChanges marks every loaded row Unchanged, so a later SaveBill writes only the
-            // edits made after loading.
-            dsSource.AcceptChanges();
-        }
-
-        public override int DeleteByInObjectID(int inObjectIDValue)
-        {
-            int count = 0;
-            // Barcode rows are deleted outright, while detail and head rows are only flagged with
-            // Dr=1. The barcode delete joins through Recall_ResultDtl by InResultID, so it does
-            // not depend on the Dr value of the detail rows.
-            count = base.DeleteByInObjectID(@"Delete Recall_ResultBarCodeValue from Recall_ResultBarCodeValue 
-                                    Inner Join Recall_ResultDtl On Recall_ResultDtl.SysNo = Recall_ResultBarCodeValue.ParentSysNo
-                                    Where Recall_ResultDtl.InResultID = @InResultID " +
-
-
-                              @"update Recall_ResultDtl  set Dr=1   from Recall_ResultDtl inner join Recall_Result on 
-                              Recall_ResultDtl.InResultID = Recall_Result.InResultID where  Recall_Result.InResultID = @InResultID " +
-
-                              @"update Recall_Result  set Dr=1   where InResultID = @InResultID", inObjectIDValue);
-
-            return count;
-        }
-
-        /// <summary>
-        ///  删除单据对应索引
-        /// </summary>
-        /// <returns></returns>
-        public override int DeleteByInObjectID()
-        {
-            int count;
-
-            if (Record == null)
-                return 0;
-
-            if (Record.Rows == null)
-                return 0;
-
-            // With no loaded head row there is nothing to delete, so the method returns 0.
-            // Otherwise the key is taken from the first row only.
-            if (Record.Rows.Count <= 0)
-                return 0;
-
-            count = 0;
-            count = base.DeleteByInObjectID(@"Delete Recall_ResultBarCodeValue from Recall_ResultBarCodeValue 
-                                    Inner Join Recall_ResultDtl On Recall_ResultDtl.SysNo = Recall_ResultBarCodeValue.ParentSysNo
-                                    Where Recall_ResultDtl.InResultID = @InResultID " +
-
-
-                              @"update Recall_ResultDtl  set Dr=1   from Recall_ResultDtl inner join Recall_Result on 
-                              Recall_ResultDtl.InResultID = Recall_Result.InResultID where  Recall_Result.InResultID = @InResultID " +
-
-                              @"update Recall_Result  set Dr=1   where InResultID = @InResultID", QConvert.ToInt32(Record.Rows[0]["InResultID"]));
-            return count;
-        }
-
-        /// <summary>
-        /// 删除多张单据
-        /// </summary>
-        /// <returns></returns>
-        public int DeleteByInObjectID(ArrayList deleteBill)
-        {
-            int count;
-
-            if (deleteBill == null)
-                return 0;
-
-            count = 0;
-            // Each entry is turned into an int with QConvert.ToInt32 and deleted in its own call.
-            // The return value adds up the counts reported by each call. A null list returns 0,
-            // and an empty list also gives 0.
-            foreach (object drDelete in deleteBill)
-                count += base.DeleteByInObjectID(@"Delete Recall_ResultBarCodeValue from Recall_ResultBarCodeValue 
-                                    Inner Join Recall_ResultDtl On Recall_ResultDtl.SysNo = Recall_ResultBarCodeValue.ParentSysNo
-                                    Where Recall_ResultDtl.InResultID = @InResultID " +
-
-
-                              @"update Recall_ResultDtl  set Dr=1   from Recall_ResultDtl inner join Recall_Result on 
-                              Recall_ResultDtl.InResultID = Recall_Result.InResultID where  Recall_Result.InResultID = @InResultID " +
-
-                              @"update Recall_Result  set Dr=1   where InResultID = @InResultID", QConvert.ToInt32(drDelete));
-
-            return count;
-        }
-
-        /// <summary>
-        /// 删除多张单据
-        /// </summary>
-        /// <returns></returns>
-        public int DeleteByInObjectID(int[] inObjectIDValues)
-        {
-            int count;
-
-            if (inObjectIDValues == null)
-                return 0;
-
-            count = 0;
-            // Each id is deleted in a separate call, with the same barcode delete and Dr flagging
-            // as the single-id overload.
-            foreach (object drDelete in inObjectIDValues)
-                count += base.DeleteByInObjectID(@"Delete Recall_ResultBarCodeValue from Recall_ResultBarCodeValue 
-                                    Inner Join Recall_ResultDtl On Recall_ResultDtl.SysNo = Recall_ResultBarCodeValue.ParentSysNo
-                                    Where Recall_ResultDtl.InResultID = @InResultID " +
-
-
-                              @"update Recall_ResultDtl  set Dr=1   from Recall_ResultDtl inner join Recall_Result on 
-                              Recall_ResultDtl.InResultID = Recall_Result.InResultID where  Recall_Result.InResultID = @InResultID " +
-
-                              @"update Recall_Result  set Dr=1   where InResultID = @InResultID", QConvert.ToInt32(drDelete));
-
-            return count;
-        }
-
-        /// <summary>
-        /// 删除明细表和条码记录
-        /// </summary>
-        /// <returns></returns>
-        public int DeleteRecallResultDtlAndBarCode(int sysNo, int inClientID, int inObjectIDValue)
-        {
-            return base.DeleteByInObjectID(@"update Recall_ResultDtl  set Dr=1   from Recall_ResultDtl
-                                                        inner join Recall_Result on  Recall_ResultDtl.InResultID = Recall_Result.InResultID 
-                                                        where  Recall_Result.InResultID = @InResultID and Recall_ResultDtl.SysNo=" + sysNo + " " +
-             @"Delete Recall_ResultBarCodeValue from Recall_ResultBarCodeValue 
-                                       Inner Join Recall_ResultDtl On Recall_ResultDtl.SysNo = Recall_ResultBarCodeValue.ParentSysNo
-                                       Where Recall_ResultDtl.InResultID = @InResultID and Recall_ResultDtl.InClientID=" + inClientID +
-             " and ParentSysNo=" + sysNo, QConvert.ToInt32(inObjectIDValue));
-        }
-
-        /// <summary>
-        /// 删除明细表条码记录
-        /// </summary>
-        /// <returns></returns>
-        public int DeleteRecallResultBarCode(int sysNo, int inClientID, int inObjectIDValue)
-        {
-            string sqlCode;
-
-            // Only the barcodes of one detail row are removed: the row whose SysNo equals sysNo,
-            // within the given result and client. The detail row itself is kept.
-            sqlCode = @"Delete Recall_ResultBarCodeValue from Recall_ResultBarCodeValue 
-                        Inner Join Recall_ResultDtl On Recall_ResultDtl.SysNo = Recall_ResultBarCodeValue.ParentSysNo
-                        Where Recall_ResultDtl.InResultID = @InResultID and Recall_ResultBarCodeValue.inClientID=" + inClientID + " and ParentSysNo=" + sysNo;
-
-            return base.DeleteByInObjectID(sqlCode, QConvert.ToInt32(inObjectIDValue));
-        }
-
-        /// <summary>
-        /// 获取所有的单据数据
-        /// </summary>
-        /// <returns></returns>
-        public DataTable GetAllBill()
-        {
-            return GetDataObjects();
-        }
-
-
-        public bool NewBill(DataSet dsRecall_Result)
-        {
-            DataRow drNew;
-
-            if (dsRecall_Result == null)
-                return false;
-
-            // Every table in the DataSet is emptied first, so the new bill starts with no head,
-            // detail or barcode rows from an earlier bill.
-            foreach (DataTable dtTemp in dsRecall_Result.Tables)
-                dtTemp.Rows.Clear();
-
-            //增加单据主信息           
-            drNew = dsRecall_Result.Tables[TABLENAME].NewRow();
-            // The internal key is generated first because the visible bill number is built from it
-            // by GetBillIDValue.
-            drNew[INObjectID] = Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);
-            drNew[ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, drNew[INObjectID]);
-            drNew["InDeptID"] = UserInfo.InDeptID;
-            drNew["DoBillUser"] = UserInfo.InUserID;
-            // The date is stored as text in the format set by SysParameter.DateFormat, not as a
-            // DateTime value.
-            drNew["DoBillDate"] = System.DateTime.Now.ToString(SysParameter.DateFormat);
-            drNew["RecallUser"] = UserInfo.InUserID;
-            drNew["InComID"] = UserInfo.InCompanyID;
-
-            dsRecall_Result.Tables[TABLENAME].Rows.Add(drNew);
-
-            Record = dsRecall_Result.Tables[TABLENAME];
-            return true;
-        }
-
-        public virtual int SaveBill()
-        {
-            int count = 0;
-
-            if (Record == null)
-                return 0;
-
-            if (Record.Rows == null)
-                return 0;
-            try
-            {
-                //开始事务
-                BeginTransaction();
-
-                //保存并返回得到的标志
-                count = Save();
-
-                // If the detail or barcode level was never loaded, the table of the same name in
-                // the head row's DataSet is used instead, so that DataSet must contain both
-                // tables.
-                if (LowerLever["Recall_ResultDtl"].Record == null)
-                {
-                    LowerLever["Recall_ResultDtl"].Record = Record.DataSet.Tables["Recall_ResultDtl"];
-                }
-
-                // New detail rows take the InResultID of the first head row. This runs after
-                // Save() so that the head key is in place before the details are written. Rows
-                // that were loaded or changed keep their own InResultID.
-                if (LowerLever["Recall_ResultDtl"].Record.GetChanges(DataRowState.Added) != null)
-                    foreach (DataRow drDtl in LowerLever["Recall_ResultDtl"].Record.Rows)
-                    {
-                        if (drDtl.RowState == DataRowState.Added)
-                            drDtl["InResultID"] = Record.Rows[0]["InResultID"];
-                    }
-
-                if (LowerLever["Recall_ResultDtl"].LowerLever["Recall_ResultBarCodeValue"].Record == null)
-                {
-                    LowerLever["Recall_ResultDtl"].LowerLever["Recall_ResultBarCodeValue"].Record = Record.DataSet.Tables["Recall_ResultBarCodeValue"];
-                }
-
-                // Each new barcode row gets its own SysNo from GetBillSysNoValue. ParentSysNo is
-                // not set here, so it has to be filled in before SaveBill is called.
-                if (LowerLever["Recall_ResultDtl"].LowerLever["Recall_ResultBarCodeValue"].Record.GetChanges(DataRowState.Added) != null)
-                    foreach (DataRow drDtl in LowerLever["Recall_ResultDtl"].LowerLever["Recall_ResultBarCodeValue"].Record.Rows)
-                    {
-                        if (drDtl.RowState == DataRowState.Added)
-                            drDtl["SysNo"] = GetBillSysNoValue("Recall_ResultBarCodeValue");
-                    }
-
-                // The details are saved before the barcodes because a barcode row points to its
-                // detail through ParentSysNo.
-                Save(LowerLever["Recall_ResultDtl"].Record);
-                Save(LowerLever["Recall_ResultDtl"].LowerLever["Recall_ResultBarCodeValue"].Record);
-
-                Commit();
-                // AcceptChanges runs only after Commit, so a failed save leaves the row states
-                // unchanged and the bill can be saved again.
-                Record.DataSet.AcceptChanges();
-                return count;
+            // This overload passes four arguments: the company id, the user id, the condition and
+            // the cross-company id.
+            accessObj.LoadDataTableByProc("pro_Recall_Apply", dsList, dsList.Tables[0].TableName,
+                                        new object[] { UserInfo.InCompanyID, UserInfo.InUserID, condition,inCrossCompanyID });
             }
-            catch (System.Exception objException)
-            {
-                // RejectChanges comes before Rollback so that the in-memory rows go back to their
-                // loaded state and match the database once the rollback is done. The exception is
-                // then thrown again, so the caller sees the failure.
-                Record.DataSet.RejectChanges();
-                //不保存所有退出
-                Rollback();
-                throw objException;
-            }
-        }
-    }
 
-    /// <summary>
-    /// 条码处理类
-    /// </summary>
-    public class Recall_ResultBarCodeValue : DataObject
-    {
-        public const string TABLENAME = "Recall_ResultBarCodeValue";
-        public const string PRIMARYKEY = "SysNo";
-        /// <summary>
-        /// ParentSysNo holds the SysNo of the Recall_ResultDtl row that owns each barcode.
-        /// </summary>
-        public const string FOREIGNKEY = "ParentSysNo";
 
-        public const string INObjectID = "InResultID";
-        public const string ObjectID = "ResultID";
+        #endregion
 
         /// <summary>
-        /// 根据查询依据查询分单据数据
+        /// 获取召回申请单明细信息
         /// </summary>
-        public new const string SELECT_BY_INBillID = @"SELECT  Recall_ResultBarCodeValue.*  from Recall_ResultBarCodeValue 
-                Inner Join Recall_ResultDtl On Recall_ResultDtl.SysNo = Recall_ResultBarCodeValue.ParentSysNo
-                Where Recall_ResultDtl.InResultID = @InResultID ";
-
-        /// <summary>
-        /// 根据外键删除明细数据
-        /// </summary>
-        public new const string DELETE_BY_INBillID = @"Delete Recall_ResultBarCodeValue from Recall_ResultBarCodeValue 
-                Inner Join Recall_ResultDtl On Recall_ResultDtl.SysNo = Recall_ResultBarCodeValue.ParentSysNo
-                Where Recall_ResultDtl.InResultID = @InResultID";
-
-        public Recall_ResultBarCodeValue()
+        /// <param name="inApplyID"></param>
+        public DataTable GetReCall_ApplyDtlInfo(int inApplyID)
         {
-            DataObjectRelation dorelation = new DataObjectRelation();
-            dorelation.TableName = TABLENAME;
-            dorelation.BillID = ObjectID;
-            dorelation.RelParam = INObjectID;
-            dorelation.PrimaryKey = PRIMARYKEY;
-            dorelation.Foreignkey = FOREIGNKEY;
-            dorelation.LoadData_By_RelSql = SELECT_BY_INBillID;
-            dorelation.Delete_By_RelSql = DELETE_BY_INBillID;
-            DORelation = dorelation;
+            return _Recall_ApplyDtl.GetReCall_ApplyDtlInfo(inApplyID);
         }
 
     }
