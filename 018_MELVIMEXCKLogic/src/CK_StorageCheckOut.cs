@@ -176,17 +176,17 @@ namespace MELVIMEX.CK.Logic
 
 			DataRow irow = dsCK_StorageCheckOut.Tables[TABLENAME].NewRow();
 
-			irow["InStorageCheckOutID"] = (int)Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);          
-			irow[ObjectID] = (string)Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, irow["InStorageCheckOutID"]);
-			irow["DoBillUser"] = (int)UserInfo.InUserID;  
-			irow["DoBillDate"] = (string)System.DateTime.Now.ToString(SysParameter.DateFormat);
-			irow["CheckTime"] = (string)System.DateTime.Now.ToString(SysParameter.DateFormat);
-			irow["MUserDefDateTime"] = (string)System.DateTime.Now.ToString(SysParameter.DateFormat);
+			irow["InStorageCheckOutID"] = Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);          
+			irow[ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, irow["InStorageCheckOutID"]);
+			irow["DoBillUser"] = UserInfo.InUserID;  
+			irow["DoBillDate"] = System.DateTime.Now.ToString(SysParameter.DateFormat);
+			irow["CheckTime"] = System.DateTime.Now.ToString(SysParameter.DateFormat);
+			irow["MUserDefDateTime"] = System.DateTime.Now.ToString(SysParameter.DateFormat);
 			// A new bill always starts with RatifyState set to 1.
 			irow["RatifyState"] = 1;
-			irow["InComID"] = (int)UserInfo.InCompanyID;
-			irow["CheckUser"] = (int)UserInfo.InUserID;
-			irow["InDeptID"] = (int)UserInfo.InDeptID;
+			irow["InComID"] = UserInfo.InCompanyID;
+			irow["CheckUser"] = UserInfo.InUserID;
+			irow["InDeptID"] = UserInfo.InDeptID;
 
 			dsCK_StorageCheckOut.Tables[TABLENAME].Rows.Add(irow);
 			Record = dsCK_StorageCheckOut.Tables[TABLENAME];
@@ -219,15 +219,15 @@ namespace MELVIMEX.CK.Logic
 
 			// The copy gets a new key and number, and the maker, checker, dates, department and
 			// company are reset to the current user and today.
-			dr["InStorageCheckOutID"] = (int)Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);
-			dr[ObjectID] = (string)Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, dr["InStorageCheckOutID"]);
-			dr["DoBillUser"] = (int)UserInfo.InUserID;  
-			dr["DoBillDate"] = (string)System.DateTime.Now.ToString(SysParameter.DateFormat);
-			dr["CheckTime"] = (string)System.DateTime.Now.ToString(SysParameter.DateFormat);
+			dr["InStorageCheckOutID"] = Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);
+			dr[ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, dr["InStorageCheckOutID"]);
+			dr["DoBillUser"] = UserInfo.InUserID;  
+			dr["DoBillDate"] = System.DateTime.Now.ToString(SysParameter.DateFormat);
+			dr["CheckTime"] = System.DateTime.Now.ToString(SysParameter.DateFormat);
 			dr["RatifyState"] = 1;
-			dr["CheckUser"] = (int)UserInfo.InUserID;
-            dr["InDeptID"] = (int)UserInfo.InDeptID;
-			dr["InComID"] = (int)UserInfo.InCompanyID;
+			dr["CheckUser"] = UserInfo.InUserID;
+            dr["InDeptID"] = UserInfo.InDeptID;
+			dr["InComID"] = UserInfo.InCompanyID;
 
 			dsCK_StorageCheckOut.Tables[TABLENAME].Rows.Add(dr);
 			Record = dsCK_StorageCheckOut.Tables[TABLENAME];
@@ -244,7 +244,7 @@ namespace MELVIMEX.CK.Logic
 	
 				// Each copied line gets a new SysNo so that it does not collide with the source
 				// lines.
-				drn["SysNo"] = (int)Sys_BillInIDValueManager.GetBillInIDValue("CK_StorageCheckOutDtl");
+				drn["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StorageCheckOutDtl");
 				// This stores the new header's key into the line's InStorageCheckOutID.
 				drn["InStorageCheckOutID"] = dr["InStorageCheckOutID"];
 

@@ -54,17 +54,17 @@ namespace MELVIMEX.CK.Logic
 			DataRow irow = dsPackaging.Tables[TABLENAME].NewRow();      
 			// The internal key is allocated first because the visible bill number is derived from
 			// it.
-			irow["InPackagingID"] = (int)Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);          
-			irow[ObjectID] = (string)Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, irow["InPackagingID"]);
-			irow["DoBillUser"] = (int)UserInfo.InUserID;
-			irow["CQUser"] = (int)UserInfo.InUserID;
-			irow["InDeptID"] = (int)UserInfo.InDeptID;    
-			irow["InComID"] = (int)UserInfo.InCompanyID;
-			irow["DoBillDate"] = (string)System.DateTime.Now.ToString(SysParameter.DateFormat);                      
-			irow["StartDate"] = (string)System.DateTime.Now.ToString(SysParameter.DateFormat);
-			irow["EndDate"] = (string)System.DateTime.Now.ToString(SysParameter.DateFormat);
+			irow["InPackagingID"] = Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);          
+			irow[ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, irow["InPackagingID"]);
+			irow["DoBillUser"] = UserInfo.InUserID;
+			irow["CQUser"] = UserInfo.InUserID;
+			irow["InDeptID"] = UserInfo.InDeptID;    
+			irow["InComID"] = UserInfo.InCompanyID;
+			irow["DoBillDate"] = System.DateTime.Now.ToString(SysParameter.DateFormat);                      
+			irow["StartDate"] = System.DateTime.Now.ToString(SysParameter.DateFormat);
+			irow["EndDate"] = System.DateTime.Now.ToString(SysParameter.DateFormat);
 			// A new packaging bill always starts with Complete set to 0.
-			irow["Complete"] = (int)0;                          
+			irow["Complete"] = 0;                          
 
 			dsPackaging.Tables[TABLENAME].Rows.Add(irow);
 			Record = dsPackaging.Tables[TABLENAME];
