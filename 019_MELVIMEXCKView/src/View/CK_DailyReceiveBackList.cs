@@ -106,7 +106,7 @@ namespace MELVIMEX.CK.View.View
                 this.xfDataGridView.Columns["DoBillUser"].Visible = false;                
 
                 //自定义域
-                ((System.Windows.Forms.DateTimePicker)this.ucBillDefItems1.xfDTPMUserDefDateTime).ShowCheckBox = true;
+                this.ucBillDefItems1.xfDTPMUserDefDateTime.ShowCheckBox = true;
                 this.ucBillDefItems1.MainObjectName = this.MainObjectName;
                 this.ucBillDefItems1.XFSplitContainer = this.xfSplitContainer2;
                 // The custom-field control is given the current top panel size so it can resize
@@ -259,7 +259,7 @@ namespace MELVIMEX.CK.View.View
             }
             // The date is a condition only when its checkbox is ticked. Both sides go through
             // dbo.FormatDate so the time of day does not affect the match.
-            if (((System.Windows.Forms.DateTimePicker)this.ucBillDefItems1.xfDTPMUserDefDateTime).Checked)
+            if (this.ucBillDefItems1.xfDTPMUserDefDateTime.Checked)
             {
                 filter += string.Format(" dbo.FormatDate(MUserDefDateTime) = dbo.FormatDate('{0}')  ", this.ucBillDefItems1.xfDTPMUserDefDateTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (filter.Length > 1)

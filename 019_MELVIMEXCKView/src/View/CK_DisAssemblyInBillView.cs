@@ -185,7 +185,7 @@ namespace MELVIMEX.CK.View.View
 						v["SaleUser"] = MELVIMEX.SolveZa.UserInfo.InUserID;
 						// A bill built from a source document always starts in the save-apply
 						// approval state.
-						v["RatifyState"] = (int)RatifyState.SaveApply;
+						v["RatifyState"] = RatifyState.SaveApply;
 						v["RelBillID"] = _BRO_CK_DisAssDisembly.ObjectIDValue;
 						v.EndEdit();
 					};

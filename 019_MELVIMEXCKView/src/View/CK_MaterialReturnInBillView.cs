@@ -204,7 +204,7 @@ namespace MELVIMEX.CK.View.View
                         v["InDeptID"] = uBLL.GetUserDeptByInUserID(QConvert.ToInt32(dt1.Rows[0]["TakeUser"]));
                         v["SaleUser"] = QConvert.ToInt32(dt1.Rows[0]["TakeUser"]);
                            v["DoBillDate"] =DateTime.Now.ToString(MELVIMEX.SolveZa.SysParameter.DateFormat);
-                        v["RatifyState"] = (int)RatifyState.SaveApply;
+                        v["RatifyState"] = RatifyState.SaveApply;
                         v["RelBillID"] = _BRO_StorMaterielBill.ObjectIDValue;
                         v.EndEdit();
                     };
@@ -293,7 +293,7 @@ namespace MELVIMEX.CK.View.View
                         v["InBillTypeID"] = 53;
                         v["InDeptID"] = QConvert.ToInt32(dt1.Rows[0]["InDeptID"]);
                         v["SaleUser"] = QConvert.ToInt32(dt1.Rows[0]["SaleUser"]);
-                        v["RatifyState"] = (int)RatifyState.SaveApply;
+                        v["RatifyState"] = RatifyState.SaveApply;
                         v["InCompanyID"] = QConvert.ToInt32(dt1.Rows[0]["InCompanyID"]);
                         v["RelBillID"] = _BRO_MaterialReturnIn.ObjectIDValue;
                          v["DoBillDate"] =DateTime.Now.ToString(MELVIMEX.SolveZa.SysParameter.DateFormat);

@@ -430,7 +430,7 @@ namespace MELVIMEX.CK.View.View
         public override void RatifyCompelete(bool isRatify)
         {
             // With no warehouse set, the base handling is skipped entirely.
-            if ((Int32)xfTxtBtnInWareHouseID.Key == 0)
+            if (xfTxtBtnInWareHouseID.Key == 0)
                 return;
             base.RatifyCompelete(isRatify);
             if (!isRatify)
