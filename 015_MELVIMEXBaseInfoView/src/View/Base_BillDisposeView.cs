@@ -52,12 +52,12 @@ namespace MELVIMEX.BaseInfo.View.View
         /// </summary>
         public override void Init()
         {
-            ((BaseForm)this).TabText = ((System.Windows.Forms.Control)this).Text;
+            this.TabText = this.Text;
             base.Init();
            // The control object takes this form as its IViewEdit, so it must be created after
            // base.Init() and before ViewControl is assigned.
-           _Base_BillDisposeControl = new Base_BillDisposeControl((IViewEdit)this);
-            base.ViewControl = (IViewControl)(object)_Base_BillDisposeControl;
+           _Base_BillDisposeControl = new Base_BillDisposeControl(this);
+            base.ViewControl = _Base_BillDisposeControl;
             // These names must match the table name "Base_BillDispose" and the column names
             // defined in InitializeComponent, or the base form cannot locate the record and its
             // keys.
