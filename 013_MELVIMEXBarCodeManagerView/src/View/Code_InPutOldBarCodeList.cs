@@ -430,7 +430,7 @@ namespace MELVIMEX.BarCodeManager.View.View
                 }
                 if (this.dtCQQRelBillID.Rows.Count > 0)
                 {
-                    // The placeholder is put at position 0 because line 440 compares the combo
+                    // The placeholder is put at position 0 because the single import compares the combo
                     // text against it.
                     DataRow newRow = this.dtCQQRelBillID.NewRow();
                     newRow["CQQBillID"] = "--请选择单号--";
@@ -507,7 +507,7 @@ namespace MELVIMEX.BarCodeManager.View.View
                             applyBarCodeRow["InRelCodeTypeID"] = 2;
                             applyBarCodeRow["InGoodsID"] = this.xfTxtBtnInGoodsID.Key;
                             applyBarCodeRow["ApplyBatch"] = this.xfTxtBoxBatch.Text;
-                            // This is a provisional value. It is replaced at line 553 once
+                            // This is a provisional value. It is replaced after the loop once
                             // duplicates have been skipped.
                             applyBarCodeRow["Amount"] = datarow.Length;
                             applyBarCodeRow["ApplyUser"] = UserInfo.InUserID;
@@ -821,7 +821,7 @@ namespace MELVIMEX.BarCodeManager.View.View
                 {
                     this.ClearDs();
                     // list is kept across scan imports, so several goods imported in turn go into
-                    // one receipt. It is cleared only after the receipt dialog at line 870.
+                    // one receipt. It is cleared only after the receipt dialog in xfBtnScanCreateInBill_Click.
                     if (this.list == null)
                     {
                         this.list = new ArrayList();

@@ -265,7 +265,7 @@ namespace MELVIMEX.BaseInfo.View.CopyDialog
                 {
                     // A child that has no children of its own is appended directly. A child that
                     // has children is handled by recursion, and that recursive call appends the
-                    // child itself on its own line 628. Either way every child is added exactly
+                    // child itself with its first Append. Either way every child is added exactly
                     // once.
                     DataTable dtTemp = _Base_RegionManager.GetAllChild(MELVIMEX.SolveZa.QConvert.ToInt32(drRegion["InRegionID"]));
                     if (dtTemp.Rows.Count == 0)
