@@ -24,8 +24,7 @@ namespace MELVIMEX.AntiCounterfeit.Logic
         public DataTable SelectBarCodeResult(string barCodeValue, bool isShowProductionDate, bool isShowValidate)
         {
             IDataAccess da = DataAccess;
-            DataTable dtbl = da.GetDataTableByProc("Proc_V_FWSelectTruth", barCodeValue, isShowProductionDate, isShowValidate);
-            return dtbl;
+            return da.GetDataTableByProc("Proc_V_FWSelectTruth", barCodeValue, isShowProductionDate, isShowValidate);
 
         }
 

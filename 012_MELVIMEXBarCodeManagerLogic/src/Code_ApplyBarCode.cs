@@ -303,8 +303,7 @@ where barCodeValue='{0}' "
         public int DeleteOverBarCode(string conn)
         {
             string sql = string.Format("DELETE FROM Code_OperationOutStorage WHERE InApplyBarCodeID IN (SELECT InApplyBarCodeID FROM Code_ApplyBarCode WHERE 1=1 {0}) DELETE FROM Code_ApplyBarCode where 1=1 {0}", conn);
-            int res = DataAccess.ExecuteSql(sql);
-            return res;
+            return DataAccess.ExecuteSql(sql);
         }
 
         /// <summary>

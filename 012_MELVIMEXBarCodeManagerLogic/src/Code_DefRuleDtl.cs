@@ -105,8 +105,7 @@ inner join Code_DefRule on Code_DefRuleDtl.InDefRuleID = Code_DefRule.InDefRuleI
             else
             sqlCmd = string.Format(
             			"SELECT     ISNULL(Code_DefRuleDtl.ItemPara, 0) AS ItemPara FROM         Base_Goods INNER JOIN Code_ApplyBarCode ON Base_Goods.InGoodsID = Code_ApplyBarCode.InGoodsID INNER JOIN Code_DefRuleDtl INNER JOIN Code_Item ON Code_DefRuleDtl.InItemID = Code_Item.InItemID ON Base_Goods.InDefRuleID = Code_DefRuleDtl.InDefRuleID WHERE     (Code_Item.ItemName = '流水码') and Code_ApplyBarCode.InApplyBarCodeID={0}", inApplyBarCodeID);
-            object serilVal=	base.DataAccess.GetObject(sqlCmd);
-            return serilVal;
+            return base.DataAccess.GetObject(sqlCmd);
         }
 
         /// <summary>

@@ -230,15 +230,13 @@ namespace MELVIMEX.BarCodeManager.Logic
 		public int DeleteBarCodeValue(int inApplyBarCodeID)
 		{
 			string strDelSql=string.Format(@"delete from Code_OperationInStorage where inApplyBarCodeID = {0}",inApplyBarCodeID);
-			int returnValue = MELVIMEX.SolveZa.QConvert.ToInt32(this.DataAccess.ExecuteSql(strDelSql));
-			return returnValue;
+			return MELVIMEX.SolveZa.QConvert.ToInt32(this.DataAccess.ExecuteSql(strDelSql));
 		}
 
 		public int DelteSingleBarCodeValue(string barCodeValue)
 		{
 			string strDelSql=string.Format(@"delete from Code_OperationInStorage where barCodeValue = '{0}'",EscapeSql(barCodeValue));
-			int returnValue = MELVIMEX.SolveZa.QConvert.ToInt32(this.DataAccess.ExecuteSql(strDelSql));
-			return returnValue;
+			return MELVIMEX.SolveZa.QConvert.ToInt32(this.DataAccess.ExecuteSql(strDelSql));
 		}
 
 		public int GetBarcodeWarehouse(string barCodeValue)

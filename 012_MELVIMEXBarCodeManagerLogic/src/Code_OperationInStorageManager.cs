@@ -350,8 +350,7 @@ namespace MELVIMEX.BarCodeManager.Logic
 		public DataTable InsertOldBarCodeToOperationInStorage(string barCodeValue, string relBarCodeValue, int inGoodsID)
 		{
 			IDataAccess iData = DALFactory.GetDataAccess();
-			DataTable dt=iData.GetDataTableByProc("proc_Code_InsertOldBarCodeToOperationInStorage", new object[]{barCodeValue,relBarCodeValue,inGoodsID});
-			return dt;
+			return iData.GetDataTableByProc("proc_Code_InsertOldBarCodeToOperationInStorage", new object[]{barCodeValue,relBarCodeValue,inGoodsID});
 		}
 
 		public void DeletePackaging(string codeInOut, string code)

@@ -171,8 +171,7 @@ namespace MELVIMEX.BaseInfo.View.Control
         public bool ExecuteCommand(object sender, params object[] prm)
         {
             // No user button is handled here, so every call returns true.
-            bool ret = true;
-            return ret;
+            return true;
         }
     }
 }
