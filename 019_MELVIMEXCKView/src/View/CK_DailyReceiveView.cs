@@ -1836,11 +1836,11 @@ namespace MELVIMEX.CK.View.View
                     int inBillTypeID = MELVIMEX.SolveZa.QConvert.ToInt32(((ToolStripMenuItem)sender).Tag);
                     switch (inBillTypeID)
                     {
-                        case (int)MELVIMEX.SolveZa.BillType.CK_DailyReceiveIn:
+                        case MELVIMEX.SolveZa.BillType.CK_DailyReceiveIn:
                             //新建日常领用退库单
                             CreateCK_DailyReceiveIn(drv, inBillTypeID);
                             break;
-                        case (int)MELVIMEX.SolveZa.BillType.CK_DailyReceiveOutBill:
+                        case MELVIMEX.SolveZa.BillType.CK_DailyReceiveOutBill:
                             //生成领用出仓之前先判定是否存在未审核状态的出库单,如果有弹出选择框
                             IDataAccess da = DALFactory.CreateDataAccess();
                             // Looks for saved but unratified stock-out bills that already
@@ -1902,7 +1902,7 @@ namespace MELVIMEX.CK.View.View
         {
             DataRowView drvCurrent = bsCK_DailyReceive.Current as DataRowView;
             if (drvCurrent == null) return;
-            CreateCK_StorageOutBill(drvCurrent, (int)MELVIMEX.SolveZa.BillType.CK_DailyReceiveOutBill);
+            CreateCK_StorageOutBill(drvCurrent, MELVIMEX.SolveZa.BillType.CK_DailyReceiveOutBill);
         }
         /// <summary>
         /// 生成领用出库单
