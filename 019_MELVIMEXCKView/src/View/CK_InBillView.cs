@@ -535,7 +535,7 @@ namespace MELVIMEX.CK.View.View
             else if (commandName.Equals("SAVE"))
             {
                 // All save checks are skipped when RatifyState is 3.
-                if (MELVIMEX.SolveZa.QConvert.ToInt32(rowView["RatifyState"]) != 3)
+                if (MELVIMEX.SolveZa.QConvert.ToInt32(rowView["RatifyState"]) != (int)MELVIMEXBillRatifyState.Yes)
                 {
                     System.Text.StringBuilder BlankName = new System.Text.StringBuilder();
                     if (xfTxtBoxStorageInBillID.Text.Trim().Length == 0)
@@ -982,7 +982,7 @@ namespace MELVIMEX.CK.View.View
                  CK_StorageOutBillManager _CK_StorageOutBillManager = new CK_StorageOutBillManager();
                  //获取出库单状态，为了方便，只返回状态值
                  int _RatifyState = _CK_StorageOutBillManager.SelectRatifyState(RelBillID);
-                 if (_RatifyState != 3)//未审核 
+                 if (_RatifyState != (int)MELVIMEXBillRatifyState.Yes)//未审核 
                  {        
                      MELVIMEX.SolveZa.MsgBox.ShowMsgOK("先应该审核调拨出库单才能审核调拨入库单。");
                     return;

@@ -42,7 +42,7 @@ namespace MELVIMEX.CK.View.View
                     ucBarCode1.tsiBarCode.Checked = false;
                 }
             }
-            else if (commandName.Equals("SAVE") && QConvert.ToInt32(drvCK_StorageOutBill["RatifyState"]) != 3)
+            else if (commandName.Equals("SAVE") && QConvert.ToInt32(drvCK_StorageOutBill["RatifyState"]) != (int)EnumObject.EnumRatifyState.Ratifyed)
             {
                 // Required header fields are gathered into one message so the user sees every
                 // missing field at once; an empty builder means nothing is missing.

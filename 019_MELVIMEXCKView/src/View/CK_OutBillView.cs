@@ -357,7 +357,7 @@ namespace MELVIMEX.CK.View.View
 
             // The gift column, gift money panel and toolbar item 4 are shown only for bill types
             // 14 and 8. Every other type hides all three.
-            if (inBillTypeID != 14&&inBillTypeID!=8)
+            if (inBillTypeID != (int)Lib.EnumTransLateType.CK_SaleBill&&inBillTypeID!=(int)Lib.EnumTransLateType.CK_ShouHuo)
             {
                 ucBarCode1.toolStrip1.Items[4].Visible = false;
                 ucBillQtyMoney1.xfPanelTotalGiftMoney.Visible = false;
