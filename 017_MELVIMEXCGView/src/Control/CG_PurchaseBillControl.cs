@@ -1,5 +1,5 @@
-// Written for the build: no file held CG_PurchaseBillControl (called by CG_PurchaseBillView, CG_PurchaseBillList
-// and the purchase bill copy dialogs); the same shape as CG_PurchaseOrderControl/CG_PurchasePlanControl.
+// Called by CG_PurchaseBillView, CG_PurchaseBillList and the purchase bill copy dialogs; the same shape as
+// CG_PurchaseOrderControl/CG_PurchasePlanControl.
 using System;
 using System.Collections.Generic;
 using MELVIMEX.CG.Logic;

@@ -1,4 +1,4 @@
-// Written for the build: no file held EnumCG_PurchaseOrderCommand (CG_PurchaseOrderView.tsmItem_Click).
+// Used by CG_PurchaseOrderView.tsmItem_Click.
 namespace MELVIMEX.CG.View.View
 {
     /// <summary>
