@@ -315,11 +315,11 @@ namespace MELVIMEX.BarCodeManager.View.View
                     // The header names are padded too, and every cell assignment below must use
                     // exactly the same padded string as its key. Changing a width here without
                     // changing it below makes the indexer fail to find the column.
-                    dataSource.Columns.Add("条码号".ToString().PadRight(34).ToString());
-                    dataSource.Columns.Add("货品编号".ToString().PadRight(22).ToString());
-                    dataSource.Columns.Add("货品名称".ToString().PadRight(32).ToString());
-                    dataSource.Columns.Add("规格".ToString().PadRight(22).ToString());
-                    dataSource.Columns.Add("货品类型".ToString().PadRight(22).ToString());
+                    dataSource.Columns.Add("条码号".PadRight(34));
+                    dataSource.Columns.Add("货品编号".PadRight(22));
+                    dataSource.Columns.Add("货品名称".PadRight(32));
+                    dataSource.Columns.Add("规格".PadRight(22));
+                    dataSource.Columns.Add("货品类型".PadRight(22));
                     foreach (DataRow row2 in dt.Rows)
                     {
                         DataRow _row2 = dataSource.NewRow();
@@ -329,11 +329,11 @@ namespace MELVIMEX.BarCodeManager.View.View
                         // characters, 3 of them wide, which fills 40 columns. PadRight never
                         // truncates, so a value already longer than the budget comes out unpadded
                         // and longer than the field.
-                        _row2["条码号".ToString().PadRight(34).ToString()] = row2["BarCodeValue"].ToString().PadRight(40 - this.ChineseCount(row2["BarCodeValue"].ToString())).ToString();
-                        _row2["货品编号".ToString().PadRight(22).ToString()] = row2["GoodsID"].ToString().PadRight(30 - this.ChineseCount(row2["GoodsID"].ToString())).ToString();
-                        _row2["货品名称".ToString().PadRight(32).ToString()] = row2["GoodsName"].ToString().PadRight(40 - this.ChineseCount(row2["GoodsName"].ToString())).ToString();
-                        _row2["规格".ToString().PadRight(22).ToString()] = row2["Spec"].ToString().PadRight(30 - this.ChineseCount(row2["Spec"].ToString())).ToString();
-                        _row2["货品类型".ToString().PadRight(22).ToString()] = row2["GoodsTypeName"].ToString().PadRight(30 - this.ChineseCount(row2["GoodsTypeName"].ToString())).ToString();
+                        _row2["条码号".PadRight(34)] = row2["BarCodeValue"].ToString().PadRight(40 - this.ChineseCount(row2["BarCodeValue"].ToString()));
+                        _row2["货品编号".PadRight(22)] = row2["GoodsID"].ToString().PadRight(30 - this.ChineseCount(row2["GoodsID"].ToString()));
+                        _row2["货品名称".PadRight(32)] = row2["GoodsName"].ToString().PadRight(40 - this.ChineseCount(row2["GoodsName"].ToString()));
+                        _row2["规格".PadRight(22)] = row2["Spec"].ToString().PadRight(30 - this.ChineseCount(row2["Spec"].ToString()));
+                        _row2["货品类型".PadRight(22)] = row2["GoodsTypeName"].ToString().PadRight(30 - this.ChineseCount(row2["GoodsTypeName"].ToString()));
                         dataSource.Rows.Add(_row2);
                     }
                     return dataSource;
