@@ -33,9 +33,9 @@ namespace MELVIMEX.CK.View.View
         private MELVIMEX.UI.Win.Common.DataControls.XFTextButton xfTxtBtnAssDisemblyUser;
         private XFLable xfLblInGoodsID;
         private MELVIMEX.UI.Win.Common.UCRatifyState ucRatifyState1;
-        XFLable object_5fc345d6_0113_49e7_8d69_739974254fc5;
+        XFLable xfLblRatifyState;
         XFComboBox xfCmbBoxRatifyState;
-        XFLable object_ffb61fca_945b_4932_b4a5_81c38d05eb0e;
+        XFLable xfLblRatifyState1;
         XFComboBox xfComboBox1;
         private MELVIMEX.UI.Win.Common.DataControls.XFTextButton xfComBoxTreInWareHouseID;
         private MELVIMEX.UI.Win.Common.DataControls.XFTextButtonGoods xfTxtBtnInGoodsID;
@@ -365,9 +365,9 @@ namespace MELVIMEX.CK.View.View
             this.xfTxtBtnAssDisemblyUser = new MELVIMEX.UI.Win.Common.DataControls.XFTextButton();
             this.xfLblInGoodsID = new MELVIMEX.UI.Win.Controls.XFLable(this.components);
             this.ucRatifyState1 = new MELVIMEX.UI.Win.Common.UCRatifyState();
-            this.object_5fc345d6_0113_49e7_8d69_739974254fc5 = new MELVIMEX.UI.Win.Controls.XFLable(this.components);
+            this.xfLblRatifyState = new MELVIMEX.UI.Win.Controls.XFLable(this.components);
             this.xfCmbBoxRatifyState = new MELVIMEX.UI.Win.Controls.XFComboBox(this.components);
-            this.object_ffb61fca_945b_4932_b4a5_81c38d05eb0e = new MELVIMEX.UI.Win.Controls.XFLable(this.components);
+            this.xfLblRatifyState1 = new MELVIMEX.UI.Win.Controls.XFLable(this.components);
             this.xfComboBox1 = new MELVIMEX.UI.Win.Controls.XFComboBox(this.components);
             this.xfComBoxTreInWareHouseID = new MELVIMEX.UI.Win.Common.DataControls.XFTextButton();
             this.xfTxtBtnInGoodsID = new MELVIMEX.UI.Win.Common.DataControls.XFTextButtonGoods(this.components);
@@ -525,23 +525,23 @@ namespace MELVIMEX.CK.View.View
             // 
             // ucRatifyState1
             // 
-            this.ucRatifyState1.Controls.Add(this.object_5fc345d6_0113_49e7_8d69_739974254fc5);
+            this.ucRatifyState1.Controls.Add(this.xfLblRatifyState);
             this.ucRatifyState1.Controls.Add(this.xfCmbBoxRatifyState);
-            this.ucRatifyState1.Controls.Add(this.object_ffb61fca_945b_4932_b4a5_81c38d05eb0e);
+            this.ucRatifyState1.Controls.Add(this.xfLblRatifyState1);
             this.ucRatifyState1.Controls.Add(this.xfComboBox1);
             this.ucRatifyState1.Location = new System.Drawing.Point(568, 35);
             this.ucRatifyState1.Name = "ucRatifyState1";
             this.ucRatifyState1.Size = new System.Drawing.Size(218, 23);
             this.ucRatifyState1.TabIndex = 119;
             // 
-            // object_5fc345d6_0113_49e7_8d69_739974254fc5
+            // xfLblRatifyState
             // 
-            this.object_5fc345d6_0113_49e7_8d69_739974254fc5.AutoSize = true;
-            this.object_5fc345d6_0113_49e7_8d69_739974254fc5.Location = new System.Drawing.Point(8, 5);
-            this.object_5fc345d6_0113_49e7_8d69_739974254fc5.Name = "object_5fc345d6_0113_49e7_8d69_739974254fc5";
-            this.object_5fc345d6_0113_49e7_8d69_739974254fc5.Size = new System.Drawing.Size(29, 12);
-            this.object_5fc345d6_0113_49e7_8d69_739974254fc5.TabIndex = 1;
-            this.object_5fc345d6_0113_49e7_8d69_739974254fc5.Text = "状态";
+            this.xfLblRatifyState.AutoSize = true;
+            this.xfLblRatifyState.Location = new System.Drawing.Point(8, 5);
+            this.xfLblRatifyState.Name = "xfLblRatifyState";
+            this.xfLblRatifyState.Size = new System.Drawing.Size(29, 12);
+            this.xfLblRatifyState.TabIndex = 1;
+            this.xfLblRatifyState.Text = "状态";
             // 
             // xfCmbBoxRatifyState
             // 
@@ -552,14 +552,14 @@ namespace MELVIMEX.CK.View.View
             this.xfCmbBoxRatifyState.Size = new System.Drawing.Size(163, 20);
             this.xfCmbBoxRatifyState.TabIndex = 0;
             // 
-            // object_ffb61fca_945b_4932_b4a5_81c38d05eb0e
+            // xfLblRatifyState1
             // 
-            this.object_ffb61fca_945b_4932_b4a5_81c38d05eb0e.AutoSize = true;
-            this.object_ffb61fca_945b_4932_b4a5_81c38d05eb0e.Location = new System.Drawing.Point(8, 5);
-            this.object_ffb61fca_945b_4932_b4a5_81c38d05eb0e.Name = "object_ffb61fca_945b_4932_b4a5_81c38d05eb0e";
-            this.object_ffb61fca_945b_4932_b4a5_81c38d05eb0e.Size = new System.Drawing.Size(29, 12);
-            this.object_ffb61fca_945b_4932_b4a5_81c38d05eb0e.TabIndex = 1;
-            this.object_ffb61fca_945b_4932_b4a5_81c38d05eb0e.Text = "状态";
+            this.xfLblRatifyState1.AutoSize = true;
+            this.xfLblRatifyState1.Location = new System.Drawing.Point(8, 5);
+            this.xfLblRatifyState1.Name = "xfLblRatifyState1";
+            this.xfLblRatifyState1.Size = new System.Drawing.Size(29, 12);
+            this.xfLblRatifyState1.TabIndex = 1;
+            this.xfLblRatifyState1.Text = "状态";
             // 
             // xfComboBox1
             // 
