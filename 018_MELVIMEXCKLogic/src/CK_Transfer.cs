@@ -325,40 +325,40 @@ namespace MELVIMEX.CK.Logic
 				// from the previous bill out of the new one.
 				dt.Rows.Clear();
 			}
-			//----------------- 主表DAMS001 --------------------------------
-			DataRow newDAMS001 = dsCK_Transfer.Tables[TABLENAME].NewRow();
+			//----------------- 主表 --------------------------------
+			DataRow newHeaderRow = dsCK_Transfer.Tables[TABLENAME].NewRow();
 			// 主键				
-			newDAMS001["InTransferID"] = Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);
+			newHeaderRow["InTransferID"] = Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);
 			// 单据号
-			newDAMS001[ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, newDAMS001["InTransferID"]);			
+			newHeaderRow[ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, newHeaderRow["InTransferID"]);			
 			// 操作员
-			newDAMS001["DoBillUser"] = UserInfo.InUserID;
+			newHeaderRow["DoBillUser"] = UserInfo.InUserID;
 			// 操作时间
-			newDAMS001["DoBillDate"] = DateTime.Now.ToString(SysParameter.DateFormat);	
+			newHeaderRow["DoBillDate"] = DateTime.Now.ToString(SysParameter.DateFormat);	
 			// 调拨日期
-			newDAMS001["TransferTime"]  =DateTime.Now.ToString(SysParameter.DateFormat);
+			newHeaderRow["TransferTime"]  =DateTime.Now.ToString(SysParameter.DateFormat);
 			
             //自定义时间控件
-			newDAMS001["MUserDefDateTime"] =  DateTime.Now.ToString(SysParameter.DateFormat);
+			newHeaderRow["MUserDefDateTime"] =  DateTime.Now.ToString(SysParameter.DateFormat);
 
 			// 单据状态			
-			newDAMS001["RatifyState"] = 1;
+			newHeaderRow["RatifyState"] = 1;
             // 使用公司ID
-			newDAMS001["InComID"] = UserInfo.InCompanyID;
+			newHeaderRow["InComID"] = UserInfo.InCompanyID;
 			// 调拨人员
-			newDAMS001["TransferUser"] = UserInfo.InUserID;
+			newHeaderRow["TransferUser"] = UserInfo.InUserID;
 			// 使用部门
-			newDAMS001["InDeptID"] = UserInfo.InDeptID;
+			newHeaderRow["InDeptID"] = UserInfo.InDeptID;
             // 调拨状态
-			newDAMS001["TransferState"] = "申请未调出";
+			newHeaderRow["TransferState"] = "申请未调出";
 			//和上面一样
-			newDAMS001["ReceiveDept"] = UserInfo.InDeptID;
+			newHeaderRow["ReceiveDept"] = UserInfo.InDeptID;
 			//调入人员
-			newDAMS001["ReceiveUser"]=UserInfo.InUserID;
+			newHeaderRow["ReceiveUser"]=UserInfo.InUserID;
 
 			
 			// The row is added in the Added state, so SaveBill inserts it.
-			dsCK_Transfer.Tables[TABLENAME].Rows.Add(newDAMS001);
+			dsCK_Transfer.Tables[TABLENAME].Rows.Add(newHeaderRow);
 			// 设置主
 			base.Record = dsCK_Transfer.Tables[TABLENAME];
 
@@ -382,11 +382,11 @@ namespace MELVIMEX.CK.Logic
 			// the source.
 			DataSet cloneCK_Transfer = dsCK_Transfer.Copy();
 			
-			//----------------- 主表DAMS001 --------------------------------
+			//----------------- 主表 --------------------------------
 			dsCK_Transfer.Tables[TABLENAME].Clear();
 			// RatifyState is reset to 1 below, so a copy of an approved bill starts unapproved,
 			// like a new one.
-			DataRow newDAMS001 = dsCK_Transfer.Tables[TABLENAME].NewRow();
+			DataRow newHeaderRow = dsCK_Transfer.Tables[TABLENAME].NewRow();
 			foreach(DataColumn col in dsCK_Transfer.Tables[TABLENAME].Columns)
 			{
 				// TransferState and TotalFinishQuantity are not copied. The new bill starts with
@@ -397,29 +397,29 @@ namespace MELVIMEX.CK.Logic
 				}
 				// All other header values are carried over. Ids, dates, users, company, department
 				// and approval state are overwritten just below.
-				newDAMS001[col.ColumnName] = cloneCK_Transfer.Tables[TABLENAME].Rows[0][col.ColumnName]; 
+				newHeaderRow[col.ColumnName] = cloneCK_Transfer.Tables[TABLENAME].Rows[0][col.ColumnName]; 
 			}
 
 			// 主键
-			newDAMS001["InTransferID"] = Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);		
+			newHeaderRow["InTransferID"] = Sys_BillInIDValueManager.GetBillInIDValue(TABLENAME);		
 			// 单据号
-			newDAMS001[ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, newDAMS001["InTransferID"]);
+			newHeaderRow[ObjectID] = Sys_BillIDRuleManager.GetBillIDValue(TABLENAME, newHeaderRow["InTransferID"]);
 			// 操作人员
-			newDAMS001["DoBillUser"] = UserInfo.InUserID;			
+			newHeaderRow["DoBillUser"] = UserInfo.InUserID;			
 			// 操作时间
-			newDAMS001["DoBillDate"] = System.DateTime.Now.ToString(SysParameter.DateFormat);	
+			newHeaderRow["DoBillDate"] = System.DateTime.Now.ToString(SysParameter.DateFormat);	
 			// 调拨日期
-			newDAMS001["TransferTime"]  =System.DateTime.Now.ToString(SysParameter.DateFormat);	
+			newHeaderRow["TransferTime"]  =System.DateTime.Now.ToString(SysParameter.DateFormat);	
 			// 单据状态			
-			newDAMS001["RatifyState"] =1;
+			newHeaderRow["RatifyState"] =1;
 			// 调拨人员
-			newDAMS001["TransferUser"] = UserInfo.InUserID;			
+			newHeaderRow["TransferUser"] = UserInfo.InUserID;			
 			// 登录部门
-			newDAMS001["InDeptID"] =UserInfo.InDeptID;
+			newHeaderRow["InDeptID"] =UserInfo.InDeptID;
             // 登入公司ID
-			newDAMS001["InComID"] =UserInfo.InCompanyID;			
+			newHeaderRow["InComID"] =UserInfo.InCompanyID;			
         
-			dsCK_Transfer.Tables[TABLENAME].Rows.Add(newDAMS001);
+			dsCK_Transfer.Tables[TABLENAME].Rows.Add(newHeaderRow);
 			// 设置主
 			base.Record = dsCK_Transfer.Tables[TABLENAME];
 
@@ -438,7 +438,7 @@ namespace MELVIMEX.CK.Logic
 				// 行ID
 				newRow["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_TransferDtl");		
 				// 调拨单ID
-				newRow["InTransferID"] = newDAMS001["InTransferID"];		
+				newRow["InTransferID"] = newHeaderRow["InTransferID"];		
 
 				dsCK_Transfer.Tables["CK_TransferDtl"].Rows.Add(newRow);					
 
