@@ -179,9 +179,9 @@ namespace MELVIMEX.BaseInfo.View.View
             {
                 // This local s hides the field behind BarCode, so the property is not set here.
                 string s = this.xfComBoxPreEAN13.Text + this.xfTxtBoxFactoryCode.Text + this.xfTxtBoxItemCode.Text;
-                EAN13 myEAN143 = new EAN13();
-                this.xfTxtBoxCheckCodeEAN13.Text = myEAN143.CalcParity(s).ToString();
-                this.xfPictureBoxEAN13.Image = myEAN143.Encode(s);
+                EAN13 myEAN13 = new EAN13();
+                this.xfTxtBoxCheckCodeEAN13.Text = myEAN13.CalcParity(s).ToString();
+                this.xfPictureBoxEAN13.Image = myEAN13.Encode(s);
 
             }
         }

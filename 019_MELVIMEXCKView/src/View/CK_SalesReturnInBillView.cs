@@ -758,9 +758,9 @@ namespace MELVIMEX.CK.View.View
             // The amounts still owed are summed across all returned rows. A total of zero or less
             // means nothing is left to refund, so no refund form opens. An empty result also gives
             // zero.
-            DataTable dr = bll.GetXS_SaleBackPayMoney(QConvert.ToInt32(rowView["InStorageInBillID"]), 15);
+            DataTable dtNeedPayMoney = bll.GetXS_SaleBackPayMoney(QConvert.ToInt32(rowView["InStorageInBillID"]), 15);
             decimal needPayMoney = 0;
-            foreach (DataRow li in dr.Rows)
+            foreach (DataRow li in dtNeedPayMoney.Rows)
             {
                 needPayMoney += QConvert.ToDecimal(li["NeedPayMoney"]);
             }
@@ -779,7 +779,7 @@ namespace MELVIMEX.CK.View.View
                 br.InBillTypeIDValue = inBillTypeID;
                 br.ObjectTableName = "CK_StorageInBill";
                 cw_GatheringBackView.BRO_XS_SalesBill = br;
-                cw_GatheringBackView.DtNeedGatheringMoney = dr;
+                cw_GatheringBackView.DtNeedGatheringMoney = dtNeedPayMoney;
                 cw_GatheringBackView.InClientID = QConvert.ToInt32(rowView["InCompanyID"]);
                 cw_GatheringBackView._InBillTypeID = 41;
                 cw_GatheringBackView.FunctionID = "CW_GatheringBackView";

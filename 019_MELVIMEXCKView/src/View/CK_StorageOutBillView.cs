@@ -687,10 +687,10 @@ namespace MELVIMEX.CK.View.View
             bro.InObjectIDValue = QConvert.ToInt32(rowView["InStorageOutBillID"]);
             bro.ObjectIDValue = QConvert.ToString(rowView["StorageOutBillID"]);
             MELVIMEX.CK.Logic.CK_StorageOutBillManager bll = new MELVIMEX.CK.Logic.CK_StorageOutBillManager();
-            decimal dr = bll.GetStorageOutBillChargeOffMoney(QConvert.ToInt32(rowView["InStorageOutBillID"]));
+            decimal spareChargeOffMoney = bll.GetStorageOutBillChargeOffMoney(QConvert.ToInt32(rowView["InStorageOutBillID"]));
             // If no write-off money remains, the bill counts as fully settled and no write-off
             // bill is opened. The remaining amount becomes the cap passed to the new form.
-            if (dr == 0)
+            if (spareChargeOffMoney == 0)
             {
                 MsgBox.ShowMsgOK("此单已过账,不能生成销售销账单!");
                 return;
@@ -700,7 +700,7 @@ namespace MELVIMEX.CK.View.View
                 childForm.BRO_CW_ChargeOffClient = bro;
                 childForm.InClientID = QConvert.ToInt32(xfTxtBtnInCompanyID.Key);
                 childForm.FunctionID = "CW_ChargeOffClientView";
-                childForm.SpareChargeOffMoney = dr;
+                childForm.SpareChargeOffMoney = spareChargeOffMoney;
                 childForm.Init();
                 childForm.NewOpenBill();
                 childForm.EndEdit();
