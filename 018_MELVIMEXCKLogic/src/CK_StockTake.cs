@@ -47,14 +47,14 @@ namespace MELVIMEX.CK.Logic
             {
                 return 0;
             }
-            int num = 0;
-            foreach (object obj2 in deleteBill)
+            int rowsAffected = 0;
+            foreach (object obj in deleteBill)
             {
                 // The order matters. Barcodes are hard-deleted first, through the detail join,
                 // then the details are soft-deleted, then the header, then the approval rows.
-                num += base.DeleteByInObjectID("Delete CK_StockTakeBarCode from CK_StockTakeBarCode Inner Join CK_StockTakeDtl On CK_StockTakeDtl.SysNo = CK_StockTakeBarCode.ParentSysNo Where CK_StockTakeDtl.InStockTakeID = @InStockTakeID update CK_StockTakeDtl  set Dr=1   from CK_StockTakeDtl inner join CK_StockTake on CK_StockTakeDtl.InStockTakeID = CK_StockTake.InStockTakeID where  CK_StockTake.InStockTakeID = @InStockTakeID update CK_StockTake  set Dr=1   where InStockTakeID = @InStockTakeID update Sys_Ratify set Dr=1 where TableName='CK_StockTake' and KeyColumnName='InStockTakeID' and KeyColumnValue=@InStockTakeID", QConvert.ToInt32(obj2));
+                rowsAffected += base.DeleteByInObjectID("Delete CK_StockTakeBarCode from CK_StockTakeBarCode Inner Join CK_StockTakeDtl On CK_StockTakeDtl.SysNo = CK_StockTakeBarCode.ParentSysNo Where CK_StockTakeDtl.InStockTakeID = @InStockTakeID update CK_StockTakeDtl  set Dr=1   from CK_StockTakeDtl inner join CK_StockTake on CK_StockTakeDtl.InStockTakeID = CK_StockTake.InStockTakeID where  CK_StockTake.InStockTakeID = @InStockTakeID update CK_StockTake  set Dr=1   where InStockTakeID = @InStockTakeID update Sys_Ratify set Dr=1 where TableName='CK_StockTake' and KeyColumnName='InStockTakeID' and KeyColumnValue=@InStockTakeID", QConvert.ToInt32(obj));
             }
-            return num;
+            return rowsAffected;
         }
 
         /// <summary>
@@ -94,12 +94,12 @@ namespace MELVIMEX.CK.Logic
             {
                 return 0;
             }
-            int num = 0;
-            foreach (object obj2 in inObjectIDValues)
+            int rowsAffected = 0;
+            foreach (object obj in inObjectIDValues)
             {
-                num += base.DeleteByInObjectID("Delete CK_StockTakeBarCode from CK_StockTakeBarCode Inner Join CK_StockTakeDtl On CK_StockTakeDtl.SysNo = CK_StockTakeBarCode.ParentSysNo Where CK_StockTakeDtl.InStockTakeID = @InStockTakeID update CK_StockTakeDtl  set Dr=1   from CK_StockTakeDtl inner join CK_StockTake on CK_StockTakeDtl.InStockTakeID = CK_StockTake.InStockTakeID where  CK_StockTake.InStockTakeID = @InStockTakeID update CK_StockTake  set Dr=1   where InStockTakeID = @InStockTakeID update Sys_Ratify set Dr=1 where TableName='CK_StockTake' and KeyColumnName='InStockTakeID' and KeyColumnValue=@InStockTakeID", QConvert.ToInt32(obj2));
+                rowsAffected += base.DeleteByInObjectID("Delete CK_StockTakeBarCode from CK_StockTakeBarCode Inner Join CK_StockTakeDtl On CK_StockTakeDtl.SysNo = CK_StockTakeBarCode.ParentSysNo Where CK_StockTakeDtl.InStockTakeID = @InStockTakeID update CK_StockTakeDtl  set Dr=1   from CK_StockTakeDtl inner join CK_StockTake on CK_StockTakeDtl.InStockTakeID = CK_StockTake.InStockTakeID where  CK_StockTake.InStockTakeID = @InStockTakeID update CK_StockTake  set Dr=1   where InStockTakeID = @InStockTakeID update Sys_Ratify set Dr=1 where TableName='CK_StockTake' and KeyColumnName='InStockTakeID' and KeyColumnValue=@InStockTakeID", QConvert.ToInt32(obj));
             }
-            return num;
+            return rowsAffected;
         }
 
         /// <summary>
@@ -170,13 +170,13 @@ namespace MELVIMEX.CK.Logic
             {
                 return false;
             }
-            DataSet set = dsCK_StockTake.Copy();
+            DataSet cloneCK_StockTake = dsCK_StockTake.Copy();
             dsCK_StockTake.Tables["CK_StockTake"].Clear();
             DataRow row = dsCK_StockTake.Tables["CK_StockTake"].NewRow();
             foreach (DataColumn column in dsCK_StockTake.Tables["CK_StockTake"].Columns)
             {
                 // It assumes the source has at least one header row. With none, Rows[0] throws.
-                row[column.ColumnName] = set.Tables["CK_StockTake"].Rows[0][column.ColumnName];
+                row[column.ColumnName] = cloneCK_StockTake.Tables["CK_StockTake"].Rows[0][column.ColumnName];
             }
             row["InStockTakeID"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StockTake");
             row["StockTakeID"] = Sys_BillIDRuleManager.GetBillIDValue("CK_StockTake", row["InStockTakeID"]);
@@ -190,19 +190,19 @@ namespace MELVIMEX.CK.Logic
             dsCK_StockTake.Tables["CK_StockTake"].Rows.Add(row);
             base.Record = dsCK_StockTake.Tables["CK_StockTake"];
             dsCK_StockTake.Tables["CK_StockTakeDtl"].Clear();
-            foreach (DataRow row2 in set.Tables["CK_StockTakeDtl"].Rows)
+            foreach (DataRow dr in cloneCK_StockTake.Tables["CK_StockTakeDtl"].Rows)
             {
-                DataRow row3 = dsCK_StockTake.Tables["CK_StockTakeDtl"].NewRow();
-                foreach (DataColumn column2 in dsCK_StockTake.Tables["CK_StockTakeDtl"].Columns)
+                DataRow newRow = dsCK_StockTake.Tables["CK_StockTakeDtl"].NewRow();
+                foreach (DataColumn col in dsCK_StockTake.Tables["CK_StockTakeDtl"].Columns)
                 {
-                    row3[column2.ColumnName] = row2[column2.ColumnName];
+                    newRow[col.ColumnName] = dr[col.ColumnName];
                 }
-                row3["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StockTakeDtl");
-                row3["InStockTakeID"] = row["InStockTakeID"];
-                dsCK_StockTake.Tables["CK_StockTakeDtl"].Rows.Add(row3);
+                newRow["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StockTakeDtl");
+                newRow["InStockTakeID"] = row["InStockTakeID"];
+                dsCK_StockTake.Tables["CK_StockTakeDtl"].Rows.Add(newRow);
                 base.LowerLever["CK_StockTakeDtl"].Record = dsCK_StockTake.Tables["CK_StockTakeDtl"];
             }
-            set.Dispose();
+            cloneCK_StockTake.Dispose();
             return true;
         }
 
@@ -280,11 +280,11 @@ namespace MELVIMEX.CK.Logic
                 }
                 if (base.LowerLever["CK_StockTakeDtl"].LowerLever["CK_StockTakeBarCode"].Record.GetChanges(DataRowState.Added) != null)
                 {
-                    foreach (DataRow row2 in base.LowerLever["CK_StockTakeDtl"].LowerLever["CK_StockTakeBarCode"].Record.Rows)
+                    foreach (DataRow barCodeRow in base.LowerLever["CK_StockTakeDtl"].LowerLever["CK_StockTakeBarCode"].Record.Rows)
                     {
-                        if ((row2.RowState == DataRowState.Added) && QConvert.ToInt32(row2["SysNo"]).Equals(0))
+                        if ((barCodeRow.RowState == DataRowState.Added) && QConvert.ToInt32(barCodeRow["SysNo"]).Equals(0))
                         {
-                            row2["SysNo"] = base.GetBillSysNoValue("CK_StockTakeBarCode");
+                            barCodeRow["SysNo"] = base.GetBillSysNoValue("CK_StockTakeBarCode");
                         }
                     }
                 }
