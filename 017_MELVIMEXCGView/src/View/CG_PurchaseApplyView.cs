@@ -425,7 +425,7 @@ namespace MELVIMEX.CG.View.View
             // The new bill is opened and its edits ended before the view is shown, so the docked
             // form starts with the filled data already committed.
             view.NewOpenBill();
-            ((EditBaseForm)view).EndEdit();
+            view.EndEdit();
             view.Show(this.DockPanel);
         }
 

@@ -310,7 +310,7 @@ namespace MELVIMEX.CK.View.View
             BeforeInit();
 
             _CK_StorageInBillControl = new CK_StorageInBillControl(this);
-            ViewControl = (IViewControl)_CK_StorageInBillControl;
+            ViewControl = _CK_StorageInBillControl;
             MainObjectName = "CK_StorageInBill";
             ObjectIDName = "StorageInBillID";
             InObjectIDName = "InStorageInBillID";
