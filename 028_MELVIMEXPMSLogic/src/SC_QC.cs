@@ -171,7 +171,7 @@ namespace MELVIMEX.PMS.Logic
                 "where  SC_QC.InQCID = @InQCID " +
                 "update SC_QC  set Dr=1   where InQCID = @InQCID " +
                 "update Sys_Ratify set Dr=1 where TableName='SC_QC' and KeyColumnName='InQCID' and KeyColumnValue=@InQCID",
-                    QConvert.ToInt32((object)InBillID));
+                    QConvert.ToInt32(InBillID));
             }
             return Result;
         }

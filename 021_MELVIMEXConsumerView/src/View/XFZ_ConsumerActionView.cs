@@ -541,9 +541,9 @@ namespace MELVIMEX.Consumer.View.View
             base.RatifyCompelete(isRatify);
 
             XFZ_ConsumerComplaintManager bodyManager = new XFZ_ConsumerComplaintManager();
-            // The cast to int takes whatever Key currently holds, so the inspection record should
+            // The call takes whatever Key currently holds, so the inspection record should
             // not be changed between saving and approving.
-            bodyManager.UpdateXFZ_ConsumerComplaintState((int)xfTxtBtnInConsumerCheckID.Key, isRatify);
+            bodyManager.UpdateXFZ_ConsumerComplaintState(xfTxtBtnInConsumerCheckID.Key, isRatify);
             
         }
 
