@@ -52,8 +52,7 @@ namespace MELVIMEX.CSharp.Metadata.Logic
             // One row per column; the inner join drops columns whose TableID has no matching
             // DataTableInfo row.
             string strSql = "select ColumnName as 列名,DesCn as 中文列名,DataTableInfo.TableName as 表名 from DataTableInfoDtl inner join DataTableInfo on DataTableInfoDtl.TableID = DataTableInfo.TableID order by ColumnName";
-            DataTable dt = DataAccess.GetDataTableBySQL(strSql);
-            return dt;
+            return DataAccess.GetDataTableBySQL(strSql);
         }
     }
     //数据列表信息
@@ -69,8 +68,7 @@ namespace MELVIMEX.CSharp.Metadata.Logic
             // Column aliases are the display headings, so callers that read columns by name must
             // use these localized names.
             string strSql = "select TableName as 表名,Des as 中文表名,IsGridControl as 网格控件 from DataTableInfo order by TableName";
-            DataTable dt = DataAccess.GetDataTableBySQL(strSql);
-            return dt;
+            return DataAccess.GetDataTableBySQL(strSql);
         }
     }
     //数据库账套
@@ -93,8 +91,7 @@ namespace MELVIMEX.CSharp.Metadata.Logic
             string strSql;
             // Filters on IsVisible = 1, so accounts with IsVisible 0 or null are left out.
             strSql = "select DataBaseName,DataBaseCaption,IsVisible from DataBaseAccount where IsVisible = 1";
-            DataTable dt = DataAccess.GetDataTableBySQL(strSql);
-            return dt;
+            return DataAccess.GetDataTableBySQL(strSql);
         }
         //获取数据库账套
         public DataTable GetDataBase()
@@ -103,8 +100,7 @@ namespace MELVIMEX.CSharp.Metadata.Logic
             // No filter and no ordering: every account row comes back, enabled or not, in whatever
             // order the database returns.
             strSql = "select DataBaseName as 数据库,DataBaseCaption  as  账套名称,IsVisible as 启用 from DataBaseAccount ";
-            DataTable dt = DataAccess.GetDataTableBySQL(strSql);
-            return dt;
+            return DataAccess.GetDataTableBySQL(strSql);
         }
     }
 }

@@ -181,7 +181,6 @@ namespace MELVIMEX.CW.Logic
         /// </summary>
         public override int DeleteByInObjectID()
         {
-            int num;
             if (base.Record == null)
             {
                 return 0;
@@ -194,7 +193,6 @@ namespace MELVIMEX.CW.Logic
             {
                 return 0;
             }
-            num = 0;
             return base.DeleteByInObjectID("update CW_GeneralChargeDtl  set Dr=1  from CW_GeneralChargeDtl inner join CW_GeneralCharge on CW_GeneralChargeDtl.InGChargeID = CW_GeneralCharge.InGChargeID where  CW_GeneralCharge.InGChargeID = @InGChargeID update CW_GeneralCharge  set Dr=1   where InGChargeID = @InGChargeID update Sys_Ratify set Dr=1 where TableName='CW_GeneralCharge' and KeyColumnName='InGChargeID' and KeyColumnValue=@InGChargeID", QConvert.ToInt32(base.Record.Rows[0]["InGChargeID"]));
         }
 

@@ -220,8 +220,7 @@ namespace MELVIMEX.DataBaseAccess
                 con.Open();
                 // The caller owns the reader; disposing it also closes the connection because of
                 // CloseConnection.
-                SqlDataReader spReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-                return spReader;
+                return cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (Exception ex)
             {

@@ -837,8 +837,7 @@ namespace MELVIMEX.DataBaseAccess
         {
             try
             {
-                SqlDataAccess sda = new SqlDataAccess(BusinessDatabase);
-                return sda;
+                return new SqlDataAccess(BusinessDatabase);
             }
             catch (Exception ex)
             {
@@ -1071,8 +1070,7 @@ namespace MELVIMEX.DataBaseAccess
                 cmd.Parameters.Add(dbp);
             try
             {
-                DataSet ds = _SqlDatabase.ExecuteDataSet(cmd);
-                return ds;
+                return _SqlDatabase.ExecuteDataSet(cmd);
             }
             catch (Exception ex)
             {
@@ -1098,8 +1096,7 @@ namespace MELVIMEX.DataBaseAccess
                 cmd.Parameters.AddRange(dbps);
             try
             {
-                DataSet ds = _SqlDatabase.ExecuteDataSet(cmd);
-                return ds;
+                return _SqlDatabase.ExecuteDataSet(cmd);
             }
             catch (Exception ex)
             {

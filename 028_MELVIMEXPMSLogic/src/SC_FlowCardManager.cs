@@ -334,8 +334,7 @@ namespace MELVIMEX.PMS.Logic
             prams[6].Value = NeedScanSubCode;
             prams[7].Value = UserInfo.InUserID;
 
-            DataSet dsReturn = da.ExecuteProcDataSet("[PDA_ScanOnlyCode_FlowCardProcessScan]", prams);
-            return dsReturn;
+            return da.ExecuteProcDataSet("[PDA_ScanOnlyCode_FlowCardProcessScan]", prams);
         }
         #endregion
 
@@ -348,8 +347,7 @@ namespace MELVIMEX.PMS.Logic
         public DataTable GetSCProcessingBarcodeTracing(string barcode)
         {
             SqlDataAccess da = new SqlDataAccess();
-            DataTable dt = da.GetDataTableBySQL("select * from [GetSCProcessingBarcodeTracing]('" + (barcode ?? "").Replace("'", "''") + "')");
-            return dt;
+            return da.GetDataTableBySQL("select * from [GetSCProcessingBarcodeTracing]('" + (barcode ?? "").Replace("'", "''") + "')");
         }
         #endregion
 

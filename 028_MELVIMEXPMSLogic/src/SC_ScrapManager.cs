@@ -181,8 +181,7 @@ namespace MELVIMEX.PMS.Logic
             IDataAccess da = DALFactory.GetDataAccess();
             // The fourth procedure argument is an empty string here, where the other overload
             // passes a cross-company ID.
-            DataTable dt = da.GetDataTableByProc("pro_SC_Scrap", new object[] { UserInfo.InCompanyID, UserInfo.InUserID, condition, "" });
-            return dt;
+            return da.GetDataTableByProc("pro_SC_Scrap", new object[] { UserInfo.InCompanyID, UserInfo.InUserID, condition, "" });
         }
 
         /// <summary>

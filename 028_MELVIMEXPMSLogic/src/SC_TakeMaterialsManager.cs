@@ -176,8 +176,7 @@ namespace MELVIMEX.PMS.Logic
             // The ID is an int, so only digits are formatted into the SQL.
             string sql = string.Format("select * from SC_TakeMaterials where InTakeMaterialsID = {0}",
                                        inTakeMaterialsID);
-            DataTable dt = da.GetDataTableBySQL(sql);
-            return dt;
+            return da.GetDataTableBySQL(sql);
         }
 
 
@@ -188,8 +187,7 @@ namespace MELVIMEX.PMS.Logic
         public DataTable GetNoFinishSC_TakeMaterialsDtl(int inTakeMaterialsID,bool useNoFinish)
         {
             IDataAccess da = DALFactory.GetDataAccess();
-            DataTable dt = da.GetDataTableByProc("proc_SC_TakeMaterialsDtl_NoFinish",inTakeMaterialsID,useNoFinish);
-            return dt;
+            return da.GetDataTableByProc("proc_SC_TakeMaterialsDtl_NoFinish",inTakeMaterialsID,useNoFinish);
         }
         #endregion       
     }

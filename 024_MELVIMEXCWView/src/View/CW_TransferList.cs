@@ -90,8 +90,7 @@ namespace MELVIMEX.CW.View.View
             // dbo.FormatDate, so times of day are compared after formatting.
             if (this.xfChbIsWithTime.Checked)
             {
-                string str2 = str;
-                str = str2 + string.Format(" dbo.FormatDate(CW_Transfer.TransferDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
+                str = str + string.Format(" dbo.FormatDate(CW_Transfer.TransferDate)  between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", this.xfDatTimPicSalesBillTime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), this.xfDaTimePicEnd.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                 if (str.Length > 1)
                 {
                     str = str + " and ";
