@@ -70,7 +70,7 @@ namespace MELVIMEX.CW.Logic
         /// </summary>
         public virtual int SaveBill()
         {
-            int num = 0;
+            int result = 0;
             if (this.Record == null)
             {
                 return 0;
@@ -82,7 +82,7 @@ namespace MELVIMEX.CW.Logic
             try
             {
                 this.BeginTransaction();
-                num = base.Save();
+                result = base.Save();
                 // The detail level may not have been bound yet (e.g. after NewBill), so it is
                 // bound to the dataset's detail table here.
                 if (base.LowerLever["CW_GeneralChargeDtl"].Record == null)
@@ -112,7 +112,7 @@ namespace MELVIMEX.CW.Logic
                 // Changes are accepted only after commit, so a failed save leaves the rows marked
                 // as changed until RejectChanges below.
                 this.Record.DataSet.AcceptChanges();
-                return num;
+                return result;
             }
             catch (Exception exception)
             {
@@ -168,11 +168,11 @@ namespace MELVIMEX.CW.Logic
 
         public override int DeleteByInObjectID(int inObjectIDValue)
         {
-            int num = 0;
+            int result = 0;
             // Soft-deletes the lines, then the header, then its ratify entry; the count returned
             // here is always 0.
             base.DeleteByInObjectID("update CW_GeneralChargeDtl  set Dr=1  from CW_GeneralChargeDtl inner join CW_GeneralCharge on CW_GeneralChargeDtl.InGChargeID = CW_GeneralCharge.InGChargeID where  CW_GeneralCharge.InGChargeID = @InGChargeID update CW_GeneralCharge  set Dr=1   where InGChargeID = @InGChargeID update Sys_Ratify set Dr=1 where TableName='CW_GeneralCharge' and KeyColumnName='InGChargeID' and KeyColumnValue=@InGChargeID", inObjectIDValue);
-            return num;
+            return result;
         }
 
         /// <summary>
@@ -202,17 +202,17 @@ namespace MELVIMEX.CW.Logic
         /// </summary>
         public int DeleteByInObjectID(ArrayList deleteBill)
         {
-            int num;
+            int result;
             if (deleteBill == null)
             {
                 return 0;
             }
-            num = 0;
-            foreach (object num2 in deleteBill)
+            result = 0;
+            foreach (object inGChargeID in deleteBill)
             {
-                num += base.DeleteByInObjectID("update CW_GeneralChargeDtl  set Dr=1  from CW_GeneralChargeDtl inner join CW_GeneralCharge on CW_GeneralChargeDtl.InGChargeID = CW_GeneralCharge.InGChargeID where  CW_GeneralCharge.InGChargeID = @InGChargeID update CW_GeneralCharge  set Dr=1   where InGChargeID = @InGChargeID update Sys_Ratify set Dr=1 where TableName='CW_GeneralCharge' and KeyColumnName='InGChargeID' and KeyColumnValue=@InGChargeID", QConvert.ToInt32(num2));
+                result += base.DeleteByInObjectID("update CW_GeneralChargeDtl  set Dr=1  from CW_GeneralChargeDtl inner join CW_GeneralCharge on CW_GeneralChargeDtl.InGChargeID = CW_GeneralCharge.InGChargeID where  CW_GeneralCharge.InGChargeID = @InGChargeID update CW_GeneralCharge  set Dr=1   where InGChargeID = @InGChargeID update Sys_Ratify set Dr=1 where TableName='CW_GeneralCharge' and KeyColumnName='InGChargeID' and KeyColumnValue=@InGChargeID", QConvert.ToInt32(inGChargeID));
             }
-            return num;
+            return result;
         }
 
         /// <summary>
@@ -220,17 +220,17 @@ namespace MELVIMEX.CW.Logic
         /// </summary>
         public int DeleteByInObjectID(int[] inObjectIDValues)
         {
-            int num;
+            int result;
             if (inObjectIDValues == null)
             {
                 return 0;
             }
-            num = 0;
-            foreach (int num2 in inObjectIDValues)
+            result = 0;
+            foreach (int inGChargeID in inObjectIDValues)
             {
-                num += base.DeleteByInObjectID("update CW_GeneralChargeDtl  set Dr=1  from CW_GeneralChargeDtl inner join CW_GeneralCharge on CW_GeneralChargeDtl.InGChargeID = CW_GeneralCharge.InGChargeID where  CW_GeneralCharge.InGChargeID = @InGChargeID update CW_GeneralCharge  set Dr=1   where InGChargeID = @InGChargeID update Sys_Ratify set Dr=1 where TableName='CW_GeneralCharge' and KeyColumnName='InGChargeID' and KeyColumnValue=@InGChargeID", QConvert.ToInt32(num2));
+                result += base.DeleteByInObjectID("update CW_GeneralChargeDtl  set Dr=1  from CW_GeneralChargeDtl inner join CW_GeneralCharge on CW_GeneralChargeDtl.InGChargeID = CW_GeneralCharge.InGChargeID where  CW_GeneralCharge.InGChargeID = @InGChargeID update CW_GeneralCharge  set Dr=1   where InGChargeID = @InGChargeID update Sys_Ratify set Dr=1 where TableName='CW_GeneralCharge' and KeyColumnName='InGChargeID' and KeyColumnValue=@InGChargeID", QConvert.ToInt32(inGChargeID));
             }
-            return num;
+            return result;
         }
     }
 }

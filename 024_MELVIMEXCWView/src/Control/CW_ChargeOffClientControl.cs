@@ -168,8 +168,8 @@ namespace MELVIMEX.CW.View.Control
         {
             // The new bill is created in the form's data set; the result is passed on so the form
             // can react to success or failure.
-            bool e = _CW_ChargeOffClientManager.NewBill(_View.ObjectDataSet);
-            _View.ExecuteToolStripCommandComplete("NEW", e);
+            bool success = _CW_ChargeOffClientManager.NewBill(_View.ObjectDataSet);
+            _View.ExecuteToolStripCommandComplete("NEW", success);
         }
 
 
@@ -180,8 +180,8 @@ namespace MELVIMEX.CW.View.Control
         {
             // Only the bill the manager currently holds is deleted, so a bill must have been
             // loaded or created first.
-            bool e = _CW_ChargeOffClientManager.DeleteCurrentBill();
-            _View.ExecuteToolStripCommandComplete("DELETE", e);
+            bool success = _CW_ChargeOffClientManager.DeleteCurrentBill();
+            _View.ExecuteToolStripCommandComplete("DELETE", success);
         }
 
         /// <summary>
@@ -189,8 +189,8 @@ namespace MELVIMEX.CW.View.Control
         /// </summary>
         private void Save()
         {
-            bool e = _CW_ChargeOffClientManager.SaveBill();
-            _View.ExecuteToolStripCommandComplete("SAVE", e);
+            bool success = _CW_ChargeOffClientManager.SaveBill();
+            _View.ExecuteToolStripCommandComplete("SAVE", success);
         }
 
         /// <summary>

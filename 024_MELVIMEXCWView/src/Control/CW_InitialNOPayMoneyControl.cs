@@ -125,29 +125,29 @@ namespace MELVIMEX.CW.View.Control
         {
             // Every command that reaches the manager reports its result back to the view under the
             // same command name, so the view can react to success or failure.
-            bool theBo = _CW_InitialNOPayMoneyManager.NewBill(_View.ObjectDataSet);
-            _View.ExecuteToolStripCommandComplete("NEW", theBo);
+            bool success = _CW_InitialNOPayMoneyManager.NewBill(_View.ObjectDataSet);
+            _View.ExecuteToolStripCommandComplete("NEW", success);
 
         }
         //删除单据
         private void Delete()
         {
-            bool theBo = _CW_InitialNOPayMoneyManager.DeleteCurrentBill();
-            _View.ExecuteToolStripCommandComplete("DELETE", theBo);
+            bool success = _CW_InitialNOPayMoneyManager.DeleteCurrentBill();
+            _View.ExecuteToolStripCommandComplete("DELETE", success);
 
         }
         //保存单据
         private void Save()
         {
-            bool theBo = _CW_InitialNOPayMoneyManager.SaveBill();
-            _View.ExecuteToolStripCommandComplete("SAVE", theBo);
+            bool success = _CW_InitialNOPayMoneyManager.SaveBill();
+            _View.ExecuteToolStripCommandComplete("SAVE", success);
 
         }
         //复制单据
         private void Copy()
         {
-            bool theBo = _CW_InitialNOPayMoneyManager.CopyBill(_View.ObjectDataSet);
-            _View.ExecuteToolStripCommandComplete("COPY", theBo);
+            bool success = _CW_InitialNOPayMoneyManager.CopyBill(_View.ObjectDataSet);
+            _View.ExecuteToolStripCommandComplete("COPY", success);
         }
         //退出
         private void Exit()

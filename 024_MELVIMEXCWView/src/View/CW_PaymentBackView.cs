@@ -276,10 +276,10 @@ namespace MELVIMEX.CW.View.View
                         k = false;
                         return k;
                     }
-                    int row = xfdgCW_PaymentDtl.Rows.Count;//先判断账户费用是否没有费用
+                    int rowCount = xfdgCW_PaymentDtl.Rows.Count;//先判断账户费用是否没有费用
                     // Only a single-row grid is checked. That lone row may be the blank entry row,
                     // whose InSubjectID reads as 0.
-                    if (row == 1)
+                    if (rowCount == 1)
                     {
                         int subjectID = QConvert.ToInt32(xfdgCW_PaymentDtl.Rows[0].Cells["InSubjectID"].FormattedValue);
                         if (subjectID == 0)

@@ -211,25 +211,25 @@ namespace MELVIMEX.CW.View.View
         {
             if ((rowCopy != null) && (rowCopy.Length > 0))
             {
-                foreach (DataRow row2 in rowCopy)
+                foreach (DataRow subjectRow in rowCopy)
                 {
-                    bool flag = false;
+                    bool isInGrid = false;
                     foreach (DataGridViewRow row in this.xfdgCW_PaymentDtl.Rows)
                     {
-                        if (QConvert.ToString(row.Cells["InSubjectID"].FormattedValue).Equals(row2["InSubjectID"].ToString()))
+                        if (QConvert.ToString(row.Cells["InSubjectID"].FormattedValue).Equals(subjectRow["InSubjectID"].ToString()))
                         {
-                            flag = true;
+                            isInGrid = true;
                             break;
                         }
                     }
-                    if (!flag)
+                    if (!isInGrid)
                     {
-                        DataRow row3 = this.dtCW_PaymentDtl.NewRow();
-                        row3["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CW_PaymentDtl");
-                        row3["InSubjectID"] = row2["InSubjectID"];
-                        row3["SubjectID"] = row2["SubjectID"];
-                        row3["SubjectName"] = row2["SubjectName"];
-                        this.dtCW_PaymentDtl.Rows.Add(row3);
+                        DataRow newRow = this.dtCW_PaymentDtl.NewRow();
+                        newRow["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CW_PaymentDtl");
+                        newRow["InSubjectID"] = subjectRow["InSubjectID"];
+                        newRow["SubjectID"] = subjectRow["SubjectID"];
+                        newRow["SubjectName"] = subjectRow["SubjectName"];
+                        this.dtCW_PaymentDtl.Rows.Add(newRow);
                     }
                 }
                 // Removes the grid's empty row, keyed on InSubjectID, that remains after rows are
@@ -316,16 +316,16 @@ namespace MELVIMEX.CW.View.View
                             current.EndEdit();
                             foreach (DataRow row in this._dtNeedPayMoney.Rows)
                             {
-                                DataRow row2 = this.dtCW_PaymentBillDtl.NewRow();
-                                row2["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CW_PaymentBillDtl");
-                                row2["Type"] = 1;
-                                row2["InPurchaseBillID"] = row["InStorageInBillID"];
-                                row2["PurchaseBillID"] = row["StorageInBillID"];
-                                row2["PurchaseBillTime"] = row["StorageBillTime"];
-                                row2["TotalMainMoney"] = row["TotalMainMoney"];
-                                row2["LastMoney"] = row["NeedPayMoney"];
-                                row2["PaymentMoney"] = row["NeedPayMoney"];
-                                this.dtCW_PaymentBillDtl.Rows.Add(row2);
+                                DataRow billDtlRow = this.dtCW_PaymentBillDtl.NewRow();
+                                billDtlRow["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CW_PaymentBillDtl");
+                                billDtlRow["Type"] = 1;
+                                billDtlRow["InPurchaseBillID"] = row["InStorageInBillID"];
+                                billDtlRow["PurchaseBillID"] = row["StorageInBillID"];
+                                billDtlRow["PurchaseBillTime"] = row["StorageBillTime"];
+                                billDtlRow["TotalMainMoney"] = row["TotalMainMoney"];
+                                billDtlRow["LastMoney"] = row["NeedPayMoney"];
+                                billDtlRow["PaymentMoney"] = row["NeedPayMoney"];
+                                this.dtCW_PaymentBillDtl.Rows.Add(billDtlRow);
                             }
                         }
                     }
@@ -376,7 +376,7 @@ namespace MELVIMEX.CW.View.View
 
         public override bool ExecuteToolStripCommandBefore(string commandName)
         {
-            decimal num;
+            decimal allocatedTotal;
             bool flag = true;
             DataRowView rowView = this.bsCW_Payment.Current as DataRowView;
             if (rowView == null)
@@ -393,7 +393,7 @@ namespace MELVIMEX.CW.View.View
             }
             else if (commandName.Equals("SAVE") && (QConvert.ToInt32(rowView["RatifyState"]) != 3))
             {
-                int num2;
+                int inSubjectID;
                 if (this.xfTxtBoxPaymentID.Text.Trim() == "")
                 {
                     MsgBox.ShowMsgOKInformation("【单号】不能为空！");
@@ -423,8 +423,8 @@ namespace MELVIMEX.CW.View.View
                 // row may be the grid's empty new-row, whose InSubjectID formats to 0.
                 if (this.xfdgCW_PaymentDtl.Rows.Count == 1)
                 {
-                    num2 = QConvert.ToInt32(this.xfdgCW_PaymentDtl.Rows[0].Cells["InSubjectID"].FormattedValue);
-                    if (num2 == 0)
+                    inSubjectID = QConvert.ToInt32(this.xfdgCW_PaymentDtl.Rows[0].Cells["InSubjectID"].FormattedValue);
+                    if (inSubjectID == 0)
                     {
                         MsgBox.ShowMsgOKInformation("没有选择费用，不能保存");
                         return false;
@@ -491,7 +491,7 @@ namespace MELVIMEX.CW.View.View
                 SetDataGridViewColumn.RemoveDataGridViewNullRow(this.xfdgCW_PaymentDtl, "SysNo");
                 this.xfdgCW_PaymentBillDtl.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 xfdgCW_PaymentBillDtl.Controls.Clear();
-                num = 0M;
+                allocatedTotal = 0M;
                 foreach (DataRow row in this.dtCW_PaymentBillDtl.Rows)
                 {
                     if (row.RowState != DataRowState.Deleted)
@@ -504,14 +504,14 @@ namespace MELVIMEX.CW.View.View
                             MsgBox.ShowMsgOKInformation("结算金额不能大于单据的金额，多余部分用户可开【预付款单】");
                             return false;
                         }
-                        num += QConvert.ToDecimal(row["PaymentMoney"]);
+                        allocatedTotal += QConvert.ToDecimal(row["PaymentMoney"]);
                     }
                 }
                 // A zero total allocation means the payment is not tied to any bill, and the user
                 // must confirm that. Once anything is allocated, the earlier < 0 check and the > 0
                 // check below together require the remaining amount to be exactly 0. For example,
                 // paid 1000 and allocated 800 leaves 200, which is refused.
-                if (num == 0M)
+                if (allocatedTotal == 0M)
                 {
                     DialogResult result2 = MsgBox.ShowMsgOKCancel("结算金额为空，是否不针对业务单据进行结算！");
                     if (result2 == DialogResult.Cancel)
@@ -619,29 +619,29 @@ namespace MELVIMEX.CW.View.View
         private void SetDatatTotal()
         {
             DataTable dtCW_PaymentDtl = this.dtCW_PaymentDtl;
-            decimal num = 0M;
+            decimal paidTotal = 0M;
             foreach (DataRow row in dtCW_PaymentDtl.Rows)
             {
                 if ((row.RowState != DataRowState.Deleted) && (row.RowState != DataRowState.Detached))
                 {
-                    num += QConvert.ToDecimal(row["Money"]);
+                    paidTotal += QConvert.ToDecimal(row["Money"]);
                 }
             }
             // The header row carries the total as well as the box (as on the refund screen): the box's
             // binding writes on validation only, which the box never gets, so Mono saved RealPay empty.
             DataRowView current = this.bsCW_Payment.Current as DataRowView;
-            if (current != null) current["RealPay"] = num;
-            this.xfTxtBoxRealPay.Text = num.ToString();
+            if (current != null) current["RealPay"] = paidTotal;
+            this.xfTxtBoxRealPay.Text = paidTotal.ToString();
             dtCW_PaymentDtl = this.dtCW_PaymentBillDtl;
-            decimal num2 = 0M;
+            decimal allocatedTotal = 0M;
             foreach (DataRow row in dtCW_PaymentDtl.Rows)
             {
                 if ((row.RowState != DataRowState.Deleted) && (row.RowState != DataRowState.Detached))
                 {
-                    num2 += QConvert.ToDecimal(row["PaymentMoney"]);
+                    allocatedTotal += QConvert.ToDecimal(row["PaymentMoney"]);
                 }
             }
-            this.xfTxtBoxLastMoney.Text = QConvert.ToString(num - num2);
+            this.xfTxtBoxLastMoney.Text = QConvert.ToString(paidTotal - allocatedTotal);
         }
 
         /// <summary>
@@ -650,23 +650,23 @@ namespace MELVIMEX.CW.View.View
         /// </summary>
         private void SetPaymentDtlDataTotal()
         {
-            decimal num = 0M;
-            decimal num2 = 0M;
+            decimal moneyTotal = 0M;
+            decimal feeTotal = 0M;
             foreach (DataRow row in this.dtCW_PaymentDtl.Rows)
             {
                 if ((row.RowState != DataRowState.Deleted) && (row.RowState != DataRowState.Detached))
                 {
-                    num += QConvert.ToDecimal(row["Money"]);
-                    num2 += QConvert.ToDecimal(row["FeeDtl"]);
+                    moneyTotal += QConvert.ToDecimal(row["Money"]);
+                    feeTotal += QConvert.ToDecimal(row["FeeDtl"]);
                 }
             }
             DataRowView current = this.bsCW_Payment.Current as DataRowView;
             if (current != null)
             {
-                current["RealPay"] = num;
-                current["Fee"] = num2;
-                this.xfTxtBoxRealPay.Text = num.ToString();
-                this.xfTxtBoxFee.Text = QConvert.ToString(num2);
+                current["RealPay"] = moneyTotal;
+                current["Fee"] = feeTotal;
+                this.xfTxtBoxRealPay.Text = moneyTotal.ToString();
+                this.xfTxtBoxFee.Text = QConvert.ToString(feeTotal);
             }
         }
 
@@ -678,19 +678,19 @@ namespace MELVIMEX.CW.View.View
         /// </summary>
         private void SetPaymentBillDtlDataTotal()
         {
-            decimal num = 0M;
-            decimal num2 = 0M;
-            decimal num3 = 0M;
+            decimal paymentMoneyTotal = 0M;
+            decimal totalMainMoneyTotal = 0M;
+            decimal lastMoneyTotal = 0M;
             foreach (DataRow row in this.dtCW_PaymentBillDtl.Rows)
             {
                 if ((row.RowState != DataRowState.Deleted) && (row.RowState != DataRowState.Detached))
                 {
-                    num += QConvert.ToDecimal(row["PaymentMoney"]);
-                    num2 += QConvert.ToDecimal(row["TotalMainMoney"]);
-                    num3 += QConvert.ToDecimal(row["LastMoney"]);
+                    paymentMoneyTotal += QConvert.ToDecimal(row["PaymentMoney"]);
+                    totalMainMoneyTotal += QConvert.ToDecimal(row["TotalMainMoney"]);
+                    lastMoneyTotal += QConvert.ToDecimal(row["LastMoney"]);
                 }
             }
-            this.xfTxtBoxLastMoney.Text = (QConvert.ToDecimal(this.xfTxtBoxRealPay.Text) - num).ToString();
+            this.xfTxtBoxLastMoney.Text = (QConvert.ToDecimal(this.xfTxtBoxRealPay.Text) - paymentMoneyTotal).ToString();
         }
 
         private void SetPaymentDtlColumnCaption(XFDataGridView xfdgView)

@@ -215,7 +215,7 @@ namespace MELVIMEX.FA.View.CopyDialog {
         /// </summary>
         /// <returns></returns>
         private string GetFilter() {
-            string obj = "";
+            string filter = "";
 
 
             // Each non-empty box adds one clause and then a trailing " and ". A non-empty result
@@ -224,32 +224,32 @@ namespace MELVIMEX.FA.View.CopyDialog {
             // doubled so they stay inside the LIKE literal. For example, O'Neil becomes
             // '%O''Neil%'.
             if (this.xfTxtBoxAssetInfoID.Text != null && !this.xfTxtBoxAssetInfoID.Text.ToString().Equals("")) {
-                obj += string.Format(" AssetInfoID like '%{0}%' ", this.xfTxtBoxAssetInfoID.Text.ToString().Replace("'", "''"));
-                if (obj.Length > 1)
-                    obj += " and ";
+                filter += string.Format(" AssetInfoID like '%{0}%' ", this.xfTxtBoxAssetInfoID.Text.ToString().Replace("'", "''"));
+                if (filter.Length > 1)
+                    filter += " and ";
             }
 
             if (this.xfTxtBoxAssetBarCode.Text != null && !this.xfTxtBoxAssetBarCode.Text.ToString().Equals("")) {
-                obj += string.Format(" AssetBarCode like '%{0}%' ", this.xfTxtBoxAssetBarCode.Text.ToString().Replace("'", "''"));
-                if (obj.Length > 1)
-                    obj += " and ";
+                filter += string.Format(" AssetBarCode like '%{0}%' ", this.xfTxtBoxAssetBarCode.Text.ToString().Replace("'", "''"));
+                if (filter.Length > 1)
+                    filter += " and ";
             }
 
             if (this.xftxtBoxModel.Text != null && !this.xftxtBoxModel.Text.ToString().Equals("")) {
-                obj += string.Format(" Model like '%{0}%' ", this.xftxtBoxModel.Text.ToString().Replace("'", "''"));
-                if (obj.Length > 1)
-                    obj += " and ";
+                filter += string.Format(" Model like '%{0}%' ", this.xftxtBoxModel.Text.ToString().Replace("'", "''"));
+                if (filter.Length > 1)
+                    filter += " and ";
             }
 
             if (this.xfTxtBoxSpec.Text != null && !this.xfTxtBoxSpec.Text.ToString().Equals("")) {
-                obj += string.Format(" Spec like '%{0}%' ", this.xfTxtBoxSpec.Text.ToString().Replace("'", "''"));
-                if (obj.Length > 1)
-                    obj += " and ";
+                filter += string.Format(" Spec like '%{0}%' ", this.xfTxtBoxSpec.Text.ToString().Replace("'", "''"));
+                if (filter.Length > 1)
+                    filter += " and ";
             }
             if (this.xfTxtBoxAssetInfoName.Text != null && !this.xfTxtBoxAssetInfoName.Text.ToString().Equals("")) {
-                obj += string.Format(" AssetInfoName like '%{0}%' ", this.xfTxtBoxAssetInfoName.Text.ToString().Replace("'", "''"));
-                if (obj.Length > 1)
-                    obj += " and ";
+                filter += string.Format(" AssetInfoName like '%{0}%' ", this.xfTxtBoxAssetInfoName.Text.ToString().Replace("'", "''"));
+                if (filter.Length > 1)
+                    filter += " and ";
             }
 
             // The test is on the visible Text, but the clause uses Key, which the designer starts
@@ -257,25 +257,25 @@ namespace MELVIMEX.FA.View.CopyDialog {
             // not.
             if (this.xfComBoxTreInAssetTypeID.Text != null && !this.xfComBoxTreInAssetTypeID.Text.ToString().Equals(""))
             {
-                obj += string.Format(" FA_AssetInfo.InAssetTypeID={0}", this.xfComBoxTreInAssetTypeID.Key);
-                if (obj.Length > 1)
-                    obj += " and ";
+                filter += string.Format(" FA_AssetInfo.InAssetTypeID={0}", this.xfComBoxTreInAssetTypeID.Key);
+                if (filter.Length > 1)
+                    filter += " and ";
             }
             if (this.xfTxtBtnKeeper.Text != null && !this.xfTxtBtnKeeper.Text.ToString().Equals(""))
             {
-                obj += string.Format(" FA_AssetInfo.Keeper={0}", this.xfTxtBtnKeeper.Key);
-                if (obj.Length > 1)
-                    obj += " and ";
+                filter += string.Format(" FA_AssetInfo.Keeper={0}", this.xfTxtBtnKeeper.Key);
+                if (filter.Length > 1)
+                    filter += " and ";
             }
 
             if (this.xfComBoxTreInDeptID.Text != null && !this.xfComBoxTreInDeptID.Text.ToString().Equals(""))
             {
-                obj += string.Format(" FA_AssetInfo.InDeptID={0}", this.xfComBoxTreInDeptID.Key);
-                if (obj.Length > 1)
-                    obj += " and ";
+                filter += string.Format(" FA_AssetInfo.InDeptID={0}", this.xfComBoxTreInDeptID.Key);
+                if (filter.Length > 1)
+                    filter += " and ";
             }
 
-            return obj;
+            return filter;
         }
         #endregion
 

@@ -340,8 +340,8 @@ namespace MELVIMEX.FA.View.View
             {
                 // Copies the scanner's database file to the PC first; the barcodes are then read
                 // from that local copy.
-                bool a = PCPDACopyFile.CopyFileFromPDAToPC(SysParameter.DevicePDADBPath, SysParameter.PcPDADBPath);
-                if (!a)
+                bool success = PCPDACopyFile.CopyFileFromPDAToPC(SysParameter.DevicePDADBPath, SysParameter.PcPDADBPath);
+                if (!success)
                 {
                     MessageBox.Show("同步采集器数据库文件失败，请检查采集器是否正常连接到电脑机器！", "提示");
                     return;

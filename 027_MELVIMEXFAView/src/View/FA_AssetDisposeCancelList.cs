@@ -357,9 +357,9 @@ namespace MELVIMEX.FA.View.View
 
                 // The handheld's database file is copied to the PC first. The barcode query below
                 // reads that copy, so a failed copy must end the download.
-                bool resualt = PCPDACopyFile.CopyFileFromPDAToPC(SysParameter.DevicePDADBPath, SysParameter.PcPDADBPath);
+                bool success = PCPDACopyFile.CopyFileFromPDAToPC(SysParameter.DevicePDADBPath, SysParameter.PcPDADBPath);
 
-                if (!resualt)
+                if (!success)
                 {
                     this.Cursor = System.Windows.Forms.Cursors.Default;
                     MessageBox.Show("同步采集器数据库文件失败，请检查采集器是否正常连接到电脑机器！", "提示");

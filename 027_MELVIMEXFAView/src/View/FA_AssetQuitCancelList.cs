@@ -333,8 +333,8 @@ namespace MELVIMEX.FA.View.View
             {
                 // The device file is copied to the PC first, and the barcodes are then read from
                 // the PC copy, so a failed copy must stop the download.
-                bool bl = PCPDACopyFile.CopyFileFromPDAToPC(SysParameter.DevicePDADBPath, SysParameter.PcPDADBPath);
-                if (!bl)
+                bool success = PCPDACopyFile.CopyFileFromPDAToPC(SysParameter.DevicePDADBPath, SysParameter.PcPDADBPath);
+                if (!success)
                 {
                     Cursor = Cursors.Default;
                     MessageBox.Show("同步采集器数据库文件失败，请检查采集器是否正常连接到电脑机器！", "提示");

@@ -136,8 +136,8 @@ namespace MELVIMEX.FA.View.View
             if (MsgBox.ShowMsgOKCancel("确定要获取所有的盘点资产吗？") == DialogResult.OK)
             {
                 DataSet ds = new DataSet();          
-                DataTable so1 = new DataTable("FA_AssetInfo");
-                ds.Tables.Add(so1);
+                DataTable dtAssetInfo = new DataTable("FA_AssetInfo");
+                ds.Tables.Add(dtAssetInfo);
 
                 // Existing detail rows are discarded before the reload, so any counted or
                 // uncounted marks on the current rows are lost.

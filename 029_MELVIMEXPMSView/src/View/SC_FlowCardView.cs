@@ -2046,15 +2046,15 @@ namespace MELVIMEX.PMS.View.View
         #region 接收处理.SC_FlowCardAccept ToolStripMenuItem Click
         private void tsmItemAcceptGoods_Click(object sender, EventArgs e)
         {
-            string flag = "";
+            string flowCardID = "";
             DataRowView current = this.bsSC_FlowCard.Current as DataRowView;
             if (current != null)
             {
-                flag = current["FlowCardID"].ToString();
+                flowCardID = current["FlowCardID"].ToString();
             }
             // Every execute-menu action needs a saved card. A new card, or an opened card with an
             // empty FlowCardID, has no InFlowCardID for detail rows to hang off.
-            if (this.OperationType == "NEW" || (this.OperationType == "OPEN" && string.IsNullOrEmpty(flag)))
+            if (this.OperationType == "NEW" || (this.OperationType == "OPEN" && string.IsNullOrEmpty(flowCardID)))
             {
                 MsgBox.ShowMsgOKInformation("请先创建工序处理单！");
                 return;
@@ -2110,13 +2110,13 @@ namespace MELVIMEX.PMS.View.View
         #region 报送本工序半成品 ToolStripMenuItem Click
         private void tsmItemSendGoods_Click(object sender, EventArgs e)
         {
-            string flag = "";
+            string flowCardID = "";
             DataRowView current = this.bsSC_FlowCard.Current as DataRowView;
             if (current != null)
             {
-                flag = current["FlowCardID"].ToString();
+                flowCardID = current["FlowCardID"].ToString();
             }
-            if (this.OperationType == "NEW" || (this.OperationType == "OPEN" && string.IsNullOrEmpty(flag)))
+            if (this.OperationType == "NEW" || (this.OperationType == "OPEN" && string.IsNullOrEmpty(flowCardID)))
             {
                 MsgBox.ShowMsgOKInformation("请先创建工序处理单！");
                 return;
@@ -2153,13 +2153,13 @@ namespace MELVIMEX.PMS.View.View
         #region 报半成品入库 ToolStripMenuItem Click
         private void tsmItemBackStockSend_Click(object sender, EventArgs e)
         {
-            string flag = "";
+            string flowCardID = "";
             DataRowView current = this.bsSC_FlowCard.Current as DataRowView;
             if (current != null)
             {
-                flag = current["FlowCardID"].ToString();
+                flowCardID = current["FlowCardID"].ToString();
             }
-            if (this.OperationType == "NEW" || (this.OperationType == "OPEN" && string.IsNullOrEmpty(flag)))
+            if (this.OperationType == "NEW" || (this.OperationType == "OPEN" && string.IsNullOrEmpty(flowCardID)))
             {
                 MsgBox.ShowMsgOKInformation("请先创建工序处理单！");
                 return;
