@@ -295,7 +295,7 @@ namespace MELVIMEX.CW.View.View
             }
             // The checks run only on SAVE and only when RatifyState is not 3. Any other command,
             // or a bill in state 3, passes through unchecked.
-            if (commandName.Equals("SAVE") && QConvert.ToInt32(drv["RatifyState"]) != 3)
+            if (commandName.Equals("SAVE") && QConvert.ToInt32(drv["RatifyState"]) != (int)EnumRatifyState.审核通过)
             {
                 if (xfTxtBoxGatheringID.Text.Trim() == "")
                 {

@@ -290,7 +290,7 @@ namespace MELVIMEX.CW.View.View
                 // new one.
                 xfDecTxtBoxBalance.Text = "0";
             }
-            else if (commandName.Equals("SAVE") && QConvert.ToInt32(drCurrent["RatifyState"]) != 3)
+            else if (commandName.Equals("SAVE") && QConvert.ToInt32(drCurrent["RatifyState"]) != (int)EnumRatifyState.审核通过)
             {
                 if (xfTxtBoxGatheringID.Text.Trim() == "")
                 {

@@ -244,7 +244,7 @@ namespace MELVIMEX.CW.View.View
             {
                 // All checks below run only when RatifyState is not 3. Otherwise the save goes
                 // ahead unchecked.
-                if (QConvert.ToInt32(drv["RatifyState"]) != 3)
+                if (QConvert.ToInt32(drv["RatifyState"]) != (int)EnumRatifyState.审核通过)
                 {
                     if (xfTxtBoxPaymentID.Text.Trim() == "")
                     {

@@ -391,7 +391,7 @@ namespace MELVIMEX.CW.View.View
                 this.xfTxtBoxLastMoney.Text = "0";
                 this.xfTxtBoxNeedMoney.Text = "0";
             }
-            else if (commandName.Equals("SAVE") && (QConvert.ToInt32(rowView["RatifyState"]) != 3))
+            else if (commandName.Equals("SAVE") && (QConvert.ToInt32(rowView["RatifyState"]) != (int)EnumRatifyState.审核通过))
             {
                 int inSubjectID;
                 if (this.xfTxtBoxPaymentID.Text.Trim() == "")

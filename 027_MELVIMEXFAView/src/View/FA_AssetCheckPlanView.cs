@@ -96,7 +96,7 @@ namespace MELVIMEX.FA.View.View
             if (_DataRowView == null) return false;          
             // Validation runs only for SAVE on a row whose RatifyState is not 3. Any other
             // command, or a row in state 3, returns true without these checks.
-            if (commandName.Equals("SAVE") && QConvert.ToInt32(_DataRowView["RatifyState"]) != 3)
+            if (commandName.Equals("SAVE") && QConvert.ToInt32(_DataRowView["RatifyState"]) != (int)EnumRatifyState.审核通过)
             {//保存,已审核的单据不能保存
                 if (this.xfTxtBoxAssetCheckPlanID.Text.Trim().Length == 0)
                 {

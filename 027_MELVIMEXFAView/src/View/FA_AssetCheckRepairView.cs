@@ -94,7 +94,7 @@ namespace MELVIMEX.FA.View.View
             #region 保存
             // Required fields are checked only for SAVE, and only when the row's RatifyState is
             // not 3. Other commands pass with true.
-            if (commandName.Equals("SAVE") && QConvert.ToInt32(drvSelect["RatifyState"]) != 3)
+            if (commandName.Equals("SAVE") && QConvert.ToInt32(drvSelect["RatifyState"]) != (int)EnumRatifyState.审核通过)
             {
                 if (xfTxtBoxAssetCheckRepairID.Text.Trim().Length == 0)
                 {

@@ -207,7 +207,7 @@ namespace MELVIMEX.FA.View.View
             if (commandName.Equals("SAVE"))
             {
                 // The required-field and list checks run only when RatifyState is not 3.
-                if (dr != null && QConvert.ToInt32(dr["RatifyState"]) != 3)//已终审状态不检查
+                if (dr != null && QConvert.ToInt32(dr["RatifyState"]) != (int)EnumRatifyState.审核通过)//已终审状态不检查
                 {
                     if (this.xfTxtBoxAssetDeleteID.Text.Trim().Length == 0)
                     {

@@ -222,7 +222,7 @@ namespace MELVIMEX.FA.View.View
             #region 如果执行新增操作和编辑操作,判断必须输入的项目
             // These required-field checks run only for SAVE, and only when the bill is not in
             // RatifyState 3. A bill in that state skips them and returns true.
-            if (commandName.Equals("SAVE") && QConvert.ToInt32(drv["RatifyState"]) != 3)
+            if (commandName.Equals("SAVE") && QConvert.ToInt32(drv["RatifyState"]) != (int)EnumRatifyState.审核通过)
             {
                 if (xfTxtBoxAssetDepreciationID.Text.Trim().Length == 0)
                 {
@@ -313,7 +313,7 @@ namespace MELVIMEX.FA.View.View
 
             // The execute menu stays available unless the bill is in RatifyState 3. In that state
             // the base class decides.
-            if (BillRatifyState != 3)
+            if (BillRatifyState != (int)EnumRatifyState.审核通过)
             {
                 tsBtn_Execute.Enabled = true;
                 tsBtn_Execute.Visible = true;

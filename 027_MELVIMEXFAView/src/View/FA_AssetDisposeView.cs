@@ -258,7 +258,7 @@ namespace MELVIMEX.FA.View.View
             if (drView == null)
                 return false;
             //保存, 修改, 删除 前验证
-            if (commandName.Equals("SAVE") && QConvert.ToInt32(drView["RatifyState"]) != 3)
+            if (commandName.Equals("SAVE") && QConvert.ToInt32(drView["RatifyState"]) != (int)EnumRatifyState.审核通过)
             {
                 //单据号码
                 if (xfTxtBoxAssetDisposeID.Text.Trim().Length == 0)

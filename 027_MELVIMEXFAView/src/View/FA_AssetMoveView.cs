@@ -320,7 +320,7 @@ namespace MELVIMEX.FA.View.View
             {
                 // Bills whose RatifyState is 3 skip every required-field and row check below and
                 // are passed straight through to the save.
-                if (MELVIMEX.SolveZa.QConvert.ToInt32(drv["RatifyState"]) != 3)
+                if (MELVIMEX.SolveZa.QConvert.ToInt32(drv["RatifyState"]) != (int)EnumRatifyState.审核通过)
                 {
                     if (this.xfTxtBoxAssetMoveID.Text.Trim().Length == 0)
                     {

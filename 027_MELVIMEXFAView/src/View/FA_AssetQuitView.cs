@@ -170,7 +170,7 @@ namespace MELVIMEX.FA.View.View {
             if (commandName.Equals("SAVE")) {
                 // Checks run only for SAVE, and only when the header's RatifyState is not 3. With
                 // state 3, or for any other command, the slip passes straight through.
-                if (QConvert.ToInt32(drvBillCurrent["RatifyState"]) != 3) {
+                if (QConvert.ToInt32(drvBillCurrent["RatifyState"]) != (int)EnumRatifyState.审核通过) {
                     if (xfTxtBoxAssetQuitID.Text.Trim().Length == 0) {
                         MsgBox.ShowMsgOK("单号不能为空!");
                         isBool = false;

@@ -1204,7 +1204,7 @@ namespace MELVIMEX.FA.View.View
             #region//保存
             // Validation runs only for SAVE, and only when RatifyState is not 3. Every other
             // command, and a save of a row in state 3, passes straight through with true.
-            if (commandName.Equals("SAVE") && MELVIMEX.SolveZa.QConvert.ToInt32(drv["RatifyState"]) != 3)
+            if (commandName.Equals("SAVE") && MELVIMEX.SolveZa.QConvert.ToInt32(drv["RatifyState"]) != (int)EnumRatifyState.审核通过)
             {
                 if (xfTxtBoxAssetServiceID.Text.Trim().Length == 0)
                 {

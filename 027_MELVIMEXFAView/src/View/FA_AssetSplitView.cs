@@ -904,7 +904,7 @@ namespace MELVIMEX.FA.View.View
             // Validation runs only for SAVE on a bill that is not yet in RatifyState 3. Other
             // commands pass straight through.
             if (commandName.Equals("SAVE") &&
-                QConvert.ToInt32(drv["RatifyState"]) != 3)
+                QConvert.ToInt32(drv["RatifyState"]) != (int)EnumRatifyState.审核通过)
             {
                 if (xfTxtBoxAssetSplitID.Text.Trim().Length == 0)
                 {
@@ -1016,7 +1016,7 @@ namespace MELVIMEX.FA.View.View
             DataRowView drv = bsFA_AssetSplit.Current as DataRowView;
             if (drv != null)
             {
-                drv["RatifyState"] = 3;
+                drv["RatifyState"] = (int)EnumRatifyState.审核通过;
             }
             bsFA_AssetSplit.EndEdit();
             base.SaveComplete();

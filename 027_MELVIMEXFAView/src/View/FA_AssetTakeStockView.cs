@@ -336,7 +336,7 @@ namespace MELVIMEX.FA.View.View
             {
                 // Validation runs only for SAVE and only when RatifyState is not 3. In that state
                 // the save goes ahead unchecked.
-                if (QConvert.ToInt32(dr["RatifyState"]) != 3)
+                if (QConvert.ToInt32(dr["RatifyState"]) != (int)EnumRatifyState.审核通过)
                 {
                     if (xfTxtBoxAssetTakeStockID.Text.Trim().Length == 0)
                     {
@@ -436,7 +436,7 @@ namespace MELVIMEX.FA.View.View
             SetDataGridViewColumn.SetDgvAllowUserToDeleteRows(xfdgFA_AssetTakeStockDtl, OperationType);
 
             // When BillRatifyState is 3, rows can no longer be marked counted or uncounted.
-            if (BillRatifyState != 3)
+            if (BillRatifyState != (int)EnumRatifyState.审核通过)
             {
                 tsBtn_Execute.Visible = true;
                 tsBtn_Execute.Enabled = true;
@@ -444,7 +444,7 @@ namespace MELVIMEX.FA.View.View
                 xfdgFA_AssetTakeStockDtl.conMenStrDataGrid.Items["IsStock"].Enabled = true;
                 xfdgFA_AssetTakeStockDtl.conMenStrDataGrid.Items["NoStock"].Enabled = true;
             }
-            else if (BillRatifyState == 3)
+            else if (BillRatifyState == (int)EnumRatifyState.审核通过)
             {
                 xfdgFA_AssetTakeStockDtl.conMenStrDataGrid.Items["IsStock"].Enabled = false;
                 xfdgFA_AssetTakeStockDtl.conMenStrDataGrid.Items["NoStock"].Enabled = false;

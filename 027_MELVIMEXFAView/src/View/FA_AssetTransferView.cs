@@ -206,7 +206,7 @@ namespace MELVIMEX.FA.View.View
 
             // Validation only runs for SAVE, and is skipped when RatifyState is 3; any other
             // command, or a save in that state, passes straight through as true.
-            if (commandName.Equals("SAVE") && QConvert.ToInt32(row["RatifyState"]) != 3)
+            if (commandName.Equals("SAVE") && QConvert.ToInt32(row["RatifyState"]) != (int)EnumRatifyState.审核通过)
             {
                 if (xfTxtBoxAssetTransferID.Text.Trim().Length == 0)
                 {

@@ -211,7 +211,7 @@ namespace MELVIMEX.FA.View.View
 
             // Required-field checks run only for SAVE and only when RatifyState is not 3. Any
             // other command, or a bill in state 3, passes straight through.
-            if( commandName.Equals( "SAVE" ) && QConvert.ToInt32( drvCurrent["RatifyState"] ) != 3 )
+            if( commandName.Equals( "SAVE" ) && QConvert.ToInt32( drvCurrent["RatifyState"] ) != (int)EnumRatifyState.审核通过 )
             {
                 if( this.xfTxtBoxAssetUseReturnID.Text.Trim().Length == 0 )
                 {

@@ -203,7 +203,7 @@ namespace MELVIMEX.FA.View.View
 
             // Save checks are skipped when RatifyState is 3, so a ratified slip saves without
             // checking the slip number, holder fields, detail rows or return dates.
-            if (commandName.Equals("SAVE") && QConvert.ToInt32(drvFA_AssetUse["RatifyState"]) != 3)//确认状态不检查
+            if (commandName.Equals("SAVE") && QConvert.ToInt32(drvFA_AssetUse["RatifyState"]) != (int)EnumRatifyState.审核通过)//确认状态不检查
             {
                 if (xfTxtBoxAssetUseID.Text.Trim().Length == 0)
                 {
@@ -283,7 +283,7 @@ namespace MELVIMEX.FA.View.View
             {
                 // On an opened, ratified slip (state 3), only items tagged "SHAREBILL" or "0" stay
                 // enabled. Every other Execute item is greyed out.
-                if (BillRatifyState == 3)
+                if (BillRatifyState == (int)EnumRatifyState.审核通过)
                 {
                     foreach (ToolStripItem ti in tsBtn_Execute.DropDownItems)
                     {

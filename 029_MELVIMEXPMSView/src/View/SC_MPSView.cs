@@ -726,7 +726,7 @@ namespace MELVIMEX.PMS.View.View
             else if (this.OperationType == "OPEN")
             {
                 // In state 3 the rule is reversed: every execute item except tag 9 is enabled.
-                if (this.BillRatifyState == 3)
+                if (this.BillRatifyState == (int)EnumRatifyState.审核通过)
                 {
                     // Tag is read with ToString, so every item in this drop-down must have a Tag.
                     // SetBillMeun always sets one.

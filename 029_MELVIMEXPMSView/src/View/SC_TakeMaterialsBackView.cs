@@ -331,7 +331,7 @@ namespace MELVIMEX.PMS.View.View
             {
                 // Once the bill is approved (state 3), only the warehouse material-return entry
                 // and shared items stay enabled.
-                if (this.BillRatifyState == 3)
+                if (this.BillRatifyState == (int)EnumRatifyState.审核通过)
                 {
                     string tag;
                     foreach (System.Windows.Forms.ToolStripItem var in this.tsBtn_Execute.DropDownItems)
@@ -369,7 +369,7 @@ namespace MELVIMEX.PMS.View.View
             {
                 // Before approval, only copying from issue bills is allowed. Shared items are
                 // disabled.
-                if (!(this.BillRatifyState == 3))//审核后，不允许操作
+                if (!(this.BillRatifyState == (int)EnumRatifyState.审核通过))//审核后，不允许操作
                 {
                     string tag;
                     foreach (System.Windows.Forms.ToolStripItem var in this.tsBtn_Execute.DropDownItems)

@@ -105,7 +105,7 @@ namespace MELVIMEX.PMS.View.View
             SetColumnCaption(xfdgSC_TakeMaterialsDtl);
             // The default bill type is 21. ExecuteToolStripCommandComplete stamps this value on
             // new bills.
-            _inBillTypeID = 21;
+            _inBillTypeID = (int)InBillTypeEnum.SC_TakeMaterials;
             SetBillMeun();
             tsBtn_Report.Visible = true;
             tsBtn_Copy.Visible = true;
@@ -307,20 +307,20 @@ namespace MELVIMEX.PMS.View.View
                 // Ratify state 3 opens the downstream actions. Items tagged 21 are disabled,
                 // SHAREBILL is enabled, and for a type-21 bill only the picking-out item (52) is
                 // enabled. Other items keep the state they already had.
-                if (base.BillRatifyState == 3)
+                if (base.BillRatifyState == (int)EnumRatifyState.审核通过)
                 {
                     string itemTag;
                     foreach (ToolStripItem subitem in this.tsBtn_Execute.DropDownItems)
                     {
                         itemTag = subitem.Tag.ToString();
 
-                        if (itemTag.Equals("21"))
+                        if (itemTag.Equals(((int)InBillTypeEnum.SC_TakeMaterials).ToString()))
                             subitem.Enabled = false;
                         else if (itemTag.Equals("SHAREBILL"))
                             subitem.Enabled = true;
                         else
                         {
-                            if (inBillTypeID == 21)
+                            if (inBillTypeID == (int)InBillTypeEnum.SC_TakeMaterials)
                             {
                                 if (itemTag.Equals("52"))
                                     subitem.Enabled = true;
@@ -357,11 +357,11 @@ namespace MELVIMEX.PMS.View.View
                         item.Enabled = false;
                     else
                     {
-                        if (inBillTypeID == 22)
+                        if (inBillTypeID == (int)InBillTypeEnum.SC_TakeMaterialsBack)
                         {
                             // This compares the Tag object itself to "21". It matches because
                             // SetBillMeun stores the tag as a string.
-                            if (item.Tag.Equals("21"))
+                            if (item.Tag.Equals(((int)InBillTypeEnum.SC_TakeMaterials).ToString()))
                                 item.Enabled = true;
                             else
                                 item.Enabled = false;
