@@ -774,11 +774,11 @@ namespace MELVIMEX.PMS.View.View
             if (dr == DialogResult.OK)
             {
                 SC_FlowCardManager _SC_FlowCardManager = new SC_FlowCardManager();
-                int ll = 0;
+                int createdCount = 0;
                 // The processing id comes from Tag, which is bound to InProcessingID. The returned
                 // string is shown to the user as is.
-                string sojb = _SC_FlowCardManager.Create_SC_FlowCard(QConvert.ToInt32(xfTxtBoxProcessingID.Tag), out ll);
-                MsgBox.ShowMsgOK(sojb);
+                string message = _SC_FlowCardManager.Create_SC_FlowCard(QConvert.ToInt32(xfTxtBoxProcessingID.Tag), out createdCount);
+                MsgBox.ShowMsgOK(message);
             }
         }
 
