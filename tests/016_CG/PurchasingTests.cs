@@ -35,7 +35,7 @@ namespace Tests.CG
             new Sys_UserRightManager().SysUserInfo("admin");
             IDataAccess da = DALFactory.GetDataAccess();
             // Until db/014_BaseInfo.sql's V_Base_Goods_Info carries WorkOperationName and ProcessLineName (every bill line
-            // load selects them, see NOTES), this test database gets them from the purchase module's look-ups.
+            // load selects them), this test database gets them from the purchase module's look-ups.
             if (Convert.ToInt32(da.GetObject("select count(*) from information_schema.COLUMNS where TABLE_SCHEMA = DATABASE() and TABLE_NAME = 'V_Base_Goods_Info' and COLUMN_NAME = 'WorkOperationName'")) == 0)
             {
                 da.ExecuteSql("RENAME TABLE V_Base_Goods_Info TO V_Base_Goods_Info_Base");

@@ -214,7 +214,7 @@ namespace Tests.CK
         [Fact]
         public void ACodeGoneOutKeepsTheProductionInBillLineItCameInOn()
         {
-            // 生产流程追溯 (Trace_SCView) reads the 生产入库 line of a sold code from its out record, as the first commit's code does
+            // 生产流程追溯 (Trace_SCView) reads the 生产入库 line of a sold code from its out record, as the client's code does
             int outBill;
             string code = CodeOnAnInAndASalesOutBill(out outBill, 23);
             db.Ratify("CK_StorageOutBill", "InStorageOutBillID", outBill, 3);

@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests.UIWin
 {
     /// <summary>
-    /// Two framework faults on the issue-51 paths: 新建 on a shown 销售退货入库单 greyed its 单据处理 (019 stamps the bill type
+    /// Two framework faults: 新建 on a shown 销售退货入库单 greyed its 单据处理 (019 stamps the bill type
     /// after the framework set the toolbar), and 条码激活's 选择 pick showed the bill-type tree its Init collapses.
     /// </summary>
     [Collection("SysParameter")]

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests.UIWin
 {
     /// <summary>
-    /// A dialog or message box that first-commit code shows on a thread of its own (CK_ImportBarCode's 导入货品条码完成,
+    /// A dialog or message box that the client's code shows on a thread of its own (CK_ImportBarCode's 导入货品条码完成,
     /// FW_SelectActiveList's 激活 message) while a screen is up: under Mono that thread's message loop raises Application.Idle
     /// too, at the same time as the screen's own thread, so the screens' framework must fail on neither thread (the client
     /// ended with "Collection was modified" in EditBaseForm.RecordShown).

@@ -436,7 +436,7 @@ namespace MELVIMEX.UI.Win.Common
         private readonly System.Collections.Generic.Dictionary<Binding, object> _Shown = new System.Collections.Generic.Dictionary<Binding, object>();
         private readonly System.Collections.Generic.List<Binding> _Unshown = new System.Collections.Generic.List<Binding>();
 
-        /// <summary>空闲时记下推值后控件显示的值: Mono 的 Application.Idle 由每个线程的消息循环引发(第一版代码在自己的线程上显示的对话框、消息框), 只在窗体自己的线程上记</summary>
+        /// <summary>空闲时记下推值后控件显示的值: Mono 的 Application.Idle 由每个线程的消息循环引发(客户端代码在自己的线程上显示的对话框、消息框), 只在窗体自己的线程上记</summary>
         private void RecordShown(object sender, EventArgs e)
         {
             if (InvokeRequired) return;
