@@ -847,7 +847,7 @@ LEFT JOIN Base_Goods g ON g.InGoodsID = c.InGoodsID;
 DELIMITER ;;
 
 -- The bill managers' line queries read WorkOperationName and ProcessLineName from V_Base_Goods_Info; while the base
--- file's view lacks them (no production tables yet), it is made again with the two as NULL (see NOTES, 014 owner).
+-- file's view lacks them (no production tables yet), it is made again with the two as NULL.
 CREATE OR REPLACE PROCEDURE CK_EnsureGoodsInfoColumns()
 BEGIN
   IF NOT EXISTS (SELECT 1 FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE()
