@@ -199,7 +199,7 @@ namespace SelbeRix.Script
 						    stringBuilders.AppendLine(string.Concat("PRINT 1,", base.Copys));
 						    stringBuilders.AppendLine("CLS");
 						    this.bytescript = Encoding.ASCII.GetBytes(stringBuilders.ToString());
-						    this.ms.Write(this.bytescript, 0, (int)this.bytescript.Length);
+						    this.ms.Write(this.bytescript, 0, this.bytescript.Length);
 						    base.Print(this.ms.ToArray());
 						    this.ms = new MemoryStream();
 					    }
@@ -253,7 +253,7 @@ namespace SelbeRix.Script
 		    string reference = "REFERENCE {0},{1}\r\n";
 		    reference = string.Format(reference, (int)Math.Round((double)(left * base.PrintPoint), 0), (int)Math.Round((double)(top * base.PrintPoint)));
 		    this.bytescript = Encoding.ASCII.GetBytes(reference);
-		    this.ms.Write(this.bytescript, 0, (int)this.bytescript.Length);
+		    this.ms.Write(this.bytescript, 0, this.bytescript.Length);
 		    // Each item is cloned before it is bound to the current data row. The per-item methods
 		    // overwrite Rectangle and LineWidth to scale to print resolution, so without the clone
 		    // those changes would build up on the designer items from one label to the next.
@@ -393,7 +393,7 @@ namespace SelbeRix.Script
 		    string length = "TEXT {0},{1},\"{2}\",{3},{4},{5},\"{6}\"";
 		    length = string.Format(length, rXvalue, rYvalue, barcodes.TextFont.PrintFontName.Split(new char[] { '|' })[1], rotationAngle, barcodes.TextFont.FontSize.Split(new char[] { '|' })[1], barcodes.TextFont.FontSize.Split(new char[] { '|' })[1], this.FormatScriptText(BarcodeText));
 		    byte[] numArray = Encoding.ASCII.GetBytes(string.Concat(length, "\r\n"));
-		    this.ms.Write(numArray, 0, (int)numArray.Length);
+		    this.ms.Write(numArray, 0, numArray.Length);
 	    }
 
 	    private string FormatScriptText(string value)
@@ -486,7 +486,7 @@ namespace SelbeRix.Script
 				    object[] objArray = new object[] { pixeltoPoint, num, barcodeName, num1, 0, barRotation, minBarWidth, num2, this.FormatScriptText(this.GetBarcodeValue(barcodes)) };
 				    string length = string.Format("BARCODE {0},{1},\"{2}\",{3},{4},{5},{6},{7},\"{8}\"", objArray);
 				    byte[] numArray = Encoding.ASCII.GetBytes(string.Concat(length, "\r\n"));
-				    this.ms.Write(numArray, 0, (int)numArray.Length);
+				    this.ms.Write(numArray, 0, numArray.Length);
 				    return;
 			    }
 		    }
@@ -1011,8 +1011,8 @@ namespace SelbeRix.Script
 		    byte[] tSCBytes = this.GetTSCBytes(bitmap, ref p_Width, ref p_Height);
 		    length = string.Format(length, x, y, p_Width, p_Height);
 		    this.bytescript = Encoding.ASCII.GetBytes(length);
-		    this.ms.Write(this.bytescript, 0, (int)this.bytescript.Length);
-		    this.ms.Write(tSCBytes, 0, (int)tSCBytes.Length);
+		    this.ms.Write(this.bytescript, 0, this.bytescript.Length);
+		    this.ms.Write(tSCBytes, 0, tSCBytes.Length);
 		    this.ms.Write(Encoding.ASCII.GetBytes("\r\n"), 0, 2);
 	    }
 
@@ -1259,14 +1259,14 @@ namespace SelbeRix.Script
 			    string bar = "BAR {0},{1},{2},{3}\r\n";
 			    bar = string.Format(bar, x, y, width, height);
 			    byte[] numArray = Encoding.ASCII.GetBytes(bar);
-			    this.ms.Write(numArray, 0, (int)numArray.Length);
+			    this.ms.Write(numArray, 0, numArray.Length);
 		    }
 		    else
 		    {
 			    string box = "BOX {0},{1},{2},{3},{4}\r\n";
 			    box = string.Format(box, x, y, x + width, y + height, lineWidth);
 			    byte[] numArray1 = Encoding.ASCII.GetBytes(box);
-			    this.ms.Write(numArray1, 0, (int)numArray1.Length);
+			    this.ms.Write(numArray1, 0, numArray1.Length);
 		    }
 	    }
 
@@ -1343,7 +1343,7 @@ namespace SelbeRix.Script
 		    string bar = "BAR {0},{1},{2},{3}\r\n";
 		    bar = string.Format(bar, x, y, width, height);
 		    byte[] numArray = Encoding.ASCII.GetBytes(bar);
-		    this.ms.Write(numArray, 0, (int)numArray.Length);
+		    this.ms.Write(numArray, 0, numArray.Length);
 	    }
 
 	    /// <summary>
@@ -1367,7 +1367,7 @@ namespace SelbeRix.Script
 		    }
 		    BitmapData bitmapData = bitmap1.LockBits(new Rectangle(0, 0, bitmap1.Width, bitmap1.Height), ImageLockMode.ReadOnly, bitmap1.PixelFormat);
 		    byte[] pixels = new byte[bitmapData.Stride * bitmapData.Height];
-		    Marshal.Copy(bitmapData.Scan0, pixels, 0, (int)pixels.Length);
+		    Marshal.Copy(bitmapData.Scan0, pixels, 0, pixels.Length);
 		    // Bytes per row are width / 8, rounded down, with a floor of 2. For example, 100
 		    // pixels gives 12 bytes, yet the loop below still writes a 13th partial byte for the
 		    // last 4 pixels. That byte lands at the start of the next row's slot, unless the
