@@ -70,8 +70,8 @@ namespace CustomControls.BarCode
             // The checkbox means "do not print", so it holds the negation of CopyToPrinter, both
             // here and when the dialog loads.
             this.SelectItem.CopyToPrinter = !this.chkPrint.Checked;
-            float x = CommonSettings.MillimeterToPixel((float) ((float) this.numX.Value));
-            float y = CommonSettings.MillimeterToPixel((float) ((float) this.numY.Value));
+            float x = CommonSettings.MillimeterToPixel((float) this.numX.Value);
+            float y = CommonSettings.MillimeterToPixel((float) this.numY.Value);
             // Only the position is taken from the dialog; the width and height are kept and the
             // converted X and Y are rounded to whole pixels.
             this.SelectItem.Rectangle = Rectangle.Round(new RectangleF(x, y, (float) this.SelectItem.Rectangle.Width, (float) this.SelectItem.Rectangle.Height));

@@ -91,11 +91,11 @@ namespace CustomControls.Control
 			switch (type)
 			{
 				case "R":
-					numX.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(rectangle.Rectangle.X);
-					numY.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(rectangle.Rectangle.Y);
-					numW.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(rectangle.Rectangle.Width);
-					numH.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(rectangle.Rectangle.Height);
-					numRadius.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(rectangle.Radius);
+					numX.Value = (decimal)CommonSettings.PixelConvertMillimeter(rectangle.Rectangle.X);
+					numY.Value = (decimal)CommonSettings.PixelConvertMillimeter(rectangle.Rectangle.Y);
+					numW.Value = (decimal)CommonSettings.PixelConvertMillimeter(rectangle.Rectangle.Width);
+					numH.Value = (decimal)CommonSettings.PixelConvertMillimeter(rectangle.Rectangle.Height);
+					numRadius.Value = (decimal)CommonSettings.PixelConvertMillimeter(rectangle.Radius);
 					numLW.Value = (decimal)rectangle.LineWidth;
 					// chkTm is wired to Click, not CheckedChanged, so setting Checked here does
 					// not run its handler. The fill button is disabled here instead.
@@ -112,10 +112,10 @@ namespace CustomControls.Control
 					numAngle.Value = rectangle.RoateAngle;
 					break;
 				case "P":
-					numX.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(polypon.Rectangle.X);
-					numY.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(polypon.Rectangle.Y);
-					numW.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(polypon.Rectangle.Width);
-					numH.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(polypon.Rectangle.Height);
+					numX.Value = (decimal)CommonSettings.PixelConvertMillimeter(polypon.Rectangle.X);
+					numY.Value = (decimal)CommonSettings.PixelConvertMillimeter(polypon.Rectangle.Y);
+					numW.Value = (decimal)CommonSettings.PixelConvertMillimeter(polypon.Rectangle.Width);
+					numH.Value = (decimal)CommonSettings.PixelConvertMillimeter(polypon.Rectangle.Height);
 					// Polygons and ellipses have no corner radius, so its label and input are
 					// hidden. Nothing in this class shows them again.
 					label8.Visible = false;
@@ -129,14 +129,14 @@ namespace CustomControls.Control
 					ColorSet(btnLineColor, polypon.LineColor);
 					chkPrint.Checked = !polypon.CopyToPrinter;
 					chkLock.Checked = polypon.Locked;
-					numLW.Value = (decimal)(float)polypon.LineWidth;
+					numLW.Value = (decimal)polypon.LineWidth;
 					numAngle.Value = polypon.RoateAngle;
 					break;
 				case "E":
-					numX.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(ellipse.Rectangle.X);
-					numY.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(ellipse.Rectangle.Y);
-					numW.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(ellipse.Rectangle.Width);
-					numH.Value = (decimal)(float)CommonSettings.PixelConvertMillimeter(ellipse.Rectangle.Height);
+					numX.Value = (decimal)CommonSettings.PixelConvertMillimeter(ellipse.Rectangle.X);
+					numY.Value = (decimal)CommonSettings.PixelConvertMillimeter(ellipse.Rectangle.Y);
+					numW.Value = (decimal)CommonSettings.PixelConvertMillimeter(ellipse.Rectangle.Width);
+					numH.Value = (decimal)CommonSettings.PixelConvertMillimeter(ellipse.Rectangle.Height);
 					label8.Visible = false;
 					numRadius.Visible = false;
 					if (ellipse.FillColor == Color.Transparent)

@@ -49,7 +49,7 @@ namespace CustomControls.Control
                 this.listDataSource.Items.Clear();
 
             foreach (string str in LabelConfig.DataSource.Keys)
-                this.listDataSource.Items.Add((object)LabelConfig.DataSource[str]);
+                this.listDataSource.Items.Add(LabelConfig.DataSource[str]);
             // A name whose entry was removed in the settings is cleared; one that remains is kept.
             if (!this.listDataSource.Items.Contains(this.txtDsName.Text))
                 this.txtDsName.Text = string.Empty;
