@@ -267,7 +267,7 @@ namespace PDA
             {
                 // The page is identified by Tag because the constructor may have removed pages and
                 // shifted the indexes.
-                TabPage tabpage = (TabPage)tabControl1.TabPages[this.tabControl1.SelectedIndex];
+                TabPage tabpage = tabControl1.TabPages[this.tabControl1.SelectedIndex];
                 if (tabpage.Tag.ToString().Equals("1"))
                 {
                     // A new bill number is fetched from the server only once per form. Later
@@ -297,7 +297,7 @@ namespace PDA
 
         public void OK()
         {
-            TabPage tabpage = (TabPage)tabControl1.TabPages[this.tabControl1.SelectedIndex];
+            TabPage tabpage = tabControl1.TabPages[this.tabControl1.SelectedIndex];
             if (tabpage.Tag.ToString().Equals("0"))
             {
                 if (dtFA_AssetDispose.Rows.Count <= 0)
