@@ -340,8 +340,8 @@ namespace DIYClient
                 return;
             }
             DALFactory.BuildDataBaseBusinessConnInfo(txtServerName.Text, cmbDataBase.SelectedValue.ToString());
-            SysParameter.DataBaseName = cmbDataBase.Text.ToString();
-            XMLConfigFile.SaveLoginInfo(txtServerName.Text.Trim(), SysParameter.UserID, cmbDataBase.Text.ToString());
+            SysParameter.DataBaseName = cmbDataBase.Text;
+            XMLConfigFile.SaveLoginInfo(txtServerName.Text.Trim(), SysParameter.UserID, cmbDataBase.Text);
             try
             {
                 this.Cursor = Cursors.WaitCursor;

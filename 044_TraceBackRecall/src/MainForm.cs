@@ -584,7 +584,7 @@ namespace TraceBackRecall
             // exit items. If none matches, a new system menu is inserted as the first item.
             foreach (ToolStripMenuItem ts in xfMenuStrip.Items)
             {
-                if (ts.Text.ToString().Contains("系统"))
+                if (ts.Text.Contains("系统"))
                 {
                     _isSystemMenu = true;
                     // 姓名菜单
@@ -1100,7 +1100,7 @@ namespace TraceBackRecall
             {
                 foreach (Form frm in MdiChildren)
                 {
-                    if ((frm as BaseForm).Name.ToString().Equals(functionID))
+                    if ((frm as BaseForm).Name.Equals(functionID))
                     {
                         returnValue = false;
                         frm.Activate();

@@ -398,17 +398,17 @@ namespace EvriLia
             // folder, hour, then the server check.
             bool isExec = true;
 
-            if (xfComBoxDataBase.Text == "" || xfComBoxDataBase.Text.ToString().Length == 0) {
+            if (xfComBoxDataBase.Text == "" || xfComBoxDataBase.Text.Length == 0) {
                 MessageBox.Show("【源账套名称】不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 isExec = false;
                 return isExec;
             }
-            if (xfTxtBoxAuto.Text == "" || xfTxtBoxAuto.Text.ToString().Length == 0) {
+            if (xfTxtBoxAuto.Text == "" || xfTxtBoxAuto.Text.Length == 0) {
                 MessageBox.Show("【自动保存路径】不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 isExec = false;
                 return isExec;
             }
-            if (xfComBoxTime.Text == "" || xfComBoxTime.Text.ToString().Length == 0) {
+            if (xfComBoxTime.Text == "" || xfComBoxTime.Text.Length == 0) {
                 MessageBox.Show("【自动备份时间点】不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 isExec = false;
                 return isExec;
@@ -458,8 +458,8 @@ namespace EvriLia
                 bool isExec = JugeArgsSet();
                 if (!isExec)
                     return;
-                string strTime = xfComBoxTime.Text.ToString();
-                string strPath = xfTxtBoxAuto.Text.ToString();
+                string strTime = xfComBoxTime.Text;
+                string strPath = xfTxtBoxAuto.Text;
                 string strSelDataBase = xfComBoxDataBase.SelectedValue.ToString();
                 string bak = ".bak";
                 UpdateSystemSetXML();

@@ -76,7 +76,7 @@ namespace CustomControls.Control.Forms
             ScanXMLObj.SetNodeValue("ErrorGoScan", this.ckbErrorGoScan.Checked.ToString());
             ScanXMLObj.SetNodeValue("ScanMachine", this.cbxScanMachine.SelectedItem.ToString());
             ScanXMLObj.SetNodeValue("IsMSCOMM", this.cbxIsMSCOMM.Checked.ToString());
-            ScanXMLObj.SetNodeValue("MSCOMMSetting", this.txtMSCOMMSetting.Text.ToString());
+            ScanXMLObj.SetNodeValue("MSCOMMSetting", this.txtMSCOMMSetting.Text);
             this.Close();
         }
         private void btnExit_Click(object sender, EventArgs e)

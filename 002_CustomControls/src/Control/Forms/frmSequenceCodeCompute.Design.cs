@@ -59,7 +59,7 @@ namespace CustomControls.Control.Forms
             }
             // txtCopyCount is parsed only after the rows are generated, so copyCount keeps its
             // default of 2 when the dialog is closed through Exit.
-            copyCount = int.Parse(txtCopyCount.Text.ToString());
+            copyCount = int.Parse(txtCopyCount.Text);
             this.Close();
         }
 
