@@ -309,7 +309,7 @@ namespace PDA
 					MessageBox.Show("借用人不能为空","提示");
 					return;
 				}
-				if(FA_AssetBorrow.JudgeBillExists(QConvert.ToString(txtAssetBorrowID.Text)))
+				if(FA_AssetBorrow.JudgeBillExists(txtAssetBorrowID.Text))
 				{
 					MessageBox.Show("采购单号已经存在，请重新输入!","提示");
 					return;

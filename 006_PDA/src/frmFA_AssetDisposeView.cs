@@ -322,7 +322,7 @@ namespace PDA
                     MessageBox.Show("采购单号不能为空", "提示");
                     return;
                 }
-                else if (FA_AssetDispose.JudgeBillExists(QConvert.ToString(txtAssetDisposeID.Text)))
+                else if (FA_AssetDispose.JudgeBillExists(txtAssetDisposeID.Text))
                 {
                     MessageBox.Show("采购单号已经存在，请重新输入!", "提示");
                     return;

@@ -595,7 +595,7 @@ namespace PDA
                 }
                 // The slip number must not already be stored on the device. It comes from the
                 // server reservation and the box is read-only.
-                if (FA_AssetQuit.JudgeBillExists(QConvert.ToString(this.txtAssetQuitID.Text)))
+                if (FA_AssetQuit.JudgeBillExists(this.txtAssetQuitID.Text))
                 {
                     MessageBox.Show("采购单号已经存在，请重新输入!", "提示");
                     return;

@@ -615,7 +615,7 @@ namespace PDA
                         return;
                     }
                 //判断单号是否已存在
-				if (FA_AssetUseReturn.JudgeBillExists(QConvert.ToString(txtAssetUseReturnID.Text)))
+				if (FA_AssetUseReturn.JudgeBillExists(txtAssetUseReturnID.Text))
 				{
 					MessageBox.Show("采购单号已经存在，请重新输入!", "提示");
 					return;

@@ -351,7 +351,7 @@ namespace PDA
                     MessageBox.Show("领用人不能为空", "提示");
                     return;
                 }
-                else if (FA_AssetUse.JudgeBillExists(QConvert.ToString(this.txtAssetUseID.Text)))
+                else if (FA_AssetUse.JudgeBillExists(this.txtAssetUseID.Text))
                 {
                     MessageBox.Show("采购单号已经存在，请重新输入!", "提示");
                     return;

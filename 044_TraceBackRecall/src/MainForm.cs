@@ -518,7 +518,7 @@ namespace TraceBackRecall
             DataRow[] rows = SysParameter.UserMenuRight.Select(string.Format(" (ParentFunctionID='' or  ParentFunctionID is null)"));
             foreach (DataRow row in rows)
             {
-                string description = QConvert.ToString(row["Description"].ToString());
+                string description = row["Description"].ToString();
                 AddChildMenuItems(xfMenuStrip.Items.Add(description));
             }
         }
@@ -536,13 +536,13 @@ namespace TraceBackRecall
             // The menu row is found by display text, so Descriptions must be unique in
             // UserMenuRight. When several rows share a Description, only the first one's
             // FunctionID, class and library are used.
-            DataRow[] rows = SysParameter.UserMenuRight.Select(string.Format("Description='{0}'", QConvert.ToString(_tsmiParent.Text.ToString())));
+            DataRow[] rows = SysParameter.UserMenuRight.Select(string.Format("Description='{0}'", _tsmiParent.Text));
             if (rows != null && rows.Length > 0)
             {
-                string functionID = QConvert.ToString(rows[0]["FunctionID"].ToString());
-                string className = QConvert.ToString(rows[0]["ClassName"].ToString());
-                string library = QConvert.ToString(rows[0]["Library"].ToString());
-                string shortcutKey = QConvert.ToString(rows[0]["ShortcutKey"].ToString());
+                string functionID = rows[0]["FunctionID"].ToString();
+                string className = rows[0]["ClassName"].ToString();
+                string library = rows[0]["Library"].ToString();
+                string shortcutKey = rows[0]["ShortcutKey"].ToString();
               
 
                 //设置菜单值
@@ -914,9 +914,9 @@ namespace TraceBackRecall
             { return; }
             if (sender.GetType() == typeof(ToolStripMenuItem))
             {
-                string className = QConvert.ToString(((ToolStripItem)sender).Tag.ToString());
-                string libraryName = QConvert.ToString(((ToolStripItem)sender).Tag.ToString());
-                string library = QConvert.ToString(((ToolStripItem)sender).Name.ToString());
+                string className = ((ToolStripItem)sender).Tag.ToString();
+                string libraryName = ((ToolStripItem)sender).Tag.ToString();
+                string library = ((ToolStripItem)sender).Name;
 
                 string functionID = "";
                 if (libraryName != "" && libraryName.Length > 0)
