@@ -38,8 +38,7 @@ namespace SelbeRix.Script
             // The trailing + makes an empty string fail; null throws.
             string strRege = "^[A-Za-z0-9 !\"#$%&'()*+,-./:;<=>?@\\[\\]\\^_`{}|~]+$";
             Regex rege = new Regex(strRege);
-            bool result = rege.IsMatch(stringValue);
-            return result;
+            return rege.IsMatch(stringValue);
         }
     }
 }

@@ -204,9 +204,8 @@ namespace SelbeRix.Script
 						    this.ms = new MemoryStream();
 					    }
 				    }
-				    catch (QLabelException qLabelException1)
+				    catch (QLabelException qLabelException)
 				    {
-					    QLabelException qLabelException = qLabelException1;
 					    if (qLabelException.ErrorOperation == ExceptionOperation.Stop)
 					    {
 						    SelbeRixHelper.ShowErrorBox(qLabelException.Message);

@@ -352,8 +352,7 @@ namespace CustomControls
             string nameSpace = Assembly.GetExecutingAssembly().GetName().Name + ".Resources." + fileName;
             // A null stream makes FromStream throw, so fileName must match an embedded resource
             // name exactly.
-            Image img = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream(nameSpace));
-            return img;
+            return Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream(nameSpace));
         }
 
         //画图形
@@ -376,8 +375,7 @@ namespace CustomControls
             String pattern = @"^[A-Za-z0-9 !" + "\"" + @"#$%&'()*+,-./:;<=>?@\[\]\^_`{}|~]+$";
             //正则表达式:ASSIIC20 - ASSIIC 7E  
             Regex r = new Regex(pattern);
-            bool result = r.IsMatch(stringValue);
-            return result;
+            return r.IsMatch(stringValue);
         }
         /// <summary>
         /// 匹配任意正负整数、小数的正则表达式，以及整数010.66或100.00也是数字
@@ -388,8 +386,7 @@ namespace CustomControls
         {
             // Needs digits on both sides of the dot, so ".5" and "5." fail.
             Regex r = new Regex(@"^[-+]?\d+(\.\d+)?$");
-            bool result = r.IsMatch(stringValue);
-            return result;
+            return r.IsMatch(stringValue);
         }
         #endregion
 
@@ -622,8 +619,7 @@ namespace CustomControls
             {
                 // The Cursor is created while the stream is still open, since the stream is
                 // disposed on return.
-                Cursor cur = new Cursor(ms);
-                return cur;
+                return new Cursor(ms);
             }
 
         }

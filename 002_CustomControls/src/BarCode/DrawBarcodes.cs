@@ -876,14 +876,12 @@ namespace CustomControls.BarCode
 
         private string TextTypeIsVariable(string VariableName)
         {
-            string SerialNoValue = Utility.GetSerialNo(VariableName, this.DrawToPrinter, RowIndex);
-            return SerialNoValue;
+            return Utility.GetSerialNo(VariableName, this.DrawToPrinter, RowIndex);
         }
 
         private string TextTypeIsDataSource(string[] DataSourcename)
         {
-            string tempValue = Utility.GetDataSourceString(DataSourcename, RowIndex, DataSource, TextValue.DataSourceSplit, GetDataSourceIsNotNullOrEmpty);
-            return tempValue;
+            return Utility.GetDataSourceString(DataSourcename, RowIndex, DataSource, TextValue.DataSourceSplit, GetDataSourceIsNotNullOrEmpty);
         }
 
 

@@ -78,8 +78,7 @@ namespace CustomControls.Common
 
         public static int CSSetSingleIO(int DevIdx, int IOIdx, int Status)
         {
-            int result = SetSingleIO(DevIdx, IOIdx, Status);
-            return result;
+            return SetSingleIO(DevIdx, IOIdx, Status);
         }
 
         /// <summary>
