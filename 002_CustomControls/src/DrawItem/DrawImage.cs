@@ -254,11 +254,11 @@ namespace CustomControls.DrawItem
             set
             {
                 // ImageSize resizes the rectangle to the image's pixel size and swaps width and
-                // height unless the angle's value is 0 or Rotation180. For example, a 200×100
+                // height unless the angle is Rotation0 or Rotation180. For example, a 200×100
                 // image at Rotation90 gives a rectangle 100 wide and 200 high.
                 if (value == ImageSizeType.ImageSize)
                 {
-                    if (  (int)ImageRotationAngle == 0 || ImageRotationAngle == RotationAngle.Rotation180)
+                    if (ImageRotationAngle == RotationAngle.Rotation0 || ImageRotationAngle == RotationAngle.Rotation180)
                     {
                         ImageRectangle = new Rectangle(ImageRectangle.X, ImageRectangle.Y, ImageObject.Width, ImageObject.Height);
                     }
