@@ -42,7 +42,7 @@ namespace SelbeRix.Script
 			    // The empty PrintDocument is printed to tsc.txt in the startup folder. This
 			    // captures the header lines the installed driver emits for this printer, which are
 			    // reused below.
-			    string str = Application.StartupPath + @"\tsc.txt";
+			    string headerFile = Application.StartupPath + @"\tsc.txt";
 			    // 打印到文件取驱动头只在Windows的打印驱动下有;其它系统下没有这个驱动,脚本只用下面的SIZE/DIRECTION
 			    bool driverHeader = Environment.OSVersion.Platform == PlatformID.Win32NT;
 			    if (driverHeader)
@@ -53,7 +53,7 @@ namespace SelbeRix.Script
 			    printDocument1.PrintController = new StandardPrintController();
 			    printDocument1.DocumentName = "YNC printting document";
 			    printDocument1.PrinterSettings.PrintToFile = true;
-			    printDocument1.PrinterSettings.PrintFileName = str;
+			    printDocument1.PrinterSettings.PrintFileName = headerFile;
 			    printDocument1.Print();
 			    }
 			    base.StartPrint();
@@ -61,10 +61,10 @@ namespace SelbeRix.Script
 			    // Label paper width and height come from the PW and PH settings in millimetres.
 			    // float.Parse uses the current culture and throws if either key is missing or not
 			    // a number.
-			    string str1 = "SIZE {0} mm,{1} mm";
+			    string sizeCommand = "SIZE {0} mm,{1} mm";
 			    object[] pw = new object[] { float.Parse(LabelConfig.LabelSettings["PW"]), float.Parse(LabelConfig.LabelSettings["PH"]) };
-			    str1 = string.Format(str1, pw);
-			    stringBuilders.AppendLine(str1);
+			    sizeCommand = string.Format(sizeCommand, pw);
+			    stringBuilders.AppendLine(sizeCommand);
 			    if (LabelConfig.Rotation180)
 			    {
 				    stringBuilders.AppendLine("DIRECTION 1");
@@ -78,21 +78,21 @@ namespace SelbeRix.Script
 			    // first line that is exactly "CLS", and that CLS is included.
 			    if (driverHeader)
 			    {
-			    FileStream fileStream = File.Open(str, FileMode.Open);
+			    FileStream fileStream = File.Open(headerFile, FileMode.Open);
 			    StreamReader streamReader = new StreamReader(fileStream);
-			    int num = 0;
+			    int lineIndex = 0;
 			    while (streamReader.Peek() > 0)
 			    {
-				    string str2 = streamReader.ReadLine();
-				    if (!str2.Contains("DIRECTION") && num > 0)
+				    string line = streamReader.ReadLine();
+				    if (!line.Contains("DIRECTION") && lineIndex > 0)
 				    {
-					    stringBuilders.AppendLine(str2);
+					    stringBuilders.AppendLine(line);
 				    }
-				    if (str2.Equals("CLS"))
+				    if (line.Equals("CLS"))
 				    {
 					    break;
 				    }
-				    num++;
+				    lineIndex++;
 			    }
 			    streamReader.Close();
 			    fileStream.Close();
@@ -119,25 +119,25 @@ namespace SelbeRix.Script
 							    int paperColumns = 0;
 							    while (paperColumns < LabelConfig.PaperColumns)
 							    {
-								    int num1 = paperColumns;
+								    int column = paperColumns;
 								    // PrintLabelStartPosition 1 or 3 fills columns from the right.
 								    // Position 2 or 3 (see the row check below) fills rows from
 								    // the bottom. For example, with 3 columns, column index 0 maps
 								    // to 2.
 								    if (LabelConfig.PrintLabelStartPosition == 1 || LabelConfig.PrintLabelStartPosition == 3)
 								    {
-									    num1 = LabelConfig.PaperColumns - 1 - paperColumns;
+									    column = LabelConfig.PaperColumns - 1 - paperColumns;
 								    }
 								    int paperRows = 0;
 								    while (paperRows < LabelConfig.PaperRows)
 								    {
-									    int num2 = paperRows;
+									    int row = paperRows;
 									    if (LabelConfig.PrintLabelStartPosition == 2 || LabelConfig.PrintLabelStartPosition == 3)
 									    {
-										    num2 = LabelConfig.PaperRows - 1 - paperRows;
+										    row = LabelConfig.PaperRows - 1 - paperRows;
 									    }
 									    base.LabelItems.RowIndex = this.currentRowIndex;
-									    this.PrintLabel(num1, num2);
+									    this.PrintLabel(column, row);
 									    this.currentRowIndex++;
 									    labelCount++;
 									    // Stops mid-sheet once the last data row has been emitted,
@@ -162,21 +162,21 @@ namespace SelbeRix.Script
 							    int paperRows1 = 0;
 							    while (paperRows1 < LabelConfig.PaperRows)
 							    {
-								    int num3 = paperRows1;
+								    int row = paperRows1;
 								    if (LabelConfig.PrintLabelStartPosition == 2 || LabelConfig.PrintLabelStartPosition == 3)
 								    {
-									    num3 = LabelConfig.PaperRows - 1 - paperRows1;
+									    row = LabelConfig.PaperRows - 1 - paperRows1;
 								    }
 								    int paperColumns1 = 0;
 								    while (paperColumns1 < LabelConfig.PaperColumns)
 								    {
-									    int num4 = paperColumns1;
+									    int column = paperColumns1;
 									    if (LabelConfig.PrintLabelStartPosition == 1 || LabelConfig.PrintLabelStartPosition == 3)
 									    {
-										    num4 = LabelConfig.PaperColumns - 1 - paperColumns1;
+										    column = LabelConfig.PaperColumns - 1 - paperColumns1;
 									    }
 									    base.LabelItems.RowIndex = this.currentRowIndex;
-									    this.PrintLabel(num4, num3);
+									    this.PrintLabel(column, row);
 									    this.currentRowIndex++;
 									    labelCount++;
 									    if (this.currentRowIndex == base.LabelCount)
@@ -389,10 +389,10 @@ namespace SelbeRix.Script
 		    {
 			    rYvalue = 0;
 		    }
-		    string length = "TEXT {0},{1},\"{2}\",{3},{4},{5},\"{6}\"";
-		    length = string.Format(length, rXvalue, rYvalue, barcodes.TextFont.PrintFontName.Split(new char[] { '|' })[1], rotationAngle, barcodes.TextFont.FontSize.Split(new char[] { '|' })[1], barcodes.TextFont.FontSize.Split(new char[] { '|' })[1], this.FormatScriptText(BarcodeText));
-		    byte[] numArray = Encoding.ASCII.GetBytes(string.Concat(length, "\r\n"));
-		    this.ms.Write(numArray, 0, numArray.Length);
+		    string command = "TEXT {0},{1},\"{2}\",{3},{4},{5},\"{6}\"";
+		    command = string.Format(command, rXvalue, rYvalue, barcodes.TextFont.PrintFontName.Split(new char[] { '|' })[1], rotationAngle, barcodes.TextFont.FontSize.Split(new char[] { '|' })[1], barcodes.TextFont.FontSize.Split(new char[] { '|' })[1], this.FormatScriptText(BarcodeText));
+		    byte[] commandBytes = Encoding.ASCII.GetBytes(string.Concat(command, "\r\n"));
+		    this.ms.Write(commandBytes, 0, commandBytes.Length);
 	    }
 
 	    private string FormatScriptText(string value)
@@ -410,7 +410,7 @@ namespace SelbeRix.Script
 	    {
 		    int width = (int)Math.Round((float)barcodes.BarcodeRectangle.Width * (float)LabelConfig.PrintDpi / (float)CommonSettings._Dpi);
 		    int height = (int)Math.Round((float)barcodes.BarcodeRectangle.Height * (float)LabelConfig.PrintDpi / (float)CommonSettings._Dpi);
-		    int pixeltoPoint = Common.PixeltoPoint((float)barcodes.BarcodeRectangle.X, base.PrintPoint);
+		    int x = Common.PixeltoPoint((float)barcodes.BarcodeRectangle.X, base.PrintPoint);
 		    int y = Common.PixeltoPoint((float)barcodes.BarcodeRectangle.Y, base.PrintPoint);
 		    Bitmap bitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb);
 		    bitmap.SetResolution((float)LabelConfig.PrintDpi, (float)LabelConfig.PrintDpi);
@@ -422,7 +422,7 @@ namespace SelbeRix.Script
 		    barcodes.GraphicsDpi = LabelConfig.PrintDpi;
 		    barcodes.IsDrawToImage = true;
 		    barcodes.Draw(graphic);
-		    this.GetBitMapScript(bitmap, pixeltoPoint, y);
+		    this.GetBitMapScript(bitmap, x, y);
 		    graphic.Dispose();
 		    bitmap.Dispose();
 	    }
@@ -455,21 +455,21 @@ namespace SelbeRix.Script
 				    // The BARCODE anchor follows the rotation: the top-right corner for 90, the
 				    // bottom-right for 180, and the bottom-left for 270. The bar height is the
 				    // rectangle side that runs across the bars.
-				    int pixeltoPoint = Common.PixeltoPoint((float)this.GetRXvalue((int)barcodes.BarRotation, barcodes.BarcodeRectangle), base.PrintPoint);
-				    int num = Common.PixeltoPoint((float)this.GetRYvalue((int)barcodes.BarRotation, barcodes.BarcodeRectangle), base.PrintPoint);
-				    int num1 = 0;		
+				    int x = Common.PixeltoPoint((float)this.GetRXvalue((int)barcodes.BarRotation, barcodes.BarcodeRectangle), base.PrintPoint);
+				    int y = Common.PixeltoPoint((float)this.GetRYvalue((int)barcodes.BarRotation, barcodes.BarcodeRectangle), base.PrintPoint);
+				    int barHeight = 0;		
 				    switch (barcodes.BarRotation)
 				    {
 					    case RotationAngle.Rotation0:
 					    case RotationAngle.Rotation180:
 					    {
-						    num1 = Common.PixeltoPoint((float)barcodes.BarcodeRectangle.Height, base.PrintPoint);
+						    barHeight = Common.PixeltoPoint((float)barcodes.BarcodeRectangle.Height, base.PrintPoint);
 						    break;
 					    }
 					    case RotationAngle.Rotation90:
 					    case RotationAngle.Rotation270:
 					    {
-						    num1 = Common.PixeltoPoint((float)barcodes.BarcodeRectangle.Width, base.PrintPoint);
+						    barHeight = Common.PixeltoPoint((float)barcodes.BarcodeRectangle.Width, base.PrintPoint);
 						    break;
 					    }
 				    }
@@ -479,13 +479,13 @@ namespace SelbeRix.Script
 				    // BarRatio, rounded. For example, with MinBarWidth 1 and ratio 2.5, narrow = 2
 				    // and wide = 5.
 				    int minBarWidth = barcodes.MinBarWidth + 1;			    
-				    int num2 = (int)Math.Round((double)((float)(barcodes.MinBarWidth + 1) * barcodes.BarRatio), 0);
+				    int wideBarWidth = (int)Math.Round((double)((float)(barcodes.MinBarWidth + 1) * barcodes.BarRatio), 0);
 				    // The human-readable flag is always 0, because the text is written separately
 				    // by GetBarcodeTextScript.
-				    object[] objArray = new object[] { pixeltoPoint, num, barcodeName, num1, 0, barRotation, minBarWidth, num2, this.FormatScriptText(this.GetBarcodeValue(barcodes)) };
-				    string length = string.Format("BARCODE {0},{1},\"{2}\",{3},{4},{5},{6},{7},\"{8}\"", objArray);
-				    byte[] numArray = Encoding.ASCII.GetBytes(string.Concat(length, "\r\n"));
-				    this.ms.Write(numArray, 0, numArray.Length);
+				    object[] objArray = new object[] { x, y, barcodeName, barHeight, 0, barRotation, minBarWidth, wideBarWidth, this.FormatScriptText(this.GetBarcodeValue(barcodes)) };
+				    string command = string.Format("BARCODE {0},{1},\"{2}\",{3},{4},{5},{6},{7},\"{8}\"", objArray);
+				    byte[] commandBytes = Encoding.ASCII.GetBytes(string.Concat(command, "\r\n"));
+				    this.ms.Write(commandBytes, 0, commandBytes.Length);
 				    return;
 			    }
 		    }
@@ -498,7 +498,7 @@ namespace SelbeRix.Script
 	    /// </summary>
 	    private void GetBarcodeTextScript(DrawBarcodes barcodes)
 	    {
-		    RectangleF ua;		
+		    RectangleF textRect;		
 		    if (!barcodes.ShowText)
 		    {
 		    }
@@ -522,11 +522,11 @@ namespace SelbeRix.Script
 			    Graphics graphic = Graphics.FromImage(bitmap);
 			    if (!barcodes.ShowTextOnTop)
 			    {
-				    ua = new RectangleF(new PointF((float)barcodes.TextRectangle.Left, (float)(barcodes.BarcodeRectangle.Bottom + barcodes.TextYoffset)), graphic.MeasureString(valueText, barcodes.TextFont.ShowFont));
+				    textRect = new RectangleF(new PointF((float)barcodes.TextRectangle.Left, (float)(barcodes.BarcodeRectangle.Bottom + barcodes.TextYoffset)), graphic.MeasureString(valueText, barcodes.TextFont.ShowFont));
 			    }
 			    else
 			    {
-				    ua = new RectangleF(new PointF((float)barcodes.TextRectangle.Left, (float)barcodes.BarcodeRectangle.Top - barcodes.TextFont.ShowFont.GetHeight(graphic) - barcodes.TextYoffset), graphic.MeasureString(valueText, barcodes.TextFont.ShowFont));
+				    textRect = new RectangleF(new PointF((float)barcodes.TextRectangle.Left, (float)barcodes.BarcodeRectangle.Top - barcodes.TextFont.ShowFont.GetHeight(graphic) - barcodes.TextYoffset), graphic.MeasureString(valueText, barcodes.TextFont.ShowFont));
 			    }
 			    switch (barcodes.ValueTextAlign)
 			    {
@@ -536,18 +536,18 @@ namespace SelbeRix.Script
 					    {
 						    case RotationAngle.Rotation0:
 						    {
-							    ua = new RectangleF((float)barcodes.BarcodeRectangle.Left, ua.Y, ua.Width, ua.Height);
+							    textRect = new RectangleF((float)barcodes.BarcodeRectangle.Left, textRect.Y, textRect.Width, textRect.Height);
 							    break;
 						    }
 						    case RotationAngle.Rotation90:
 						    {
 							    if (!barcodes.ShowTextOnTop)
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - ua.Height, (float)barcodes.BarcodeRectangle.Top, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - textRect.Height, (float)barcodes.BarcodeRectangle.Top, textRect.Width, textRect.Height);
 							    }
 							    else
 							    {
-								    ua = new RectangleF((float)(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset), (float)barcodes.BarcodeRectangle.Top, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset), (float)barcodes.BarcodeRectangle.Top, textRect.Width, textRect.Height);
 							    }							    
 							    break;
 						    }
@@ -555,11 +555,11 @@ namespace SelbeRix.Script
 						    {
 							    if (!barcodes.ShowTextOnTop)
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.Right - ua.Width, (float)barcodes.BarcodeRectangle.Top - ua.Height - barcodes.TextYoffset, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.Right - textRect.Width, (float)barcodes.BarcodeRectangle.Top - textRect.Height - barcodes.TextYoffset, textRect.Width, textRect.Height);
 							    }
 							    else
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.Right - ua.Width, (float)(barcodes.BarcodeRectangle.Bottom + barcodes.TextYoffset), ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.Right - textRect.Width, (float)(barcodes.BarcodeRectangle.Bottom + barcodes.TextYoffset), textRect.Width, textRect.Height);
 							    }							    
 							    break;
 						    }
@@ -567,11 +567,11 @@ namespace SelbeRix.Script
 						    {
 							    if (!barcodes.ShowTextOnTop)
 							    {
-								    ua = new RectangleF((float)(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset), (float)barcodes.BarcodeRectangle.Bottom - ua.Width, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset), (float)barcodes.BarcodeRectangle.Bottom - textRect.Width, textRect.Width, textRect.Height);
 							    }
 							    else
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - ua.Height, (float)barcodes.BarcodeRectangle.Bottom - ua.Width, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - textRect.Height, (float)barcodes.BarcodeRectangle.Bottom - textRect.Width, textRect.Width, textRect.Height);
 							    }							    
 							    break;
 						    }
@@ -580,51 +580,51 @@ namespace SelbeRix.Script
 				    }
 				    case BarcodeTextAlign.Center:
 				    {
-					    float single = 0f;
+					    float center = 0f;
 					    switch (barcodes.BarRotation)
 					    {
 						    case RotationAngle.Rotation0:
 						    {
-							    single = (float)(barcodes.BarcodeRectangle.X + barcodes.BarcodeRectangle.Width / 2);
-							    ua = new RectangleF(single - ua.Width / 2f, ua.Y, ua.Width, ua.Height);
+							    center = (float)(barcodes.BarcodeRectangle.X + barcodes.BarcodeRectangle.Width / 2);
+							    textRect = new RectangleF(center - textRect.Width / 2f, textRect.Y, textRect.Width, textRect.Height);
 							    break;
 						    }
 						    case RotationAngle.Rotation90:
 						    {
-							    single = (float)(barcodes.BarcodeRectangle.Y + barcodes.BarcodeRectangle.Height / 2);
+							    center = (float)(barcodes.BarcodeRectangle.Y + barcodes.BarcodeRectangle.Height / 2);
 							    if (barcodes.ShowTextOnTop)
 							    {
-								    ua = new RectangleF((float)(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset), single - ua.Width / 2f, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset), center - textRect.Width / 2f, textRect.Width, textRect.Height);
 							    }
 							    else
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - ua.Height, single - ua.Width / 2f, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - textRect.Height, center - textRect.Width / 2f, textRect.Width, textRect.Height);
 							    }							    
 							    break;
 						    }
 						    case RotationAngle.Rotation180:
 						    {
-							    single = (float)(barcodes.BarcodeRectangle.X + barcodes.BarcodeRectangle.Width / 2);
+							    center = (float)(barcodes.BarcodeRectangle.X + barcodes.BarcodeRectangle.Width / 2);
 							    if (barcodes.ShowTextOnTop)
 							    {
-								    ua = new RectangleF(single - ua.Width / 2f, (float)(barcodes.BarcodeRectangle.Bottom + barcodes.TextYoffset), ua.Width, ua.Height);
+								    textRect = new RectangleF(center - textRect.Width / 2f, (float)(barcodes.BarcodeRectangle.Bottom + barcodes.TextYoffset), textRect.Width, textRect.Height);
 							    }
 							    else
 							    {
-								    ua = new RectangleF(single - ua.Width / 2f, (float)barcodes.BarcodeRectangle.Top - ua.Height - barcodes.TextYoffset, ua.Width, ua.Height);
+								    textRect = new RectangleF(center - textRect.Width / 2f, (float)barcodes.BarcodeRectangle.Top - textRect.Height - barcodes.TextYoffset, textRect.Width, textRect.Height);
 							    }							    
 							    break;
 						    }
 						    case RotationAngle.Rotation270:
 						    {
-							    single = (float)(barcodes.BarcodeRectangle.Bottom - barcodes.BarcodeRectangle.Height / 2);
+							    center = (float)(barcodes.BarcodeRectangle.Bottom - barcodes.BarcodeRectangle.Height / 2);
 							    if (!barcodes.ShowTextOnTop)
 							    {
-								    ua = new RectangleF((float)(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset), single - ua.Width / 2f, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset), center - textRect.Width / 2f, textRect.Width, textRect.Height);
 							    }
 							    else
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - ua.Height, single - ua.Width / 2f, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - textRect.Height, center - textRect.Width / 2f, textRect.Width, textRect.Height);
 							    }							    
 							    break;
 						    }
@@ -637,18 +637,18 @@ namespace SelbeRix.Script
 					    {
 						    case RotationAngle.Rotation0:
 						    {
-							    ua = new RectangleF((float)barcodes.BarcodeRectangle.Right - ua.Width, ua.Y, ua.Width, ua.Height);
+							    textRect = new RectangleF((float)barcodes.BarcodeRectangle.Right - textRect.Width, textRect.Y, textRect.Width, textRect.Height);
 							    break;
 						    }
 						    case RotationAngle.Rotation90:
 						    {
 							    if (!barcodes.ShowTextOnTop)
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - ua.Height, (float)barcodes.BarcodeRectangle.Bottom - ua.Width, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - textRect.Height, (float)barcodes.BarcodeRectangle.Bottom - textRect.Width, textRect.Width, textRect.Height);
 							    }
 							    else
 							    {
-								    ua = new RectangleF((float)(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset), (float)barcodes.BarcodeRectangle.Bottom - ua.Width, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)(barcodes.BarcodeRectangle.Right + barcodes.TextYoffset), (float)barcodes.BarcodeRectangle.Bottom - textRect.Width, textRect.Width, textRect.Height);
 							    }							    
 							    break;
 						    }
@@ -656,11 +656,11 @@ namespace SelbeRix.Script
 						    {
 							    if (!barcodes.ShowTextOnTop)
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.Left, (float)barcodes.BarcodeRectangle.Top - ua.Height - barcodes.TextYoffset, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.Left, (float)barcodes.BarcodeRectangle.Top - textRect.Height - barcodes.TextYoffset, textRect.Width, textRect.Height);
 							    }
 							    else
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.Left, (float)(barcodes.BarcodeRectangle.Bottom + barcodes.TextYoffset), ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.Left, (float)(barcodes.BarcodeRectangle.Bottom + barcodes.TextYoffset), textRect.Width, textRect.Height);
 							    }							    
 							    break;
 						    }
@@ -668,11 +668,11 @@ namespace SelbeRix.Script
 						    {
 							    if (!barcodes.ShowTextOnTop)
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.Right + barcodes.TextYoffset, (float)barcodes.BarcodeRectangle.Top, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.Right + barcodes.TextYoffset, (float)barcodes.BarcodeRectangle.Top, textRect.Width, textRect.Height);
 							    }
 							    else
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - ua.Height, (float)barcodes.BarcodeRectangle.Top, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - textRect.Height, (float)barcodes.BarcodeRectangle.Top, textRect.Width, textRect.Height);
 							    }							    
 							    break;
 						    }
@@ -685,58 +685,58 @@ namespace SelbeRix.Script
 					    {
 						    case RotationAngle.Rotation0:
 						    {
-							    if (ua.Width < (float)barcodes.BarcodeRectangle.Width)
+							    if (textRect.Width < (float)barcodes.BarcodeRectangle.Width)
 							    {
-								    ua = new RectangleF(ua.X, ua.Y, (float)barcodes.BarcodeRectangle.Width, ua.Height);
+								    textRect = new RectangleF(textRect.X, textRect.Y, (float)barcodes.BarcodeRectangle.Width, textRect.Height);
 							    }
-							    ua = new RectangleF((float)barcodes.BarcodeRectangle.Left, ua.Y, ua.Width, ua.Height);
+							    textRect = new RectangleF((float)barcodes.BarcodeRectangle.Left, textRect.Y, textRect.Width, textRect.Height);
 							    break;
 						    }
 						    case RotationAngle.Rotation90:
 						    {
-							    if (ua.Width < (float)barcodes.BarcodeRectangle.Height)
+							    if (textRect.Width < (float)barcodes.BarcodeRectangle.Height)
 							    {
-								    ua = new RectangleF(ua.X, ua.Y, (float)barcodes.BarcodeRectangle.Height, ua.Height);
+								    textRect = new RectangleF(textRect.X, textRect.Y, (float)barcodes.BarcodeRectangle.Height, textRect.Height);
 							    }
 							    if (!barcodes.ShowTextOnTop)
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - ua.Height, (float)barcodes.BarcodeRectangle.Top, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - textRect.Height, (float)barcodes.BarcodeRectangle.Top, textRect.Width, textRect.Height);
 							    }
 							    else
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.Right + barcodes.TextYoffset, (float)barcodes.BarcodeRectangle.Top, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.Right + barcodes.TextYoffset, (float)barcodes.BarcodeRectangle.Top, textRect.Width, textRect.Height);
 							    }							    
 							    break;
 						    }
 						    case RotationAngle.Rotation180:
 						    {
-							    if (ua.Width < (float)barcodes.BarcodeRectangle.Width)
+							    if (textRect.Width < (float)barcodes.BarcodeRectangle.Width)
 							    {
-								    ua = new RectangleF(ua.X, ua.Y, (float)barcodes.BarcodeRectangle.Width, ua.Height);
+								    textRect = new RectangleF(textRect.X, textRect.Y, (float)barcodes.BarcodeRectangle.Width, textRect.Height);
 							    }
 							    if (!barcodes.ShowTextOnTop)
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.Right - ua.Width, (float)barcodes.BarcodeRectangle.Top - ua.Height - barcodes.TextYoffset, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.Right - textRect.Width, (float)barcodes.BarcodeRectangle.Top - textRect.Height - barcodes.TextYoffset, textRect.Width, textRect.Height);
 							    }
 							    else
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.Right - ua.Width, (float)(barcodes.BarcodeRectangle.Bottom + barcodes.TextYoffset), ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.Right - textRect.Width, (float)(barcodes.BarcodeRectangle.Bottom + barcodes.TextYoffset), textRect.Width, textRect.Height);
 							    }							    
 							    break;
 						    }
 						    case RotationAngle.Rotation270:
 						    {
-							    if (ua.Width < (float)barcodes.BarcodeRectangle.Height)
+							    if (textRect.Width < (float)barcodes.BarcodeRectangle.Height)
 							    {
-								    ua = new RectangleF(ua.X, ua.Y, (float)barcodes.BarcodeRectangle.Height, ua.Height);
+								    textRect = new RectangleF(textRect.X, textRect.Y, (float)barcodes.BarcodeRectangle.Height, textRect.Height);
 							    }
 							    if (!barcodes.ShowTextOnTop)
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.Right + barcodes.TextYoffset, (float)barcodes.BarcodeRectangle.Bottom - ua.Width, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.Right + barcodes.TextYoffset, (float)barcodes.BarcodeRectangle.Bottom - textRect.Width, textRect.Width, textRect.Height);
 							    }
 							    else
 							    {
-								    ua = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - ua.Height, (float)barcodes.BarcodeRectangle.Bottom - ua.Width, ua.Width, ua.Height);
+								    textRect = new RectangleF((float)barcodes.BarcodeRectangle.X - barcodes.TextYoffset - textRect.Height, (float)barcodes.BarcodeRectangle.Bottom - textRect.Width, textRect.Width, textRect.Height);
 							    }							    
 							    break;
 						    }
@@ -756,7 +756,7 @@ namespace SelbeRix.Script
 			    }
 			    else
 			    {
-				    this.GetBarCodeTextScript(Rectangle.Round(ua), barcodes, valueText);
+				    this.GetBarCodeTextScript(Rectangle.Round(textRect), barcodes, valueText);
 			    }
 		    }
 	    }
@@ -825,76 +825,76 @@ namespace SelbeRix.Script
 	    /// </summary>
 	    private string GetBarcodeName(DrawBarcodes barcodes)
 	    {
-		    string str = "128M";		    
+		    string name = "128M";		    
 		    switch (barcodes.BarcodeType)
 		    {
 			    case BarcodeType.Code_2_5_interleaved:
 			    {
 				    if (!barcodes.ShowCheckNum)
 				    {
-					    str = "25";
+					    name = "25";
 				    }
 				    else
 				    {
-					    str = "25C";
+					    name = "25C";
 				    }
 				    break;
 			    }
 			    case BarcodeType.Code128Auto:
 			    {
-				    str = "128";
+				    name = "128";
 				    break;
 			    }
 			    case BarcodeType.Code128A:
 			    case BarcodeType.Code128B:
 			    case BarcodeType.Code128C:
 			    {
-				    str = "128M";
+				    name = "128M";
 				    break;
 			    }
 			    case BarcodeType.CodeEAN128Auto:
 			    {
-				    str = "EAN128";
+				    name = "EAN128";
 				    break;
 			    }
 			    case BarcodeType.CodeEAN128A:
 			    case BarcodeType.CodeEAN128B:
 			    case BarcodeType.CodeEAN128C:
 			    {
-				    str = "EAN128M";
+				    name = "EAN128M";
 				    break;
 			    }
 			    case BarcodeType.Code39:
 			    {
 				    if (!barcodes.ShowCheckNum)
 				    {
-					    str = "39";
+					    name = "39";
 				    }
 				    else
 				    {
-					    str = "39C";
+					    name = "39C";
 				    }
 				    break;
 			    }
 			    case BarcodeType.Code93:
 			    {
-				    str = "93";
+				    name = "93";
 				    break;
 			    }
 			    case BarcodeType.CodeCodabar:
 			    {
-				    str = "CODA";
+				    name = "CODA";
 				    break;
 			    }
 			    case BarcodeType.CodeEAN8:
 			    {
 				    if (barcodes.AddCodeLegth <= 0)
 				    {
-					    str = "EAN8";
+					    name = "EAN8";
 				    }
 				    else
 				    {
-					    str = string.Concat("EAN8+", barcodes.AddCodeLegth.ToString());
+					    name = string.Concat("EAN8+", barcodes.AddCodeLegth.ToString());
 				    }
 				    break;
 			    }
@@ -902,11 +902,11 @@ namespace SelbeRix.Script
 			    {
 				    if (barcodes.AddCodeLegth <= 0)
 				    {
-					    str = "EAN13";
+					    name = "EAN13";
 				    }
 				    else
 				    {
-					    str = string.Concat("EAN13+", barcodes.AddCodeLegth.ToString());
+					    name = string.Concat("EAN13+", barcodes.AddCodeLegth.ToString());
 				    }
 				    break;
 			    }
@@ -914,11 +914,11 @@ namespace SelbeRix.Script
 			    {
 				    if (barcodes.AddCodeLegth != 0)
 				    {
-					    str = string.Concat("UPCA+", barcodes.AddCodeLegth.ToString());
+					    name = string.Concat("UPCA+", barcodes.AddCodeLegth.ToString());
 				    }
 				    else
 				    {
-					    str = "UPCA";
+					    name = "UPCA";
 				    }
 				    break;
 			    }
@@ -927,16 +927,16 @@ namespace SelbeRix.Script
 			    {
 				    if (barcodes.AddCodeLegth != 0)
 				    {
-					    str = string.Concat("UPCE+", barcodes.AddCodeLegth.ToString());
+					    name = string.Concat("UPCE+", barcodes.AddCodeLegth.ToString());
 				    }
 				    else
 				    {
-					    str = "UPCE";
+					    name = "UPCE";
 				    }
 				    break;
 			    }
 		    }
-		    return str;
+		    return name;
 	    }
 
 	    /// <summary>
@@ -1006,10 +1006,10 @@ namespace SelbeRix.Script
 	    {
 		    int p_Width = 0;
 		    int p_Height = 0;
-		    string length = "BITMAP {0},{1},{2},{3},0,";
+		    string command = "BITMAP {0},{1},{2},{3},0,";
 		    byte[] tSCBytes = this.GetTSCBytes(bitmap, ref p_Width, ref p_Height);
-		    length = string.Format(length, x, y, p_Width, p_Height);
-		    this.bytescript = Encoding.ASCII.GetBytes(length);
+		    command = string.Format(command, x, y, p_Width, p_Height);
+		    this.bytescript = Encoding.ASCII.GetBytes(command);
 		    this.ms.Write(this.bytescript, 0, this.bytescript.Length);
 		    this.ms.Write(tSCBytes, 0, tSCBytes.Length);
 		    this.ms.Write(Encoding.ASCII.GetBytes("\r\n"), 0, 2);
@@ -1022,7 +1022,7 @@ namespace SelbeRix.Script
 		    Size size = datamatrix.CalculateSize();
 		    int width = size.Width;
 		    int height = size.Height;
-		    int pixeltoPoint = Common.PixeltoPoint((float)datamatrix.Rectangle.X, base.PrintPoint);
+		    int x = Common.PixeltoPoint((float)datamatrix.Rectangle.X, base.PrintPoint);
 		    int y = Common.PixeltoPoint((float)datamatrix.Rectangle.Y, base.PrintPoint);
 		    Bitmap bitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb);
 		    bitmap.SetResolution((float)LabelConfig.PrintDpi, (float)LabelConfig.PrintDpi);
@@ -1030,7 +1030,7 @@ namespace SelbeRix.Script
 		    graphic.Clear(Color.White);
 		    datamatrix.Rectangle = new Rectangle(0, 0, width, height);
 		    datamatrix.Draw(graphic);
-		    this.GetBitMapScript(bitmap, pixeltoPoint, y);
+		    this.GetBitMapScript(bitmap, x, y);
 		    graphic.Dispose();
 		    bitmap.Dispose();
 	    }
@@ -1042,7 +1042,7 @@ namespace SelbeRix.Script
 		    Size size = pdf417.CalculateSize();
 		    int width = size.Width;
 		    int height = size.Height;
-		    int pixeltoPoint = Common.PixeltoPoint((float)pdf417.Rectangle.X, base.PrintPoint);
+		    int x = Common.PixeltoPoint((float)pdf417.Rectangle.X, base.PrintPoint);
 		    int y = Common.PixeltoPoint((float)pdf417.Rectangle.Y, base.PrintPoint);
 		    Bitmap bitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb);
 		    bitmap.SetResolution((float)LabelConfig.PrintDpi, (float)LabelConfig.PrintDpi);
@@ -1050,7 +1050,7 @@ namespace SelbeRix.Script
 		    graphic.Clear(Color.White);
 		    pdf417.Rectangle = new Rectangle(0, 0, width, height);
 		    pdf417.Draw(graphic);
-		    this.GetBitMapScript(bitmap, pixeltoPoint, y);
+		    this.GetBitMapScript(bitmap, x, y);
 		    graphic.Dispose();
 		    bitmap.Dispose();
 	    }
@@ -1062,7 +1062,7 @@ namespace SelbeRix.Script
 		    Size size = qrcode.CalculateSize();
 		    int width = size.Width;
 		    int height = size.Height;
-		    int pixeltoPoint = Common.PixeltoPoint((float)qrcode.Rectangle.X, base.PrintPoint);
+		    int x = Common.PixeltoPoint((float)qrcode.Rectangle.X, base.PrintPoint);
 		    int y = Common.PixeltoPoint((float)qrcode.Rectangle.Y, base.PrintPoint);
 		    Bitmap bitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb);
 		    bitmap.SetResolution((float)LabelConfig.PrintDpi, (float)LabelConfig.PrintDpi);
@@ -1070,7 +1070,7 @@ namespace SelbeRix.Script
 		    graphic.Clear(Color.White);
 		    qrcode.Rectangle = new Rectangle(0, 0, width, height);
 		    qrcode.Draw(graphic);
-		    this.GetBitMapScript(bitmap, pixeltoPoint, y);
+		    this.GetBitMapScript(bitmap, x, y);
 		    graphic.Dispose();
 		    bitmap.Dispose();
 	    }
@@ -1108,19 +1108,19 @@ namespace SelbeRix.Script
 				    break;
 			    }
 		    }
-		    Bitmap bitmap1 = new Bitmap(width, height, PixelFormat.Format32bppArgb);
-		    bitmap1.SetResolution((float)LabelConfig.PrintDpi, (float)LabelConfig.PrintDpi);
-		    graphic = Graphics.FromImage(bitmap1);
-		    Brush white = null;
+		    Bitmap textBitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb);
+		    textBitmap.SetResolution((float)LabelConfig.PrintDpi, (float)LabelConfig.PrintDpi);
+		    graphic = Graphics.FromImage(textBitmap);
+		    Brush brush = null;
 		    if (!IsReversal)
 		    {
 			    graphic.Clear(Color.White);
-			    white = Brushes.Black;
+			    brush = Brushes.Black;
 		    }
 		    else
 		    {
 			    graphic.Clear(Color.Black);
-			    white = Brushes.White;
+			    brush = Brushes.White;
 		    }
 		    // Rotates the drawing surface, so text at 0,0 lands in the rotated frame.
 		    if (rotationangle > RotationAngle.Rotation0)
@@ -1129,7 +1129,7 @@ namespace SelbeRix.Script
 		    }
 		    if (TextAlign != BarcodeTextAlign.Fill)
 		    {
-			    graphic.DrawString(value, textFont, white, (float)0, (float)0);
+			    graphic.DrawString(value, textFont, brush, (float)0, (float)0);
 		    }
 		    else
 		    {
@@ -1138,19 +1138,19 @@ namespace SelbeRix.Script
 				    case RotationAngle.Rotation90:
 				    case RotationAngle.Rotation270:
 				    {
-					    this.DrawLabelFillRectangle(graphic, new RectangleF((float)0, (float)0, (float)height, (float)width), value, textFont, white);
+					    this.DrawLabelFillRectangle(graphic, new RectangleF((float)0, (float)0, (float)height, (float)width), value, textFont, brush);
 					    break;
 				    }
 				    default:
 				    {
-					    this.DrawLabelFillRectangle(graphic, new RectangleF((float)0, (float)0, (float)width, (float)height), value, textFont, white);
+					    this.DrawLabelFillRectangle(graphic, new RectangleF((float)0, (float)0, (float)width, (float)height), value, textFont, brush);
 					    break;
 				    }
 			    }
 		    }
 		    graphic.Dispose();
-		    this.GetBitMapScript(bitmap1, Common.PixeltoPoint((float)textrectangle.X, base.PrintPoint), Common.PixeltoPoint((float)textrectangle.Y, base.PrintPoint));
-		    bitmap1.Dispose();
+		    this.GetBitMapScript(textBitmap, Common.PixeltoPoint((float)textrectangle.X, base.PrintPoint), Common.PixeltoPoint((float)textrectangle.Y, base.PrintPoint));
+		    textBitmap.Dispose();
 	    }
 
 	    /// <summary>
@@ -1180,7 +1180,7 @@ namespace SelbeRix.Script
 	    private void GetTextScript(DrawText drawText)
 	    {
 		    int rXvalue = Common.PixeltoPoint((float)this.GetRXvalue((int)drawText.TextRotationAngle, drawText.TextRectangle), base.PrintPoint);
-		    int num = Common.PixeltoPoint((float)this.GetRYvalue((int)drawText.TextRotationAngle, drawText.TextRectangle), base.PrintPoint);
+		    int rYvalue = Common.PixeltoPoint((float)this.GetRYvalue((int)drawText.TextRotationAngle, drawText.TextRectangle), base.PrintPoint);
 		    int rotationAngle = 0;
 		    this.BitmapScriptGenerator(drawText);
 	    }
@@ -1201,7 +1201,7 @@ namespace SelbeRix.Script
 
 	    private void EllipseScript(DrawEllipse ellipse)
 	    {
-		    int pixeltoPoint = Common.PixeltoPoint((float)ellipse.Rectangle.X, base.PrintPoint);
+		    int x = Common.PixeltoPoint((float)ellipse.Rectangle.X, base.PrintPoint);
 		    int y = Common.PixeltoPoint((float)ellipse.Rectangle.Y, base.PrintPoint);
 		    int width = (int)Math.Round((float)ellipse.Rectangle.Width * (float)LabelConfig.PrintDpi / (float)CommonSettings._Dpi);
 		    int height = (int)Math.Round((float)ellipse.Rectangle.Height * (float)LabelConfig.PrintDpi / (float)CommonSettings._Dpi);
@@ -1212,7 +1212,7 @@ namespace SelbeRix.Script
 		    ellipse.Rectangle = new Rectangle(0, 0, width, height);
 		    ellipse.LineWidth = ellipse.LineWidth * (LabelConfig.PrintDpi / CommonSettings._Dpi);
 		    ellipse.Draw(graphic);
-		    this.GetBitMapScript(bitmap, pixeltoPoint, y);
+		    this.GetBitMapScript(bitmap, x, y);
 		    bitmap.Dispose();
 		    graphic.Dispose();
 	    }
@@ -1224,7 +1224,7 @@ namespace SelbeRix.Script
 
 	    private void RhombusScript(DrawPolygon polygon)
 	    {
-		    int pixeltoPoint = Common.PixeltoPoint((float)polygon.Rectangle.X, base.PrintPoint);
+		    int x = Common.PixeltoPoint((float)polygon.Rectangle.X, base.PrintPoint);
 		    int y = Common.PixeltoPoint((float)polygon.Rectangle.Y, base.PrintPoint);
 		    int width = (int)Math.Round((float)polygon.Rectangle.Width * (float)LabelConfig.PrintDpi / (float)CommonSettings._Dpi);
 		    int height = (int)Math.Round((float)polygon.Rectangle.Height * (float)LabelConfig.PrintDpi / (float)CommonSettings._Dpi);
@@ -1235,7 +1235,7 @@ namespace SelbeRix.Script
 		    polygon.LineWidth = polygon.LineWidth * (LabelConfig.PrintDpi / CommonSettings._Dpi);
 		    polygon.Rectangle = new Rectangle(0, 0, width, height);
 		    polygon.Draw(graphic);
-		    this.GetBitMapScript(bitmap, pixeltoPoint, y);
+		    this.GetBitMapScript(bitmap, x, y);
 		    bitmap.Dispose();
 		    graphic.Dispose();
 	    }
@@ -1257,15 +1257,15 @@ namespace SelbeRix.Script
 		    {
 			    string bar = "BAR {0},{1},{2},{3}\r\n";
 			    bar = string.Format(bar, x, y, width, height);
-			    byte[] numArray = Encoding.ASCII.GetBytes(bar);
-			    this.ms.Write(numArray, 0, numArray.Length);
+			    byte[] commandBytes = Encoding.ASCII.GetBytes(bar);
+			    this.ms.Write(commandBytes, 0, commandBytes.Length);
 		    }
 		    else
 		    {
 			    string box = "BOX {0},{1},{2},{3},{4}\r\n";
 			    box = string.Format(box, x, y, x + width, y + height, lineWidth);
-			    byte[] numArray1 = Encoding.ASCII.GetBytes(box);
-			    this.ms.Write(numArray1, 0, numArray1.Length);
+			    byte[] commandBytes = Encoding.ASCII.GetBytes(box);
+			    this.ms.Write(commandBytes, 0, commandBytes.Length);
 		    }
 	    }
 
@@ -1341,8 +1341,8 @@ namespace SelbeRix.Script
 		    }
 		    string bar = "BAR {0},{1},{2},{3}\r\n";
 		    bar = string.Format(bar, x, y, width, height);
-		    byte[] numArray = Encoding.ASCII.GetBytes(bar);
-		    this.ms.Write(numArray, 0, numArray.Length);
+		    byte[] commandBytes = Encoding.ASCII.GetBytes(bar);
+		    this.ms.Write(commandBytes, 0, commandBytes.Length);
 	    }
 
 	    /// <summary>
@@ -1357,14 +1357,14 @@ namespace SelbeRix.Script
 		    // cleared to white first, so any padding columns on the right read as light pixels.
 		    int width = base.ResizeBitmapValue(bitmap.Width);
 		    int height = bitmap.Height;
-		    Bitmap bitmap1 = new Bitmap(width, height);
-		    bitmap1.SetResolution(bitmap.VerticalResolution, bitmap.HorizontalResolution);
-		    using (Graphics graphic = Graphics.FromImage(bitmap1))
+		    Bitmap paddedBitmap = new Bitmap(width, height);
+		    paddedBitmap.SetResolution(bitmap.VerticalResolution, bitmap.HorizontalResolution);
+		    using (Graphics graphic = Graphics.FromImage(paddedBitmap))
 		    {
 			    graphic.Clear(Color.White);
 			    graphic.DrawImage(bitmap, new Point(0, 0));
 		    }
-		    BitmapData bitmapData = bitmap1.LockBits(new Rectangle(0, 0, bitmap1.Width, bitmap1.Height), ImageLockMode.ReadOnly, bitmap1.PixelFormat);
+		    BitmapData bitmapData = paddedBitmap.LockBits(new Rectangle(0, 0, paddedBitmap.Width, paddedBitmap.Height), ImageLockMode.ReadOnly, paddedBitmap.PixelFormat);
 		    byte[] pixels = new byte[bitmapData.Stride * bitmapData.Height];
 		    Marshal.Copy(bitmapData.Scan0, pixels, 0, pixels.Length);
 		    // Bytes per row are width / 8, rounded down, with a floor of 2. For example, 100
@@ -1410,7 +1410,7 @@ namespace SelbeRix.Script
 				    }
 			    }
 		    }
-		    bitmap1.UnlockBits(bitmapData);
+		    paddedBitmap.UnlockBits(bitmapData);
 		    return result;
 	    }
 
