@@ -318,7 +318,6 @@ namespace CustomControls
         {
             // The transform is applied to g itself and returned, so callers must reset or restore
             // g afterwards. Angles other than 90, 180 and 270 leave it untouched.
-            Graphics tmp = g;
             switch ((int)rotationangle)
             {
 
@@ -343,7 +342,7 @@ namespace CustomControls
                     break;
 
             }
-            return tmp;
+            return g;
         }
         #endregion
 
