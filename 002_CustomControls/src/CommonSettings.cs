@@ -318,22 +318,22 @@ namespace CustomControls
         {
             // The transform is applied to g itself and returned, so callers must reset or restore
             // g afterwards. Angles other than 90, 180 and 270 leave it untouched.
-            switch ((int)rotationangle)
+            switch (rotationangle)
             {
 
-                case 90:
+                case RotationAngle.Rotation90:
                     g.TranslateTransform(rectangle.X, rectangle.Y);
                     g.RotateTransform(90);
                     // Rotate about the top-left corner, then shift so the rotated box lands back
                     // on the original origin. For 90 degrees this shift uses the width.
                     g.TranslateTransform(-rectangle.X, -(rectangle.Y + rectangle.Width));
                     break;
-                case 180:
+                case RotationAngle.Rotation180:
                     g.TranslateTransform(rectangle.X, rectangle.Y);
                     g.RotateTransform(180);
                     g.TranslateTransform(-(rectangle.X + rectangle.Width), -(rectangle.Y + rectangle.Height));
                     break;
-                case 270:
+                case RotationAngle.Rotation270:
                     g.TranslateTransform(rectangle.X, rectangle.Y);
                     g.RotateTransform(270);
                     // For 270 degrees the shift uses the height, so the rotated content lands back
