@@ -893,9 +893,7 @@ namespace SelbeRix.Script
                 scriptX = 0;
             if (scriptY < 0)
                 scriptY = 0;
-            int rotation = (int)barcodes.BarRotation;
-
-            rotation = (int)barcodes.BarRotation / 90;
+            int rotation = (int)barcodes.BarRotation / 90;
             string barcodevaluestirng = "T{0},{1},{2},{3},{4},{5},{6},{7},{8},{9}'{10}'";
             // The T fields are x, y, font size, x and y scale of 1, a fixed 0, rotation / 90,
             // reverse flag, bold flag and an optional "R," before the quoted text.
