@@ -106,9 +106,7 @@ namespace PdaWebService
         /// <returns></returns>
         private string EncryptCode(string code)
         {
-            string str = "";
-            str = EncryptDecrypt.Encrypt(code);
-            return str;
+            return EncryptDecrypt.Encrypt(code);
         }
 
         /// <summary>
@@ -118,9 +116,7 @@ namespace PdaWebService
         /// <returns></returns>
         private string DecryptCode(string code)
         {
-            string str = "";
-            str = EncryptDecrypt.Decrypt(code);
-            return str;
+            return EncryptDecrypt.Decrypt(code);
         }
 
         #endregion
