@@ -915,20 +915,19 @@ namespace TraceBackRecall
             if (sender.GetType() == typeof(ToolStripMenuItem))
             {
                 string className = ((ToolStripItem)sender).Tag.ToString();
-                string libraryName = ((ToolStripItem)sender).Tag.ToString();
                 string library = ((ToolStripItem)sender).Name;
 
                 string functionID = "";
-                if (libraryName != "" && libraryName.Length > 0)
+                if (className != "" && className.Length > 0)
                 {
                     // functionID is the text after the last dot of the Tag. For example,
                     // "A.B.CW_NoPaymentView" gives "CW_NoPaymentView". With no dot, LastIndexOf
                     // returns -1 and the whole Tag is used.
-                    int index = libraryName.LastIndexOf(".");
-                    functionID = libraryName.Substring(index + 1);
+                    int index = className.LastIndexOf(".");
+                    functionID = className.Substring(index + 1);
                 }
-                if (libraryName != "" && library != "" && functionID != "")
-                    OpenForm(library, libraryName, functionID);
+                if (className != "" && library != "" && functionID != "")
+                    OpenForm(library, className, functionID);
             }
         }
 
