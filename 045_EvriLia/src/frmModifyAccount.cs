@@ -58,10 +58,10 @@ namespace EvriLia
             string strSql = string.Format("Update DataBaseAccount set DataBaseCaption='{0}' Where DataBaseName='{1}'", xfTxtAccountName.Text.Trim().Replace("'", "''"), (_DataBaseName ?? "").Replace("'", "''"));
 
             DBOpreateion db = new DBOpreateion();
-            int a = db.ExecteAccountSql(strSql, "XBMB" + SysParameter.SID);
+            int rowsAffected = db.ExecteAccountSql(strSql, "XBMB" + SysParameter.SID);
             // Closes only when exactly one row changed. Zero, from no matching set or from any
             // failure inside ExecteAccountSql, leaves the form open with no message.
-            if (a == 1)
+            if (rowsAffected == 1)
             {
                 MessageBox.Show("修改账套成功！", "提示", MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
                 this.Close();

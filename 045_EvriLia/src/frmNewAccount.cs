@@ -77,18 +77,18 @@ namespace EvriLia
                 }
 
                 //第二步向账套表里添加数据
-                int a = 0;
+                int enabled = 0;
                 if (xfCheckBoxUse.Checked)
-                    a = 1;
+                    enabled = 1;
                 string strInsert = "insert into DataBaseAccount values ('{0}','{1}','{2}','{3}','{4}','{5}')";
                 // No column list is given, so values must follow the table's column order: name,
                 // caption, enabled flag (1/0), server, login "sa", password.
-                strInsert = string.Format(strInsert, strAccoutName, xfTxtBoxAccountName.Text.Replace("'", "''"), a, (SysParameter.ServerName ?? "").Replace("'", "''"), "sa", (SysParameter.DBPwd ?? "").Replace("'", "''"));
+                strInsert = string.Format(strInsert, strAccoutName, xfTxtBoxAccountName.Text.Replace("'", "''"), enabled, (SysParameter.ServerName ?? "").Replace("'", "''"), "sa", (SysParameter.DBPwd ?? "").Replace("'", "''"));
 
-                int b = db.ExecteAccountSql(strInsert, "XBMB" + SysParameter.SID);
+                int rowsAffected = db.ExecteAccountSql(strInsert, "XBMB" + SysParameter.SID);
                 // When the insert does not affect exactly one row, no message is shown, and the
                 // copied files and attached database remain.
-                if (b == 1)
+                if (rowsAffected == 1)
                 {
                     MessageBox.Show("创建账套成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.Close();
