@@ -2443,8 +2443,8 @@ Where InFlowCardID=" + inFlowCardID + " Order by DoDate DESC");
             OperateDB OP = new OperateDB();
 
             DataTable dt = new DataTable("CK_StorageInBillDtl");
-            DataTable dt1 = new DataTable("RelBarCodeValue");
-            dt1.Columns.Add("RelBarCodeValue");
+            DataTable dtRelBarCodeValue = new DataTable("RelBarCodeValue");
+            dtRelBarCodeValue.Columns.Add("RelBarCodeValue");
             if (goodsBarCodeIsOld)
             {
                 //调用存储过程获取条码
@@ -2464,9 +2464,9 @@ Where InFlowCardID=" + inFlowCardID + " Order by DoDate DESC");
             }
             if (creatBoxBarCodeNoScanner)
             {
-                DataTable dt2 = OP.SqlDataAccess.GetDataTableByProc
+                DataTable dtBoxBarCode = OP.SqlDataAccess.GetDataTableByProc
               ("PDA_CreatePrintBoxBarCode", new object[] { inApplyBarCodeID, inGoodsID, 1, inUserID,parentSysNo });
-                relbarCodeValue = dt2.Rows[0][0].ToString();
+                relbarCodeValue = dtBoxBarCode.Rows[0][0].ToString();
                 if (relbarCodeValue.Equals("")) return null;
                 PrintLabel(printerName, labelName, Printcopys, dtPackagingBarCode.Rows.Count,
                     relbarCodeValue.Equals("") ? "123456" : relbarCodeValue);
@@ -2480,13 +2480,13 @@ Where InFlowCardID=" + inFlowCardID + " Order by DoDate DESC");
                 ("PDA_ScanOnlyCode_StorageIn", new object[] { "'"+relbarCodeValue+"'", inStorageInBillID, 23, inWareHouseID, 0, 0, inUserID, false, inGoodsID, 0 });
             dt.TableName = "CK_StorageInBillDtl";
             DataRow drTemp;
-            drTemp = dt1.NewRow();
+            drTemp = dtRelBarCodeValue.NewRow();
             drTemp[0] = relbarCodeValue;
-            dt1.Rows.Add(drTemp);
-            dt1.TableName = "RelBarCodeValue";
+            dtRelBarCodeValue.Rows.Add(drTemp);
+            dtRelBarCodeValue.TableName = "RelBarCodeValue";
             DataSet ds = new DataSet("dsValue");
             ds.Tables.Add(dt.Copy());
-            ds.Tables.Add(dt1.Copy());
+            ds.Tables.Add(dtRelBarCodeValue.Copy());
             return ds;
 
         }
