@@ -116,25 +116,25 @@ namespace SelbeRix.Script
 						    // Any other value fills it column by column, down the rows.
 						    if (LabelConfig.PrintLabelSequence != 0)
 						    {
-							    int paperColumns = 0;
-							    while (paperColumns < LabelConfig.PaperColumns)
+							    int columnIndex = 0;
+							    while (columnIndex < LabelConfig.PaperColumns)
 							    {
-								    int column = paperColumns;
+								    int column = columnIndex;
 								    // PrintLabelStartPosition 1 or 3 fills columns from the right.
 								    // Position 2 or 3 (see the row check below) fills rows from
 								    // the bottom. For example, with 3 columns, column index 0 maps
 								    // to 2.
 								    if (LabelConfig.PrintLabelStartPosition == 1 || LabelConfig.PrintLabelStartPosition == 3)
 								    {
-									    column = LabelConfig.PaperColumns - 1 - paperColumns;
+									    column = LabelConfig.PaperColumns - 1 - columnIndex;
 								    }
-								    int paperRows = 0;
-								    while (paperRows < LabelConfig.PaperRows)
+								    int rowIndex = 0;
+								    while (rowIndex < LabelConfig.PaperRows)
 								    {
-									    int row = paperRows;
+									    int row = rowIndex;
 									    if (LabelConfig.PrintLabelStartPosition == 2 || LabelConfig.PrintLabelStartPosition == 3)
 									    {
-										    row = LabelConfig.PaperRows - 1 - paperRows;
+										    row = LabelConfig.PaperRows - 1 - rowIndex;
 									    }
 									    base.LabelItems.RowIndex = this.currentRowIndex;
 									    this.PrintLabel(column, row);
@@ -148,32 +148,32 @@ namespace SelbeRix.Script
 									    {
 										    break;
 									    }
-									    paperRows++;
+									    rowIndex++;
 								    }
 								    if (this.currentRowIndex == base.LabelCount)
 								    {
 									    break;
 								    }
-								    paperColumns++;
+								    columnIndex++;
 							    }
 						    }
 						    else
 						    {
-							    int paperRows1 = 0;
-							    while (paperRows1 < LabelConfig.PaperRows)
+							    int rowIndex = 0;
+							    while (rowIndex < LabelConfig.PaperRows)
 							    {
-								    int row = paperRows1;
+								    int row = rowIndex;
 								    if (LabelConfig.PrintLabelStartPosition == 2 || LabelConfig.PrintLabelStartPosition == 3)
 								    {
-									    row = LabelConfig.PaperRows - 1 - paperRows1;
+									    row = LabelConfig.PaperRows - 1 - rowIndex;
 								    }
-								    int paperColumns1 = 0;
-								    while (paperColumns1 < LabelConfig.PaperColumns)
+								    int columnIndex = 0;
+								    while (columnIndex < LabelConfig.PaperColumns)
 								    {
-									    int column = paperColumns1;
+									    int column = columnIndex;
 									    if (LabelConfig.PrintLabelStartPosition == 1 || LabelConfig.PrintLabelStartPosition == 3)
 									    {
-										    column = LabelConfig.PaperColumns - 1 - paperColumns1;
+										    column = LabelConfig.PaperColumns - 1 - columnIndex;
 									    }
 									    base.LabelItems.RowIndex = this.currentRowIndex;
 									    this.PrintLabel(column, row);
@@ -183,13 +183,13 @@ namespace SelbeRix.Script
 									    {
 										    break;
 									    }
-									    paperColumns1++;
+									    columnIndex++;
 								    }
 								    if (this.currentRowIndex == base.LabelCount)
 								    {
 									    break;
 								    }
-								    paperRows1++;
+								    rowIndex++;
 							    }
 						    }
 						    // Each sheet is sent as its own buffer with PRINT 1,Copys and then
