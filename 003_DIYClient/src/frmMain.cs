@@ -284,8 +284,7 @@ namespace DIYClient
                 {
                     DALFactory.BuildDataBaseMetaConnInfo(serverName);
                     DataBaseInfo metaConninfo = new DataBaseInfo();
-                    bool b = metaConninfo.TestConn(serverName);
-                    if (!b)
+                    if (!metaConninfo.TestConn(serverName))
                     {
                         this.Cursor = Cursors.Default;
                         return;

@@ -78,8 +78,7 @@ namespace DIYClient
         /// </summary>
         private void xfCheBoxDefaultDBInstance_CheckedChanged(object sender, System.EventArgs e)
         {
-            bool s = xfCheBoxDefaultDBInstance.Checked;
-            if (s)
+            if (xfCheBoxDefaultDBInstance.Checked)
             {
                 xfTxtBoxDBInstance.Enabled = false;
                 xfTxtBoxDBInstance.Text = "";
