@@ -20,8 +20,8 @@ namespace PDA
 			int returnValue=0;
 			strSql=string.Format(System.Globalization.CultureInfo.CurrentCulture,
 				"Select barCodeValue from ScanOldBarCode Where BarCodeValue='{0}' or RelBarCodeValue='{0}'",EscapeSql(barCodeValue));
-			Object obj1 = _DB.GetScalar(strSql);        
-			if (obj1 == null) 
+			Object obj = _DB.GetScalar(strSql);        
+			if (obj == null) 
 				return false;
 			else
 				return true;
