@@ -57,21 +57,21 @@ namespace SelbeRix.Script
 			    printDocument1.Print();
 			    }
 			    base.StartPrint();
-			    StringBuilder stringBuilders = new StringBuilder();
+			    StringBuilder stringBuilder = new StringBuilder();
 			    // Label paper width and height come from the PW and PH settings in millimetres.
 			    // float.Parse uses the current culture and throws if either key is missing or not
 			    // a number.
 			    string sizeCommand = "SIZE {0} mm,{1} mm";
-			    object[] pw = new object[] { float.Parse(LabelConfig.LabelSettings["PW"]), float.Parse(LabelConfig.LabelSettings["PH"]) };
-			    sizeCommand = string.Format(sizeCommand, pw);
-			    stringBuilders.AppendLine(sizeCommand);
+			    object[] sizeArgs = new object[] { float.Parse(LabelConfig.LabelSettings["PW"]), float.Parse(LabelConfig.LabelSettings["PH"]) };
+			    sizeCommand = string.Format(sizeCommand, sizeArgs);
+			    stringBuilder.AppendLine(sizeCommand);
 			    if (LabelConfig.Rotation180)
 			    {
-				    stringBuilders.AppendLine("DIRECTION 1");
+				    stringBuilder.AppendLine("DIRECTION 1");
 			    }
 			    else
 			    {
-				    stringBuilders.AppendLine("DIRECTION 0");
+				    stringBuilder.AppendLine("DIRECTION 0");
 			    }
 			    // Copies the driver header but skips its first line and its DIRECTION lines,
 			    // because SIZE and DIRECTION were already written above. Copying stops after the
@@ -86,7 +86,7 @@ namespace SelbeRix.Script
 				    string line = streamReader.ReadLine();
 				    if (!line.Contains("DIRECTION") && lineIndex > 0)
 				    {
-					    stringBuilders.AppendLine(line);
+					    stringBuilder.AppendLine(line);
 				    }
 				    if (line.Equals("CLS"))
 				    {
@@ -102,7 +102,7 @@ namespace SelbeRix.Script
 			    // Numbering starts at StartNum and the job stops once the row index reaches
 			    // LabelCount, so a StartNum above zero prints LabelCount minus StartNum labels.
 			    this.currentRowIndex = base.StartNum;
-			    this.bytescript = Encoding.ASCII.GetBytes(stringBuilders.ToString());
+			    this.bytescript = Encoding.ASCII.GetBytes(stringBuilder.ToString());
 			    base.Print(this.bytescript);
 			    try
 			    {
@@ -195,10 +195,10 @@ namespace SelbeRix.Script
 						    // Each sheet is sent as its own buffer with PRINT 1,Copys and then
 						    // CLS, and the stream is replaced afterwards so the next sheet starts
 						    // empty.
-						    stringBuilders = new StringBuilder();
-						    stringBuilders.AppendLine(string.Concat("PRINT 1,", base.Copys));
-						    stringBuilders.AppendLine("CLS");
-						    this.bytescript = Encoding.ASCII.GetBytes(stringBuilders.ToString());
+						    stringBuilder = new StringBuilder();
+						    stringBuilder.AppendLine(string.Concat("PRINT 1,", base.Copys));
+						    stringBuilder.AppendLine("CLS");
+						    this.bytescript = Encoding.ASCII.GetBytes(stringBuilder.ToString());
 						    this.ms.Write(this.bytescript, 0, this.bytescript.Length);
 						    base.Print(this.ms.ToArray());
 						    this.ms = new MemoryStream();
@@ -482,8 +482,8 @@ namespace SelbeRix.Script
 				    int wideBarWidth = (int)Math.Round((double)((float)(barcodes.MinBarWidth + 1) * barcodes.BarRatio), 0);
 				    // The human-readable flag is always 0, because the text is written separately
 				    // by GetBarcodeTextScript.
-				    object[] objArray = new object[] { x, y, barcodeName, barHeight, 0, barRotation, minBarWidth, wideBarWidth, this.FormatScriptText(this.GetBarcodeValue(barcodes)) };
-				    string command = string.Format("BARCODE {0},{1},\"{2}\",{3},{4},{5},{6},{7},\"{8}\"", objArray);
+				    object[] barcodeArgs = new object[] { x, y, barcodeName, barHeight, 0, barRotation, minBarWidth, wideBarWidth, this.FormatScriptText(this.GetBarcodeValue(barcodes)) };
+				    string command = string.Format("BARCODE {0},{1},\"{2}\",{3},{4},{5},{6},{7},\"{8}\"", barcodeArgs);
 				    byte[] commandBytes = Encoding.ASCII.GetBytes(string.Concat(command, "\r\n"));
 				    this.ms.Write(commandBytes, 0, commandBytes.Length);
 				    return;
