@@ -46,7 +46,7 @@ namespace MELVIMEX.Statistics.View
             DataSet dataSet = new DataSet();
             dataSet.Tables.Add("tempnew");
 
-            DataBaseAccess.DALFactory.GetDataAccess().LoadDataTableByProc("[usp_GetPurchaseStatisticsAnalyseData]", dataSet, dataSet.Tables[0].TableName, (int)(int.Parse(type.ToString("D"))), "CG_PurchaseOrderList", strWhere, UserInfo.InUserID);
+            DataBaseAccess.DALFactory.GetDataAccess().LoadDataTableByProc("[usp_GetPurchaseStatisticsAnalyseData]", dataSet, dataSet.Tables[0].TableName, (int)type, "CG_PurchaseOrderList", strWhere, UserInfo.InUserID);
 
             this.ListDataSource = dataSet.Tables[0];
             SetDataGridViewColumn.SetReadOnlyFormat(xfDataGridView);

@@ -51,7 +51,7 @@ namespace MELVIMEX.Statistics.View
             MELVIMEX.DataBaseAccess.DALFactory.GetDataAccess().LoadDataTableByProc("[usp_GetStorageStatisticsAnalyseData]",
                                                                                tempDataSet,
                                                                                tempDataSet.Tables[0].TableName,
-                                                                               (int)int.Parse((type.ToString("D"))),
+                                                                               (int)type,
                                                                                "CK_StorageCheckOutList",
                                                                                strWhere,
                                                                                UserInfo.InUserID);

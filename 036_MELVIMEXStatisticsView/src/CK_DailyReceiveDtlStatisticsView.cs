@@ -122,7 +122,7 @@ namespace MELVIMEX.Statistics.View
             DataSet ds = new DataSet();
             ds.Tables.Add("tempnew");
             IDataAccess ICommand = DALFactory.GetDataAccess();
-            ICommand.LoadDataTableByProc("[usp_GetStorageStatisticsAnalyseData]", ds, ds.Tables[0].TableName, int.Parse(((int)type).ToString("D")), "CK_DailyReceiveList", strWhere, UserInfo.InUserID);
+            ICommand.LoadDataTableByProc("[usp_GetStorageStatisticsAnalyseData]", ds, ds.Tables[0].TableName, (int)type, "CK_DailyReceiveList", strWhere, UserInfo.InUserID);
             this.ListDataSource = ds.Tables[0];
             //加排序时去掉默认的按编号排序
             this.SetNotSortMode();

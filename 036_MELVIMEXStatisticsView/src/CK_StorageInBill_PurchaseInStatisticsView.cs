@@ -478,7 +478,7 @@ namespace MELVIMEX.Statistics.View
             IDataAccess dao = DALFactory.GetDataAccess();
 
             dao.LoadDataTableByProc("[usp_GetStorageStatisticsAnalyseData]", ds, ds.Tables[0].TableName,
-             int.Parse(((int)type).ToString("D")), "CK_StorageInBillList", strWhere, UserInfo.InUserID);
+             (int)type, "CK_StorageInBillList", strWhere, UserInfo.InUserID);
 
             ListDataSource = ds.Tables[0];
 

@@ -60,7 +60,7 @@ namespace MELVIMEX.Statistics.View
                
 
             DALFactory.GetDataAccess().LoadDataTableByProc("[usp_GetStorageStatisticsAnalyseData]",
-                 dsGoodsSubSys, dsGoodsSubSys.Tables[0].TableName, int.Parse(((int)type).ToString("D")), "CK_StorageOutBillList", strWhere, UserInfo.InUserID);
+                 dsGoodsSubSys, dsGoodsSubSys.Tables[0].TableName, (int)type, "CK_StorageOutBillList", strWhere, UserInfo.InUserID);
 
             base.ListDataSource = dsGoodsSubSys.Tables[0];
 

@@ -66,7 +66,7 @@ namespace MELVIMEX.Statistics.View
             // The procedure receives the grouping type as its integer value, the source table
             // name, the built filter (an empty string when nothing is chosen) and the current
             // user's InUserID.
-            DALFactory.GetDataAccess().LoadDataTableByProc("[usp_GetCWStatisticsAnalyseData]", ds, ds.Tables[0].TableName, Int32.Parse(((int)type).ToString("D")), "CW_GatheringList", strWhere, UserInfo.InUserID);
+            DALFactory.GetDataAccess().LoadDataTableByProc("[usp_GetCWStatisticsAnalyseData]", ds, ds.Tables[0].TableName, (int)type, "CW_GatheringList", strWhere, UserInfo.InUserID);
 
             ListDataSource = ds.Tables[0];
         }

@@ -148,9 +148,9 @@ namespace MELVIMEX.Statistics.View
             DataSet objDataSet = new DataSet();
             objDataSet.Tables.Add("tempnew");
             DataBaseAccess.IDataAccess dataAccess = DataBaseAccess.DALFactory.GetDataAccess();
-            // The procedure fills the table added above, "tempnew". The cast to int followed by
-            // "D" formatting and parsing gives back the enum's plain integer value.
-            dataAccess.LoadDataTableByProc("[usp_GetCWStatisticsAnalyseData]", objDataSet, objDataSet.Tables[0].TableName, int.Parse(((int)type).ToString("D")),
+            // The procedure gets the analysis type as its plain integer value and fills the table
+            // added above, "tempnew".
+            dataAccess.LoadDataTableByProc("[usp_GetCWStatisticsAnalyseData]", objDataSet, objDataSet.Tables[0].TableName, (int)type,
                 "CW_GeneralChargeList", strWhere, UserInfo.InUserID);
             // The data source is set before the grid is styled. The column style is chosen by
             // _StatisticsType, so the field must match the combo or the columns will not fit the

@@ -65,10 +65,9 @@ namespace MELVIMEX.Statistics.View
             tempDS.Tables.Add("tempnew");
             IDataAccess ida = MELVIMEX.DataBaseAccess.DALFactory.GetDataAccess();
             // Parameter order for the procedure is the statistics type as an integer, the function
-            // name, the where fragment and the current user ID. For example, an enum value of 3
-            // formats as "3" and parses back to 3.
+            // name, the where fragment and the current user ID.
             ida.LoadDataTableByProc("[usp_GetSCStatisticsAnalyseData]", tempDS, tempDS.Tables[0].TableName, new object[]{
-                    int.Parse(((int)type).ToString("D")),
+                    (int)type,
                     "SC_ExtendWorkList",
                     strWhere,UserInfo.InUserID});
             ListDataSource = tempDS.Tables[0];

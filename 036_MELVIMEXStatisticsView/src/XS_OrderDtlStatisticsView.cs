@@ -139,10 +139,9 @@ namespace MELVIMEX.Statistics.View
             DataSet ds = new DataSet();
             ds.Tables.Add("tempnew");
             IDataAccess da = MELVIMEX.DataBaseAccess.DALFactory.GetDataAccess();
-            // Enum.Parse on the "D" string gives back the enum's own value, so the procedure
-            // receives the numeric statistics type. The result is filled into the table by its
-            // name "tempnew".
-            da.LoadDataTableByProc("[usp_GetSalesStatisticsAnalyseData]", ds, ds.Tables[0].TableName, (int)Enum.Parse(type.GetType(), type.ToString("D")),
+            // The procedure receives the numeric statistics type. The result is filled into the
+            // table by its name "tempnew".
+            da.LoadDataTableByProc("[usp_GetSalesStatisticsAnalyseData]", ds, ds.Tables[0].TableName, (int)type,
           "XS_SalesOrderList", strWhere, UserInfo.InUserID);
 
             this.ListDataSource = ds.Tables[0];
