@@ -88,8 +88,7 @@ namespace MELVIMEX.SystemSet.Logic
         public DataTable GetFunction()
         {
             string sql = "select * from Right_FT_Function where visible = 1 order by Sequence";
-            DataTable dt = DataAccess.GetDataTableBySQL(sql);
-            return dt;
+            return DataAccess.GetDataTableBySQL(sql);
         }
 
         /// <summary>
@@ -99,8 +98,7 @@ namespace MELVIMEX.SystemSet.Logic
         public DataTable GetFunctionForEdit()
         {
             string sql = "select FunctionID,Description,ParentFunctionID,Sequence,Visible,Library,ClassName, ShortcutKey,MainTableName from Right_FT_Function  order by Sequence";
-            DataTable dt = DataAccess.GetDataTableBySQL(sql);
-            return dt;
+            return DataAccess.GetDataTableBySQL(sql);
         }
 		#region IBill 成员
 

@@ -339,9 +339,7 @@ namespace MELVIMEX.TraceBack.Logic
             // This overload passes the user ID, the condition and an empty third argument. The
             // overload below passes company ID, user ID, the condition and the cross-company ID.
             // Each argument list must match what pro_TraceManagement expects for that call.
-            DataTable dt = dao.GetDataTableByProc("pro_TraceManagement", new object[]{UserInfo.InUserID , condition, ""});
-
-            return dt;
+            return dao.GetDataTableByProc("pro_TraceManagement", new object[]{UserInfo.InUserID , condition, ""});
         }
 
         /// <summary>

@@ -29,9 +29,7 @@ namespace MELVIMEX.SolveZa
                 int min = 0;
                 // Math.Pow returns a double. Its string "10000" is parsed back to an int.
                 int max = int.Parse(System.Math.Pow(10, 4).ToString());//取随机数的位数
-                long result = long.Parse(rd.Next(min, max).ToString());
-
-                return result;
+                return long.Parse(rd.Next(min, max).ToString());
             }
             catch (Exception ex) { throw ex; }
         }
@@ -54,9 +52,7 @@ namespace MELVIMEX.SolveZa
                 int min = 0;
                 // For example, lenght = 3 gives a max of 1000 and results from 0 to 999.
                 int max = int.Parse(System.Math.Pow(10, lenght).ToString());
-                long result = long.Parse(rd.Next(min, max).ToString());
-
-                return result;
+                return long.Parse(rd.Next(min, max).ToString());
             }
             catch (Exception ex) { throw ex; }
         }

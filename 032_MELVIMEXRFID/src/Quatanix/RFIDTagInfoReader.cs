@@ -237,8 +237,7 @@ namespace MELVIMEX.RFID.Quatanix
         private UInt16 pc_calculate(byte pc_msb, byte pc_lsb)
         {
             // For example, 0x30, 0x00 gives 0x3000, which is 12288.
-            UInt16 pc = (UInt16)((pc_msb << 8) + pc_lsb);
-            return pc;
+            return (UInt16)((pc_msb << 8) + pc_lsb);
         }
         //rssi转换
         private double rssi_calculate(byte rssi_msb, byte rssi_lsb)
@@ -247,9 +246,7 @@ namespace MELVIMEX.RFID.Quatanix
             // The two bytes form a big-endian 16-bit value. The cast to Int16 makes a set high bit
             // negative, and the result is in tenths of a dBm. For example, 0xFF, 0x9C gives
             // 0xFF9C, which is -100, which is -10.0 dBm.
-            double rssi_dbm = (Int16)rssi / 10.0;
-
-            return rssi_dbm;
+            return (Int16)rssi / 10.0;
         }
         //tid转换
         private string tid_format(byte[] tid, int tid_len)
