@@ -77,10 +77,9 @@ namespace MELVIMEX.Statistics.View
             // add no clause.
             if (this.xfTxtBtnSaleUser.Key > 0)
             {
-                object obj2 = str;
                 // SaleUser is compared as a quoted value, while DoBillUser below is compared as a
                 // bare number.
-                str = string.Concat(new object[] { obj2, " and Base_Client.SaleUser='", this.xfTxtBtnSaleUser.Key, "'" });
+                str = string.Concat(new object[] { str, " and Base_Client.SaleUser='", this.xfTxtBtnSaleUser.Key, "'" });
             }
             if (this.xfComBoxTreInCliClassID.Key > 0)
             {
