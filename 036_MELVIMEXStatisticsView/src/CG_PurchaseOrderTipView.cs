@@ -40,7 +40,7 @@ namespace MELVIMEX.Statistics.View
             TabText = Text;
             base.Init();
             LoadData();
-            Parent = (Control)Owner;
+            Parent = Owner;
             StartPosition = FormStartPosition.Manual;
          
             xfdgvPurchaseOrderProcess.DataSource = _dtNoPurchaseDelivery;

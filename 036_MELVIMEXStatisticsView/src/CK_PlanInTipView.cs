@@ -38,7 +38,7 @@ namespace MELVIMEX.Statistics.View
 
             LoadData();
 
-            this.Parent = (System.Windows.Forms.Control)this.Owner;
+            this.Parent = this.Owner;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.xfdgvPlanIn.ReadOnly = true;
 

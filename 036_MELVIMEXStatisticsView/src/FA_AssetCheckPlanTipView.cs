@@ -54,7 +54,7 @@ namespace MELVIMEX.Statistics.View
             // only exist once the grid is bound to the loaded table; a missing column name throws
             // here.
             LoadData();
-            this.Parent = (Control)this.Owner;
+            this.Parent = this.Owner;
             this.StartPosition = FormStartPosition.Manual;
 
             this.xfdgvAssetCheckPlan.DataSource = _dtNoAssetCheckPlan;

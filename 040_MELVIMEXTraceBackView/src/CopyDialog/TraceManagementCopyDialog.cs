@@ -92,7 +92,7 @@ namespace MELVIMEX.TraceBack.View.CopyDialog
             MELVIMEX.TraceBack.View.Control.TraceManagementControl.LoadData(this.FilterCondition, dsList, MELVIMEX.SolveZa.UserInfo.InCompanyID);
             // ListDataSource is set before base.LoadData so the base class binds the table that
             // was just filled.
-            ListDataSource = (DataTable)dsList.Tables[0];
+            ListDataSource = dsList.Tables[0];
             base.LoadData();
         }
 

@@ -187,7 +187,7 @@ namespace MELVIMEX.TraceBack.View.View
                 // Both the key and the text must be set. A key of 0 means nothing was picked, and
                 // blank text catches a field whose text was cleared while it still holds an old
                 // key.
-                if (((MELVIMEX.UI.Win.Common.DataControls.XFComboBoxTree)this.ucBillDeptUserDate1.xfTxtBtnInCompanyID).Key == 0  || this.ucBillDeptUserDate1.xfTxtBtnInCompanyID.Text.Trim().Length == 0)
+                if (this.ucBillDeptUserDate1.xfTxtBtnInCompanyID.Key == 0  || this.ucBillDeptUserDate1.xfTxtBtnInCompanyID.Text.Trim().Length == 0)
                 {
                     MsgBox.ShowMsgOKInformation("【公司】不能为空！");
                     flag = false;

@@ -420,7 +420,7 @@ namespace MELVIMEX.XS.View.CopyDialog
                 // Captions are set before the shared formatting helpers. The custom-definition
                 // helper is called twice, once keyed by MainObjectName and once without it.
                 MELVIMEX.UI.Win.Common.SetDataGridViewColumn.SetCustomDefColumn(this.xfDataGridView, base.MainObjectName);
-                MELVIMEX.UI.Win.Common.SetDataGridViewColumn.SetCustomDefColumn((DataGridView)this.xfDataGridView);
+                MELVIMEX.UI.Win.Common.SetDataGridViewColumn.SetCustomDefColumn(this.xfDataGridView);
                 this.xfDataGridView.SetDGColumnsStyle();
                 MELVIMEX.UI.Win.Common.SetDataGridViewColumn.SetListQuantityFormat(xfDataGridView);
                 // Price and money display is keyed by the "XS_SalesBillView" function ID. That is
@@ -506,7 +506,7 @@ namespace MELVIMEX.XS.View.CopyDialog
                 xfDataGridViewDtl.Columns["RealPrice"].HeaderText = "实际价";
                 xfDataGridViewDtl.Columns["LowerSalePrice"].HeaderText = "销售限价";
                 xfDataGridViewDtl.Columns["BaseUnitName"].Visible = false;
-                MELVIMEX.UI.Win.Common.SetDataGridViewColumn.SetCustomDefColumn((DataGridView)this.xfDataGridViewDtl);
+                MELVIMEX.UI.Win.Common.SetDataGridViewColumn.SetCustomDefColumn(this.xfDataGridViewDtl);
                 this.xfDataGridViewDtl.SetDGColumnsStyle();
                 // The detail grid uses FunctionID for price and money display, while the main grid
                 // uses a literal string.

@@ -138,7 +138,7 @@ namespace MELVIMEX.XS.View.View
                 }
                 // The company is checked by both the picker's Key and its text, so a leftover text
                 // with no chosen key, or a key with blank text, still blocks the save.
-                if (((MELVIMEX.UI.Win.Common.DataControls.XFComboBoxTree)ucBillDeptUserDate1.xfTxtBtnInCompanyID).Key == 0 || ucBillDeptUserDate1.xfTxtBtnInCompanyID.Text.Trim().Length == 0)
+                if (ucBillDeptUserDate1.xfTxtBtnInCompanyID.Key == 0 || ucBillDeptUserDate1.xfTxtBtnInCompanyID.Text.Trim().Length == 0)
                 {
 
                     MsgBox.ShowMsgOKInformation("【公司】不能为空！");

@@ -1948,7 +1948,7 @@ namespace MELVIMEX.XS.View.View
                 }
                 Base_ClientManager Base_ClientMag = new Base_ClientManager();
                 // A client without a credit rating (ID 0) skips the credit check entirely.
-                inCreditID = (int)QConvert.ToInt32(Base_ClientMag.GetObject("CreditRatings", this.xfTxtBtnInClientID.Key));
+                inCreditID = QConvert.ToInt32(Base_ClientMag.GetObject("CreditRatings", this.xfTxtBtnInClientID.Key));
                 if (inCreditID != 0)
                 {
                     Base_CreditabilityManager Base_CreditabilityMag = new Base_CreditabilityManager();
