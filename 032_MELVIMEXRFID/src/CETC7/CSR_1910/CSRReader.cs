@@ -25,7 +25,7 @@ namespace MELVIMEX.RFID.CETC7.CSR_1910
 
         private int iReturn = 0;
         private int iTagNum = 0;
-        private Thread t = null;
+        private Thread readThread = null;
         /// <summary>
         /// Created lazily by getsyn; never lock on this field directly, because it may still be
         /// null.
@@ -160,22 +160,22 @@ namespace MELVIMEX.RFID.CETC7.CSR_1910
         /// <summary>
         /// Reply buffer for RRead. Only the polling thread uses it.
         /// </summary>
-        private StringBuilder m = new StringBuilder(256);
+        private StringBuilder replyBuffer = new StringBuilder(256);
         /// <summary>
         /// Unmanaged buffer for RGetReaderTagData. Zero means not allocated. Start sets it and Stop
         /// frees it.
         /// </summary>
-        private IntPtr p = IntPtr.Zero;
+        private IntPtr tagDataBuffer = IntPtr.Zero;
         /// <summary>
-        /// Resets p to zero, so a second call returns false instead of freeing twice. Stop treats
-        /// false as a failure.
+        /// Resets tagDataBuffer to zero, so a second call returns false instead of freeing twice.
+        /// Stop treats false as a failure.
         /// </summary>
         public bool ReleaseMemory()
         {
-            if (p != IntPtr.Zero)
+            if (tagDataBuffer != IntPtr.Zero)
             {
-                Marshal.FreeHGlobal(p);
-                p = IntPtr.Zero;
+                Marshal.FreeHGlobal(tagDataBuffer);
+                tagDataBuffer = IntPtr.Zero;
                 return true;
             }
             else
@@ -194,8 +194,8 @@ namespace MELVIMEX.RFID.CETC7.CSR_1910
             TagData.AntStaticTagCount = new int[8];
             TagData.ActTagData = new TAG_DATA_TYPE[MAX_TAG_NUM];
             TagData.AntActTagCount = new int[8];
-            p = Marshal.AllocHGlobal(Marshal.SizeOf(TagData));
-            if(p != IntPtr.Zero)
+            tagDataBuffer = Marshal.AllocHGlobal(Marshal.SizeOf(TagData));
+            if(tagDataBuffer != IntPtr.Zero)
             {
                 return true;
             }
@@ -241,8 +241,8 @@ namespace MELVIMEX.RFID.CETC7.CSR_1910
                 SetAutoMode(false);
 
                 shouldStop = true;
-                t.Abort();
-                t.Join(5000);
+                readThread.Abort();
+                readThread.Join(5000);
 
                 if (!ReleaseMemory())
                 {
@@ -303,9 +303,9 @@ namespace MELVIMEX.RFID.CETC7.CSR_1910
                     }
 
                     shouldStop = false;
-                    t = new Thread(Read);
-                    t.IsBackground = true;
-                    t.Start();
+                    readThread = new Thread(Read);
+                    readThread.IsBackground = true;
+                    readThread.Start();
 
                     started = true;
                     return true;
@@ -467,11 +467,11 @@ namespace MELVIMEX.RFID.CETC7.CSR_1910
                         return;
                     }
                     // Until AllocMemory has run, the loop only sleeps.
-                    if (p != IntPtr.Zero)
+                    if (tagDataBuffer != IntPtr.Zero)
                     {
                         for (int i = 0; i < 10; ++i )
                         {
-                            iReturn = CSRReader.RRead(readerInfo.Name, "GetTagList", m);
+                            iReturn = CSRReader.RRead(readerInfo.Name, "GetTagList", replyBuffer);
                             if (iReturn == -13 || iReturn == -14 || iReturn == -21)
                             {
                                 this.connected = false;
@@ -492,20 +492,20 @@ namespace MELVIMEX.RFID.CETC7.CSR_1910
         }
 
         /// <summary>
-        /// Needs p from Start. Collects distinct, non-empty IDs from the static list only, in
-        /// first-seen order. Example: A, "", A, B gives [A, B]. The reader's table is then cleared,
-        /// so each call returns the tags seen since the last one. On failure taglist is left
-        /// unchanged.
+        /// Needs tagDataBuffer from Start. Collects distinct, non-empty IDs from the static list
+        /// only, in first-seen order. Example: A, "", A, B gives [A, B]. The reader's table is then
+        /// cleared, so each call returns the tags seen since the last one. On failure taglist is
+        /// left unchanged.
         /// </summary>
         public bool GetTagList(ref IList<string> taglist)
         {
             IList<string> TempTagList = new List<string>();
 
-            int ret = CSRReader.RGetReaderTagData(readerInfo.Name, p);
+            int ret = CSRReader.RGetReaderTagData(readerInfo.Name, tagDataBuffer);
 
             if (ret == 0)
             {
-                TagData = (CSRReader.READER_TAG_DATA_TYPE)Marshal.PtrToStructure(p, typeof(CSRReader.READER_TAG_DATA_TYPE));
+                TagData = (CSRReader.READER_TAG_DATA_TYPE)Marshal.PtrToStructure(tagDataBuffer, typeof(CSRReader.READER_TAG_DATA_TYPE));
 
                 iTagNum = TagData.StaticTagCount;
 
