@@ -48,14 +48,14 @@ namespace MELVIMEX.RFID.Quatanix
                 timer_scan.Interval = int.Parse(SysParameter.RFIDWriteReadTime.ToString());
                 // Only the exact, case-sensitive string "TCP" selects the network; any other
                 // setting opens the serial port.
-                int temp = SysParameter.RFIDCommunicationMode.Equals("TCP") ? 102 : 101;
+                int mode = SysParameter.RFIDCommunicationMode.Equals("TCP") ? 102 : 101;
                 int fRet = 0;
                 uart_open_t connUart;
                 device_t connSocket;
 
                 // 初始化收发通信接口
                 // 第1个参数为通信方式101:uart；102：tcp
-                switch (temp)
+                switch (mode)
                 {
                     #region //101是串口，102是tcp
                     case 101:
@@ -180,7 +180,7 @@ namespace MELVIMEX.RFID.Quatanix
         {
             for (int i = 0; i < tags.packet_num; i++)
             {
-                ScannedTag temp;
+                ScannedTag newTag;
                 string epc;
                 int epc_num;
 
@@ -198,16 +198,16 @@ namespace MELVIMEX.RFID.Quatanix
                 //循环列表，找到相同的epc
                 if (-1 == (epc_num = tags_list_traverse(epc)))
                 {
-                    temp = new ScannedTag();
-                    temp.count = 1;
-                    temp.ant_id = tags.tags_epc[i].ant_id;
-                    temp.pc = pc_calculate(tags.tags_epc[i].epc.pc_msb, tags.tags_epc[i].epc.pc_lsb);
-                    temp.rssi = rssi_calculate(tags.tags_epc[i].rssi_msb, tags.tags_epc[i].rssi_lsb);
-                    temp.epc = epc;
-                    temp.tid = tid_format(tags.tags_epc[i].tid, tags.tags_epc[i].tid_len);
-                    temp.latest_time = string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now);
+                    newTag = new ScannedTag();
+                    newTag.count = 1;
+                    newTag.ant_id = tags.tags_epc[i].ant_id;
+                    newTag.pc = pc_calculate(tags.tags_epc[i].epc.pc_msb, tags.tags_epc[i].epc.pc_lsb);
+                    newTag.rssi = rssi_calculate(tags.tags_epc[i].rssi_msb, tags.tags_epc[i].rssi_lsb);
+                    newTag.epc = epc;
+                    newTag.tid = tid_format(tags.tags_epc[i].tid, tags.tags_epc[i].tid_len);
+                    newTag.latest_time = string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now);
 
-                    tags_list_add(temp);
+                    tags_list_add(newTag);
                 }
                 else
                 {
