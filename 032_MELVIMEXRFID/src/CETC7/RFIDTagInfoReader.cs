@@ -95,19 +95,18 @@ namespace MELVIMEX.RFID.CETC7
         void tmGetTagList_Tick(object sender, EventArgs e)
         {
             IList<string> list = new List<string>();
-			string str,str1;
+			string code;
 			if(reader!=null)
 			{
 				if(reader.GetTagList(ref list))
 				{
 					foreach (string item in list)
 					{
-						str = item;
-                        str1 = HexToStr(str);
-						if(!dt.Rows.Contains(str1))
+                        code = HexToStr(item);
+						if(!dt.Rows.Contains(code))
 						{
                             DataRow dr = dt.NewRow();
-                            dr[0] = str1;
+                            dr[0] = code;
                             // Inserting at index 0 keeps the newest code at the top of the grid.
                             dt.Rows.InsertAt(dr, 0);
 						}
