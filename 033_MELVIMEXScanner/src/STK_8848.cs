@@ -1,8 +1,8 @@
 namespace MELVIMEX.Scanner
 {
     /// <summary>
-    /// STK_8848 数据采集器. Its vendor link library cannot be had here: the stand-in finds no
-    /// collector, so an upload reports false (nothing is sent).
+    /// STK_8848 数据采集器. No collector is reached, so an upload reports false (nothing is
+    /// sent).
     /// </summary>
     public static partial class STK_8848
     {
