@@ -115,8 +115,8 @@ namespace MELVIMEX.Scanner
 				 {
 						 //获取采集器上数据文件包装采集.txt 
 						 string fileRemotePath = "包装采集.txt";
-						 // GetFile returns "" on every failure after showing its own message, so a
-						 // null result here means the download did not finish. GetFile already
+						 // GetFile returns "" on every failure after showing its own message, so an
+						 // empty result here means the download did not finish. GetFile already
 						 // keeps one backup; the copy written below is a second one with the 包装采集_
 						 // prefix.
 						 string fileLocalPath = GetFile(fileRemotePath);
