@@ -342,17 +342,17 @@ namespace MELVIMEX.SystemSet.View.View
 
                                 }
                                 string itemP = DR["值"].ToString();
-                                string frialzs = DR["码段名称"].ToString();
+                                string itemName = DR["码段名称"].ToString();
                                 string ComCode = DR["长度"].ToString();
                                 string FrComCode = DR["格式"].ToString();
                                 // DBNull.Value.ToString() returns an empty string.
-                                if (frialzs.Equals("货品编号"))
+                                if (itemName.Equals("货品编号"))
                                 {
                                     ComCode = DBNull.Value.ToString();
                                 }
                                 // The serial-number segment stores an empty ItemPara instead of
                                 // the value from the file.
-                                if (frialzs.Equals("流水码"))
+                                if (itemName.Equals("流水码"))
                                 {
                                     itemP = DBNull.Value.ToString();
                                 }
@@ -384,32 +384,32 @@ namespace MELVIMEX.SystemSet.View.View
                         }
                     //根据产品代码查询是否已存在于系统
                     int ifBusGoodsID = QConvert.ToInt32(sa.GetColumnValueObject("GoodsID", dtProBarItem.Rows[0]["产品代码"].ToString(), "inGoodsID", "Base_Goods"));
-                    string pby = QConvert.ToString(dtProBarItem.Rows[0]["产品类别"]);
+                    string goodsTypeName = QConvert.ToString(dtProBarItem.Rows[0]["产品类别"]);
                     // A category is matched by name and created the same way as a unit when it is
                     // absent.
-                    int GType = QConvert.ToInt32(sa.GetColumnValueObject("GoodsTypeName", pby, "InGoodsTypeID", "Base_GoodsType"));
+                    int GType = QConvert.ToInt32(sa.GetColumnValueObject("GoodsTypeName", goodsTypeName, "InGoodsTypeID", "Base_GoodsType"));
                     if (GType == 0)//是否存在于商品类别
                     {//without category
                         System.Data.DataRow DGTpRow = dtBase_GoodsType.NewRow();
                         GType = MELVIMEX.SystemSet.Logic.Sys_BillInIDValueManager.GetBillInIDValue("Base_GoodsType");
                         DGTpRow["InGoodsTypeID"] = GType;
-                        DGTpRow["GoodsTypeID"] = pby;
-                        DGTpRow["GoodsTypeName"] = pby;
+                        DGTpRow["GoodsTypeID"] = goodsTypeName;
+                        DGTpRow["GoodsTypeName"] = goodsTypeName;
                         DGTpRow["DoBillUser"] = MELVIMEX.SolveZa.UserInfo.InUserID;
                         DGTpRow["DoBillDate"] = DateTime.Now.ToString(SysParameter.DateFormat);
                         dtBase_GoodsType.Rows.Add(DGTpRow);
                     }
-                    string aby = QConvert.ToString(dtProBarItem.Rows[0]["产品单位"]);
+                    string unitName = QConvert.ToString(dtProBarItem.Rows[0]["产品单位"]);
                     // A unit is matched by name. When none is found, a new one is created with the
                     // name used as both code and name.
-                    int auyt = QConvert.ToInt32(sa.GetColumnValueObject("unitName", aby, "inUnitID", "Base_Unit"));
-                    if (auyt == 0)
+                    int productUnitID = QConvert.ToInt32(sa.GetColumnValueObject("unitName", unitName, "inUnitID", "Base_Unit"));
+                    if (productUnitID == 0)
                     {//unit
                         System.Data.DataRow dUnit = dtBase_Unit.NewRow();
-                        auyt = MELVIMEX.SystemSet.Logic.Sys_BillInIDValueManager.GetBillInIDValue("Base_Unit");
-                        dUnit["InUnitID"] = auyt;
-                        dUnit["UnitID"] = aby;
-                        dUnit["UnitName"] = aby;
+                        productUnitID = MELVIMEX.SystemSet.Logic.Sys_BillInIDValueManager.GetBillInIDValue("Base_Unit");
+                        dUnit["InUnitID"] = productUnitID;
+                        dUnit["UnitID"] = unitName;
+                        dUnit["UnitName"] = unitName;
                         dUnit["DoBillUser"] = MELVIMEX.SolveZa.UserInfo.InUserID;
                         dUnit["DoBillDate"] = DateTime.Now.ToString(SysParameter.DateFormat);
                         dtBase_Unit.Rows.Add(dUnit);
@@ -423,7 +423,7 @@ namespace MELVIMEX.SystemSet.View.View
                         goods["InGoodsID"] = ifBusGoodsID;
                         goods["GoodsID"] = dtProBarItem.Rows[0]["产品代码"].ToString();
                         goods["GoodsName"] = dtProBarItem.Rows[0]["产品名称"].ToString();
-                        goods["InUnitID"] = auyt;
+                        goods["InUnitID"] = productUnitID;
                         goods["inGoodsTypeID"] = GType;
                         goods["InDefRuleID"] = ifRule;
                         goods["DoBillUser"] = MELVIMEX.SolveZa.UserInfo.InUserID;
@@ -464,7 +464,7 @@ namespace MELVIMEX.SystemSet.View.View
                     DApplyLRow["SysNo"] = MELVIMEX.SystemSet.Logic.Sys_BillInIDValueManager.GetBillInIDValue("Code_ApplyBarCodeLevel");
                     DApplyLRow["InApplyBarCodeID"] = InApplyBarCodeID;
                     DApplyLRow["InDefRuleID"] = ifRule;
-                    DApplyLRow["InUnitID"] = auyt;
+                    DApplyLRow["InUnitID"] = productUnitID;
                     DApplyLRow["Packlevel"] = 1;
                     DApplyLRow["Count"] = dtProBarItem.Rows[0]["申请数量"];
                     DApplyLRow["Rate"] = 1;
