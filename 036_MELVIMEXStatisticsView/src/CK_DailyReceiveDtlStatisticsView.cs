@@ -154,7 +154,7 @@ namespace MELVIMEX.Statistics.View
             string strWhere = "";
             if (xfComBoxBillTypeID.SelectedValue == null)
                 return strWhere;
-            int Hntype = QConvert.ToInt32(xfComBoxBillTypeID.SelectedValue);
+            int inBillTypeID = QConvert.ToInt32(xfComBoxBillTypeID.SelectedValue);
 
             if (string.IsNullOrEmpty(xfComboBoxStatisticsType.SelectedText))
             {
@@ -163,9 +163,9 @@ namespace MELVIMEX.Statistics.View
                 switch (xfComboBoxStatisticsType.Text)
                 {
                     case "按客户统计":
-                        if (Hntype != 0)
+                        if (inBillTypeID != 0)
                         {
-                            strWhere += "  and B.InBillTypeID=" + Hntype;
+                            strWhere += "  and B.InBillTypeID=" + inBillTypeID;
                         }
                         else
                             strWhere += "  and B.InBillTypeID in (46,47) ";
@@ -226,9 +226,9 @@ namespace MELVIMEX.Statistics.View
                         this.LoadData(eumStorageStatisticsAnalyseType.CK_DailyReceiveIn_Dtl_inClientID, strWhere);
                         break;
                     case "按部门统计":
-                        if (Hntype != 0)
+                        if (inBillTypeID != 0)
                         {
-                            strWhere += "  and B.InBillTypeID=" + Hntype;
+                            strWhere += "  and B.InBillTypeID=" + inBillTypeID;
                         }
                         else
                             strWhere += "  and B.InBillTypeID in (46,47) ";
@@ -289,9 +289,9 @@ namespace MELVIMEX.Statistics.View
                         this.LoadData(eumStorageStatisticsAnalyseType.CK_DailyReceiveIn_Dtl_InDeptID, strWhere);
                         break;
                     case "按货品统计":
-                        if (Hntype != 0)
+                        if (inBillTypeID != 0)
                         {
-                            strWhere += "  and B.InBillTypeID=" + Hntype;
+                            strWhere += "  and B.InBillTypeID=" + inBillTypeID;
                         }
                         else
                             strWhere += "  and B.InBillTypeID in (46,47) ";

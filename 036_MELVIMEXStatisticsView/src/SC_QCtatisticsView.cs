@@ -103,12 +103,12 @@ namespace MELVIMEX.Statistics.View
                         if (xfComBoxTreInGoodsTypeID.Key != 0)
                         {
                             StringBuilder strID = new StringBuilder();
-                            string xxx = _Base_GoodsTypeManager.GetAllInGoodsTypeID(strID, xfComBoxTreInGoodsTypeID.Key).ToString();
+                            string goodsTypeIDs = _Base_GoodsTypeManager.GetAllInGoodsTypeID(strID, xfComBoxTreInGoodsTypeID.Key).ToString();
                             // Drops the final character of the ID list built for the chosen
                             // category and its children, so the rest fits inside "in ( ... )". An
                             // empty list would make the index -1, and Remove would throw.
-                            xxx = xxx.Remove(xxx.Length - 1, 1);
-                            StrWhere += string.Format(" and C.InGoodsTypeID in ( {0})  ", xxx);                        
+                            goodsTypeIDs = goodsTypeIDs.Remove(goodsTypeIDs.Length - 1, 1);
+                            StrWhere += string.Format(" and C.InGoodsTypeID in ( {0})  ", goodsTypeIDs);                        
                         }
                         if (xfTxtBoxGoodsName.Text.Length != 0)                   
                         {

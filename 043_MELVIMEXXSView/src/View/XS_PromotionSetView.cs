@@ -166,15 +166,15 @@ namespace MELVIMEX.XS.View.View
                 if (bsXS_PromotionSetDtl != null) bsXS_PromotionSetDtl.EndEdit();
                 if (bsXS_PromotionSet != null) bsXS_PromotionSet.EndEdit();
 
-                int isTorIcount = xfdgXS_PromotionSetDtl.Rows.Count;
+                int rowCount = xfdgXS_PromotionSetDtl.Rows.Count;
                 // A single row counts as empty only when its InGoodsID formats to 0, which covers
                 // the grid's blank new row. With two or more rows this check is skipped entirely.
-                if (isTorIcount == 1)
+                if (rowCount == 1)
                 {
                     // Reading FormattedValue rather than Value lets QConvert handle a blank or
                     // DBNull cell, which is taken here as 0.
-                    int ipSHiBuftKe = QConvert.ToInt32(xfdgXS_PromotionSetDtl.Rows[0].Cells["InGoodsID"].FormattedValue);
-                    if (ipSHiBuftKe == 0)
+                    int inGoodsID = QConvert.ToInt32(xfdgXS_PromotionSetDtl.Rows[0].Cells["InGoodsID"].FormattedValue);
+                    if (inGoodsID == 0)
                     {
 
                         MsgBox.ShowMsgOKInformation("单据没有发生业务,不能保存。");
