@@ -227,8 +227,8 @@ namespace MELVIMEX.SystemSet.View.View
                 {
                     // Column 0 of the third table is used as the bill number, and each number is
                     // added only once.
-                    DataRow[] drrr=dtCQQRelBillID.Select(string.Format(" CQQBillID='{0}' ",dr[0].ToString()));
-                    if (drrr.Length > 0) continue;
+                    DataRow[] existingRows=dtCQQRelBillID.Select(string.Format(" CQQBillID='{0}' ",dr[0].ToString()));
+                    if (existingRows.Length > 0) continue;
                     DataRow r=dtCQQRelBillID.NewRow();
                     r["CQQBillID"] = dr["CQQBillID"];
                     dtCQQRelBillID.Rows.Add(r);
@@ -367,16 +367,16 @@ namespace MELVIMEX.SystemSet.View.View
                 DataTable allBarCodeValue = manager.GetAllBarCodeValue();
                 foreach (DataRow dr in rightRows)
                 {
-                    bool ishixang = false;
+                    bool existsInDatabase = false;
                     foreach (DataRow _allBarCodeValue in allBarCodeValue.Rows)
                     {
                         if (QConvert.ToString(_allBarCodeValue["BarCodeValue"]).Equals(QConvert.ToString(dr["BarCodeValue"])))
                         {
-                            ishixang = true;
+                            existsInDatabase = true;
                             break;
                         }
                     }
-                    if (ishixang)
+                    if (existsInDatabase)
                     {
                         // Yes skips only this code. No leaves the whole import, and nothing is
                         // written to the database.

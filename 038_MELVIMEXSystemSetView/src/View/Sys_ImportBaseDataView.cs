@@ -868,8 +868,8 @@ namespace MELVIMEX.SystemSet.View.View
                 return;
             }
 
-            DialogResult _sss = MsgBox.ShowMsgOKCancel(string.Format("确定要将文件【{0}】里的\r\n【{1}】表数据导入到【{2}】吗？", xfTxtBoxFilePath.Text, xfComBoxTableName.Text, xfComBoxFunction.Text));
-            if (_sss == DialogResult.Cancel)
+            DialogResult _answer = MsgBox.ShowMsgOKCancel(string.Format("确定要将文件【{0}】里的\r\n【{1}】表数据导入到【{2}】吗？", xfTxtBoxFilePath.Text, xfComBoxTableName.Text, xfComBoxFunction.Text));
+            if (_answer == DialogResult.Cancel)
                 return;
 
             string _tableName = xfComBoxFunction.SelectedValue.ToString();
@@ -945,9 +945,9 @@ namespace MELVIMEX.SystemSet.View.View
                 // Maps the target key column to its header text in the sheet. If the structure has
                 // no such column, the header text stays empty and the first data row fails the
                 // Contains check below.
-                DataRow[] _rowsss = _dtHeadTableStructure.Select(string.Format("目标列名='{0}'", _keyColumnID));
-                if (_rowsss != null && _rowsss.Length > 0)
-                    _keyDataSourceColumnID = _rowsss[0]["字段描述"].ToString();
+                DataRow[] _keyStructureRows = _dtHeadTableStructure.Select(string.Format("目标列名='{0}'", _keyColumnID));
+                if (_keyStructureRows != null && _keyStructureRows.Length > 0)
+                    _keyDataSourceColumnID = _keyStructureRows[0]["字段描述"].ToString();
                 #endregion
 
 

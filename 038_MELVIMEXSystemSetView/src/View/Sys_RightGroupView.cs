@@ -828,10 +828,10 @@ namespace MELVIMEX.SystemSet.View.View
                         filter += string.Format("'{0}',", parentrow["FunctionID"].ToString());
                     }
                     filter = QConvert.RemoveEndWithString(filter);
-                    DataRow[] sybrows = filter.Length == 0 ? new DataRow[0] : dtSys_RightGroupDtl.Select(string.Format("FunctionID in({0})",filter));
-                    foreach (DataRow sybrow in sybrows)
+                    DataRow[] siblingRows = filter.Length == 0 ? new DataRow[0] : dtSys_RightGroupDtl.Select(string.Format("FunctionID in({0})",filter));
+                    foreach (DataRow siblingRow in siblingRows)
                     {
-                        if (QConvert.ToBoolean(sybrow[e.ColumnIndex]))
+                        if (QConvert.ToBoolean(siblingRow[e.ColumnIndex]))
                             flag = false;
                     }
                 }
