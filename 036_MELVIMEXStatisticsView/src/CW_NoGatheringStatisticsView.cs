@@ -271,9 +271,9 @@ namespace MELVIMEX.Statistics.View {
 
                 // Limits the salesperson dialog to users in the chosen department and all
                 // departments below it.
-                Base_DeptManager deptDrag = new Base_DeptManager();
+                Base_DeptManager deptManager = new Base_DeptManager();
                 StringBuilder sqlDeptPath = new StringBuilder();
-                sqlDeptPath = deptDrag.GetAllInDeptID(sqlDeptPath, this.xfComBoxTreInDeptID.Key);
+                sqlDeptPath = deptManager.GetAllInDeptID(sqlDeptPath, this.xfComBoxTreInDeptID.Key);
                 // 去除最后一个“，”
                 sqlDeptPath.Remove(sqlDeptPath.Length - 1, 1);
                 form.Filter = string.Format("v_Base_Dept.InDeptID in ({0})", sqlDeptPath.ToString());

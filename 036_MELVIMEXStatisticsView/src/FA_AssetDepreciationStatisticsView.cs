@@ -85,7 +85,7 @@ namespace MELVIMEX.Statistics.View
             _dicStatisticsColumnSet.Add("期末原值", 0m);
             _dicStatisticsColumnSet.Add("期末折旧", 0m);
             _dicStatisticsColumnSet.Add("期末净值", 0m);
-            IDataAccess dataUpgradeRecord = DALFactory.GetDataAccess();
+            IDataAccess dataAccess = DALFactory.GetDataAccess();
             // The start is pulled back to day 1 of the picked month, so a picked date of the 17th
             // still counts the whole month.
             DateTime dtmStartTime = new DateTime(xfDatTimPicStartDate.Value.Year, xfDatTimPicStartDate.Value.Month, 1);
@@ -94,7 +94,7 @@ namespace MELVIMEX.Statistics.View
             // month, so the day it holds is ignored.
             DateTime dtmEndTime = new DateTime(xfDatTimPicEndTime.Value.Year, xfDatTimPicEndTime.Value.Month,
                 DateTime.DaysInMonth(xfDatTimPicEndTime.Value.Year, xfDatTimPicEndTime.Value.Month), 23, 59, 59);
-            dataUpgradeRecord.LoadDataTableByProc("usp_FA_AssetDepreciationStatistics", objDataSet, objDataSet.Tables[0].TableName,
+            dataAccess.LoadDataTableByProc("usp_FA_AssetDepreciationStatistics", objDataSet, objDataSet.Tables[0].TableName,
                 dtmStartTime, dtmEndTime, QConvert.ToInt32(xfCmbCompanyID.SelectedValue), this.xfComBoxTreInAssetTypeID.Key);
             base.ListDataSource = objDataSet.Tables[0];
             SetDataGridViewColumn.SetReadOnlyFormat(this.xfDataGridView);

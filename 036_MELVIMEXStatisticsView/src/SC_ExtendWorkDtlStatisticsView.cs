@@ -208,12 +208,12 @@ namespace MELVIMEX.Statistics.View
         private void xfTxtBtnInMPSID_ButtonClick(object sender, EventArgs e)
         {
 
-            MELVIMEX.UI.Win.Common.CopyMulitDataBase crmCompanyCopy = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_MPSCopyDialog");
+            MELVIMEX.UI.Win.Common.CopyMulitDataBase mpsCopyDialog = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.PMS.View", "MELVIMEX.PMS.View.CopyDialog.SC_MPSCopyDialog");
             // Only one plan can be picked, so the handler reads just the first row.
-            crmCompanyCopy.IsCanMultiSelect = false;
-            crmCompanyCopy.Init();
-            crmCompanyCopy.SelectedDataComplete += _SC_MPSCopyDialog_SelectedDataComplete;
-            crmCompanyCopy.ShowDialog();
+            mpsCopyDialog.IsCanMultiSelect = false;
+            mpsCopyDialog.Init();
+            mpsCopyDialog.SelectedDataComplete += _SC_MPSCopyDialog_SelectedDataComplete;
+            mpsCopyDialog.ShowDialog();
         }
         private void _SC_MPSCopyDialog_SelectedDataComplete(DataRow[] rowCopy)
         {

@@ -91,8 +91,8 @@ namespace MELVIMEX.Statistics.View
                 ls_Where += string.Format(" and dbo.FormatDate(SC_MPS.MPSDate) between dbo.FormatDate('{0}') and dbo.FormatDate('{1}') ", xfDatTimPicDoTime1.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), xfDatTimPicDoTime2.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             }
 
-            SC_MPSManager li_signin = new SC_MPSManager();
-            _dtNoSC_MPSTipView = li_signin.GetSC_MPSNoFinish(ls_Where);
+            SC_MPSManager mpsManager = new SC_MPSManager();
+            _dtNoSC_MPSTipView = mpsManager.GetSC_MPSNoFinish(ls_Where);
             xfdgvSC_MPS.DataSource = _dtNoSC_MPSTipView;
         }
 

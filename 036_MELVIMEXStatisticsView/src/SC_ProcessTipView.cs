@@ -117,18 +117,18 @@ namespace MELVIMEX.Statistics.View
                 this.Cursor = Cursors.WaitCursor;
                 // The hidden internal-number column identifies the order to open. Init hides it,
                 // so it must stay in the query result even though it is not shown.
-                int selectInDepotID = QConvert.ToInt32(xfdgvSC_Processing.Rows[e.RowIndex].Cells["生产加工单内部号"].Value);
+                int inProcessingID = QConvert.ToInt32(xfdgvSC_Processing.Rows[e.RowIndex].Cells["生产加工单内部号"].Value);
 
 
                 // A missing or non-positive internal number opens nothing.
-                if (selectInDepotID > 0)
+                if (inProcessingID > 0)
                 {
-                    MELVIMEX.UI.Win.Common.BaseForm form = MELVIMEX.UI.Win.Common.Function.GetInstance.OpenFunctionEditBase("SC_ProcessingView", selectInDepotID);
+                    MELVIMEX.UI.Win.Common.BaseForm form = MELVIMEX.UI.Win.Common.Function.GetInstance.OpenFunctionEditBase("SC_ProcessingView", inProcessingID);
                     MELVIMEX.UI.Win.Common.EditBaseForm editBase = form as MELVIMEX.UI.Win.Common.EditBaseForm;
                     //设置功能的操作类型
                     editBase.OperationType = "OPEN";
                     //打开单据
-                    editBase.OpenCurrentBill(selectInDepotID);
+                    editBase.OpenCurrentBill(inProcessingID);
 
                     // The order opens docked when this form belongs to a dock panel, and as a
                     // standalone window otherwise.
