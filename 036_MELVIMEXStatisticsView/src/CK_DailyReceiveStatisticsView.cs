@@ -26,9 +26,9 @@ namespace MELVIMEX.Statistics.View
             base.Init();
 
 
-            Base_BillTypeManager purMana = new Base_BillTypeManager();
+            Base_BillTypeManager billTypeManager = new Base_BillTypeManager();
             string where = " and  inBillTypeID in(46,47) ";// 日常领用退库(单据类型) 
-            DataTable dtBillType = purMana.GetBase_BillType("CK_DailyReceiveView", where );
+            DataTable dtBillType = billTypeManager.GetBase_BillType("CK_DailyReceiveView", where );
             DataRow i = dtBillType.NewRow();
             i[0] = 0;
             i[2] = "--全部--";

@@ -446,9 +446,9 @@ namespace MELVIMEX.Statistics.View
 
             #region -- 单据类型 --
 
-            Base_BillTypeManager newBagManager = new Base_BillTypeManager();
+            Base_BillTypeManager billTypeManager = new Base_BillTypeManager();
             string strWhere = " and  inBillTypeID in(14,32,34,49,56,58,52,68)  OR (FunctionID='CK_StorageOutBillView' and IsSysBill =0)  ";
-            System.Data.DataTable dt = newBagManager.GetBase_BillType("CK_StorageOutBillView", strWhere);
+            System.Data.DataTable dt = billTypeManager.GetBase_BillType("CK_StorageOutBillView", strWhere);
             System.Data.DataRow dr = dt.NewRow();
             dr[0] = 0;
             dr[2] = "--全部--";

@@ -348,20 +348,20 @@ namespace MELVIMEX.SystemSet.View.View
                 // only in the 默认值 column and never on the header row.
                 if (e.ColumnIndex.Equals(this.xfdgImportData.Columns["默认值"].Index) & e.RowIndex >= 0)
                 {
-                    Button foo = new Button();
-                    foo.Visible = true;
+                    Button lookupButton = new Button();
+                    lookupButton.Visible = true;
                     // The width is taken from the cell height, which makes the button square.
-                    foo.Width = this.xfdgImportData.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true).Height;//这一行的具体作用就是为了方便布局
-                    foo.Height = this.xfdgImportData.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true).Height; ;
-                    foo.Click += new EventHandler(btn_Click);
+                    lookupButton.Width = this.xfdgImportData.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true).Height;//这一行的具体作用就是为了方便布局
+                    lookupButton.Height = this.xfdgImportData.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true).Height; ;
+                    lookupButton.Click += new EventHandler(btn_Click);
 
-                    this.xfdgImportData.Controls.Add(foo);
+                    this.xfdgImportData.Controls.Add(lookupButton);
                     // The button is anchored to the right edge of the cell, leaving the rest of
                     // the cell's text visible.
-                    foo.Location = new System.Drawing.Point(
-                        this.xfdgImportData.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true).Right - foo.Width, this.xfdgImportData.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true).Y);
+                    lookupButton.Location = new System.Drawing.Point(
+                        this.xfdgImportData.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true).Right - lookupButton.Width, this.xfdgImportData.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true).Y);
                     // read through the managed file API, which maps the path's '\' under Mono (MONO_IOMAP); Image.FromFile hands it to GDI+ as it is
-                    foo.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(SysParameter.ApplicationPath + "\\Pic\\Select.ICO")));
+                    lookupButton.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(SysParameter.ApplicationPath + "\\Pic\\Select.ICO")));
                 }
             }
         }

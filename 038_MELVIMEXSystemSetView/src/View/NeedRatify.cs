@@ -174,11 +174,11 @@ namespace MELVIMEX.SystemSet.View.View
             // becomes "XxxView", so the edit form is opened instead of the list.
             if (modelName.EndsWith("List")) modelName = modelName.Substring(0, modelName.Length - 4) + "View";
             this.Cursor = Cursors.WaitCursor;
-            BaseForm aa = Function.GetInstance.OpenFunctionEditBase(modelName, intKeyFieldValue);
+            BaseForm form = Function.GetInstance.OpenFunctionEditBase(modelName, intKeyFieldValue);
             // OpenFunctionEditBase has already opened the bill on an edit form; a form of another
             // type than EditStardardForm is only shown.
-            EditStardardForm frm = aa as EditStardardForm;
-            if (frm == null) { aa.Show(); this.Cursor = Cursors.Default; return; }
+            EditStardardForm frm = form as EditStardardForm;
+            if (frm == null) { form.Show(); this.Cursor = Cursors.Default; return; }
             frm.OperationType = "OPEN";
             frm.OpenCurrentBill(intKeyFieldValue);
             frm.Show();
