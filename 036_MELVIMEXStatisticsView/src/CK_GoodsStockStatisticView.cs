@@ -45,8 +45,8 @@ namespace MELVIMEX.Statistics.View
             base.Init();
 
             #region 绑定公司
-            Base_CompanyManager bago = new Base_CompanyManager();
-            this.xfCmbCompanyID.DataSource = bago.dtAllCompany();
+            Base_CompanyManager companyManager = new Base_CompanyManager();
+            this.xfCmbCompanyID.DataSource = companyManager.dtAllCompany();
             this.xfCmbCompanyID.DisplayMember = "CompanyName";
             this.xfCmbCompanyID.ValueMember = "InCompanyID";
             xfCmbCompanyID.SelectedValue = UserInfo.InCompanyID;

@@ -39,8 +39,8 @@ namespace MELVIMEX.Statistics.View
             xfDataGridView.SetDGColumnsStyle();
 
             //判断是否是管理员
-            Base_UserManager hdm = new Base_UserManager();
-            isAdmin = hdm.isAdmin(UserInfo.InUserID);
+            Base_UserManager userManager = new Base_UserManager();
+            isAdmin = userManager.isAdmin(UserInfo.InUserID);
 
             xfDataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             xfDataGridView.AllowUserToResizeColumns = true;

@@ -138,10 +138,10 @@ namespace MELVIMEX.SystemSet.View.View
         {
             base.Init();
             tsBtnDelete.Visible = true;
-            Sys_RatifyManager lg = new Sys_RatifyManager();
+            Sys_RatifyManager ratifyManager = new Sys_RatifyManager();
             // Reloading replaces the table with a fresh query for the current user rather than
             // refreshing the rows in place.
-            dtNeedRatify = lg.GetNeedRatify(UserInfo.InUserID);
+            dtNeedRatify = ratifyManager.GetNeedRatify(UserInfo.InUserID);
             xfdgNeedRatify.DataSource = dtNeedRatify;
             xfdgNeedRatify.ContextMenuStrip = null;
             SetDataGridColumn();
