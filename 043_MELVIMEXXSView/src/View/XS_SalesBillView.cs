@@ -1573,9 +1573,8 @@ namespace MELVIMEX.XS.View.View
             if (QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text) > 0 && QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text) != 10)
             {
                 discountRate = QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text);
-                foreach (int item in list)
+                foreach (int sysno in list)
                 {
-                    int sysno = item;
                     // The list holds the SysNo values of the lines just added through the grid's
                     // selector. Values with no matching row are skipped.
                     DataRow[] dr = this.dtXS_SalesBillDtl.Select(string.Format("SysNo={0}", sysno));
@@ -1596,9 +1595,8 @@ namespace MELVIMEX.XS.View.View
             }
             else
             {
-                foreach (int item in list)
+                foreach (int sysno in list)
                 {
-                    int sysno = item;
                     DataRow[] dr = this.dtXS_SalesBillDtl.Select(string.Format("SysNo={0}", sysno));
                     if (dr == null || dr.Length <= 0)
                     {

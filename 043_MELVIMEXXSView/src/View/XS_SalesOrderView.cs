@@ -2672,11 +2672,10 @@ namespace MELVIMEX.XS.View.View
             if (QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text) > 0 && QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text) != 10m)
             {
                 discountRate = QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text);
-                foreach (int index in list)
+                foreach (int sysNo in list)
                 {
-                    int i = index;
                     // The list holds SysNo values of the newly added lines, not grid row indexes.
-                    DataRow[] drs = dtXS_SalesOrderDtl.Select(string.Format("SysNo={0}", i));
+                    DataRow[] drs = dtXS_SalesOrderDtl.Select(string.Format("SysNo={0}", sysNo));
                     if (drs == null || drs.Length <= 0) continue;
                     drs[0]["Discount"] = discountRate;
                     drs[0]["DiscountPrice"] = (10m - discountRate) / 10m * QConvert.ToDecimal(drs[0]["Quantity"]) * QConvert.ToDecimal(drs[0]["Price"]);
@@ -2688,10 +2687,9 @@ namespace MELVIMEX.XS.View.View
             }
             else
             {
-                foreach (int index in list)
+                foreach (int sysNo in list)
                 {
-                    int i = index;
-                    DataRow[] drs = dtXS_SalesOrderDtl.Select(string.Format("SysNo={0}", i));
+                    DataRow[] drs = dtXS_SalesOrderDtl.Select(string.Format("SysNo={0}", sysNo));
                     if (drs == null || drs.Length <= 0) continue;
                     decimal price = 0;
                     // The value returned for the goods and client becomes Price; the out parameter
