@@ -128,9 +128,7 @@ namespace MELVIMEX.SystemSet.Logic
         public override void LoadDataByInObjectIDSql(int inObjectIDValue, DataSet dsSource)
         {
             // Only the header table is loaded, because this record has no detail table.
-            string sql = SELECT_BY_INBillID;
-
-            LoadDataByInObjectIDSql(sql, inObjectIDValue, new string[] { TABLENAME }, dsSource);
+            LoadDataByInObjectIDSql(SELECT_BY_INBillID, inObjectIDValue, new string[] { TABLENAME }, dsSource);
 
             Record = dsSource.Tables[TABLENAME];
 

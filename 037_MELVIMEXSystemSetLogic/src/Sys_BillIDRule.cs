@@ -66,11 +66,9 @@ namespace MELVIMEX.SystemSet.Logic
             if (dsSource == null)
                 return;
 
-            string sql = SELECT_BY_INBillID;
-
             // The int value is bound to @FunctionID, so only numeric function IDs can be loaded
             // this way.
-            LoadDataByInObjectIDSql(sql, inObjectIDValue, new string[] { TABLENAME }, dsSource);
+            LoadDataByInObjectIDSql(SELECT_BY_INBillID, inObjectIDValue, new string[] { TABLENAME }, dsSource);
 
             Record = dsSource.Tables[TABLENAME];
 

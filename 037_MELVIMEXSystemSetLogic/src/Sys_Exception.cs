@@ -34,8 +34,7 @@ namespace MELVIMEX.SystemSet.Logic
         {
             if (dsSource == null)
                 return;
-            string comSql = SELECT_BY_INBillID;
-            base.LoadDataByInObjectIDSql(comSql,inObjectIDValue, new string[] { TABLENAME}, dsSource);
+            base.LoadDataByInObjectIDSql(SELECT_BY_INBillID,inObjectIDValue, new string[] { TABLENAME}, dsSource);
             Record = dsSource.Tables[TABLENAME]; 
             dsSource.AcceptChanges();
             
