@@ -320,7 +320,7 @@ namespace MELVIMEX.XS.View.View
             if (rowView == null) { return false; }
             // All checks run only for SAVE on a bill whose RatifyState is not 3. Any other
             // command, or a bill in state 3, passes with true.
-            if (commandName.Equals("SAVE") && MELVIMEX.SolveZa.QConvert.ToInt32(rowView["RatifyState"]) != 3)
+            if (commandName.Equals("SAVE") && MELVIMEX.SolveZa.QConvert.ToInt32(rowView["RatifyState"]) != RatifyedState)
             {
                 if (xfTxtBoxSalesBillID.Text.Trim().Length == 0)
                 {
@@ -617,7 +617,7 @@ namespace MELVIMEX.XS.View.View
                 // For a bill in RatifyState 3 opened to view, follow-on menu items are enabled by
                 // source bill type. Tag 9 (import order) and 12 (import notice) are always off,
                 // and SHAREBILL is always on.
-                if (BillRatifyState == 3)
+                if (BillRatifyState == RatifyedState)
                 {
                     foreach (ToolStripItem tsmi in this.tsBtn_Execute.DropDownItems)
                     {
@@ -1620,7 +1620,7 @@ namespace MELVIMEX.XS.View.View
         private void xfTxtBoxTotalDiscount_TextChanged(object sender, EventArgs e)
         {
             // A bill in RatifyState 3 is never repriced by a discount edit.
-            if (BillRatifyState == 3) return;
+            if (BillRatifyState == RatifyedState) return;
             discountRate = QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text);
             // An empty box or 0 means no discount, the same as 10 (full price).
             if (discountRate == 0) discountRate = 10;

@@ -1734,7 +1734,7 @@ namespace MELVIMEX.XS.View.View
             this.xfChBoxIsMStop.Enabled = false;
             // Only a bill in ratify state 3 may be stopped or resumed, whether for the whole order
             // (header box) or for one line (menu item).
-            if (BillRatifyState == 3)
+            if (BillRatifyState == RatifyedState)
             {
                 tsi_Stop.Enabled = true;
                 this.xfChBoxIsMStop.Enabled = true;
@@ -1832,7 +1832,7 @@ namespace MELVIMEX.XS.View.View
             if (cur == null) return false;
             // The save checks run only for bills not yet in ratify state 3; saving a bill already
             // in that state skips every check below.
-            if (commandName.Equals("SAVE") && QConvert.ToInt32(cur["RatifyState"]) != 3)
+            if (commandName.Equals("SAVE") && QConvert.ToInt32(cur["RatifyState"]) != RatifyedState)
             {
                 //判断单据是否为空
                 if (xfTxtBoxSalesOrderID.Text.Trim().Length == 0)
@@ -2074,7 +2074,7 @@ namespace MELVIMEX.XS.View.View
             MELVIMEX.UI.Win.Common.SetDataGridViewColumn.SetDgvAllowUserToDeleteRows(xfdgXS_SalesOrderDtl, this.OperationType);
             // In ratify state 3, or when merely opened, the goods-select button is hidden so lines
             // cannot be added.
-            if (this.BillRatifyState == 3 || OperationType == "OPEN")
+            if (this.BillRatifyState == RatifyedState || OperationType == "OPEN")
             {
                 xfdgXS_SalesOrderDtl.IsShowSelectBtn = false;
             }
@@ -2089,7 +2089,7 @@ namespace MELVIMEX.XS.View.View
                 // A bill in ratify state 3 disables only "reference plan" (tag 10) and enables the
                 // follow-up actions; every other state does the reverse through
                 // ToolStripItemEnabled.
-                if (BillRatifyState == 3) //通过状态，运行执行报表，关闭等操作
+                if (BillRatifyState == RatifyedState) //通过状态，运行执行报表，关闭等操作
                 {
                     foreach (ToolStripItem ts in tsBtn_Execute.DropDownItems)
                     {
@@ -2705,7 +2705,7 @@ namespace MELVIMEX.XS.View.View
         private void xfTxtBoxTotalDiscount_TextChanged(object sender, EventArgs e)
         {
             // Once a bill reaches ratify state 3, discount changes no longer touch its lines.
-            if(BillRatifyState==3) return;//已通过的单据不受影响
+            if(BillRatifyState==RatifyedState) return;//已通过的单据不受影响
             discountRate = QConvert.ToDecimal(xfTxtBoxTotalDiscount.Text);
             // An empty box or 0 means no discount, the same as 10 (full price).
             if (discountRate == 0) discountRate = 10;

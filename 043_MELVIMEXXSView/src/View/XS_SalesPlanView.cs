@@ -192,7 +192,7 @@ namespace MELVIMEX.XS.View.View
         {
             tsi_Stop.Enabled = false;
             this.xfChBoxIsMStop.Enabled = false;
-            if (BillRatifyState == 3)//已审状态
+            if (BillRatifyState == RatifyedState)//已审状态
             {
                 tsi_Stop.Enabled = true;
                 this.xfChBoxIsMStop.Enabled = true;
@@ -387,7 +387,7 @@ namespace MELVIMEX.XS.View.View
             base.ToolStripControlsEnabledVisible();
             // The goods select button is hidden once the plan is ratified or opened for viewing.
             // That way lines cannot be picked into a plan that is not being edited.
-            bool BoolDoOthers = BillRatifyState == 3 || OperationType == "OPEN";
+            bool BoolDoOthers = BillRatifyState == RatifyedState || OperationType == "OPEN";
             //设置datagridview的添加行权限
             SetDataGridViewColumn.SetDgvAllowUserToDeleteRows(xfdgXS_SalesPlanDtl, OperationType);
             if (BoolDoOthers)
