@@ -76,7 +76,7 @@ namespace MELVIMEX.Statistics.View
             this.xfDataGridView.CellPainting += new DataGridViewCellPaintingEventHandler(xfDataGridView_CellPainting);
             // These counts fix the export's merged-header widths. They are taken after each
             // load.
-            this.willIInCount = dtIn.Rows.Count;
+            this.willInCount = dtIn.Rows.Count;
             this.willOutCount = dtOut.Rows.Count;
         }
 
@@ -192,7 +192,7 @@ namespace MELVIMEX.Statistics.View
         private void xfBtnSelect_Click(object sender, EventArgs e)
         {
             LoadData();
-            this.willIInCount = dtIn.Rows.Count;
+            this.willInCount = dtIn.Rows.Count;
             this.willOutCount = dtOut.Rows.Count;
         }
 
@@ -255,19 +255,19 @@ namespace MELVIMEX.Statistics.View
 
             // Export layout: rows 2 and 3 form the header. Eight fixed columns span both rows,
             // then the inbound columns, then the outbound columns under one-row merged captions,
-            // then the two total columns. For example, with willIInCount=3 and willOutCount=2,
+            // then the two total columns. For example, with willInCount=3 and willOutCount=2,
             // inbound is 9..11, outbound is 12..13, 库存总数量 is 14 and 可用量总数 is 15.
-            MergeExcelCell mec9 = new MergeExcelCell(2, 9, 2, 9 + willIInCount - 1, "将入库数量");
-            MergeExcelCell mec10 = new MergeExcelCell(2, 9 + willIInCount, 2, 9 + willIInCount + willOutCount - 1, "将出库数量");
+            MergeExcelCell mec9 = new MergeExcelCell(2, 9, 2, 9 + willInCount - 1, "将入库数量");
+            MergeExcelCell mec10 = new MergeExcelCell(2, 9 + willInCount, 2, 9 + willInCount + willOutCount - 1, "将出库数量");
 
             // The offsets assume the grid order is fixed columns, then inbound, then outbound,
             // then these two totals.
-            MergeExcelCell mec11 = new MergeExcelCell(2, 8 + willIInCount + willOutCount + 1, 3, 8 + willIInCount + willOutCount + 1, "库存总数量");
-            MergeExcelCell mec12 = new MergeExcelCell(2, 8 + willIInCount + willOutCount + 2, 3, 8 + willIInCount + willOutCount + 2, "可用量总数");
+            MergeExcelCell mec11 = new MergeExcelCell(2, 8 + willInCount + willOutCount + 1, 3, 8 + willInCount + willOutCount + 1, "库存总数量");
+            MergeExcelCell mec12 = new MergeExcelCell(2, 8 + willInCount + willOutCount + 2, 3, 8 + willInCount + willOutCount + 2, "可用量总数");
 
             ExportToExcel.DataGridViewExportToExcel(this.xfDataGridView, this.Text, mec1, mec2, mec3, mec4, mec5, mec6, mec7, mec8, mec9, mec10, mec11,mec12 );
         }
-        int willIInCount = 0;
+        int willInCount = 0;
         int willOutCount = 0;
 
         private void xfBtnClear_Click(object sender, EventArgs e)
