@@ -471,8 +471,7 @@ namespace MELVIMEX.SystemSet.View.View
             //只能提交单据包含的类型
             MELVIMEX.BaseInfo.Logic.Base_RelTypeManager _Base_RelTypeManager = new MELVIMEX.BaseInfo.Logic.Base_RelTypeManager();
             // Only bill types flagged as product bills are offered as code apply types.
-            DataTable dt18 = _Base_RelTypeManager.GetBase_RelType(EnumBase_RelType.IsProductBillType);
-            this.xfCmbCodeApplyType.DataSource = dt18;
+            this.xfCmbCodeApplyType.DataSource = _Base_RelTypeManager.GetBase_RelType(EnumBase_RelType.IsProductBillType);
             this.xfCmbCodeApplyType.DisplayMember = "RelTypeName";
             this.xfCmbCodeApplyType.ValueMember = "RelTypeID";
             // Unlike the asset rule list, this selection has no row-count guard, so an empty
