@@ -379,7 +379,7 @@ namespace MELVIMEX.RFID.Quatanix
                 if ((shex[k] >= '0') && (shex[k] <= '9')) r = shex[k] - '0';
                 if ((shex[k] >= 'a') && (shex[k] <= 'f')) r = shex[k] - 'a' + 10;
                 if ((shex[k] >= 'A') && (shex[k] <= 'F')) r = shex[k] - 'A' + 10;
-                r <<= (int)((i - k - 1) << 2);
+                r <<= (i - k - 1) << 2;
                 idec |= (uint)r;
                 k++;
             }
