@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts the PDA client (006, bin/PDA.exe) on Mono, in Xvfb when no display is set. It talks to the
-# PDA web service (start it first: bash stubs/sqlserver/start.sh && bash 007_PdaWebService/start.sh)
+# PDA web service (start it first: bash stubs/sqlserver/start.sh && bash PdaWebService/start.sh)
 # at the address in bin/SystemSet.xml (WebService, http://127.0.0.1:8091/Service.asmx).
 # Builds PDA.exe when missing, and brings its local database bin/DB.sdf (SQL Server Compact on the
 # device; an SQLite file under stubs/SqlServerCe) up to DB.sql: a missing file is created, missing

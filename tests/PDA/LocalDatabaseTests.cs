@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests.PDA
 {
     /// <summary>
-    /// A fresh local database DB.sdf in a scratch application folder, its tables made from 006_PDA/DB.sql
+    /// A fresh local database DB.sdf in a scratch application folder, its tables made from PDA/DB.sql
     /// through DB itself.
     /// </summary>
     public class LocalDatabase
@@ -18,7 +18,7 @@ namespace Tests.PDA
             Directory.CreateDirectory(folder);
             File.WriteAllBytes(Path.Combine(folder, "DB.sdf"), new byte[0]);
             SysParameter.AppPath = folder;
-            string[] lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "006_PDA", "DB.sql"));
+            string[] lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "PDA", "DB.sql"));
             string script = string.Join("\n", Array.FindAll(lines, l => !l.TrimStart().StartsWith("--")));
             DB db = new DB();
             foreach (string statement in script.Split(';'))

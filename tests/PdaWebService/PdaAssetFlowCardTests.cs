@@ -51,7 +51,7 @@ namespace Tests.PdaWebService
 
         void Script(string name)
         {
-            var psi = new ProcessStartInfo("bash", Path.Combine(_root, "007_PdaWebService", name)) { UseShellExecute = false };
+            var psi = new ProcessStartInfo("bash", Path.Combine(_root, "PdaWebService", name)) { UseShellExecute = false };
             psi.EnvironmentVariables["PDAWS_PORT"] = "18093";
             psi.EnvironmentVariables["PDAWS_SITE"] = _site;
             psi.EnvironmentVariables["PDAWS_DATABASE"] = Database;

@@ -87,7 +87,7 @@ namespace Tests.PdaWebService
 
         void Script(string name)
         {
-            var psi = new ProcessStartInfo("bash", Path.Combine(root, "007_PdaWebService", name)) { UseShellExecute = false };
+            var psi = new ProcessStartInfo("bash", Path.Combine(root, "PdaWebService", name)) { UseShellExecute = false };
             psi.EnvironmentVariables["PDAWS_PORT"] = Port;
             psi.EnvironmentVariables["PDAWS_SITE"] = site;
             psi.EnvironmentVariables["PDAWS_DATABASE"] = Database;

@@ -13,7 +13,7 @@ namespace Tests.PdaWebService
     /// <summary>
     /// The PDA web service (007, start.sh on port 18099) over a fresh account database from the account template
     /// (bin/XBDB3000Z.mdf) holding a goods, a warehouse, two product codes and a box code, none in stock; the handheld (006)
-    /// wireless, its local database made from 006_PDA/DB.sql in a folder of its own. All dropped afterwards.
+    /// wireless, its local database made from PDA/DB.sql in a folder of its own. All dropped afterwards.
     /// </summary>
     public class PdaPackedCodesSite : IDisposable
     {
@@ -47,7 +47,7 @@ namespace Tests.PdaWebService
             using (var c = new SqlCeConnection("data source=" + Path.Combine(_local, "DB.sdf")))
             {
                 c.Open();
-                new SqlCeCommand(File.ReadAllText(Path.Combine(_root, "006_PDA", "DB.sql")), c).ExecuteNonQuery();
+                new SqlCeCommand(File.ReadAllText(Path.Combine(_root, "PDA", "DB.sql")), c).ExecuteNonQuery();
                 new SqlCeCommand("insert into Base_WareHouse (InWareHouseID, WareHouseID, WareHouseName) values (" + WareHouse + ", 'W27E', '成品仓')", c).ExecuteNonQuery();
             }
             // the handheld's DB reads AppPath when used: setting it is enough
@@ -74,7 +74,7 @@ namespace Tests.PdaWebService
 
         void Script(string name)
         {
-            var psi = new ProcessStartInfo("bash", Path.Combine(_root, "007_PdaWebService", name)) { UseShellExecute = false };
+            var psi = new ProcessStartInfo("bash", Path.Combine(_root, "PdaWebService", name)) { UseShellExecute = false };
             psi.EnvironmentVariables["PDAWS_PORT"] = "18099";
             psi.EnvironmentVariables["PDAWS_SITE"] = _site;
             psi.EnvironmentVariables["PDAWS_DATABASE"] = Database;

@@ -59,7 +59,7 @@ namespace Tests.PdaWebService
             File.WriteAllBytes(Path.Combine(local, "DB.sdf"), new byte[0]);
             SysParameter.AppPath = local;
             DB db = new DB();
-            string[] lines = File.ReadAllLines(Path.Combine(root, "006_PDA", "DB.sql"));
+            string[] lines = File.ReadAllLines(Path.Combine(root, "PDA", "DB.sql"));
             foreach (string statement in string.Join("\n", Array.FindAll(lines, l => !l.TrimStart().StartsWith("--"))).Split(';'))
             {
                 if (statement.Trim().Length > 0) db.ExecuteNonQuery(statement);
@@ -88,7 +88,7 @@ namespace Tests.PdaWebService
 
         void Script(string name)
         {
-            var psi = new ProcessStartInfo("bash", Path.Combine(root, "007_PdaWebService", name)) { UseShellExecute = false };
+            var psi = new ProcessStartInfo("bash", Path.Combine(root, "PdaWebService", name)) { UseShellExecute = false };
             psi.EnvironmentVariables["PDAWS_PORT"] = Port;
             psi.EnvironmentVariables["PDAWS_SITE"] = site;
             psi.EnvironmentVariables["PDAWS_DATABASE"] = Database;

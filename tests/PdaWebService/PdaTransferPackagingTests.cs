@@ -14,7 +14,7 @@ namespace Tests.PdaWebService
     /// <summary>
     /// The PDA web service (007, its start.sh on port 18096) over a fresh account database made from the account template
     /// (bin/XBDB3000Z.mdf), holding a goods, two warehouses, a code in stock in the first, two product codes and a box
-    /// code; the handheld (006) wireless, its local database a fresh one made from 006_PDA/DB.sql in a folder of its own.
+    /// code; the handheld (006) wireless, its local database a fresh one made from PDA/DB.sql in a folder of its own.
     /// Stopped with stop.sh, the database and the folder dropped afterwards.
     /// </summary>
     public class PdaTransferPackagingSite : IDisposable
@@ -53,7 +53,7 @@ namespace Tests.PdaWebService
             using (var c = new SqlCeConnection("data source=" + Path.Combine(_local, "DB.sdf")))
             {
                 c.Open();
-                new SqlCeCommand(File.ReadAllText(Path.Combine(_root, "006_PDA", "DB.sql")), c).ExecuteNonQuery();
+                new SqlCeCommand(File.ReadAllText(Path.Combine(_root, "PDA", "DB.sql")), c).ExecuteNonQuery();
                 new SqlCeCommand("insert into Base_WareHouse (InWareHouseID, WareHouseID, WareHouseName) values (" + WareHouse1 + ", 'W27B1', '成品仓')", c).ExecuteNonQuery();
                 new SqlCeCommand("insert into Base_WareHouse (InWareHouseID, WareHouseID, WareHouseName) values (" + WareHouse2 + ", 'W27B2', '门店仓')", c).ExecuteNonQuery();
             }
@@ -85,7 +85,7 @@ namespace Tests.PdaWebService
 
         void Script(string name)
         {
-            var psi = new ProcessStartInfo("bash", Path.Combine(_root, "007_PdaWebService", name)) { UseShellExecute = false };
+            var psi = new ProcessStartInfo("bash", Path.Combine(_root, "PdaWebService", name)) { UseShellExecute = false };
             psi.EnvironmentVariables["PDAWS_PORT"] = "18096";
             psi.EnvironmentVariables["PDAWS_SITE"] = _site;
             psi.EnvironmentVariables["PDAWS_DATABASE"] = Database;
