@@ -314,7 +314,7 @@ namespace MELVIMEX.PMS.View.View
                     {
                         itemTag = subitem.Tag.ToString();
 
-                        if (itemTag.Equals(((int)InBillTypeEnum.SC_TakeMaterials).ToString()))
+                        if (itemTag.Equals("21"))
                             subitem.Enabled = false;
                         else if (itemTag.Equals("SHAREBILL"))
                             subitem.Enabled = true;
@@ -361,7 +361,7 @@ namespace MELVIMEX.PMS.View.View
                         {
                             // This compares the Tag object itself to "21". It matches because
                             // SetBillMeun stores the tag as a string.
-                            if (item.Tag.Equals(((int)InBillTypeEnum.SC_TakeMaterials).ToString()))
+                            if (item.Tag.Equals("21"))
                                 item.Enabled = true;
                             else
                                 item.Enabled = false;
