@@ -317,6 +317,8 @@ update Base_Goods  set Dr=1,UploadStatus='删除后同步',OldID='' where InGood
             int ret = 0;
             if (Record == null) return 0;
             if (Record.Rows == null) return 0;
+            // Snapshot of the user's edits, with row states, taken before anything is written.
+            DataSet dsSnapshot = Record.DataSet.Copy();
             try
             {
                 // The goods row is saved first, inside the transaction, and its InGoodsID is then
@@ -435,17 +437,18 @@ update Base_Goods  set Dr=1,UploadStatus='删除后同步',OldID='' where InGood
                 Save(LowerLever["Base_GoodsProcessOutProduct"].Record);
                 Save(LowerLever["Base_GoodsProcessNeedMaterials"].Record);
                 Commit();
-                // Changes are accepted only after the commit, so a failure leaves the rows still
-                // marked as pending.
+                // Changes are accepted only after the commit, so if the commit throws the
+                // snapshot below can restore the rows still marked as pending.
                 Record.DataSet.AcceptChanges();
                 return ret;
             }
             catch (Exception ex)
             {
-                // On failure, pending edits in the DataSet are discarded, the transaction is
-                // rolled back, and the exception is rethrown. Any SysNo or InGoodsID values
-                // already stamped are lost along with those edits.
-                Record.DataSet.RejectChanges();
+                // On failure, the snapshot puts back the user's pending edits for a retry, the
+                // transaction is rolled back, and the exception is rethrown. Any SysNo or InGoodsID
+                // values already stamped are undone along with the snapshot.
+                Record.DataSet.Clear();
+                Record.DataSet.Merge(dsSnapshot);
                 Rollback();
                 throw ex;
             }

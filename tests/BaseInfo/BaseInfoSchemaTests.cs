@@ -313,6 +313,32 @@ namespace Tests.BaseInfo
         }
 
         [Fact]
+        public void GoodsWhoseSaveFailsKeepsItsUnitsForARetry()
+        {
+            var manager = new Base_GoodsManager();
+            DataSet ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            ds.Tables["Base_Goods"].Rows[0]["GoodsName"] = "饼干盒";
+            DataRow unit = ds.Tables["Base_GoodsUnit"].NewRow();
+            unit["InUnitID"] = 3;
+            unit["ExchangeRate"] = 12;
+            ds.Tables["Base_GoodsUnit"].Rows.Add(unit);
+            int id = Convert.ToInt32(ds.Tables["Base_Goods"].Rows[0]["InGoodsID"]);
+            // goods saved first under the same internal number: the insert breaks the primary key
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql("if not exists (select * from Base_Goods where InGoodsID = " + id + ") insert into Base_Goods (InGoodsID, GoodsID, Dr) values (" + id + ", 'G" + id + "', 0)");
+
+            Assert.ThrowsAny<Exception>(() => manager.SaveBill());
+
+            Assert.Equal("饼干盒", ds.Tables["Base_Goods"].Rows[0]["GoodsName"]);
+            Assert.Equal(12m, Convert.ToDecimal(ds.Tables["Base_GoodsUnit"].Rows[0]["ExchangeRate"]));
+            da.ExecuteSql("delete from Base_Goods where InGoodsID = " + id);
+            Assert.True(manager.SaveBill());
+            Assert.Equal(12m, Convert.ToDecimal(da.GetObject("select ExchangeRate from Base_GoodsUnit where InGoodsID = " + id)));
+        }
+
+        [Fact]
         public void EveryBaseInfoMenuRowNamesAScreenOfTheLibrary()
         {
             DataTable menu = DALFactory.GetDataAccess().GetDataTableBySQL("select ClassName from Right_FT_Function where ParentFunctionID = 'Base'");
