@@ -137,6 +137,9 @@ namespace MELVIMEX.CW.Logic
             if (Record == null) return 0;
             if (Record.Rows == null) return 0;
 
+            // Snapshot of the user's edits, with row states, taken before anything is written.
+            DataSet dsSnapshot = Record.DataSet.Copy();
+
             try
             {
                 BeginTransaction();
@@ -155,9 +158,10 @@ namespace MELVIMEX.CW.Logic
             }
             catch (Exception ex)
             {
-                // Changes are rejected before rollback, so the set matches the database state
-                // again before the error is rethrown.
-                Record.DataSet.RejectChanges();
+                // The snapshot is put back before rollback, so the user's unsaved edits stay for a
+                // retry when the error is rethrown.
+                Record.DataSet.Clear();
+                Record.DataSet.Merge(dsSnapshot);
                 Rollback();
                 throw ex;
             }

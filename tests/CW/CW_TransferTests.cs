@@ -107,6 +107,30 @@ namespace Tests.CW
         }
 
         [Fact]
+        public void TransferWhoseSaveFailsIsKeptForARetry()
+        {
+            var manager = new CW_TransferManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            DataRow dr = ds.Tables["CW_Transfer"].Rows[0];
+            dr["FromInSubjectID"] = 3;
+            dr["ToInSubjectID"] = 4;
+            dr["TransferMoney"] = 60m;
+            int id = Convert.ToInt32(dr["InTransferID"]);
+            // a bill saved first under the same internal number: the insert breaks the primary key
+            _db.Run(CWDatabase.Name, "insert into CW_Transfer (InTransferID, TransferID, Dr) values (" + id + ", 'other', 0)");
+
+            Assert.ThrowsAny<Exception>(() => manager.SaveBill());
+
+            Assert.Equal(1, ds.Tables["CW_Transfer"].Rows.Count);
+            Assert.Equal(60m, Convert.ToDecimal(ds.Tables["CW_Transfer"].Rows[0]["TransferMoney"]));
+            _db.Run(CWDatabase.Name, "delete from CW_Transfer where InTransferID=" + id);
+            Assert.True(manager.SaveBill());
+            Assert.Equal(60m, Convert.ToDecimal(DALFactory.GetDataAccess().GetObject("select TransferMoney from CW_Transfer where InTransferID=" + id)));
+        }
+
+        [Fact]
         public void OpeningPayableLeftIsTotalLessPaid()
         {
             _db.Run(CWDatabase.Name, "insert into CW_InitialNOPayMoney (InCliSupID, CliSupID, NoPayTotalMoney, PayTotalMoney) values (1, 'S1', 500, 200)");
