@@ -206,8 +206,8 @@ namespace MELVIMEX.CW.Logic
         }
 
         /// <summary>
-        /// The header and lines are saved in one transaction. On error the DataSet changes are
-        /// rejected, the transaction is rolled back and the exception is rethrown.
+        /// The header and lines are saved in one transaction. On error the DataSet is restored to
+        /// the user's unsaved edits, the transaction is rolled back and the exception is rethrown.
         /// </summary>
         public virtual int SaveBill()
         {
@@ -222,6 +222,8 @@ namespace MELVIMEX.CW.Logic
             {
                 return 0;
             }
+            // Snapshot of the user's edits, with row states, taken before anything is written.
+            DataSet dsSnapshot = base.Record.DataSet.Copy();
             try
             {
                 base.BeginTransaction();
@@ -261,7 +263,10 @@ namespace MELVIMEX.CW.Logic
             }
             catch (Exception Exc)
             {
-                base.Record.DataSet.RejectChanges();
+                // Restoring the snapshot also undoes the SysNo and InCashID values stamped above,
+                // so a retry starts from the user's edits.
+                base.Record.DataSet.Clear();
+                base.Record.DataSet.Merge(dsSnapshot);
                 base.Rollback();
                 throw Exc;
 

@@ -320,6 +320,41 @@ namespace Tests.CW
             Assert.Empty(new CW_PaymentManager().GetBillDataFromOtherInSupplierID(921).Rows);
         }
 
+        /// <summary>
+        /// A new bill (head values, one line) whose save fails: a bill saved first under the same internal number breaks the
+        /// primary key. Gives the bill's data set as the failed save leaves it.
+        /// </summary>
+        DataSet FailedSave(dynamic manager, string table, string key, Action<DataRow> head, Action<DataRow> line)
+        {
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            DataRow row = ds.Tables[table].Rows[0];
+            head(row);
+            DataRow dtl = ds.Tables[table + "Dtl"].NewRow();
+            dtl["SysNo"] = 0;
+            line(dtl);
+            ds.Tables[table + "Dtl"].Rows.Add(dtl);
+            db.Run(string.Format("insert into {0} ({1}, Dr) values ({2}, 0)", table, key, row[key]));
+
+            Assert.ThrowsAny<Exception>(() => (bool)manager.SaveBill());
+            return ds;
+        }
+
+        [Fact]
+        public void CashChargeWhoseSaveFailsKeepsItsLinesForARetry()
+        {
+            var manager = new CW_CashChargeManager();
+            DataSet ds = FailedSave(manager, "CW_CashCharge", "InCashID", r => r["RealPay"] = 35m, l => { l["InSubjectID"] = 901; l["Money"] = 35m; });
+
+            Assert.Equal(35m, Convert.ToDecimal(ds.Tables["CW_CashCharge"].Rows[0]["RealPay"]));
+            Assert.Equal(35m, Convert.ToDecimal(ds.Tables["CW_CashChargeDtl"].Rows[0]["Money"]));
+            int id = Convert.ToInt32(ds.Tables["CW_CashCharge"].Rows[0]["InCashID"]);
+            db.Run("delete from CW_CashCharge where InCashID=" + id);
+            Assert.True(manager.SaveBill());
+            Assert.Equal(35m, Convert.ToDecimal(db.Scalar("select Money from CW_CashChargeDtl where InCashID=" + id)));
+        }
+
         [Fact]
         public void RefundPutsMoneyBackIntoTheAccount()
         {
