@@ -264,6 +264,8 @@ namespace MELVIMEX.CW.Logic
 				return 0;
 			}
 
+			// Snapshot of the user's edits, with row states, taken before anything is written.
+			DataSet dsSnapshot = Record.DataSet.Copy();
 
 			try
 			{
@@ -306,9 +308,10 @@ namespace MELVIMEX.CW.Logic
 			}
 			catch(Exception error)
 			{				
-				// Rows are rolled back in memory as well as in the database, discarding the user's
-				// unsaved edits; the error is then rethrown.
-				Record.DataSet.RejectChanges();	
+				// The snapshot puts back the user's unsaved edits, undoing the SysNo and header id
+				// values stamped above, so a retry starts from them; the error is then rethrown.
+				Record.DataSet.Clear();
+				Record.DataSet.Merge(dsSnapshot);
 				Rollback();
 				throw error;
 			}

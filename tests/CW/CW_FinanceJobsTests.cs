@@ -356,6 +356,21 @@ namespace Tests.CW
         }
 
         [Fact]
+        public void PayableReductionWhoseSaveFailsKeepsItsLinesForARetry()
+        {
+            var manager = new CW_ChangeSupPaymentManager();
+            DataSet ds = FailedSave(manager, "CW_ChangeSupPayment", "InNeedPaymentID", r => { r["FromInSupplierID"] = 921; r["ChangeMoney"] = 120m; },
+                l => { l["inStorageInBillID"] = 931; l["ChangeMoney"] = 120m; });
+
+            Assert.Equal(921, Convert.ToInt32(ds.Tables["CW_ChangeSupPayment"].Rows[0]["FromInSupplierID"]));
+            Assert.Equal(931, Convert.ToInt32(ds.Tables["CW_ChangeSupPaymentDtl"].Rows[0]["inStorageInBillID"]));
+            int id = Convert.ToInt32(ds.Tables["CW_ChangeSupPayment"].Rows[0]["InNeedPaymentID"]);
+            db.Run("delete from CW_ChangeSupPayment where InNeedPaymentID=" + id);
+            Assert.True(manager.SaveBill());
+            Assert.Equal(120m, Convert.ToDecimal(db.Scalar("select ChangeMoney from CW_ChangeSupPaymentDtl where InNeedPaymentID=" + id)));
+        }
+
+        [Fact]
         public void RefundPutsMoneyBackIntoTheAccount()
         {
             db.Run("insert into CW_AccountantSubject (InSubjectID, SubjectID, SubjectName, ParentSubjectID, TotalMoney) values (904, '0504', '交通银行', 5, 0)");
