@@ -98,6 +98,9 @@ namespace MELVIMEX.FA.Logic
 				return 0;
 			}
 
+			// Snapshot of the user's edits, with row states, taken before anything is written.
+			DataSet dsSnapshot = Record.DataSet.Copy();
+
 			try
 			{
 				BeginTransaction();
@@ -136,15 +139,16 @@ namespace MELVIMEX.FA.Logic
 				Commit();
             
 				// Accepting changes only after Commit keeps the row states pending if the commit
-				// fails, so a retry still sees them.
+				// fails, so the snapshot below can restore them for a retry.
 				Record.DataSet.AcceptChanges();
 				return intRev;
 			}
 			catch(Exception e)
 			{
-				// The in-memory edits are discarded together with the database rollback, and the
-				// exception is then rethrown.
-				Record.DataSet.RejectChanges();
+				// The snapshot puts back the in-memory edits, undoing the SysNo and header id values
+				// stamped above, before the database rollback, and the exception is then rethrown.
+				Record.DataSet.Clear();
+				Record.DataSet.Merge(dsSnapshot);
 				Rollback();
 				throw e;
 			}

@@ -243,6 +243,43 @@ namespace Tests.FA
             Assert.Equal(DBNull.Value, db.Asset("StoragePlace", code));
         }
 
+        /// <summary>
+        /// A new bill with one line whose save fails: a bill saved first under the same internal number breaks the primary
+        /// key. Gives the bill's data set as the failed save leaves it.
+        /// </summary>
+        DataSet FailedSave(dynamic manager, string table, string key, Action<DataRow> head, string code)
+        {
+            DataSet ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            DataRow row = ds.Tables[table].Rows[0];
+            head(row);
+            DataRow line = ds.Tables[table + "Dtl"].NewRow();
+            line["SysNo"] = 0;
+            line[key] = row[key];
+            line["AssetBarCode"] = code;
+            ds.Tables[table + "Dtl"].Rows.Add(line);
+            db.Exec(string.Format("insert into {0} ({1}, Dr) values ({2}, 0)", table, key, row[key]));
+
+            Assert.ThrowsAny<Exception>(() => (bool)manager.SaveBill());
+            return ds;
+        }
+
+        [Fact]
+        public void TransferWhoseSaveFailsKeepsItsLinesForARetry()
+        {
+            string code = db.NewAsset();
+            var manager = new FA_AssetTransferManager();
+            DataSet ds = FailedSave(manager, "FA_AssetTransfer", "InAssetTransferID", r => r["StoragePlace"] = "二号库", code);
+
+            Assert.Equal("二号库", ds.Tables["FA_AssetTransfer"].Rows[0]["StoragePlace"]);
+            Assert.Equal(code, ds.Tables["FA_AssetTransferDtl"].Rows[0]["AssetBarCode"]);
+            int id = Convert.ToInt32(ds.Tables["FA_AssetTransfer"].Rows[0]["InAssetTransferID"]);
+            db.Exec("delete from FA_AssetTransfer where InAssetTransferID=" + id);
+            Assert.True(manager.SaveBill());
+            Assert.Equal(code, db.Scalar("select AssetBarCode from FA_AssetTransferDtl where InAssetTransferID=" + id));
+        }
+
         [Fact]
         public void ApprovedMoveGivesTheAssetItsNewDepartmentKeeperAndPlaceAndTakingItBackPutsTheOldOnesBack()
         {
