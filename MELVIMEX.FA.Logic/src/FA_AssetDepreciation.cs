@@ -120,6 +120,9 @@ if (Record.Rows == null)
 return 0;
 }
 
+// Snapshot of the user's edits, with row states, taken before anything is written.
+DataSet dsSnapshot = Record.DataSet.Copy();
+
 try
 {
  // Save runs inside one transaction with the detail save below; a failure anywhere rolls back
@@ -136,8 +139,8 @@ if (LowerLever["FA_AssetDepreciationDtl"].Record.GetChanges(DataRowState.Added) 
 { 
  foreach (DataRow dr in LowerLever["FA_AssetDepreciationDtl"].Record.Rows)
  {
-   // A sequence number is drawn only for added lines that have none, so a retried save does not
-   // renumber lines.
+   // A sequence number is drawn only for added lines that have none, so a number a line already
+   // has is kept.
    if (dr.RowState == DataRowState.Added && QConvert.ToInt32(dr["SysNo"]).Equals(0))
    {
      dr["SysNo"] =  GetBillSysNoValue("FA_AssetDepreciationDtl");
@@ -156,9 +159,10 @@ Record.DataSet.AcceptChanges();
 }
 catch (Exception e)
 {
-// The DataSet is reverted as well as the transaction, so memory matches the database after a
-// failure.
-Record.DataSet.RejectChanges();
+// The snapshot puts back the user's pending edits, undoing the SysNo and header id values stamped
+// above, so the save can be retried after the transaction is rolled back.
+Record.DataSet.Clear();
+Record.DataSet.Merge(dsSnapshot);
  Rollback();
 
 throw e;

@@ -366,6 +366,21 @@ namespace Tests.FA
         }
 
         [Fact]
+        public void DepreciationWhoseSaveFailsKeepsItsLinesForARetry()
+        {
+            string code = db.NewAsset();
+            var manager = new FA_AssetDepreciationManager();
+            DataSet ds = FailedSave(manager, "FA_AssetDepreciation", "InAssetDepreciationID", r => r["Remark"] = "月折旧", code);
+
+            Assert.Equal("月折旧", ds.Tables["FA_AssetDepreciation"].Rows[0]["Remark"]);
+            Assert.Equal(code, ds.Tables["FA_AssetDepreciationDtl"].Rows[0]["AssetBarCode"]);
+            int id = Convert.ToInt32(ds.Tables["FA_AssetDepreciation"].Rows[0]["InAssetDepreciationID"]);
+            db.Exec("delete from FA_AssetDepreciation where InAssetDepreciationID=" + id);
+            Assert.True(manager.SaveBill());
+            Assert.Equal(code, db.Scalar("select AssetBarCode from FA_AssetDepreciationDtl where InAssetDepreciationID=" + id));
+        }
+
+        [Fact]
         public void StockTakingMarksUncountedAssetsAndExportsThem()
         {
             string counted = db.NewAsset(), missing = db.NewAsset();
