@@ -163,8 +163,8 @@ namespace PDA
         {
             DataGridTableStyle theDataGridTableStyle = new DataGridTableStyle();
             // A DataGrid applies this style only while MappingName equals the TableName of the
-            // bound table.
-            theDataGridTableStyle.MappingName = this.DtBarCode.TableName;
+            // bound table, which Init sets to TableName.
+            theDataGridTableStyle.MappingName = this.TableName;
             DataGridColumnStyle theBarCodeValue = new DataGridTextBoxColumn();
             theBarCodeValue.MappingName = "BarCodeValue";
             theBarCodeValue.HeaderText = "条码";

@@ -165,4 +165,29 @@ namespace Tests.PDA
             }
         }
     }
+
+    /// <summary>
+    /// The code list (frmViewCQBarCode) showing a box's packed codes with the packaging columns.
+    /// </summary>
+    public class PdaViewCQBarCodeTests
+    {
+        [Fact]
+        public void PackagingLinesShowTheirOwnColumns()
+        {
+            System.Data.DataTable codes = new System.Data.DataTable();
+            foreach (string column in new[] { "BarCodeValue", "RelBarCodeValue", "Layer", "IsUp" })
+                codes.Columns.Add(column);
+            codes.Rows.Add("CQ-0001", "BOX-0001", "1", "0");
+            using (frmViewCQBarCode frm = new frmViewCQBarCode { FrmText = "包装明细", DtBarCode = codes, TableName = "PackagingDtl" })
+            {
+                frm.Init();
+                frm.Show();
+
+                DataGridTableStyle style = frm.dataGrid1.TableStyles[codes.TableName];
+                Assert.NotNull(style);
+                Assert.Equal("包装条码", style.GridColumnStyles["RelBarCodeValue"].HeaderText);
+                Assert.Equal("共总1条记录", frm.lblInfo.Text);
+            }
+        }
+    }
 }
