@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using MELVIMEX.FA.Logic;
 using MELVIMEX.FA.View.CopyDialog;
@@ -52,6 +53,33 @@ namespace Tests.FA
             Assert.Equal("测试资产", line["AssetInfoName"]);
             Assert.Equal(delete, Pick(new FA_AssetDeleteCopyDialog { AddFilter = " FA_AssetDelete.RatifyState=3 " })["AssetBarCode"]);
             Assert.Equal(dispose, Pick(new FA_AssetDisposeCopyDialog { AddFilter = " FA_AssetDispose.RatifyState=3 " })["AssetBarCode"]);
+        }
+
+        [Fact]
+        public void CancellingDisposalsListsEveryScannedAsset()
+        {
+            string first = db.NewAsset(), second = db.NewAsset();
+            db.Exec("update FA_AssetInfo set DisposeState=1 where AssetBarCode in ('" + first + "', '" + second + "')");
+            var view = (BaseForm)Function.GetInstance.GetBaseForm("MELVIMEX.FA.View", "MELVIMEX.FA.View.View.FA_AssetDisposeCancelList");
+            try
+            {
+                view.Show();
+                Application.DoEvents();
+                var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                var box = (TextBox)view.GetType().GetField("xfTxtBoxAssetBarCode", flags).GetValue(view);
+                foreach (string code in new[] { first, second })
+                {
+                    box.Text = code;
+                    view.GetType().GetMethod("xfTxtBoxAssetBarCode_KeyDown", flags).Invoke(view, new object[] { box, new KeyEventArgs(Keys.Enter) });
+                }
+
+                var lines = (DataTable)view.GetType().GetField("dtFA_AssetDisposeDtl", flags).GetValue(view);
+                Assert.Equal(new[] { first, second }, lines.Rows.Cast<DataRow>().Select(r => (string)r["AssetBarCode"]));
+            }
+            finally
+            {
+                view.Dispose();
+            }
         }
     }
 }

@@ -242,16 +242,14 @@ namespace MELVIMEX.FA.View.View
             // document.
             xfTxtBtnInAssetDisposeID.Key = QConvert.ToInt32(rowMainCopy["InAssetDisposeID"]);
      
-
+            //汇总从拷贝对话框过来的表
+            dtFA_AssetDisposeDtl.Rows.Clear();
             AddAssetDisposeDtl(rowSubCopy);
          
         }
         
         private void AddAssetDisposeDtl(DataRow[] rowSubCopy)
         {
-            //汇总从拷贝对话框过来的表
-            dtFA_AssetDisposeDtl.Rows.Clear();
-
             foreach (DataRow row in rowSubCopy)
             {
                 bool skip = false;
