@@ -70,6 +70,38 @@ namespace Tests.CustomControlsTests
             Assert.Equal(2, LabelConfig.PaperRows);
         }
 
+        /// <summary>A label file that holds a type labels do not use (here a DataSet among the data source's parameters) is
+        /// refused when opened; the error box that reports it is closed.</summary>
+        [Fact]
+        public void LabelFileHoldingATypeLabelsDoNotUseIsRefused()
+        {
+            Designer designer = new Designer();
+            designer.Items.Add(new DrawText(10, 10, "Goods"));
+            DataSourceEntity before = LabelConfig.DataSourceObject;
+            DataSourceEntity source = new DataSourceEntity();
+            source.OleDbParameter["filter"] = new DataSet("NotALabel");
+            LabelConfig.DataSourceObject = source;
+            string file = Path.Combine(Path.GetTempPath(), "label-" + Guid.NewGuid() + ".lab");
+            System.Windows.Forms.Timer close = new System.Windows.Forms.Timer { Interval = 200 };
+            close.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f is CustomControls.Control.frmMessage).ToList())
+                    box.Close();
+            };
+            try
+            {
+                InOutPut.SaveFile(designer, file);
+                close.Start();
+                Assert.False(InOutPut.OpenFile(new Designer(), file));
+            }
+            finally
+            {
+                close.Dispose();
+                File.Delete(file);
+                LabelConfig.DataSourceObject = before;
+            }
+        }
+
         [Theory]
         [InlineData(BarcodeType.Code128Auto, "ABC123", "ABC123")]
         [InlineData(BarcodeType.CodeEAN8, "1234567", "12345670")]

@@ -1,10 +1,18 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
 using System.Drawing.Printing;
+using CustomControls.DrawItem;
 using SelbeRix.Common;
 
 namespace CustomControls.IO
@@ -130,6 +138,7 @@ namespace CustomControls.IO
 		{
             bool re = false;
 			BinaryFormatter bFormat = new BinaryFormatter();
+            bFormat.Binder = new LabelFileBinder();
             SaveLabelConfig labelConfig;
 			using (FileStream fileStream = File.OpenRead(fileName))
 			{
@@ -234,4 +243,43 @@ namespace CustomControls.IO
                 throw new Exception("Print fail");
         }
 	}
+
+    /// <summary>
+    /// Lets a label file make only the types a saved label holds: this assembly's own types and
+    /// the framework values and collections they keep. Any other type in the file is refused
+    /// with a SerializationException before it is made.
+    /// </summary>
+    internal class LabelFileBinder : SerializationBinder
+    {
+        private static readonly Type[] frameworkTypes = {
+            typeof(Dictionary<int, SizeF>), typeof(KeyValuePair<int, SizeF>),
+            typeof(Dictionary<int, string>), typeof(KeyValuePair<int, string>),
+            typeof(Dictionary<string, string>), typeof(KeyValuePair<string, string>),
+            EqualityComparer<int>.Default.GetType(), EqualityComparer<string>.Default.GetType(),
+            typeof(List<DrawItemBase>), typeof(Hashtable), typeof(DataTable), typeof(Version), typeof(CommandType),
+            typeof(Bitmap), typeof(Metafile), typeof(Font), typeof(FontStyle), typeof(GraphicsUnit), typeof(Color),
+            typeof(PointF), typeof(Rectangle), typeof(RectangleF), typeof(SizeF), typeof(SmoothingMode) };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            string assembly = new AssemblyName(assemblyName).Name;
+            string name = WithoutVersions(typeName);
+            if (assembly == typeof(SaveLabelConfig).Assembly.GetName().Name && name.IndexOf('[') < 0)
+            {
+                Type own = typeof(SaveLabelConfig).Assembly.GetType(name);
+                if (own != null) return own;
+            }
+            foreach (Type type in frameworkTypes)
+            {
+                if (type.Assembly.GetName().Name == assembly && WithoutVersions(type.FullName) == name) return type;
+            }
+            throw new SerializationException("The label file holds a type that labels do not use: " + typeName);
+        }
+
+        // Assembly versions differ between the programs that saved a label, so names are compared without them.
+        private static string WithoutVersions(string name)
+        {
+            return Regex.Replace(name, @", (Version|Culture|PublicKeyToken)=[^,\]]*", "");
+        }
+    }
 }
