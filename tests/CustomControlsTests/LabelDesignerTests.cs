@@ -71,7 +71,7 @@ namespace Tests.CustomControlsTests
         }
 
         /// <summary>A label file that holds a type labels do not use (here a DataSet among the data source's parameters) is
-        /// refused when opened; the error box that reports it is closed.</summary>
+        /// refused, when opened and when previewed; the error box that reports it is closed.</summary>
         [Fact]
         public void LabelFileHoldingATypeLabelsDoNotUseIsRefused()
         {
@@ -93,6 +93,7 @@ namespace Tests.CustomControlsTests
                 InOutPut.SaveFile(designer, file);
                 close.Start();
                 Assert.False(InOutPut.OpenFile(new Designer(), file));
+                Assert.Null(InOutPut.GetFilePreviewImage(file));
             }
             finally
             {

@@ -98,6 +98,7 @@ namespace CustomControls.IO
             Image re = null;
             BinaryFormatter bFormat = new BinaryFormatter();
             bFormat.AssemblyFormat = System.Runtime.Serialization.Formatters.FormatterAssemblyStyle.Simple;
+            bFormat.Binder = new LabelFileBinder();
             using (FileStream fileStream = File.OpenRead(fileName))
             {
                 try
