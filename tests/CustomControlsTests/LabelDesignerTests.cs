@@ -244,6 +244,30 @@ namespace Tests.CustomControlsTests
             Assert.Contains(script, l => l.StartsWith("BITMAP ") && l.Split(',')[3] == height.ToString());
         }
 
+        /// <summary>A click on one of the toolbox's tool buttons makes that button's tool the selected one and tells ToolChanged once.</summary>
+        [Fact]
+        public void ToolButtonClickSelectsItsToolAndTellsToolChangedOnce()
+        {
+            Type boxType = typeof(Designer).Assembly.GetType("CustomControls.Control.DrawToolBox");
+            using (ToolStrip box = (ToolStrip)Activator.CreateInstance(boxType, true))
+            {
+                foreach (Type tool in new[] { typeof(ToolPointer), typeof(ToolBarcode), typeof(ToolQrCode) })
+                {
+                    ToolStripButton button = new ToolStripButton(tool.Name);
+                    button.Tag = tool;
+                    button.Click += (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), box, "tsb_Click");
+                    box.Items.Add(button);
+                }
+                int changed = 0;
+                boxType.GetEvent("ToolChanged").AddEventHandler(box, (EventHandler)delegate { changed++; });
+
+                box.Items[2].PerformClick();
+
+                Assert.Equal(1, changed);
+                Assert.IsType<ToolQrCode>(boxType.GetProperty("SelectTool").GetValue(box));
+            }
+        }
+
         [Fact]
         public void ItemOutsideTheLabelIsMarkedOutOfRange()
         {

@@ -166,16 +166,16 @@ namespace CustomControls.Control
                     {
                         //选中当前项目
                         (Items[i] as ToolStripButton).CheckState = CheckState.Indeterminate;
-                    }
-                    else
-                    {
-                        (Items[i] as ToolStripButton).Checked = false;//取消其它项目的选中状态
                         //创建当前工具类实例
                         selectTool = (ToolBox.ToolBase)Activator.CreateInstance((Type)(sender as ToolStripButton).Tag);
                         if (em != null)
                         {
                             em(this, e);
                         }
+                    }
+                    else
+                    {
+                        (Items[i] as ToolStripButton).Checked = false;//取消其它项目的选中状态
                     }
                 }
             }
