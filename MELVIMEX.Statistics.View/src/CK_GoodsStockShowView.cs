@@ -730,6 +730,10 @@ namespace MELVIMEX.Statistics.View
                     {
                         xfCmbCompanyID.Enabled = QConvert.ToBoolean(dtr[0]["isCanSee"]);
                     }
+                    else
+                    {
+                        xfCmbCompanyID.Enabled = false;
+                    }
                 }
                 else
                 {

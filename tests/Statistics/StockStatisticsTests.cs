@@ -5,6 +5,7 @@ using MELVIMEX.CK.Logic;
 using MELVIMEX.DataBaseAccess;
 using MELVIMEX.SolveZa;
 using MELVIMEX.SystemSet.Logic;
+using MELVIMEX.UI.Win.Common;
 using Xunit;
 
 namespace Tests.Statistics
@@ -132,6 +133,31 @@ namespace Tests.Statistics
             Assert.Equal(db.Scalar("select StorageInBillID from CK_StorageInBill where InStorageInBillID=" + inBill), i["StorageInBillID"]);
             Assert.Equal("货IV1", o["GoodsName"]);
             Assert.Equal(db.Scalar("select StorageOutBillID from CK_StorageOutBill where InStorageOutBillID=" + outBill), o["StorageOutBillID"]);
+        }
+
+        /// <summary>货品仓库库存报警: a user without admin rights whose rights group has field rights on 货品库存统计 but none for
+        /// 所有公司 gets the company selector locked to the own company.</summary>
+        [Fact]
+        public void StockAlertCompanySelectorIsLockedWithoutTheAllCompaniesRight()
+        {
+            db.Execute("insert into Sys_RightGroupDtl1 (InRightGroupID, FunctionID, ColumnID, ColumnName, IsCanSee, Dr) values (3601, 'CK_GoodsStockStatisticView', '库存金额', '库存金额', 1, 0)");
+            db.Execute("insert into Sys_UserRightDtl (InUserID, InRightGroupID, Dr) values (" + UserInfo.InUserID + ", 3601, 0)");
+            bool admin = UserInfo.IsAdminRight;
+            UserInfo.IsAdminRight = false;
+            try
+            {
+                using (dynamic view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_GoodsStockShowView"))
+                {
+                    view.Init();
+                    Assert.False(((System.Windows.Forms.Control)view.xfCmbCompanyID).Enabled);
+                }
+            }
+            finally
+            {
+                UserInfo.IsAdminRight = admin;
+                db.Execute("delete from Sys_UserRightDtl where InRightGroupID=3601");
+                db.Execute("delete from Sys_RightGroupDtl1 where InRightGroupID=3601");
+            }
         }
 
         static DataTable Lines(string view, string key, int id)
