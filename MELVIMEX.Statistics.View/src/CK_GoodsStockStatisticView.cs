@@ -52,9 +52,8 @@ namespace MELVIMEX.Statistics.View
             xfCmbCompanyID.SelectedValue = UserInfo.InCompanyID;
             Sys_RightGroupManager RigMg = new Sys_RightGroupManager();
             DataTable dtCompany = RigMg.IsCanSee(UserInfo.InUserID, "CK_GoodsStockStatisticView");
-            // Administrators can always change the company. For other users, an empty rights table
-            // locks the combo to their own company. A table that has rows but no visible "所有公司"
-            // entry leaves Enabled at its designer value.
+            // Administrators can always change the company. Other users have the combo locked to
+            // their own company unless their rights hold a visible "所有公司" entry.
             if (UserInfo.IsAdminRight)//管理员
             {
                 this.xfCmbCompanyID.Enabled = true;
@@ -67,6 +66,10 @@ namespace MELVIMEX.Statistics.View
                     if (dr.Length > 0)
                     {
                         this.xfCmbCompanyID.Enabled = QConvert.ToBoolean(dr[0]["isCanSee"]);
+                    }
+                    else
+                    {
+                        this.xfCmbCompanyID.Enabled = false;
                     }
                 }
                 else

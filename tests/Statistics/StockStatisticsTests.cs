@@ -135,10 +135,12 @@ namespace Tests.Statistics
             Assert.Equal(db.Scalar("select StorageOutBillID from CK_StorageOutBill where InStorageOutBillID=" + outBill), o["StorageOutBillID"]);
         }
 
-        /// <summary>货品仓库库存报警: a user without admin rights whose rights group has field rights on 货品库存统计 but none for
-        /// 所有公司 gets the company selector locked to the own company.</summary>
-        [Fact]
-        public void StockAlertCompanySelectorIsLockedWithoutTheAllCompaniesRight()
+        /// <summary>货品仓库库存报警 and 货品库存统计: a user without admin rights whose rights group has field rights on 货品库存统计
+        /// but none for 所有公司 gets the company selector locked to the own company.</summary>
+        [Theory]
+        [InlineData("CK_GoodsStockShowView")]
+        [InlineData("CK_GoodsStockStatisticView")]
+        public void StockAlertCompanySelectorIsLockedWithoutTheAllCompaniesRight(string screen)
         {
             db.Execute("insert into Sys_RightGroupDtl1 (InRightGroupID, FunctionID, ColumnID, ColumnName, IsCanSee, Dr) values (3601, 'CK_GoodsStockStatisticView', '库存金额', '库存金额', 1, 0)");
             db.Execute("insert into Sys_UserRightDtl (InUserID, InRightGroupID, Dr) values (" + UserInfo.InUserID + ", 3601, 0)");
@@ -146,7 +148,7 @@ namespace Tests.Statistics
             UserInfo.IsAdminRight = false;
             try
             {
-                using (dynamic view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_GoodsStockShowView"))
+                using (dynamic view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View." + screen))
                 {
                     view.Init();
                     Assert.False(((System.Windows.Forms.Control)view.xfCmbCompanyID).Enabled);
