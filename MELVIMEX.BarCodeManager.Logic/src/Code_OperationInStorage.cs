@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Data.Common;
+using System.Text.RegularExpressions;
 using MELVIMEX.DataBaseAccess;
 
 namespace MELVIMEX.BarCodeManager.Logic
@@ -171,14 +173,25 @@ namespace MELVIMEX.BarCodeManager.Logic
 		}
 
 		//得到当前表的数据
+		// The view name goes in bracketed, part by part; each code of the list ('code1','code2', a
+		// quote inside a code doubled) goes in as a parameter.
 		public DataTable GetBarCodeValues(string view,string barCodeValues)
 		{
 			if( view == "")
 				return null;
 			else
 			{
-				string strSql = string.Format(@"select * from {0} where BarCodeValue in ({1})",view,barCodeValues);
-				return this.DataAccess.GetDataTableBySQL(strSql);
+				MatchCollection codes = Regex.Matches(barCodeValues, @"'((?:[^']|'')*)'|[^,'\s]+");
+				DbParameter[] parameters = new DbParameter[codes.Count];
+				string[] names = new string[codes.Count];
+				for (int i = 0; i < codes.Count; i++)
+				{
+					names[i] = "@BarCodeValue" + i;
+					string code = codes[i].Groups[1].Success ? codes[i].Groups[1].Value.Replace("''", "'") : codes[i].Value;
+					parameters[i] = this.DataAccess.CreateParam(names[i], code, ParameterDirection.Input, DbType.String);
+				}
+				string strSql = string.Format(@"select * from [{0}] where BarCodeValue in ({1})",view.Replace("]", "]]").Replace(".", "].["),string.Join(",", names));
+				return this.DataAccess.GetDataTableBySQL(strSql, parameters);
 			}
 		}
 

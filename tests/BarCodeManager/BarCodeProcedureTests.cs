@@ -146,6 +146,27 @@ namespace Tests.BarCodeManager
             }
         }
 
+        /// <summary>Code_OperationInStorageManager.GetBarCodeValues: the rows of the named view for the codes of a quoted list
+        /// (a quote inside a code doubled, a comma inside the quotes part of the code), and no others.</summary>
+        [Fact]
+        public void BarCodeValuesOfAQuotedListAreReadFromTheNamedView()
+        {
+            string tag = "V" + DateTime.Now.Ticks % 10000000;
+            IDataAccess da = DALFactory.GetDataAccess();
+            Code_OperationInStorageManager m = new Code_OperationInStorageManager();
+            foreach (string code in new[] { "A", "B'1", "C,2", "D" })
+                da.ExecuteSql(string.Format("insert into Code_OperationInStorage (BarCodeValue, Layer, Seq) values ('{0}{1}', 1, 1)", tag, code.Replace("'", "''")));
+            try
+            {
+                DataTable dt = m.GetBarCodeValues("dbo.Code_OperationInStorage", string.Format("'{0}A', '{0}B''1','{0}C,2'", tag));
+                Assert.Equal(new[] { tag + "A", tag + "B'1", tag + "C,2" }, dt.Rows.Cast<DataRow>().Select(r => r["BarCodeValue"].ToString()).OrderBy(c => c, StringComparer.Ordinal));
+            }
+            finally
+            {
+                da.ExecuteSql(string.Format("delete from Code_OperationInStorage where BarCodeValue like '{0}%'", tag));
+            }
+        }
+
         /// <summary>013 生码管理 未打印条码 删除: deletes the codes the last query showed, not those of dates changed since.</summary>
         [Fact]
         public void ManageDeleteRemovesOnlyTheCodesTheQueryShowed()
