@@ -14,7 +14,8 @@ using Xunit;
 
 namespace Tests.CK
 {
-    /// <summary>销售发货出库单 (019 CK_StorageOutBillView) and a generated 组装出库单: 保存 with a line priced below its goods' 销售限价.</summary>
+    /// <summary>销售发货出库单 (019 CK_StorageOutBillView) and a generated 组装出库单: 保存 with a line priced below its goods' 销售限价,
+    /// or with a line whose 实际数量 is not its 单据数量.</summary>
     [Collection("SysParameter")]
     public class OutBillLowerSalePriceTests : IClassFixture<WarehouseDatabase>
     {
@@ -56,6 +57,45 @@ namespace Tests.CK
                 Application.DoEvents();
 
                 Assert.Contains(SaveAnsweringCancel(view), m => m.StartsWith("第1行记录的货品销售实际价7") && m.Contains("小于销售限价8"));
+                Assert.NotEqual("OPEN", view.OperationType); // not saved
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        /// <summary>A bill whose only (so last) line has 实际数量 1 against 单据数量 2: 保存 asks 数量不相等 for that line.</summary>
+        [Fact]
+        public void LastLineWithAnotherQuantityThanTheBillsAsksAndCancelKeepsTheBillUnsaved()
+        {
+            var manager = new CK_StorageOutBillManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            DataRow head = ds.Tables["CK_StorageOutBill"].Rows[0];
+            head["InBillTypeID"] = 14;
+            head["InCompanyID"] = db.Client;
+            DataRow line = ds.Tables["CK_StorageOutBillDtl"].NewRow();
+            line["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StorageOutBillDtl");
+            line["InStorageOutBillID"] = head["InStorageOutBillID"];
+            line["InGoodsID"] = db.Goods;
+            line["InUnitID"] = db.Unit;
+            line["InWareHouseID"] = db.WareHouse;
+            line["Quantity"] = line["BaseQuantity"] = 1m;
+            line["VirtualQuantity"] = 2m;
+            ds.Tables["CK_StorageOutBillDtl"].Rows.Add(line);
+            Assert.True(manager.SaveBill());
+
+            var view = new CK_StorageOutBillView();
+            try
+            {
+                view.Show();
+                view.OpenCurrentBill(Convert.ToInt32(head["InStorageOutBillID"]));
+                view.ModifyBill();
+                Application.DoEvents();
+
+                Assert.Contains("第1行记录的【实际数量】与【单据数量】不相等。确定要继续吗？", SaveAnsweringCancel(view));
                 Assert.NotEqual("OPEN", view.OperationType); // not saved
             }
             finally

@@ -147,12 +147,7 @@ namespace MELVIMEX.CK.View.View
                     }
                     else
                     {
-                        // The last two table rows are skipped; with 5 rows only rows 1 to 3 are
-                        // compared. Rows whose virtual quantity is 0 or less are also skipped.
-                        if (i >= dtCK_StorageOutBillDtl.Rows.Count - 1)
-                        {
-                            continue;
-                        }
+                        // Rows whose virtual quantity is 0 or less are skipped.
                         decimal dec_virtual = QConvert.ToDecimal(mydrRow["VirtualQuantity"]);
                         if (dec_virtual <= 0) continue;
                         decimal dec_quantity = QConvert.ToDecimal(mydrRow["Quantity"]);
