@@ -66,6 +66,28 @@ namespace Tests.CK
         }
 
         [Fact]
+        public void BatchPickerHidesThePriceByThePriceRowOfTheStockStatisticsRights()
+        {
+            // admin's group may not see 单价 of 货品库存统计 but may see 库存量, which comes after it
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql("insert into Sys_RightGroupDtl1 (InRightGroupID, FunctionID, ColumnID, ColumnName, IsCanSee, IsCanModify, Dr) values "
+                + "(1, 'CK_GoodsStockStatisticView', 'Price', '单价', 0, 0, 0), (1, 'CK_GoodsStockStatisticView', 'Quantity', '库存量', 1, 0, 0)");
+            var dialog = new CK_BatchStock { InGoodsID = db.Goods, InWareHouseID = db.WareHouse };
+            try
+            {
+                dialog.Show();
+                DataGridView grid = (DataGridView)dialog.Controls.Find("xfdgvBatchStock", true)[0];
+
+                Assert.False(grid.Columns["Price"].Visible);
+            }
+            finally
+            {
+                dialog.Dispose();
+                da.ExecuteSql("delete from Sys_RightGroupDtl1 where FunctionID = 'CK_GoodsStockStatisticView'");
+            }
+        }
+
+        [Fact]
         public void PurchaseReturnTakesThePickedSuppliersContactIntoItsRow()
         {
             // 采购退货出库单: the supplier picker's choice (supplier, contact) fills the contact boxes, which the bill saves

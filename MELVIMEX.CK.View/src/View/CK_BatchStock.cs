@@ -146,12 +146,14 @@ namespace MELVIMEX.CK.View.View
             DataTable dtPer = rgDal.GetSys_RightGroupDtl1(UserInfo.InUserID, "CK_GoodsStockStatisticView");
             string inID = "";
 
-            // Each row overwrites Price visibility, so only the last permission row decides it,
-            // and this overrides the permission applied above. With no rows, the earlier setting
+            // Only the permission row of the Price column decides its visibility, and this
+            // overrides the permission applied above. With no such row, the earlier setting
             // stands.
             foreach (DataRow dr in dtPer.Rows)
             {
                 inID = QConvert.ToString(dr["ColumnID"].ToString());
+                if (!inID.Equals("Price"))
+                    continue;
                 if (QConvert.ToBoolean(dr["IsCanModify"]) || QConvert.ToBoolean(dr["IsCanSee"]))
                     xfdgvBatchStock.Columns["Price"].Visible = true;
                 else
