@@ -100,6 +100,22 @@ namespace Tests.UIWin
         }
 
         [Fact]
+        public void ReturnOfAPickedOrderIsLinkedToTheOrder()
+        {
+            int goods = db.Insert(string.Format("insert into Base_Goods (GoodsID, GoodsName, InUnitID, InWareHouseID, Dr) values ('G61', '茶盘', {0}, {1}, 0)",
+                db.Unit, db.WareHouse), "InGoodsID", "Base_Goods");
+            int order = ApprovedOrder("XD61", goods);
+
+            var view = new CK_SalesReturnInBillView();
+            Pick(view, view.xfTxtBtnInCompanyID, db.Client, "引用销售订单", Choose("InSalesOrderID", order), "CK_StorageInBillDtl", line =>
+            {
+                Assert.Equal(order, Convert.ToInt32(line["RelInBillID"]));
+                Assert.Equal("XD61", line["RelBillID"]);
+                Assert.Equal("XD61", view.ObjectDataSet.Tables["CK_StorageInBill"].Rows[0]["RelBillID"]);
+            });
+        }
+
+        [Fact]
         public void SearchLeavingNoOrderEmptiesTheLines()
         {
             int order = ApprovedOrder("XD60", db.Goods);

@@ -292,9 +292,10 @@ namespace MELVIMEX.CK.View.View
             if (rowCopy == null || rowCopy.Length <= 0)
                 return; ;
 
-            // This relation object gets only a table name, so the RelBillID written to the header
-            // and lines comes from its ObjectIDValue as it was when created.
+            // The picked lines are of one sales order; its IDs link the header and lines to it.
             BillRelObject bro = new BillRelObject();
+            bro.InObjectIDValue = QConvert.ToInt32(rowCopy[0]["InSalesOrderID"]);
+            bro.ObjectIDValue = QConvert.ToString(rowCopy[0]["SalesOrderID"]);
             bro.ObjectTableName = "XS_SalesOrder";
             foreach (DataRow li in rowCopy)
             {
