@@ -30,6 +30,20 @@ namespace Tests.CK
         public void LineBelowTheLowerSalePriceAsksAndCancelKeepsTheBillUnsaved()
         {
             int goods = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, LowerSalePrice, Dr) values ('G59', '茶杯', " + db.Unit + ", 8, 0)", "InGoodsID", "Base_Goods");
+            Assert.Contains(ResaveOneLineBillAnsweringCancel(goods, line => line["RealPrice"] = 7m), m => m.StartsWith("第1行记录的货品销售实际价7") && m.Contains("小于销售限价8"));
+        }
+
+        /// <summary>A bill whose only (so last) line has 实际数量 1 against 单据数量 2: 保存 asks 数量不相等 for that line.</summary>
+        [Fact]
+        public void LastLineWithAnotherQuantityThanTheBillsAsksAndCancelKeepsTheBillUnsaved()
+        {
+            Assert.Contains("第1行记录的【实际数量】与【单据数量】不相等。确定要继续吗？", ResaveOneLineBillAnsweringCancel(db.Goods, line => line["VirtualQuantity"] = 2m));
+        }
+
+        /// <summary>A saved bill with one line of 1 of the goods (set gives the line's other values), opened, 修改 and 保存 answering
+        /// 取消: the boxes' texts; the bill stays unsaved.</summary>
+        List<string> ResaveOneLineBillAnsweringCancel(int goods, Action<DataRow> set)
+        {
             var manager = new CK_StorageOutBillManager();
             var ds = new DataSet();
             manager.LoadBill(0, ds);
@@ -44,7 +58,7 @@ namespace Tests.CK
             line["InUnitID"] = db.Unit;
             line["InWareHouseID"] = db.WareHouse;
             line["Quantity"] = line["BaseQuantity"] = 1m;
-            line["RealPrice"] = 7m;
+            set(line);
             ds.Tables["CK_StorageOutBillDtl"].Rows.Add(line);
             Assert.True(manager.SaveBill());
 
@@ -56,47 +70,9 @@ namespace Tests.CK
                 view.ModifyBill();
                 Application.DoEvents();
 
-                Assert.Contains(SaveAnsweringCancel(view), m => m.StartsWith("第1行记录的货品销售实际价7") && m.Contains("小于销售限价8"));
+                List<string> messages = SaveAnsweringCancel(view);
                 Assert.NotEqual("OPEN", view.OperationType); // not saved
-            }
-            finally
-            {
-                view.Dispose();
-            }
-        }
-
-        /// <summary>A bill whose only (so last) line has 实际数量 1 against 单据数量 2: 保存 asks 数量不相等 for that line.</summary>
-        [Fact]
-        public void LastLineWithAnotherQuantityThanTheBillsAsksAndCancelKeepsTheBillUnsaved()
-        {
-            var manager = new CK_StorageOutBillManager();
-            var ds = new DataSet();
-            manager.LoadBill(0, ds);
-            manager.NewBill(ds);
-            DataRow head = ds.Tables["CK_StorageOutBill"].Rows[0];
-            head["InBillTypeID"] = 14;
-            head["InCompanyID"] = db.Client;
-            DataRow line = ds.Tables["CK_StorageOutBillDtl"].NewRow();
-            line["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StorageOutBillDtl");
-            line["InStorageOutBillID"] = head["InStorageOutBillID"];
-            line["InGoodsID"] = db.Goods;
-            line["InUnitID"] = db.Unit;
-            line["InWareHouseID"] = db.WareHouse;
-            line["Quantity"] = line["BaseQuantity"] = 1m;
-            line["VirtualQuantity"] = 2m;
-            ds.Tables["CK_StorageOutBillDtl"].Rows.Add(line);
-            Assert.True(manager.SaveBill());
-
-            var view = new CK_StorageOutBillView();
-            try
-            {
-                view.Show();
-                view.OpenCurrentBill(Convert.ToInt32(head["InStorageOutBillID"]));
-                view.ModifyBill();
-                Application.DoEvents();
-
-                Assert.Contains("第1行记录的【实际数量】与【单据数量】不相等。确定要继续吗？", SaveAnsweringCancel(view));
-                Assert.NotEqual("OPEN", view.OperationType); // not saved
+                return messages;
             }
             finally
             {
