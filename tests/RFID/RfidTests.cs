@@ -77,6 +77,18 @@ namespace Tests.RFID
         }
 
         [Fact]
+        public void TagRowsEndAboveTheButtonPanel()
+        {
+            using (var screen = new MELVIMEX.RFID.CETC7.RFIDTagInfoReader())
+            {
+                screen.Show();
+                var grid = (System.Windows.Forms.Control)Field(screen, "xfDataGridView_RFID");
+                var buttons = (System.Windows.Forms.Control)Field(screen, "xfPanel2");
+                Assert.True(screen.RectangleToClient(grid.RectangleToScreen(grid.ClientRectangle)).Bottom <= buttons.Top);
+            }
+        }
+
+        [Fact]
         public void WrittenTagReadsBack()
         {
             File.WriteAllText(field, "4142434431323334\n");
