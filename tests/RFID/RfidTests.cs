@@ -181,6 +181,19 @@ namespace Tests.RFID
         }
 
         [Fact]
+        public void TagRowsEndAboveTheButtonPanel()
+        {
+            const BindingFlags f = BindingFlags.NonPublic | BindingFlags.Instance;
+            using (var screen = new MELVIMEX.RFID.Quatanix.RFIDTagInfoReader())
+            {
+                screen.Show();
+                var grid = screen.xfDataGridView_RFID;
+                var buttons = (System.Windows.Forms.Control)screen.GetType().GetField("xfPanel2", f).GetValue(screen);
+                Assert.True(screen.RectangleToClient(grid.RectangleToScreen(grid.ClientRectangle)).Bottom <= buttons.Top);
+            }
+        }
+
+        [Fact]
         public void HexWithAnOddDigitTurnsIntoTextOfItsWholeBytes()
         {
             using (var view = new MELVIMEX.RFID.Quatanix.QuatanixRFIDTagWriteView())

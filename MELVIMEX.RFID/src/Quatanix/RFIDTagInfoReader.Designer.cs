@@ -330,8 +330,8 @@ namespace MELVIMEX.RFID.Quatanix
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(751, 470);
-            this.Controls.Add(this.xfPanel2);
             this.Controls.Add(this.xfPanel1);
+            this.Controls.Add(this.xfPanel2);
             this.Name = "RFIDTagInfoReader";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
