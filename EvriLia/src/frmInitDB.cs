@@ -34,13 +34,14 @@ namespace EvriLia
             // XBDB01Demo.
             string[] sArray = new string[] { "XBMB" + SysParameter.SID, "XBDB" + SysParameter.SID, "XBDB" + SysParameter.SID+"Demo" };
             ShowProgressBarCode showProgress = new ShowProgressBarCode(ShowProgress);
-            // The step counts from 1 to Length, so the last step equals the bar Maximum and
-            // triggers completion in ShowProgress.
+            // The step counts the databases already initialised, so only the report after the last
+            // one equals the bar Maximum and triggers completion in ShowProgress.
             for (int i = 1; i <= sArray.Length; i++)
             {
-                BeginInvoke(showProgress, 0, sArray.Length, i, "正在初始化中，需要几秒钟时间，请等待......");
+                BeginInvoke(showProgress, 0, sArray.Length, i - 1, "正在初始化中，需要几秒钟时间，请等待......");
                 DBInstance.ShouDongFuJiaDB(sArray[i - 1].ToString(), Application.StartupPath);
             }
+            BeginInvoke(showProgress, 0, sArray.Length, sArray.Length, "正在初始化中，需要几秒钟时间，请等待......");
         }
 
         /// <summary>
