@@ -93,6 +93,8 @@ namespace MELVIMEX.SystemSet.Logic
         public virtual int SaveBill()
         {
             int result = 0;
+            // Snapshot of the user's edits, with row states, taken before anything is written.
+            DataSet dsSnapshot = this.Record.DataSet.Copy();
             try
             {
                 // The header and its details are saved in one transaction. Either both are written
@@ -129,15 +131,17 @@ namespace MELVIMEX.SystemSet.Logic
 
                 Commit();
 
-                // Rows are marked unchanged only after the commit. On failure, RejectChanges puts
-                // the in-memory edits back before the rollback.
+                // Rows are marked unchanged only after the commit. On failure, the snapshot puts
+                // back the user's pending edits for a retry before the rollback; any SysNo values
+                // already stamped are undone with it.
                 this.Record.DataSet.AcceptChanges();
 
                 return result;
             }
             catch (Exception ex)
             {
-                this.Record.DataSet.RejectChanges();
+                this.Record.DataSet.Clear();
+                this.Record.DataSet.Merge(dsSnapshot);
                 Rollback();
 
                 throw ex;

@@ -197,6 +197,33 @@ namespace Tests.SystemSet
             Assert.Equal(3806, Convert.ToInt32(((DataRow)Assert.Single(details.Tables["Sys_UserRightDtl"].Rows))["InUserID"]));
         }
 
+        // 审核设置: a save that fails (a setting saved first under the same internal number breaks the primary key) keeps the
+        // user's setting and approvers for a retry.
+        [Fact]
+        public void RatifySetWhoseSaveFailsKeepsItsLinesForARetry()
+        {
+            var manager = new Sys_RatifySetManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            DataRow head = ds.Tables["Sys_RatifySet"].Rows[0];
+            head["FunctionID"] = "CG_PurchaseOrderView";
+            DataRow line = ds.Tables["Sys_RatifySetDtl"].NewRow();
+            line["IndexNo"] = 1;
+            line["RatifyUser"] = 1;
+            ds.Tables["Sys_RatifySetDtl"].Rows.Add(line);
+            int id = Convert.ToInt32(head["InRatifySetID"]);
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_RatifySet (InRatifySetID, Dr) values (" + id + ", 0)");
+
+            Assert.ThrowsAny<Exception>(() => manager.SaveBill());
+
+            Assert.Equal("CG_PurchaseOrderView", ds.Tables["Sys_RatifySet"].Rows[0]["FunctionID"]);
+            Assert.Equal(1, Convert.ToInt32(ds.Tables["Sys_RatifySetDtl"].Rows[0]["RatifyUser"]));
+            db.Run(SystemAccountDatabase.Name, "delete from Sys_RatifySet where InRatifySetID=" + id);
+            Assert.True(manager.SaveBill());
+            Assert.Equal(1, Convert.ToInt32(db.Scalar(SystemAccountDatabase.Name, "select RatifyUser from Sys_RatifySetDtl where InRatifySetID=" + id)));
+        }
+
         [Fact]
         public void LogEntryIsListedUnderTheListsColumnNames()
         {
