@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
@@ -222,6 +223,34 @@ namespace Tests.SystemSet
             db.Run(SystemAccountDatabase.Name, "delete from Sys_RatifySet where InRatifySetID=" + id);
             Assert.True(manager.SaveBill());
             Assert.Equal(1, Convert.ToInt32(db.Scalar(SystemAccountDatabase.Name, "select RatifyUser from Sys_RatifySetDtl where InRatifySetID=" + id)));
+        }
+
+        // The id counter of a table is keyed by the table's name: deleting the current one, or the ones ticked in a list, deletes those
+        // counters alone.
+        [Fact]
+        public void BillCounterDeletedByItsTableNameLeavesTheOthers()
+        {
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_BillInIDValue (TableName, InBillIDValue) values ('T048Other', 7)");
+            var manager = new Sys_BillInIDValueManager();
+            var ds = new DataSet();
+            DataTable dt = DALFactory.GetDataAccess().GetDataTableBySQL("select * from Sys_BillInIDValue where TableName=''").Copy();
+            dt.TableName = "Sys_BillInIDValue";
+            ds.Tables.Add(dt);
+            Assert.True(manager.NewBill(ds));
+            ds.Tables["Sys_BillInIDValue"].Rows[0]["TableName"] = "T048Counter";
+            ds.Tables["Sys_BillInIDValue"].Rows[0]["InBillIDValue"] = 5;
+            Assert.True(manager.SaveBill());
+
+            Assert.True(manager.DeleteCurrentBill());
+
+            Assert.Equal(0, Convert.ToInt32(db.Scalar(SystemAccountDatabase.Name, "select count(*) from Sys_BillInIDValue where TableName='T048Counter'")));
+            Assert.Equal(7, Convert.ToInt32(db.Scalar(SystemAccountDatabase.Name, "select InBillIDValue from Sys_BillInIDValue where TableName='T048Other'")));
+
+            // the same by the list's ticked names
+            db.Run(SystemAccountDatabase.Name, "insert into Sys_BillInIDValue (TableName, InBillIDValue) values ('T048Listed', 3)");
+            Assert.True(Sys_BillInIDValueManager.DeleteBill(new ArrayList { "T048Listed" }));
+            Assert.Equal(0, Convert.ToInt32(db.Scalar(SystemAccountDatabase.Name, "select count(*) from Sys_BillInIDValue where TableName='T048Listed'")));
+            Assert.Equal(7, Convert.ToInt32(db.Scalar(SystemAccountDatabase.Name, "select InBillIDValue from Sys_BillInIDValue where TableName='T048Other'")));
         }
 
         [Fact]
