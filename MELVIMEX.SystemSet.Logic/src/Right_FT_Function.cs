@@ -192,7 +192,7 @@ namespace MELVIMEX.SystemSet.Logic
 			int res=0;
 			if(Record.Rows.Count==0) 
 				return 0;
-			res=DeleteByInObjectID(DELETE_BY_INBillID,QConvert.ToInt32(Record.Rows[0]["FunctionID"]));
+			res=DataAccess.ExecuteSql(DELETE_BY_INBillID,DataAccess.CreateParam(PRIMARYKEY,QConvert.ToString(Record.Rows[0]["FunctionID"]),ParameterDirection.Input,DbType.String));
 			return res;
 		}
 
@@ -204,9 +204,9 @@ namespace MELVIMEX.SystemSet.Logic
 		public int DeleteByInObjectID(ArrayList deleteBill)
 		{
 			int res=0;
-			foreach(int id in deleteBill )
+			foreach(object id in deleteBill )
 			{
-                res += DeleteByInObjectID(DELETE_BY_INBillID, id);
+                res += DataAccess.ExecuteSql(DELETE_BY_INBillID, DataAccess.CreateParam(PRIMARYKEY, QConvert.ToString(id), ParameterDirection.Input, DbType.String));
 			}
 			return res;
 		}

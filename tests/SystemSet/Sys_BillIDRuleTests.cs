@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using MELVIMEX.DataBaseAccess;
@@ -25,6 +26,7 @@ namespace Tests.SystemSet
             Run("master", "create database [" + Name + "]");
             Run(Name, "create table Sys_BillIDRule (FunctionID varchar(100) not null primary key, ShortCode varchar(20), DataFomat varchar(50), " +
                 "IsUseDept bit, IsUseUserID bit, SerialNumberLenght int, DataValue varchar(50), SerialNumberValue varchar(50))");
+            Run(Name, "create table Right_FT_Function (FunctionID varchar(100) not null primary key)");
             before = DALFactory.BusinessDatabase;
             DALFactory.BusinessDatabase = string.Format("Data Source={0};Initial Catalog={1};User ID=sa;Password=", server, Name);
         }
@@ -98,6 +100,22 @@ namespace Tests.SystemSet
         public void TableWithoutRuleKeepsItsInternalID()
         {
             Assert.Equal("17", Sys_BillIDRuleManager.GetBillIDValue("NoRuleTable", 17));
+        }
+
+        // Rules and menu functions are keyed by their text FunctionID: deleting the ones ticked in a list deletes those alone.
+        [Fact]
+        public void RulesAndFunctionsDeletedByTheirTextIDsLeaveTheOthers()
+        {
+            Rule("CG_Kept", "000101", "0001");
+            Rule("CG_Ticked", "000101", "0001");
+            db.Run(BillIDRuleDatabase.Name, "insert into Right_FT_Function (FunctionID) values ('KeptView'), ('TickedView')");
+
+            Assert.True(Sys_BillIDRuleManager.DeleteBill(new ArrayList { "CG_TickedView" }));
+            Assert.True(Right_FT_FunctionManager.DeleteBill(new ArrayList { "TickedView" }));
+
+            Assert.Equal(0, DALFactory.GetDataAccess().GetDataTableBySQL("select * from Sys_BillIDRule where FunctionID='CG_TickedView'").Rows.Count);
+            Assert.Equal("000101/0001", Stored("CG_Kept"));
+            Assert.Equal("KeptView", DALFactory.GetDataAccess().GetObject("select FunctionID from Right_FT_Function"));
         }
     }
 }
