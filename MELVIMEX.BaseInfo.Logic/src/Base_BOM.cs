@@ -204,6 +204,8 @@ namespace MELVIMEX.BaseInfo.Logic
 				return 0;
 			}
 
+			// Snapshot of the user's edits, with row states, taken before anything is written.
+			DataSet dsSnapshot = base.Record.DataSet.Copy();
 			try 
 			{
 				base.BeginTransaction();
@@ -236,16 +238,17 @@ namespace MELVIMEX.BaseInfo.Logic
 				base.Save(base.LowerLever["Base_BOMDtl"].Record);
 
 				base.Commit();
-				// Rows become Unchanged only after the commit succeeds, so a failed save leaves
-				// them pending and they can be saved again.
+				// Rows become Unchanged only after the commit succeeds, so if the commit throws the
+				// snapshot below can restore them still pending and they can be saved again.
 				base.Record.DataSet.AcceptChanges();
 				return nRow;
 			}
 			catch(Exception Err) 
 			{
-				// This undoes the SysNo and InBOMID values assigned above, along with the user's
-				// unsaved edits.
-				base.Record.DataSet.RejectChanges();
+				// The snapshot puts back the user's unsaved edits and undoes the SysNo and InBOMID
+				// values assigned above.
+				base.Record.DataSet.Clear();
+				base.Record.DataSet.Merge(dsSnapshot);
 				base.Rollback();
 				throw Err;
 			}		

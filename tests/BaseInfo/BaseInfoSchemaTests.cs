@@ -339,6 +339,33 @@ namespace Tests.BaseInfo
         }
 
         [Fact]
+        public void BOMWhoseSaveFailsKeepsItsLinesForARetry()
+        {
+            var manager = new Base_BOMManager();
+            DataSet ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            ds.Tables["Base_BOM"].Rows[0]["Versions"] = "V2";
+            DataRow line = ds.Tables["Base_BOMDtl"].NewRow();
+            line["SysNo"] = 0;
+            line["InGoodsID"] = 1;
+            line["Quantity"] = 4;
+            ds.Tables["Base_BOMDtl"].Rows.Add(line);
+            int id = Convert.ToInt32(ds.Tables["Base_BOM"].Rows[0]["InBOMID"]);
+            // a BOM saved first under the same internal number: the insert breaks the primary key
+            IDataAccess da = DALFactory.GetDataAccess();
+            da.ExecuteSql("insert into Base_BOM (InBOMID, BOMID, Dr) values (" + id + ", 'B" + id + "', 0)");
+
+            Assert.ThrowsAny<Exception>(() => manager.SaveBill());
+
+            Assert.Equal("V2", ds.Tables["Base_BOM"].Rows[0]["Versions"]);
+            Assert.Equal(4m, Convert.ToDecimal(ds.Tables["Base_BOMDtl"].Rows[0]["Quantity"]));
+            da.ExecuteSql("delete from Base_BOM where InBOMID = " + id);
+            Assert.True(manager.SaveBill());
+            Assert.Equal(4m, Convert.ToDecimal(da.GetObject("select Quantity from Base_BOMDtl where InBOMID = " + id)));
+        }
+
+        [Fact]
         public void EveryBaseInfoMenuRowNamesAScreenOfTheLibrary()
         {
             DataTable menu = DALFactory.GetDataAccess().GetDataTableBySQL("select ClassName from Right_FT_Function where ParentFunctionID = 'Base'");
