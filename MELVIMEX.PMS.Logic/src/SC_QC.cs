@@ -311,6 +311,8 @@ namespace MELVIMEX.PMS.Logic
         public virtual int SaveBill()
         {
             int iResult = 0;
+            // Snapshot of the user's edits, with row states, taken before anything is written.
+            DataSet dsSnapshot = Record.DataSet.Copy();
             try
             {
                 // Header and detail are saved in one transaction, so a failure on the lines also
@@ -348,17 +350,18 @@ namespace MELVIMEX.PMS.Logic
 
                 this.Commit();
 
-                // Changes are accepted only after the commit, so a failed save leaves the edits
-                // pending.
+                // Changes are accepted only after the commit, so if the commit throws the snapshot
+                // below can restore the edits still pending.
                 Record.DataSet.AcceptChanges();
 
                 return iResult;
             }
             catch (System.Exception ex)
             {
-                // On failure the in-memory edits are rejected and the database rolled back before
-                // the exception is rethrown to the caller.
-                Record.DataSet.RejectChanges();
+                // On failure the snapshot puts back the user's pending edits for a retry and the
+                // database is rolled back before the exception is rethrown to the caller.
+                Record.DataSet.Clear();
+                Record.DataSet.Merge(dsSnapshot);
                 this.Rollback();
 
                 // 不处理，再抛给上层

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
+using MELVIMEX.PMS.Logic;
 using MELVIMEX.SystemSet.Logic;
 using MELVIMEX.UI.Win.Common;
 using Xunit;
@@ -12,8 +13,11 @@ namespace Tests.PMS
     [Collection("SysParameter")]
     public class QCQualityAmountTests : IClassFixture<PMSAccount>
     {
+        readonly PMSAccount db;
+
         public QCQualityAmountTests(PMSAccount db)
         {
+            this.db = db;
         }
 
         [Fact]
@@ -53,6 +57,32 @@ namespace Tests.PMS
                 if (edit != null) { edit.ObjectDataSet.RejectChanges(); edit.Dispose(); }
                 list.Dispose();
             }
+        }
+
+        [Fact]
+        public void QCWhoseSaveFailsKeepsItsLinesForARetry()
+        {
+            var manager = new SC_QCManager();
+            DataSet ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            ds.Tables["SC_QC"].Rows[0]["Remark"] = "抽检";
+            DataRow line = ds.Tables["SC_QCDtl"].NewRow();
+            line["SysNo"] = 0;
+            line["InGoodsID"] = 9001;
+            line["Quantity"] = 5;
+            ds.Tables["SC_QCDtl"].Rows.Add(line);
+            int id = Convert.ToInt32(ds.Tables["SC_QC"].Rows[0]["InQCID"]);
+            // a bill saved first under the same internal number: the insert breaks the primary key
+            db.Exec("insert into SC_QC (InQCID, QCID, Dr) values (" + id + ", 'QC" + id + "', 0)");
+
+            Assert.ThrowsAny<Exception>(() => manager.SaveBill());
+
+            Assert.Equal("抽检", ds.Tables["SC_QC"].Rows[0]["Remark"]);
+            Assert.Equal(5m, Convert.ToDecimal(ds.Tables["SC_QCDtl"].Rows[0]["Quantity"]));
+            db.Exec("delete from SC_QC where InQCID=" + id);
+            Assert.True(manager.SaveBill());
+            Assert.Equal(5m, Convert.ToDecimal(db.Scalar("select Quantity from SC_QCDtl where InQCID=" + id)));
         }
     }
 }
