@@ -279,6 +279,8 @@ namespace MELVIMEX.Recall.Logic
 
             if (Record.Rows == null)
                 return 0;
+            // Snapshot of the user's edits, with row states, taken before anything is written.
+            DataSet dsSnapshot = Record.DataSet.Copy();
             try
             {
                 //开始事务
@@ -325,17 +327,18 @@ namespace MELVIMEX.Recall.Logic
                 Save(LowerLever["Recall_ResultDtl"].LowerLever["Recall_ResultBarCodeValue"].Record);
 
                 Commit();
-                // AcceptChanges runs only after Commit, so a failed save leaves the row states
-                // unchanged and the bill can be saved again.
+                // AcceptChanges runs only after Commit, so if the commit throws the snapshot below
+                // can restore the row states and the bill can be saved again.
                 Record.DataSet.AcceptChanges();
                 return count;
             }
             catch (System.Exception objException)
             {
-                // RejectChanges comes before Rollback so that the in-memory rows go back to their
-                // loaded state and match the database once the rollback is done. The exception is
-                // then thrown again, so the caller sees the failure.
-                Record.DataSet.RejectChanges();
+                // The snapshot puts back the user's pending edits, with the SysNo and InResultID
+                // values set above undone, so the bill can be saved again once the rollback is
+                // done. The exception is then thrown again, so the caller sees the failure.
+                Record.DataSet.Clear();
+                Record.DataSet.Merge(dsSnapshot);
                 //不保存所有退出
                 Rollback();
                 throw objException;

@@ -188,6 +188,35 @@ namespace Tests.Recall
         }
 
         [Fact]
+        public void ResultWhoseSaveFailsKeepsItsLinesForARetry()
+        {
+            Recall_ResultManager manager = new Recall_ResultManager();
+            DataSet ds = new DataSet();
+            manager.LoadBill(0, ds);
+            Assert.True(manager.NewBill(ds));
+            ds.Tables["Recall_Result"].Rows[0]["InApplyID"] = NewApplication("重存", 3);
+            ds.Tables["Recall_Result"].Rows[0]["RecallResult"] = "部分召回";
+            int id = Convert.ToInt32(ds.Tables["Recall_Result"].Rows[0]["InResultID"]);
+            DataRow line = ds.Tables["Recall_ResultDtl"].NewRow();
+            line["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("Recall_ResultDtl");
+            line["InResultID"] = id;
+            line["InClientID"] = 10;
+            line["InGoodsID"] = 1;
+            line["Quantity"] = 3;
+            ds.Tables["Recall_ResultDtl"].Rows.Add(line);
+            // a result saved first under the same internal number: the insert breaks the primary key
+            Da.ExecuteSql("insert into Recall_Result (InResultID, ResultID, InApplyID, Dr) values (" + id + ", 'ZHJG" + id + "', 0, 0)");
+
+            Assert.ThrowsAny<Exception>(() => manager.SaveBill());
+
+            Assert.Equal("部分召回", ds.Tables["Recall_Result"].Rows[0]["RecallResult"]);
+            Assert.Equal(3m, Convert.ToDecimal(ds.Tables["Recall_ResultDtl"].Rows[0]["Quantity"]));
+            Da.ExecuteSql("delete from Recall_Result where InResultID = " + id);
+            Assert.True(manager.SaveBill());
+            Assert.Equal(3m, Convert.ToDecimal(Da.GetObject("select Quantity from Recall_ResultDtl where InResultID = " + id)));
+        }
+
+        [Fact]
         public void PickingTheApplicationAgainGivesOnlyItsLiveLines()
         {
             int apply = NewApplication("再选", 3);
