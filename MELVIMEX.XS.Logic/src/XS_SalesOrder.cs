@@ -194,6 +194,9 @@ namespace MELVIMEX.XS.Logic
                 return 0;
             }
 
+            // Snapshot of the user's edits, with row states, taken before anything is written.
+            DataSet dsSnapshot = Record.DataSet.Copy();
+
             try
             {
                 // The header and its detail lines are written in one transaction, so a failure in
@@ -227,16 +230,17 @@ namespace MELVIMEX.XS.Logic
                 Save(LowerLever["XS_SalesOrderDtl"].Record);
                 
                 Commit();
-                // Changes are accepted only after a successful commit, so a retry after failure
-                // sees the same pending rows.
+                // Changes are accepted only after a successful commit, so if the commit throws
+                // the snapshot below gives a retry the same pending rows.
                 Record.DataSet.AcceptChanges();
                 return ri;
             }
             catch (Exception ex)
             {
-                // The in-memory edits are thrown away and the transaction is rolled back before
-                // the exception is rethrown to the caller.
-                Record.DataSet.RejectChanges();
+                // The snapshot puts back the user's in-memory edits for a retry and the
+                // transaction is rolled back before the exception is rethrown to the caller.
+                Record.DataSet.Clear();
+                Record.DataSet.Merge(dsSnapshot);
                 Rollback();
                 throw ex;
             }

@@ -206,6 +206,28 @@ namespace Tests.XS
         }
 
         [Fact]
+        public void OrderWhoseSaveFailsKeepsItsLinesForARetry()
+        {
+            var manager = new XS_SalesOrderManager();
+            var ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            ds.Tables["XS_SalesOrder"].Rows[0]["InClientID"] = db.Client;
+            AddLine(ds, "XS_SalesOrder", 7m, null, null);
+            int id = Convert.ToInt32(ds.Tables["XS_SalesOrder"].Rows[0]["InSalesOrderID"]);
+            // an order saved first under the same internal number: the insert breaks the primary key
+            db.Execute("insert into XS_SalesOrder (InSalesOrderID, SalesOrderID, Dr) values (" + id + ", 'XD" + id + "', 0)");
+
+            Assert.ThrowsAny<Exception>(() => manager.SaveBill());
+
+            Assert.Equal(db.Client, Convert.ToInt32(ds.Tables["XS_SalesOrder"].Rows[0]["InClientID"]));
+            Assert.Equal(7m, Convert.ToDecimal(ds.Tables["XS_SalesOrderDtl"].Rows[0]["Quantity"]));
+            db.Execute("delete from XS_SalesOrder where InSalesOrderID=" + id);
+            Assert.True(manager.SaveBill());
+            Assert.Equal(7m, Convert.ToDecimal(db.Scalar("select Quantity from XS_SalesOrderDtl where InSalesOrderID=" + id)));
+        }
+
+        [Fact]
         public void CopiedSalesBillLinesCarryTheNewBillsKey()
         {
             // 复制 of a bill with lines, with a bill-number rule kept for the line table: the lines take the new bill's key
