@@ -228,6 +228,32 @@ namespace Tests.XS
         }
 
         [Fact]
+        public void SalesBillPickOffersOnlyApprovedBillsUnderACallersOrCondition()
+        {
+            int open = SaveBill(1m, null);
+            int approved = SaveBill(1m, null);
+            db.Ratify("XS_SalesBill", "InSalesBillID", approved, 3);
+            // 043 XS_AllSalesBillWithChildCopyDialog, as 召回结果单 opens it, given a condition with an OR term
+            var dialog = (MELVIMEX.UI.Win.Common.CopyMulitDataBase)MELVIMEX.UI.Win.Common.Function.GetInstance.GetBaseForm("MELVIMEX.XS.View", "MELVIMEX.XS.View.CopyDialog.XS_AllSalesBillWithChildCopyDialog");
+            try
+            {
+                dialog.Condition = " XS_SalesBill.InSalesBillID=" + open + " or XS_SalesBill.InSalesBillID=" + approved + " ";
+                dialog.Init();
+                dialog.FilterData(" 1=1 ");
+                string filter = dialog.FilterCondition;
+                dialog.LoadData();
+
+                Assert.Single(dialog.ListDataSource.Select("InSalesBillID=" + approved));
+                Assert.Empty(dialog.ListDataSource.Select("InSalesBillID=" + open));
+                Assert.Equal(filter, dialog.FilterCondition);
+            }
+            finally
+            {
+                dialog.Dispose();
+            }
+        }
+
+        [Fact]
         public void CopiedSalesBillLinesCarryTheNewBillsKey()
         {
             // 复制 of a bill with lines, with a bill-number rule kept for the line table: the lines take the new bill's key

@@ -316,13 +316,15 @@ namespace MELVIMEX.XS.View.CopyDialog
             // Rows from any earlier load are cleared first, so each call shows only the current
             // result and never adds to the previous one.
             dsList.Tables[0].Clear();
-            // Only approved bills (RatifyState 3) may be copied. The clause is added to
-            // FilterCondition itself, so every later call adds it again. For example, "a=1"
-            // becomes "a=1 and  RatifyState=3 ", and the next call adds the clause once more.
-            if (FilterCondition.Length > 0) FilterCondition += " and  RatifyState=3 ";
-            else FilterCondition = " RatifyState=3 ";
+            // Only approved bills (RatifyState 3) may be copied. The clause is added to a copy of
+            // FilterCondition, in parentheses, so an OR in it cannot bypass the clause and later
+            // calls do not add it again. For example, "a=1 or b=1" becomes
+            // "(a=1 or b=1) and  RatifyState=3 ".
+            string filter = FilterCondition;
+            if (filter.Length > 0) filter = "(" + filter + ") and  RatifyState=3 ";
+            else filter = " RatifyState=3 ";
             // Rows are loaded only for the current user's company, and they fill dsList in place.
-            XS_SalesBillControl.LoadData(FilterCondition, dsList,MELVIMEX.SolveZa.UserInfo.InCompanyID);
+            XS_SalesBillControl.LoadData(filter, dsList,MELVIMEX.SolveZa.UserInfo.InCompanyID);
             // ListDataSource must be set before base.LoadData, because the base class binds the
             // grid from it.
             ListDataSource = dsList.Tables[0];
