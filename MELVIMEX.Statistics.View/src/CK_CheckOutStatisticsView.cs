@@ -282,6 +282,10 @@ namespace MELVIMEX.Statistics.View
                             {
                                 strWhere += " and  C.InSupplierID= " + this.xfTxtBtnInSupplierID.Key;
                             }
+                            if (this.xfTxtBtnInClientID.Key != 0)//客户
+                            {
+                                strWhere += " and  K.InClientID= " + this.xfTxtBtnInClientID.Key;
+                            }
                             if (!(ucGoodsID.Filter.Equals("")))//货品编号
                             {
                                 strWhere += " and  E." + ucGoodsID.Filter;
@@ -337,6 +341,10 @@ namespace MELVIMEX.Statistics.View
                             {
                                 strWhere += " and  E.InSupplierID= " + this.xfTxtBtnInSupplierID.Key;
                             }
+                            if (this.xfTxtBtnInClientID.Key != 0)//客户
+                            {
+                                strWhere += " and  K.InClientID= " + this.xfTxtBtnInClientID.Key;
+                            }
                             if (!(ucGoodsID.Filter.Equals("")))//货品编号
                             {
                                 strWhere += " and C." +ucGoodsID.Filter;
@@ -391,6 +399,10 @@ namespace MELVIMEX.Statistics.View
                             {
                                 strWhere += " and  G.InSupplierID= " + this.xfTxtBtnInSupplierID.Key;
                             }
+                            if (this.xfTxtBtnInClientID.Key != 0)//客户
+                            {
+                                strWhere += " and  K.InClientID= " + this.xfTxtBtnInClientID.Key;
+                            }
                             if (!(ucGoodsID.Filter.Equals("")))//货品编号
                             {
                                 strWhere += " and  C." + ucGoodsID.Filter;
@@ -442,6 +454,10 @@ namespace MELVIMEX.Statistics.View
                             if (this.xfTxtBtnInSupplierID.Key != 0)//供应商
                             {
                                 strWhere += " and  F.InSupplierID= " + this.xfTxtBtnInSupplierID.Key;
+                            }
+                            if (this.xfTxtBtnInClientID.Key != 0)//客户
+                            {
+                                strWhere += " and  K.InClientID= " + this.xfTxtBtnInClientID.Key;
                             }
                             if (!(ucGoodsID.Filter.Equals("")))//货品编号
                             {
@@ -503,6 +519,10 @@ namespace MELVIMEX.Statistics.View
                             {
                                 strWhere += " and  F.InSupplierID= " + this.xfTxtBtnInSupplierID.Key;
                             }
+                            if (this.xfTxtBtnInFactoryCompanyID.Key != 0)//委外企业
+                            {
+                                strWhere += " and  K.InFactoryCompanyID= " + this.xfTxtBtnInFactoryCompanyID.Key;
+                            }
                             if (!(ucGoodsID.Filter.Equals("")))//货品编号
                             {
                                 strWhere += " and C." +ucGoodsID.Filter;
@@ -555,6 +575,10 @@ namespace MELVIMEX.Statistics.View
                             if (this.xfTxtBtnInSupplierID.Key != 0)//供应商
                             {
                                 strWhere += " and  H.InSupplierID= " + this.xfTxtBtnInSupplierID.Key;
+                            }
+                            if (this.xfTxtBtnInFactoryCompanyID.Key != 0)//委外企业
+                            {
+                                strWhere += " and  K.InFactoryCompanyID= " + this.xfTxtBtnInFactoryCompanyID.Key;
                             }
                             if (!(ucGoodsID.Filter.Equals("")))//货品编号
                             {
@@ -609,6 +633,10 @@ namespace MELVIMEX.Statistics.View
                             if (this.xfTxtBtnInSupplierID.Key != 0)//供应商
                             {
                                 strWhere += " and  H.InSupplierID= " + this.xfTxtBtnInSupplierID.Key;
+                            }
+                            if (this.xfTxtBtnInFactoryCompanyID.Key != 0)//委外企业
+                            {
+                                strWhere += " and  K.InFactoryCompanyID= " + this.xfTxtBtnInFactoryCompanyID.Key;
                             }
                             if (!(ucGoodsID.Filter.Equals("")))//货品编号
                             {
@@ -811,6 +839,8 @@ namespace MELVIMEX.Statistics.View
                 frmView.StatisticsType = xfComboBoxStatisticsType.Text;
                 frmView.DtGoods = ucGoodsID.DtGoods;
                 frmView.InSupplierID = xfTxtBtnInSupplierID.Key;
+                frmView.InClientID = xfTxtBtnInClientID.Key;
+                frmView.InFactoryCompanyID = xfTxtBtnInFactoryCompanyID.Key;
                 frmView.InUserID = xfTxtBtnUser.Key;
                 frmView.BillTypeName = xfComBoxBillTypeID.Text;
                 frmView.InComapnyID = QConvert.ToInt32(xfCmbCompanyID.SelectedValue);

@@ -41,5 +41,38 @@ namespace Tests.Statistics
                 Assert.Equal(5m, Convert.ToDecimal(rows.Single()["数量"]));
             }
         }
+
+        static object Field(object view, string name)
+        {
+            return view.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+        }
+
+        /// <summary>检验单统计, 销售退货检验开单 by client: with a client picked only that client's checks are summed.</summary>
+        [Fact]
+        public void SalesReturnChecksByClientKeepToThePickedClient()
+        {
+            int[] clients = new int[2];
+            for (int i = 0; i < 2; i++)
+            {
+                db.Execute("insert into Base_Client (ClientID, ClientName, Dr) values ('C36" + i + "', '门店" + i + "', 0)");
+                clients[i] = Convert.ToInt32(db.Scalar("select max(InClientID) from Base_Client"));
+                db.Execute("insert into XS_SalesBill (SalesBillID, InClientID, RatifyState, InComID, Dr) values ('XS36" + i + "', " + clients[i] + ", 3, " + UserInfo.InCompanyID + ", 0)");
+                db.Execute("insert into CK_StorageCheckOut (StorageCheckOutID, InBillTypeID, CheckUser, CheckTime, RatifyState, RelInBillID, RelBillTableName, InComID, Dr) " +
+                    "select 'JY36" + i + "', 16, " + UserInfo.InUserID + ", getdate(), 3, max(InSalesBillID), 'XS_SalesBill', " + UserInfo.InCompanyID + ", 0 from XS_SalesBill");
+                db.Execute("insert into CK_StorageCheckOutDtl (InStorageCheckOutID, InGoodsID, Quantity, QualityAmount, DisQualityAmount, Dr) " +
+                    "select max(InStorageCheckOutID), " + db.Goods + ", 10, 8, 2, 0 from CK_StorageCheckOut");
+            }
+
+            using (dynamic view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_CheckOutStatisticsView"))
+            {
+                view.Init();
+                ((System.Windows.Forms.ComboBox)Field(view, "xfComBoxBillTypeID")).SelectedValue = 16;
+                ((System.Windows.Forms.ComboBox)Field(view, "xfComboBoxStatisticsType")).Text = "按客户统计";
+                ((MELVIMEX.UI.Win.Common.DataControls.XFTextButton)Field(view, "xfTxtBtnInClientID")).Key = clients[0];
+                view.FilterData("");
+                DataTable t = view.ListDataSource;
+                Assert.Equal(clients[0], Convert.ToInt32(t.Rows.Cast<DataRow>().Single()["客户INID"]));
+            }
+        }
     }
 }
