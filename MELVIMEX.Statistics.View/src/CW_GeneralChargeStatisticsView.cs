@@ -508,13 +508,13 @@ namespace MELVIMEX.Statistics.View
             {
                 case "按单位统计":
                     this.xfTxtBtnInSubjectID.Key = 0;
-                    if (this.xfDataGridView.Columns.Contains("单位INID"))
-                        this.xfTxtBtnInCompanyID.Key = QConvert.ToInt32(this.xfDataGridView.CurrentRow.Cells["单位INID"].Value);
                     // The partner type is restored from the row as text. Setting Text raises
                     // SelectedIndexChanged, which resets the partner key to 0 and rebinds the
-                    // lookup. That key is set on the line above, before this one runs.
+                    // lookup, so the key is copied from the row after it.
                     if (this.xfDataGridView.Columns.Contains("单位类型"))
                         this.xfComBoxCompType.Text = this.xfDataGridView.CurrentRow.Cells["单位类型"].Value.ToString();
+                    if (this.xfDataGridView.Columns.Contains("单位INID"))
+                        this.xfTxtBtnInCompanyID.Key = QConvert.ToInt32(this.xfDataGridView.CurrentRow.Cells["单位INID"].Value);
                     this.xfTxtBtnPaymentAccountID.Key = 0;
                     break;
                 case "按付款账户统计":

@@ -53,5 +53,30 @@ namespace Tests.Statistics
                 Assert.Contains(view.ListDataSource.Rows.Cast<DataRow>(), r => "JH36A".Equals(r["生产计划单号"]));
             }
         }
+
+        /// <summary>一般费用单统计 by partner: a supplier's row picked (双击) while 客户 is the chosen partner type keeps that
+        /// supplier as the partner filter, with 供应商 as the type.</summary>
+        [Theory]
+        [InlineData("CW_GeneralChargeStatisticsView", "CW_GeneralCharge", "GChargeID")]
+        public void PartnerRowPickedUnderAnotherPartnerTypeKeepsThePartner(string screen, string bill, string id)
+        {
+            db.Execute(string.Format("insert into {0} ({1}, BillTime, InCompanyID, CompanyTypeID, RatifyState, InComID, Dr) values ('DW36', getdate(), {2}, '供应商', 3, {3}, 0)",
+                bill, id, db.Supplier, UserInfo.InCompanyID));
+            db.Execute(string.Format("insert into {0}Dtl (In{1}, Money, Dr) select max(In{1}), 50, 0 from {0}", bill, id));
+            using (var view = (SearchListStandard)Activator.CreateInstance(Type.GetType("MELVIMEX.Statistics.View." + screen + ", MELVIMEX.Statistics.View", true)))
+            {
+                view.Show();
+                Application.DoEvents();
+                ComboBox type = Field<ComboBox>(view, "xfComBoxCompType");
+                type.Text = "供应商";
+                view.FilterData("");
+                type.Text = "客户";
+                DataGridViewRow row = view.xfDataGridView.Rows.Cast<DataGridViewRow>().First(r => db.Supplier.ToString() == Convert.ToString(r.Cells["单位INID"].Value));
+                view.xfDataGridView.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                view.UpdateSearchFormVarle();
+                Assert.Equal("供应商", type.Text);
+                Assert.Equal(db.Supplier, Field<MELVIMEX.UI.Win.Common.DataControls.XFTextButton>(view, "xfTxtBtnInCompanyID").Key);
+            }
+        }
     }
 }
