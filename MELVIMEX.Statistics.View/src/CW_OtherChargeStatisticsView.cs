@@ -264,9 +264,10 @@ namespace MELVIMEX.Statistics.View
             {
                 case "按单位统计":
                     xfTxtBtnInSubjectID.Key = 0;
-                    if (xfDataGridView.Columns.Contains("单位INID")) xfTxtBtnInCompanyID.Key = QConvert.ToInt32(xfDataGridView.CurrentRow.Cells["单位INID"].Value);
-                    // Setting the type text can raise SelectedIndexChanged on the type box.
+                    // Setting the type text can raise SelectedIndexChanged on the type box, which
+                    // clears the company key, so the key is copied from the row after it.
                     if (xfDataGridView.Columns.Contains("单位类型")) xfComBoxCompType.Text = xfDataGridView.CurrentRow.Cells["单位类型"].Value.ToString();
+                    if (xfDataGridView.Columns.Contains("单位INID")) xfTxtBtnInCompanyID.Key = QConvert.ToInt32(xfDataGridView.CurrentRow.Cells["单位INID"].Value);
                     xfTxtBtnPaymentAccountID.Key = 0;
                     break;
                 case "按付款账户统计":

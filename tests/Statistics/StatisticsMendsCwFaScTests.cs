@@ -54,10 +54,11 @@ namespace Tests.Statistics
             }
         }
 
-        /// <summary>一般费用单统计 by partner: a supplier's row picked (双击) while 客户 is the chosen partner type keeps that
+        /// <summary>一般费用单统计 and 其它收入单统计 by partner: a supplier's row picked (双击) while 客户 is the chosen partner type keeps that
         /// supplier as the partner filter, with 供应商 as the type.</summary>
         [Theory]
         [InlineData("CW_GeneralChargeStatisticsView", "CW_GeneralCharge", "GChargeID")]
+        [InlineData("CW_OtherChargeStatisticsView", "CW_OtherCharge", "CashID")]
         public void PartnerRowPickedUnderAnotherPartnerTypeKeepsThePartner(string screen, string bill, string id)
         {
             db.Execute(string.Format("insert into {0} ({1}, BillTime, InCompanyID, CompanyTypeID, RatifyState, InComID, Dr) values ('DW36', getdate(), {2}, '供应商', 3, {3}, 0)",
