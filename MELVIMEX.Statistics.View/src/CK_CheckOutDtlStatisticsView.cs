@@ -1303,7 +1303,7 @@ namespace MELVIMEX.Statistics.View
                                 _dicStatisticsColumnSet.Add("合格数量", 0);
                                 _dicStatisticsColumnSet.Add("不合格数量", 0);
 
-                                LoadData(eumStorageStatisticsAnalyseType.CK_StorageCheckOut_XS_Dtl_inUserrID, where);
+                                LoadData(eumStorageStatisticsAnalyseType.CK_StorageCheckOut_Others_Dtl_inUserID, where);
                             }
 
                             break;
