@@ -1021,7 +1021,8 @@ namespace MELVIMEX.Statistics.View
                         LoadData(eumStorageStatisticsAnalyseType.CK_StorageInBill_SalesOut_Dtl_User, filter);
                         break;
                     case "按部门统计":
-                        _StatisticsType = "按部门统计";
+                    case "按仓库统计":
+                        _StatisticsType = xfComboBoxStatisticsType.Text;
 
 
                         if (inBillTypeID != 0)
@@ -1109,7 +1110,7 @@ namespace MELVIMEX.Statistics.View
 
                         //------------------------------------------------------------
                         //定义要统计的列及汇总的列
-                        GroupByColumn = "部门";
+                        GroupByColumn = _StatisticsType == "按部门统计" ? "部门" : "仓库名称";
                         _dicStatisticsColumnSet.Clear();
                         _dicStatisticsTotalColumnSet.Clear();
                         _dicStatisticsColumnSet.Add("Quantity", 0);
@@ -1126,7 +1127,7 @@ namespace MELVIMEX.Statistics.View
                         _dicStatisticsColumnSet.Add("SUserDefNumeric", 0);
                         _dicStatisticsColumnSet.Add("SUserDefNumeric1", 0);
 
-                        LoadData(eumStorageStatisticsAnalyseType.CK_StorageInBill_SalesOut_Dtl_Dept, filter);
+                        LoadData(_StatisticsType == "按部门统计" ? eumStorageStatisticsAnalyseType.CK_StorageInBill_SalesOut_Dtl_Dept : eumStorageStatisticsAnalyseType.CK_StorageInBill_SalesOut_Dtl_WareHouse, filter);
                         break;
                 }
             }

@@ -74,5 +74,31 @@ namespace Tests.Statistics
                 Assert.Equal(clients[0], Convert.ToInt32(t.Rows.Cast<DataRow>().Single()["客户INID"]));
             }
         }
+
+        /// <summary>销售出库明细 by warehouse (按仓库统计): with a warehouse picked the lines of that warehouse are listed.</summary>
+        [Fact]
+        public void SalesOutLinesByWareHouseKeepToThePickedWareHouse()
+        {
+            int[] wareHouses = new int[2];
+            db.Execute(string.Format("insert into CK_StorageOutBill (StorageOutBillID, InBillTypeID, RatifyState, StorageBillTime, InComID, Dr) values ('CK36W', 14, 3, getdate(), {0}, 0)",
+                UserInfo.InCompanyID));
+            for (int i = 0; i < 2; i++)
+            {
+                db.Execute("insert into Base_WareHouse (WareHouseID, WareHouseName, InCompanyID, Dr) values ('W36W" + i + "', '出库仓" + i + "', " + UserInfo.InCompanyID + ", 0)");
+                wareHouses[i] = Convert.ToInt32(db.Scalar("select max(InWareHouseID) from Base_WareHouse"));
+                db.Execute(string.Format("insert into CK_StorageOutBillDtl (InStorageOutBillID, InGoodsID, InWareHouseID, Quantity, Dr) select max(InStorageOutBillID), {0}, {1}, 2, 0 from CK_StorageOutBill",
+                    db.Goods, wareHouses[i]));
+            }
+
+            using (dynamic view = Function.GetInstance.GetBaseForm("MELVIMEX.Statistics.View", "MELVIMEX.Statistics.View.CK_StorageOutBill_SalesOut2DtlStatisticsView"))
+            {
+                view.Init();
+                ((System.Windows.Forms.ComboBox)Field(view, "xfComboBoxStatisticsType")).Text = "按仓库统计";
+                ((MELVIMEX.UI.Win.Common.DataControls.XFTextButton)Field(view, "xfTxtBtnInWareHouseID")).Key = wareHouses[1];
+                view.FilterData("");
+                DataTable t = view.ListDataSource;
+                Assert.Equal("出库仓1", t.Rows.Cast<DataRow>().Single()["仓库名称"]);
+            }
+        }
     }
 }
