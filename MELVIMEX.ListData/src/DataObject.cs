@@ -286,6 +286,14 @@ namespace MELVIMEX.ListData
         {
             return DataAccess.ExecuteSql(sql, CreateRelParam(inObjectIDValue));
         }
+
+        /// <summary>
+        /// The same for a table keyed by text (a table name, a FunctionID): @RelParam is bound as a string.
+        /// </summary>
+        public int DeleteByInObjectID(string sql, string objectIDValue)
+        {
+            return DataAccess.ExecuteSql(sql, DataAccess.CreateParam(DORelation.RelParam, objectIDValue, ParameterDirection.Input, DbType.String));
+        }
         #endregion
 
         #region 编号

@@ -192,7 +192,7 @@ namespace MELVIMEX.SystemSet.Logic
 			int res=0;
 			if(Record.Rows.Count==0) 
 				return 0;
-			res=DataAccess.ExecuteSql(DELETE_BY_INBillID,DataAccess.CreateParam(PRIMARYKEY,QConvert.ToString(Record.Rows[0]["FunctionID"]),ParameterDirection.Input,DbType.String));
+			res=DeleteByInObjectID(DELETE_BY_INBillID,QConvert.ToString(Record.Rows[0]["FunctionID"]));
 			return res;
 		}
 
@@ -206,7 +206,7 @@ namespace MELVIMEX.SystemSet.Logic
 			int res=0;
 			foreach(object id in deleteBill )
 			{
-                res += DataAccess.ExecuteSql(DELETE_BY_INBillID, DataAccess.CreateParam(PRIMARYKEY, QConvert.ToString(id), ParameterDirection.Input, DbType.String));
+                res += DeleteByInObjectID(DELETE_BY_INBillID, QConvert.ToString(id));
 			}
 			return res;
 		}

@@ -112,7 +112,7 @@ namespace MELVIMEX.SystemSet.Logic
             int result = 0;
 
             // The loaded FunctionID is bound as text.
-            result = base.DataAccess.ExecuteSql(DELETE_BY_INBillID, base.DataAccess.CreateParam(PRIMARYKEY, QConvert.ToString(this.Record.Rows[0]["FunctionID"]), ParameterDirection.Input, DbType.String));
+            result = base.DeleteByInObjectID(DELETE_BY_INBillID, QConvert.ToString(this.Record.Rows[0]["FunctionID"]));
 
             return result;
         }
@@ -129,7 +129,7 @@ namespace MELVIMEX.SystemSet.Logic
 
                 foreach (object id in deleteBill)
                 {
-                    result += base.DataAccess.ExecuteSql(DELETE_BY_INBillID, base.DataAccess.CreateParam(PRIMARYKEY, QConvert.ToString(id), ParameterDirection.Input, DbType.String));
+                    result += base.DeleteByInObjectID(DELETE_BY_INBillID, QConvert.ToString(id));
                 }
 
                 return result;

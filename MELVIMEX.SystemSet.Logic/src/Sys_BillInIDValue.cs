@@ -144,7 +144,7 @@ namespace MELVIMEX.SystemSet.Logic
             if (Record.Rows.Count <= 0) return 0;
 			int res=0;
 			
-			res=DataAccess.ExecuteSql(DELETE_BY_INBillID,DataAccess.CreateParam(PRIMARYKEY,QConvert.ToString(Record.Rows[0]["TableName"]),ParameterDirection.Input,DbType.String));
+			res=DeleteByInObjectID(DELETE_BY_INBillID,QConvert.ToString(Record.Rows[0]["TableName"]));
 			return res;
 		}
 
@@ -159,7 +159,7 @@ namespace MELVIMEX.SystemSet.Logic
 			int res=0;
 			foreach(object id in deleteBill )
 			{
-				res+=DataAccess.ExecuteSql(DELETE_BY_INBillID,DataAccess.CreateParam(PRIMARYKEY,QConvert.ToString(id),ParameterDirection.Input,DbType.String));
+				res+=DeleteByInObjectID(DELETE_BY_INBillID, QConvert.ToString(id));
 			}
 			return res;
 		}
