@@ -164,6 +164,8 @@ namespace MELVIMEX.FA.Logic
         public virtual int SaveBill()
         {
             int intResult = 0;
+            // Snapshot of the user's edits, with row states, taken before anything is written.
+            DataSet dsSnapshot = Record.DataSet.Copy();
             try
             {
                 // The in-memory changes are accepted only after Commit succeeds.
@@ -175,9 +177,10 @@ namespace MELVIMEX.FA.Logic
             }
             catch (Exception ex)
             {
-                // The DataSet goes back to its last accepted state before the transaction is
-                // rolled back.
-                Record.DataSet.RejectChanges();
+                // The snapshot puts back the user's unsaved edits before the transaction is rolled
+                // back, so the bill can be saved again.
+                Record.DataSet.Clear();
+                Record.DataSet.Merge(dsSnapshot);
                 Rollback();
                 throw ex;
             }

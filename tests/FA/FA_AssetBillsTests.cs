@@ -365,6 +365,28 @@ namespace Tests.FA
             Assert.Equal(code, ds.Tables["FA_AssetDepreciationDtl"].Rows[0]["AssetBarCode"]);
         }
 
+        [Theory]
+        [InlineData("FA_AssetExit")]
+        [InlineData("FA_AssetState")]
+        public void ReferenceWhoseSaveFailsKeepsItsRowForARetry(string table)
+        {
+            dynamic manager = table == "FA_AssetExit" ? (object)new FA_AssetExitManager() : new FA_AssetStateManager();
+            string key = "In" + table.Substring(3) + "ID", name = table.Substring(3) + "Name";
+            DataSet ds = new DataSet();
+            manager.LoadBill(0, ds);
+            manager.NewBill(ds);
+            DataRow row = ds.Tables[table].Rows[0];
+            row[name] = "待查";
+            db.Exec(string.Format("insert into {0} ({1}, Dr) values ({2}, 1)", table, key, row[key]));
+            Assert.ThrowsAny<Exception>(() => (bool)manager.SaveBill());
+
+            Assert.Equal("待查", ds.Tables[table].Rows[0][name]);
+            int id = Convert.ToInt32(ds.Tables[table].Rows[0][key]);
+            db.Exec(string.Format("delete from {0} where {1}={2}", table, key, id));
+            Assert.True(manager.SaveBill());
+            Assert.Equal("待查", db.Scalar(string.Format("select {0} from {1} where {2}={3}", name, table, key, id)));
+        }
+
         [Fact]
         public void DepreciationWhoseSaveFailsKeepsItsLinesForARetry()
         {
