@@ -16,7 +16,7 @@ namespace MELVIMEX.BaseInfo.View
     public partial class frmTreeViewCompanyWareHouse : BaseForm
     {
         /// <summary>
-        /// Companies for the tree roots; each company's warehouses are matched by InCompanyID in
+        /// Companies for the tree roots; each company's top warehouses are matched by InCompanyID in
         /// WareHouse.
         /// </summary>
         private DataTable dtBase_Company = new DataTable();
@@ -98,6 +98,9 @@ namespace MELVIMEX.BaseInfo.View
             DataRow[] rows = dtBase_WareHouse.Select(string.Format("InCompanyID={0}", inCompanyID));
             foreach (DataRow row in rows)
             {
+                // A warehouse whose parent is listed is built under that parent by BuildTreeNode;
+                // only the others are the company's top warehouses.
+                if (dtBase_WareHouse.Select(string.Format("InWareHouseID={0}", QConvert.ToInt32(row["ParentWareHouseID"]))).Length > 0) continue;
                 int inWareHouseID = QConvert.ToInt32(row["InWareHouseID"]);
                 String ObjectName = QConvert.ToString(row["WareHouseName"]);
                 TreeNode NodeChild = new TreeNode();

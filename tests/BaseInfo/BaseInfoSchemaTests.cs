@@ -275,6 +275,29 @@ namespace Tests.BaseInfo
         }
 
         [Fact]
+        public void WarehousePickerShowsASubWarehouseOnlyUnderItsParent()
+        {
+            int parent = db.Insert("insert into Base_WareHouse (InWareHouseID, WareHouseID, WareHouseName, ParentWareHouseID, InCompanyID, Dr) values (9201, 'WT1', '总仓', 0, " + UserInfo.InCompanyID + ", 0)");
+            int sub = db.Insert("insert into Base_WareHouse (InWareHouseID, WareHouseID, WareHouseName, ParentWareHouseID, InCompanyID, Dr) values (9202, 'WT2', '总仓一区', " + parent + ", " + UserInfo.InCompanyID + ", 0)");
+            MELVIMEX.BaseInfo.View.frmTreeViewCompanyWareHouse picker = new MELVIMEX.BaseInfo.View.frmTreeViewCompanyWareHouse();
+            picker.Init();
+            System.Windows.Forms.TreeView tree = (System.Windows.Forms.TreeView)picker.GetType().GetField("xfTreeView1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(picker);
+
+            var shown = new System.Collections.Generic.List<System.Windows.Forms.TreeNode>();
+            var open = new System.Collections.Generic.Stack<System.Windows.Forms.TreeNode>();
+            foreach (System.Windows.Forms.TreeNode node in tree.Nodes) open.Push(node);
+            while (open.Count > 0)
+            {
+                System.Windows.Forms.TreeNode node = open.Pop();
+                if (Convert.ToString(node.Tag) == sub.ToString()) shown.Add(node);
+                foreach (System.Windows.Forms.TreeNode child in node.Nodes) open.Push(child);
+            }
+
+            Assert.Equal(parent.ToString(), Convert.ToString(Assert.Single(shown).Parent.Tag));
+            picker.Dispose();
+        }
+
+        [Fact]
         public void ClientPriceTypePicksThePriceColumn()
         {
             int goods = db.Insert("insert into Base_Goods (GoodsID, GoodsName, SalePrice, FirstSalePrice, Dr) values ('GP1', '茶叶', 100, 80, 0)");
