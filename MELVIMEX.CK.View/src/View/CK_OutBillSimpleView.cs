@@ -930,15 +930,15 @@ namespace MELVIMEX.CK.View.View
                     xs_prow["RelBillID"] = billRelObject.ObjectIDValue;
                     xs_prow["RelBillTableName"] = billRelObject.ObjectTableName;
                 }
-                // Discount is on a 10-point scale, and the discount amount is based on the source
-                // row's quantity, not the quantity of this split line. For example, a discount of
-                // 8, a quantity of 5 and a price of 20 give (10-8)/10*5*20 = 20. The last value is
-                // also kept in the discountRate field.
+                // Discount is on a 10-point scale, and the discount amount is based on the quantity
+                // of this split line, so the lines of one source row share its discount amount. For
+                // example, a discount of 8, a quantity of 5 and a price of 20 give
+                // (10-8)/10*5*20 = 20. The last value is also kept in the discountRate field.
                 if (billRelObject.ObjectTableName.Equals("XS_SalesOrder") || billRelObject.ObjectTableName.Equals("XS_SalesBill") || billRelObject.ObjectTableName.Equals("CG_PurchaseOrder") || billRelObject.ObjectTableName.Equals("CG_PurchaseBill"))
                 {
                     xs_prow["Discount"] = row["Discount"];
                     discountRate = QConvert.ToDecimal(row["Discount"]);
-                    xs_prow["DiscountPrice"] = (10 - discountRate) / 10 * QConvert.ToDecimal(row["Quantity"]) * QConvert.ToDecimal(row["Price"]);
+                    xs_prow["DiscountPrice"] = (10 - discountRate) / 10 * quantity * QConvert.ToDecimal(row["Price"]);
                 }
             }
             // AmountMoney is never set on the new row, so TotalMoney here equals the copied
