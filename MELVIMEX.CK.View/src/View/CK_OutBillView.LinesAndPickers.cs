@@ -130,9 +130,10 @@ namespace MELVIMEX.CK.View.View
                     // such a source sets it.
                     discountRate = QConvert.ToDecimal(row["Discount"]);
                     // Discount is on a scale of 10, where 10 means no discount. For example,
-                    // Discount 8, Quantity 5 and Price 10 give (10-8)/10*5*10 = 10 as the discount
-                    // amount.
-                    rowNew["DiscountPrice"] = (10 - discountRate) / 10 * QConvert.ToDecimal(row["Quantity"]) * QConvert.ToDecimal(row["Price"]); 
+                    // Discount 8, quantity 5 and Price 10 give (10-8)/10*5*10 = 10 as the discount
+                    // amount. The quantity is this line's, so the lines of one source row split
+                    // over several batches share its discount amount.
+                    rowNew["DiscountPrice"] = (10 - discountRate) / 10 * quantity * QConvert.ToDecimal(row["Price"]); 
                 }
             }
 
