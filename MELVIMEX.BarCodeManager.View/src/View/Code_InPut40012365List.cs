@@ -318,6 +318,9 @@ namespace MELVIMEX.BarCodeManager.View.View
                     }
                     Code_ItemManager itemC = new Code_ItemManager();
                     SqlDataAccess dataM = new SqlDataAccess();
+                    // The segments the request's detail rows are copied from: those built below
+                    // for a new rule, or the stored segments of an existing one.
+                    DataTable dtRuleDtl = dtCode_DefRuleDtl;
 
                     if (inDefRuleID == 0)
                     {
@@ -435,6 +438,7 @@ namespace MELVIMEX.BarCodeManager.View.View
                             MsgBox.ShowMsgOKInformation("此文件已经导入数据库，不能再次导入！");
                             return;
                         }
+                        dtRuleDtl = defRuleM.GetItemColumns(inDefRuleID);
                     }
 
                     // Product lookup by code happens here, but a new product row is added only
@@ -558,10 +562,10 @@ namespace MELVIMEX.BarCodeManager.View.View
 
                     //Code_ApplyBarCodeDtl 明细表
                     int seq = 1;
-                    // Detail rows are copied only from rule segments built during this import.
-                    // When an existing rule was reused, this table is empty and no detail rows are
-                    // written. Sequences are renumbered 1, 2, 3… in table order.
-                    foreach (DataRow drDataRow in dtCode_DefRuleDtl.Rows)
+                    // Detail rows are copied from the rule's segments, new or stored, so a request
+                    // on an existing rule gets its details too. Sequences are renumbered 1, 2, 3…
+                    // in table order.
+                    foreach (DataRow drDataRow in dtRuleDtl.Rows)
                     {
                         DataRow drCode_ApplyBarCodeDtl = dtCode_ApplyBarCodeDtl.NewRow();
                         drCode_ApplyBarCodeDtl["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("Code_ApplyBarCodeDtl");
