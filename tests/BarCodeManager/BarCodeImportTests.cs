@@ -12,7 +12,8 @@ using Xunit;
 namespace Tests.BarCodeManager
 {
     /// <summary>
-    /// 条码 > 导入防伪追溯码 (013 Code_InPut40012365List), opened by name as the client's menu opens it: a code file (gb2312:
+    /// 条码 > 导入防伪追溯码 (013 Code_InPut40012365List) and 系统 > 导入导出条码 (038 ImportBarCodeValue), opened by name as the
+    /// client's menu opens them: a code file (gb2312:
     /// the rule's segments between #CodeRoleStart and #CodeRoleEnd, the product line before GoodesInfoEnd, then the
     /// encrypted codes) read and saved by 导入.
     /// </summary>
@@ -28,8 +29,10 @@ namespace Tests.BarCodeManager
             return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
         }
 
-        [Fact]
-        public void AFileOnAStoredRuleGivesTheRequestTheRulesSegments()
+        [Theory]
+        [InlineData("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.View.Code_InPut40012365List")]
+        [InlineData("MELVIMEX.SystemSet.View", "MELVIMEX.SystemSet.View.View.ImportBarCodeValue")]
+        public void AFileOnAStoredRuleGivesTheRequestTheRulesSegments(string library, string className)
         {
             // GZ0001 is the account's stored rule 默认企业旧码规则: one segment, 企业旧码 (item 5) 自动识别
             string batch = "I" + DateTime.Now.Ticks % 10000000;
@@ -40,12 +43,15 @@ namespace Tests.BarCodeManager
                 "C01,G" + batch + ",防伪酒,酒类,瓶," + batch + ",2,GZ0001,默认企业旧码规则,2024-05-01,,",
                 "GoodesInfoEnd", "#BarCodeStart", "条码",
                 EncryptDecrypt.Encrypt(batch + "01"), EncryptDecrypt.Encrypt(batch + "02") }, Encoding.GetEncoding("gb2312"));
-            Form view = Function.GetInstance.GetBaseForm("MELVIMEX.BarCodeManager.View", "MELVIMEX.BarCodeManager.View.View.Code_InPut40012365List");
+            Form view = Function.GetInstance.GetBaseForm(library, className);
             var timer = new Timer { Interval = 100 };
             try
             {
                 view.Show();
                 Application.DoEvents();
+                // 导入导出条码 opens on another tab: the user picks the import's tab first
+                TabPage page = Field<Button>(view, "xfBtnImportBarCode").Parent as TabPage;
+                if (page != null) ((TabControl)page.Parent).SelectedTab = page;
                 Field<TextBox>(view, "xftxtBoxSelectFile").Text = file;
                 Field<TextBox>(view, "xfDecTxtBoxUnitQty").Text = "1";
                 timer.Tick += delegate

@@ -263,6 +263,9 @@ namespace MELVIMEX.SystemSet.View.View
                     }
                     MELVIMEX.BarCodeManager.Logic.Code_ItemManager cItemManger = new MELVIMEX.BarCodeManager.Logic.Code_ItemManager();
                     MELVIMEX.DataBaseAccess.SqlDataAccess sa = new MELVIMEX.DataBaseAccess.SqlDataAccess();
+                    // The segments the request's detail rows are copied from: those built below
+                    // for a new rule, or the stored segments of an existing one.
+                    System.Data.DataTable dtRuleDtl = dtCode_DefRuleDtl;
 
                         // A rule ID of 0 means the rule is new. It is created here together with
                         // any missing segments, their values and the rule's segment list.
@@ -381,6 +384,7 @@ namespace MELVIMEX.SystemSet.View.View
                                 MsgBox.ShowMsgOKInformation("此文件已经导入数据库，不能再次导入！");
                                 return;
                             }
+                            dtRuleDtl = dfr.GetItemColumns(ifRule);
                         }
                     //根据产品代码查询是否已存在于系统
                     int ifBusGoodsID = QConvert.ToInt32(sa.GetColumnValueObject("GoodsID", dtProBarItem.Rows[0]["产品代码"].ToString(), "inGoodsID", "Base_Goods"));
@@ -473,8 +477,8 @@ namespace MELVIMEX.SystemSet.View.View
                     int order = 1;
                     // Sequences are renumbered 1, 2, 3… in row order. For example, rows from
                     // positions 2, 5 and 9 become 1, 2 and 3. They are not copied from the file's
-                    // 位置 value.
-                    foreach (System.Data.DataRow dr1 in dtCode_DefRuleDtl.Rows)
+                    // 位置 value. They come from the rule's segments, new or stored.
+                    foreach (System.Data.DataRow dr1 in dtRuleDtl.Rows)
                     {
                         System.Data.DataRow DApplyDtl = dtCode_ApplyBarCodeDtl.NewRow();
                         DApplyDtl["SysNo"] = MELVIMEX.SystemSet.Logic.Sys_BillInIDValueManager.GetBillInIDValue("Code_ApplyBarCodeDtl");
