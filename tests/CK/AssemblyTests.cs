@@ -63,6 +63,29 @@ namespace Tests.CK
         }
 
         [Fact]
+        public void AssemblyMadeByQuickAssemblyTakesTheGoodsUnitAndThePassedWarehouse()
+        {
+            // 仓库 > 快速组装: 水杯, 仓库 门店仓, 下单数量 2, 生成组装单 (CK_AssemblyView passes the warehouse key in InBillTypeIDValue)
+            var view = new CK_AssDisemblyView();
+            view.BRO_Assembly = new BillRelObject { InObjectIDValue = db.Goods, ObjectIDValue = "", InBillTypeIDValue = db.WareHouse2, DtBillDtl = new DataTable(), BillQty = 2 };
+            view.FunctionID = "CK_AssDisemblyView";
+            view.Init();
+            view.NewOpenBill();
+            view.EndEdit();
+            try
+            {
+                DataRow head = view.ObjectDataSet.Tables["CK_AssDisembly"].Rows[0];
+                Assert.Equal(db.WareHouse2, Convert.ToInt32(head["InWareHouseID"]));
+                Assert.Equal(db.Unit, Convert.ToInt32(head["InUnitID"]));
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
+
+        [Fact]
         public void AssemblyOpenedFromItsListKeepsItsVersionLinesAndFinishedQuantity()
         {
             // 台灯 of BOM V1 (灯座 1, 灯罩 1, 螺丝 2) and V2; saved 组装单 of 4 made with V1 and with V2

@@ -580,7 +580,9 @@ namespace MELVIMEX.CK.View.View
                 // from the version that was passed in.
                 rowView["Versions"] = _BRO_Assembly.ObjectIDValue;
                 rowView["InBillTypeID"] = 60;
-                rowView["InUnitID"] = _BRO_Assembly.InBillTypeIDValue;
+                // InBillTypeIDValue carries the warehouse key; the unit is the goods' base unit, the
+                // first of the units BindUnitSource has just listed.
+                rowView["InUnitID"] = dtUnit.Rows[0]["InUnitID"];
                 rowView["InWareHouseID"] = _BRO_Assembly.InBillTypeIDValue;
                 rowView["virtualQuantity"] = _BRO_Assembly.BillQty;
                 rowView.EndEdit();
