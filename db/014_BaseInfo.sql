@@ -1571,7 +1571,8 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmp_Base_BOMStock;
 END;;
 
--- Components of a goods' BOM of a version with their stock and how many finished goods each allows.
+-- Components of a goods' BOM of a version, with every goods column 019 CK_AssemblyView copies onto its lines, their stock
+-- and how many finished goods each allows.
 CREATE OR REPLACE PROCEDURE proc_CK_AssemblyBOMStock(p_InGoodsID INT, p_Versions VARCHAR(100))
 BEGIN
   DECLARE b INT DEFAULT NULL;
@@ -1581,8 +1582,7 @@ BEGIN
   IF Base_TableExists('CK_GoodsStock') THEN
     EXECUTE IMMEDIATE 'INSERT INTO tmp_Base_BOMStock SELECT InGoodsID, SUM(StockAmount) FROM CK_GoodsStock GROUP BY InGoodsID';
   END IF;
-  SELECT g.InGoodsID, g.GoodsID, g.GoodsName, g.ShortName, g.BarCode, g.Spec, g.Model, g.InUnitID, g.UnitName, g.PurchasePrice,
-         d.Quantity, IFNULL(st.StockAmount, 0) AS StockAmount,
+  SELECT g.*, d.Quantity, IFNULL(st.StockAmount, 0) AS StockAmount,
          IF(IFNULL(d.Quantity, 0) > 0, FLOOR(IFNULL(st.StockAmount, 0) / d.Quantity), 0) AS CanAssemblyQty
   FROM Base_BOMDtl d JOIN V_Base_Goods_Info g ON g.InGoodsID = d.InGoodsID
   LEFT JOIN tmp_Base_BOMStock st ON st.InGoodsID = d.InGoodsID

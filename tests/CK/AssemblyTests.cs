@@ -86,6 +86,40 @@ namespace Tests.CK
         }
 
         [Fact]
+        public void QuickAssemblyListsTheBomsPartsWithTheGoodsTheirStockAllows()
+        {
+            // 仓库 > 快速组装, 货品 picked: 台扇 of BOM V1 (扇叶 2), 扇叶 in stock 10
+            IDataAccess da = DALFactory.GetDataAccess();
+            int fan = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, IsAssDisembly, Dr) values ('G18F', '台扇', " + db.Unit + ", 1, 0)", "InGoodsID", "Base_Goods");
+            int blade = db.Insert("insert into Base_Goods (GoodsID, GoodsName, InUnitID, Dr) values ('G18Y', '扇叶', " + db.Unit + ", 0)", "InGoodsID", "Base_Goods");
+            int bom = db.Insert("insert into Base_BOM (BOMID, Versions, InGoodsID, Quantity, UseState, RatifyState, Dr) values ('B18F', 'V1', " + fan + ", 1, 1, 3, 0)", "InBOMID", "Base_BOM");
+            da.ExecuteSql(string.Format("insert into Base_BOMDtl (InBOMID, InGoodsID, Quantity, Dr) values ({0}, {1}, 2, 0)", bom, blade));
+            da.ExecuteSql(string.Format("insert into CK_GoodsStock (InComID, InGoodsID, InWareHouseID, PurchaseBatch, StockAmount) values (1, {0}, {1}, 'F1', 10)", blade, db.WareHouse));
+
+            var view = new CK_AssemblyView();
+            view.FunctionID = "CK_AssemblyView";
+            try
+            {
+                view.Init();
+                view.Show();
+                DataTable picked = new DataTable();
+                picked.Columns.Add("InGoodsID", typeof(int));
+                picked.Columns.Add("InWareHouseID", typeof(int));
+                picked.Rows.Add(fan, db.WareHouse);
+                typeof(CK_AssemblyView).GetMethod("_Base_GoodsCopyDialog_SelectedDataComplete", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new[] { picked.Rows[0] } });
+                Application.DoEvents();
+
+                DataTable parts = (DataTable)typeof(CK_AssemblyView).GetField("dtCK_AssDisemblyDtl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                Assert.Equal("扇叶", Assert.Single(parts.Rows.Cast<DataRow>())["GoodsName"]);
+                Assert.Equal(5m, Convert.ToDecimal(parts.Rows[0]["CanAssemblyQty"]));
+            }
+            finally
+            {
+                view.Dispose();
+            }
+        }
+
+        [Fact]
         public void AssemblyOpenedFromItsListKeepsItsVersionLinesAndFinishedQuantity()
         {
             // 台灯 of BOM V1 (灯座 1, 灯罩 1, 螺丝 2) and V2; saved 组装单 of 4 made with V1 and with V2

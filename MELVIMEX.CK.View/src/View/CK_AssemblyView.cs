@@ -131,10 +131,11 @@ namespace MELVIMEX.CK.View.View {
         /// </summary>
         private void BOMVersions(int inGoodsID) {
             //获得标准BOMVersions
-            xfComBoxBOMVersions.DataSource = PMS.Logic.SC_MPSManager.GetGoods_BOMVersions(inGoodsID);
-
+            // The members are set before the DataSource, whose first row raises SelectedIndexChanged: the parts are then
+            // listed for that version's text, not for the row's type name.
             xfComBoxBOMVersions.DisplayMember = "Versions";
             xfComBoxBOMVersions.ValueMember = "Versions";
+            xfComBoxBOMVersions.DataSource = PMS.Logic.SC_MPSManager.GetGoods_BOMVersions(inGoodsID);
         }
 
         /// <summary>
