@@ -894,10 +894,12 @@ namespace MELVIMEX.CK.View.View
                     if (this.BillTypeName.Contains("入"))
                     {
                         // For receipt bills the warehouse comes from the existing goods line. When
-                        // the line has none, the variable keeps the value from the previous
-                        // barcode, which is 0 for the first one.
+                        // the line has none, or there is no line yet, it falls back to the system
+                        // default warehouse, as in DoBillBarCodeWithBillID.
                         if (parentRows != null && parentRows.Length > 0 && QConvert.ToInt32(parentRows[0]["InWareHouseID"]) > 0)
                             inWareHouseId = QConvert.ToInt32(parentRows[0]["InWareHouseID"]);
+                        else
+                            inWareHouseId = SysParameter.InWareHouseID;
                     }
                     else
                         inWareHouseId = QConvert.ToInt32(row["InWareHouseID"]);
