@@ -83,5 +83,53 @@ namespace Tests.UIWin
                 view.Dispose();
             }
         }
+
+        /// <summary>Lines of two deliveries handed over at once, then the same lines again.</summary>
+        [Fact]
+        public void LinesOfTwoDeliveriesPickedAtOnceLinkToTheirOwnDelivery()
+        {
+            var picked = new int[2];
+            for (int i = 0; i < 2; i++)
+            {
+                var manager = new CK_StorageOutBillManager();
+                var ds = new DataSet();
+                manager.LoadBill(0, ds);
+                manager.NewBill(ds);
+                DataRow head = ds.Tables["CK_StorageOutBill"].Rows[0];
+                head["InBillTypeID"] = 14;
+                DataRow line = ds.Tables["CK_StorageOutBillDtl"].NewRow();
+                line["SysNo"] = Sys_BillInIDValueManager.GetBillInIDValue("CK_StorageOutBillDtl");
+                line["InStorageOutBillID"] = head["InStorageOutBillID"];
+                line["InGoodsID"] = db.Goods;
+                line["InUnitID"] = db.Unit;
+                line["InWareHouseID"] = db.WareHouse;
+                line["Quantity"] = line["BaseQuantity"] = 1m;
+                ds.Tables["CK_StorageOutBillDtl"].Rows.Add(line);
+                Assert.True(manager.SaveBill());
+                picked[i] = Convert.ToInt32(head["InStorageOutBillID"]);
+            }
+            DataRow[] rows = MELVIMEX.DataBaseAccess.DALFactory.GetDataAccess().GetDataTableBySQL("select * from V_CK_StorageOutBillDtl where InStorageOutBillID in ("
+                + picked[0] + ", " + picked[1] + ") order by InStorageOutBillID").Select();
+            var view = new CK_SalesReturnInBillView();
+            var handler = typeof(CK_SalesReturnInBillView).GetMethod("_CK_StorageOutBillSubCopyDialog_SelectedDataComplete",
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            try
+            {
+                view.Show();
+                view.NewOpenBill();
+                handler.Invoke(view, new object[] { rows });
+                handler.Invoke(view, new object[] { rows });
+
+                DataRow[] back = view.ObjectDataSet.Tables["CK_StorageInBillDtl"].Rows.Cast<DataRow>()
+                    .Where(r => r.RowState != DataRowState.Deleted && r["InGoodsID"] != DBNull.Value).ToArray();
+                Assert.Equal(rows.Select(r => r["StorageOutBillID"]), back.Select(r => r["RelBillID"]));
+                Assert.Equal(picked, back.Select(r => Convert.ToInt32(r["RelInBillID"])));
+            }
+            finally
+            {
+                view.ObjectDataSet.RejectChanges();
+                view.Dispose();
+            }
+        }
     }
 }

@@ -402,9 +402,8 @@ namespace MELVIMEX.CK.View.View
         {
             if (rowCopy == null || rowCopy.Length <= 0)
                 return;
-            // The relation object takes its bill IDs from the first picked row only. If rows from
-            // several deliveries are picked at once, every added line and the header's RelBillID
-            // all point at the first delivery.
+            // The header's RelBillID takes the first picked row's delivery; each added line is
+            // linked to its own delivery below, as rows from several deliveries may be picked.
             BillRelObject bro = new BillRelObject();
             bro.InObjectIDValue = QConvert.ToInt32(rowCopy[0]["InStorageOutBillID"]);
             bro.ObjectIDValue = QConvert.ToString(rowCopy[0]["StorageOutBillID"]);
@@ -431,7 +430,11 @@ namespace MELVIMEX.CK.View.View
                 //不存在
                 if (!flag)
                 {
-                    StorageInBillDtl(li, QConvert.ToDecimal(li["Quantity"]), bro);
+                    BillRelObject lineBro = new BillRelObject();
+                    lineBro.InObjectIDValue = QConvert.ToInt32(li["InStorageOutBillID"]);
+                    lineBro.ObjectIDValue = QConvert.ToString(li["StorageOutBillID"]);
+                    lineBro.ObjectTableName = bro.ObjectTableName;
+                    StorageInBillDtl(li, QConvert.ToDecimal(li["Quantity"]), lineBro);
                 }
             }
             if (bsCK_StorageInBill != null)
