@@ -14,11 +14,11 @@ namespace Tests.CK
     /// The barcode import (019 CK_ImportBarCode, a bill's 导入) putting collected codes on a receipt bill's lines.
     /// </summary>
     [Collection("SysParameter")]
-    public class SalesReturnAndImportTests : IClassFixture<WarehouseDatabase>
+    public class ImportBarCodeTests : IClassFixture<WarehouseDatabase>
     {
         readonly WarehouseDatabase db;
 
-        public SalesReturnAndImportTests(WarehouseDatabase db)
+        public ImportBarCodeTests(WarehouseDatabase db)
         {
             this.db = db;
         }
