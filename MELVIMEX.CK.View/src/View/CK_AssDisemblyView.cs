@@ -580,8 +580,8 @@ namespace MELVIMEX.CK.View.View
                 // from the version that was passed in.
                 rowView["Versions"] = _BRO_Assembly.ObjectIDValue;
                 rowView["InBillTypeID"] = 60;
-                // InBillTypeIDValue carries the warehouse key; the unit is the goods' base unit, the
-                // first of the units BindUnitSource has just listed.
+                // InBillTypeIDValue carries the warehouse key; the unit is the first of the units
+                // BindUnitSource has just listed, the one the unit box offers first on a new order.
                 rowView["InUnitID"] = dtUnit.Rows[0]["InUnitID"];
                 rowView["InWareHouseID"] = _BRO_Assembly.InBillTypeIDValue;
                 rowView["virtualQuantity"] = _BRO_Assembly.BillQty;
